@@ -1,0 +1,22 @@
+using System;
+
+namespace Hazel;
+
+public static class ByteSpanBigEndianExtensions
+{
+	private static readonly IntPtr NativeMethodInfoPtr_WriteBigEndian16_Public_Static_Void_ByteSpan_UInt16_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WriteBigEndian24_Public_Static_Void_ByteSpan_UInt32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WriteBigEndian32_Public_Static_Void_ByteSpan_UInt32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WriteBigEndian48_Public_Static_Void_ByteSpan_UInt64_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_WriteBigEndian64_Public_Static_Void_ByteSpan_UInt64_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReadBigEndian16_Public_Static_UInt16_ByteSpan_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReadBigEndian24_Public_Static_UInt32_ByteSpan_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReadBigEndian48_Public_Static_UInt64_ByteSpan_Int32_0;
+}

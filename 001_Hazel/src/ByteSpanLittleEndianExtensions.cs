@@ -1,0 +1,12 @@
+using System;
+
+namespace Hazel;
+
+public static class ByteSpanLittleEndianExtensions
+{
+	private static readonly IntPtr NativeMethodInfoPtr_ReadLittleEndian24_Public_Static_UInt32_ByteSpan_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReadLittleEndian32_Public_Static_UInt32_ByteSpan_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReuseSpanIfPossible_Public_Static_ByteSpan_ByteSpan_Int32_0;
+}

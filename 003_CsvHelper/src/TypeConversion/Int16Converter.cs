@@ -1,0 +1,48 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+
+namespace CsvHelper.TypeConversion
+{
+	public class Int16Converter : DefaultTypeConverter
+	{
+		public override unsafe Il2CppSystem.Object ConvertFromString(TypeConverterOptions options, string text)
+		{
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr value;
+			IntPtr* ptr = stackalloc IntPtr[2];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(options);
+			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(text);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Int16Converter.NativeMethodInfoPtr_ConvertFromString_Public_Virtual_Object_TypeConverterOptions_String_0), intPtr, (void**)ptr, out value);
+			Il2CppException.RaiseExceptionIfNecessary(value);
+			return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+		}
+
+		public unsafe Int16Converter()
+			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Int16Converter>.NativeClassPtr))
+		{
+			IntPtr intPtr = Int16Converter.NativeMethodInfoPtr__ctor_Public_Void_0;
+			IntPtr value;
+			IL2CPP.il2cpp_runtime_invoke(intPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
+			Il2CppException.RaiseExceptionIfNecessary(value);
+		}
+
+		static Int16Converter()
+		{
+			Il2CppClassPointerStore<Int16Converter>.NativeClassPtr = IL2CPP.GetIl2CppClass("CsvHelper.dll", "CsvHelper.TypeConversion", "Int16Converter");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Int16Converter>.NativeClassPtr);
+			Int16Converter.NativeMethodInfoPtr_ConvertFromString_Public_Virtual_Object_TypeConverterOptions_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Int16Converter>.NativeClassPtr, 100663398);
+			Int16Converter.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Int16Converter>.NativeClassPtr, 100663399);
+		}
+
+		public Int16Converter(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
+		private static readonly IntPtr NativeMethodInfoPtr_ConvertFromString_Public_Virtual_Object_TypeConverterOptions_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	}
+}

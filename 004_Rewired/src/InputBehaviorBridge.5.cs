@@ -1,0 +1,76 @@
+using System;
+using Il2CppInterop.Runtime;
+
+public sealed partial class InputBehaviorBridge : Il2CppSystem.Object
+{
+    public partial class Behaviors : Il2CppSystem.Object
+    {
+        public partial class InputBehaviorProxy : Il2CppSystem.Object
+        {
+            static InputBehaviorProxy()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorBridge.Behaviors>.NativeClassPtr, "nkvtbWAUcurTUmobltcyijpDkgY");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr);
+                InputBehaviorProxy.NativeFieldInfoPtr_CurrentTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "rDTdBRRHtpysrSAogHtBLyzVotd");
+                InputBehaviorProxy.NativeFieldInfoPtr_Behavior = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "eTOIhQPgZsJiRfsIHLgSQaTANtE");
+                InputBehaviorProxy.NativeFieldInfoPtr_Scale = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "rBBUWWcgvkDycUOiFtUkfQlFVAq");
+                InputBehaviorProxy.NativeFieldInfoPtr_Offset = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "AcUrjSWyaKkHWVZgIkEBUfRKWxz");
+                InputBehaviorProxy.NativeFieldInfoPtr_AxisMode = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "YFdaCxJcHSpzYmePWIxJwDnVIwn");
+                InputBehaviorProxy.NativeFieldInfoPtr_CoordinateMode = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "RVicKyiAWtDgKdfOpUjvevmdOtvg");
+                InputBehaviorProxy.NativeFieldInfoPtr_ButtonFlags = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "IpYFCojRciyLCgjmiVtkzeDdAPaj");
+                InputBehaviorProxy.NativeFieldInfoPtr_PreviousButtonFlags = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "fkhUJyffOlwGpflMqymHfLBUfXp");
+                InputBehaviorProxy.NativeFieldInfoPtr_CurrentButtonFlags = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "kXRXjoDOhlRZRMJWWkJVsVUSOWa");
+                InputBehaviorProxy.NativeFieldInfoPtr_ChangedButtonFlags = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "hpIblymgsmAzmFufavEJtgFHMQEC");
+                InputBehaviorProxy.NativeFieldInfoPtr_Gain = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "fRbAnxETHGZQlVdzrnRrRqzDhuSi");
+                InputBehaviorProxy.NativeFieldInfoPtr_Threshold = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "reYChWcGnyBkoLDXTyMRvwICEnsD");
+                InputBehaviorProxy.NativeFieldInfoPtr_MinValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "FztjnUiwszSOtObXmafDOtgBGCk");
+                InputBehaviorProxy.NativeFieldInfoPtr_MaxValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "YesLDduVaZFhyndaVOaQhIholoD");
+                InputBehaviorProxy.NativeFieldInfoPtr_Timestamp = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "MncPNemPxYhHShoKzRHSnNwTflJ");
+                InputBehaviorProxy.NativeFieldInfoPtr_DeltaTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "hocnFekLiWgxZFQfipXDfythRBMu");
+                InputBehaviorProxy.NativeFieldInfoPtr_Template = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "tptNhaJHGcXmQxPeEflTezTuneR");
+                InputBehaviorProxy.NativeFieldInfoPtr_ValueBlock = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "rOCLvMsWqcnFOBBNKNHtenNusIF");
+                InputBehaviorProxy.NativeFieldInfoPtr_PressRecorder = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "RtrKYdefPJuQGiYJChRVazQsOsO");
+                InputBehaviorProxy.NativeFieldInfoPtr_ReleaseRecorder = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "ETqUadjnvtoDXlkDEkAOdnmliny");
+                InputBehaviorProxy.NativeFieldInfoPtr_Handle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "nmXyIXknmUUrbrEQWEdPavuhEPZi");
+                InputBehaviorProxy.NativeFieldInfoPtr_Target = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "bralqsmxxBUeVBhtihHDQEJQfOMa");
+                InputBehaviorProxy.NativeFieldInfoPtr_PrimaryTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "VuYqUNsQKSrJZCpMHZwLoAiRwtW");
+                InputBehaviorProxy.NativeFieldInfoPtr_SecondaryTimer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "yzboSMRgxtJNpmUcgQOdBxhfoTa");
+                InputBehaviorProxy.NativeFieldInfoPtr_Callback = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, "GgeiiuDlhhgakDBqqcjRXbWNQgod");
+                InputBehaviorProxy.NativeMethodInfoPtr_get_vButtonTimePressed_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, 100670204);
+                InputBehaviorProxy.NativeMethodInfoPtr_get_vButtonTimeUnpressed_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, 100670205);
+                InputBehaviorProxy.NativeMethodInfoPtr_get_negativeVButtonTimePressed_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, 100670206);
+                InputBehaviorProxy.NativeMethodInfoPtr_get_negativeVButtonTimeUnpressed_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, 100670207);
+                InputBehaviorProxy.NativeMethodInfoPtr_get_vAxisTimeActive_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, 100670208);
+                InputBehaviorProxy.NativeMethodInfoPtr_get_vAxisTimeInactive_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, 100670209);
+                InputBehaviorProxy.NativeMethodInfoPtr_get_vAxisRawTimeActive_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, 100670210);
+                InputBehaviorProxy.NativeMethodInfoPtr_get_vAxisRawTimeInactive_Internal_get_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, 100670211);
+                InputBehaviorProxy.NativeMethodInfoPtr__ctor_Internal_Void_InputBehavior_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, 100670212);
+                InputBehaviorProxy.NativeMethodInfoPtr_Update_Internal_Void_Double_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, 100670213);
+                InputBehaviorProxy.NativeMethodInfoPtr_Reset_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, 100670214);
+                InputBehaviorProxy.NativeMethodInfoPtr_Clear_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, 100670215);
+                InputBehaviorProxy.NativeMethodInfoPtr_SetButtonStates_Internal_Void_Boolean_Boolean_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, 100670216);
+                InputBehaviorProxy.NativeMethodInfoPtr_IsActive_Internal_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, 100670217);
+                InputBehaviorProxy.NativeMethodInfoPtr_UpdateButtonTimes_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, 100670218);
+                InputBehaviorProxy.NativeMethodInfoPtr_UpdateAxisTimes_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, 100670219);
+                InputBehaviorProxy.NativeMethodInfoPtr_ResetTimers_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, 100670220);
+            }
+
+            public InputBehaviorProxy(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            public unsafe double CurrentTime
+            {
+                get
+                {
+                    IntPtr num = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.NativeFieldInfoPtr_CurrentTime));
+                    return *(double*)num;
+                }
+                set
+                {
+                    *(double*)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputBehaviorProxy.NativeFieldInfoPtr_CurrentTime)) = value;
+                }
+            }
+        }
+    }
+}

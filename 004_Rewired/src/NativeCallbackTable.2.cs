@@ -1,0 +1,133 @@
+using System;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
+using Rewired.Platforms;
+
+public partial class NativeCallbackTable : Il2CppSystem.Object
+{
+	static NativeCallbackTable()
+	{
+		Il2CppClassPointerStore<NativeCallbackTable>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "sFaEDZPORevmmEbtxDOukwTDPQd");
+		IntPtr classPtr = Il2CppClassPointerStore<NativeCallbackTable>.NativeClassPtr;
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+
+		NativeFieldInfoPtr_MSzjxTZdWmEbhCSDfbRFXsZFwAAL = IL2CPP.GetIl2CppField(classPtr, "MSzjxTZdWmEbhCSDfbRFXsZFwAAL");
+		NativeFieldInfoPtr_DQvEIaelrqCofJrUxASUNSIlBaji = IL2CPP.GetIl2CppField(classPtr, "DQvEIaelrqCofJrUxASUNSIlBaji");
+		NativeFieldInfoPtr_wsvJaxpYoeLJeFKTnDgBGJhIPwvn = IL2CPP.GetIl2CppField(classPtr, "wsvJaxpYoeLJeFKTnDgBGJhIPwvn");
+
+		NativeMethodInfoPtr_ViiZMwrsVuauMtuaDHjBRnlciRXh_Public_Static_Void_Platform_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674240);
+		NativeMethodInfoPtr_JQsIdPeSLEUIkteOjRKMRVrJMGW_Public_Static_Int32_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674241);
+		NativeMethodInfoPtr_BhwYbqORnMZPFTMXGGpWZXjIgXV_Public_Static_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674242);
+		NativeMethodInfoPtr_IqQJEXfvWnPACnnCpDpIAANQWfq_Public_Static_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674243);
+		NativeMethodInfoPtr_pxMQwafodHlAYfNyUbOGMtUXKbZ_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674244);
+		NativeMethodInfoPtr_FEVLWpFlZmElClIPSTKjJMPjgvph_Public_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674245);
+		NativeMethodInfoPtr_ZqgFiWKsnhIoUFdraKrNxIsAvTHU_Public_Static_String_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674246);
+		NativeMethodInfoPtr_joTUSdAGFEBkGejHoXsBfwQderLl_Public_Static_Guid_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674247);
+		NativeMethodInfoPtr_lDQlDicpqJBhEgrUTkOOIfuEUsCS_Public_Static_Guid_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674248);
+		NativeMethodInfoPtr_ZtOdUWRkOMnaJelWXVwHeNlFPBk_Public_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674249);
+		NativeMethodInfoPtr_jGShmKBLPpPgOKWJfxIzTdfWcAMH_Public_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674250);
+		NativeMethodInfoPtr_lJCFpWihVSkbddLyEIbYDuWOnGXx_Public_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674251);
+		NativeMethodInfoPtr_LBfuLMvIzAJJasbLiWaenvZeRfA_Public_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674252);
+		NativeMethodInfoPtr_ruorLJMBZBaHqcfLhOyHsgvVPwWx_Public_Static_IntPtr_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674253);
+		NativeMethodInfoPtr_slKALxXdmCSjIDtrLsBwapEFaAN_Public_Static_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674254);
+		NativeMethodInfoPtr_MXrLTLDpYkGRzIRToBGqkkifcFnf_Public_Static_Boolean_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674255);
+		NativeMethodInfoPtr_YiUdxuTZmayYaGGrFGeqkVjKsbD_Public_Static_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674256);
+		NativeMethodInfoPtr_atAtlNBxgyzRiqduxDSjriKRXqS_Public_Static_IntPtr_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674257);
+		NativeMethodInfoPtr_opgstzkncpLagZRCRUUwtTEmpFJ_Public_Static_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674258);
+		NativeMethodInfoPtr_oemtvmsBXLCIDDFWjQfvRgHaFuQE_Public_Static_Boolean_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674259);
+		NativeMethodInfoPtr_wFfKjNvrUxOJMSGiPzlphxMJiPb_Public_Static_IntPtr_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674260);
+		NativeMethodInfoPtr_OPugWGbhufyWhnyfqDOCYrFhCtX_Public_Static_String_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674261);
+		NativeMethodInfoPtr_cyielFUVkIBJninuiSovtjmggZB_Public_Static_String_Guid_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674262);
+		NativeMethodInfoPtr_cyielFUVkIBJninuiSovtjmggZB_Public_Static_String_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674263);
+		NativeMethodInfoPtr_JoIHFzpRkxNwLyrMuUazoslpcvZ_Public_Static_Int32_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674264);
+		NativeMethodInfoPtr_DbjBRJkIiFDYhCcxdDQCWDzNcFfb_Public_Static_Void_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674265);
+		NativeMethodInfoPtr_jLiWtKsyyDOhAcZIGtofaYJvlUU_Public_Static_Void_IntPtr_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674266);
+		NativeMethodInfoPtr_avfmYFvFEjKYSXtpjkzWcKPJaRA_Public_Static_Int32_IntPtr_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674267);
+		NativeMethodInfoPtr_MEkVLMkaBQBUKmIUofvJgAVUCUKO_Public_Static_Int32_IntPtr_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674268);
+		NativeMethodInfoPtr_ZCIsZNTHdPseVIcInLYydNcgUIf_Public_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674269);
+		NativeMethodInfoPtr_PaSRFKMmdrmkHPhjPqyKmihGptn_Public_Static_String_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674270);
+		NativeMethodInfoPtr_mBYExkxeSyCjRawWyrqSFXLezjmR_Public_Static_Int32_IntPtr_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674271);
+		NativeMethodInfoPtr_ydnkMRtPGfdWsFACXXblsHolqWq_Public_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674272);
+		NativeMethodInfoPtr_yOhrHZOFVYablOBqeiPKOJFnkiL_Public_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674273);
+		NativeMethodInfoPtr_gelwMTluYNHRpmMjYcCmBvbNmho_Public_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674274);
+		NativeMethodInfoPtr_EPQihaltkRikrXNRAHoWIotoKYM_Public_Static_IntPtr_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674275);
+		NativeMethodInfoPtr_kNQbDjncifChCIZWitcsKGiwcFqe_Public_Static_IntPtr_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674276);
+		NativeMethodInfoPtr_CVnUWKGpYhHpLWHwvcYxbaXXZOui_Public_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674277);
+		NativeMethodInfoPtr_dRVLhauNMfQYsQiptTVMAOvagdS_Public_Static_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674278);
+		NativeMethodInfoPtr_gWDKbJuyCOoENxeimQrqcGwTVQe_Public_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674279);
+		NativeMethodInfoPtr_tpiLdJbLLYpyEdfBmiHZkiWVMZpw_Public_Static_UInt32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674280);
+		NativeMethodInfoPtr_HesjNrNVUkChXlqnlrfNaFMyicLk_Public_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674281);
+		NativeMethodInfoPtr_YWPJbbToqCUCygHLDFRKTUzZGqTJ_Public_Static_Int32_IntPtr_Single_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674282);
+		NativeMethodInfoPtr_OTOuJEkqkzRwIhbDWFklwowAxHY_Public_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674283);
+		NativeMethodInfoPtr_jNubAJywgUyWtcBvcsFSCrVHtXg_Public_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674284);
+		NativeMethodInfoPtr_xrGtuAcugylcIbVFEIxxUeIycEj_Public_Static_Int32_IntPtr_Int32_UInt32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674285);
+		NativeMethodInfoPtr_HucJSZtyBXkkBcLYEpiAopLVYRE_Public_Static_Int32_IntPtr_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674286);
+		NativeMethodInfoPtr_EVjyIlzgEqIJCxYMQJdYUvhDFAY_Public_Static_Int32_IntPtr_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674287);
+		NativeMethodInfoPtr_rvSeIexjGQEAmVtGfxjrcsSkgkb_Public_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674288);
+		NativeMethodInfoPtr_juPlverAuCThNQAfIRZElmZbgaK_Public_Static_Int32_IntPtr_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674289);
+		NativeMethodInfoPtr_DaRfSXxHDuoESilEABYWySwcMHS_Public_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674290);
+		NativeMethodInfoPtr_AaSjBmjOiIAaNTKeqQkadzBjuRI_Public_Static_Int32_IntPtr_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674291);
+		NativeMethodInfoPtr_BbfaTBUZTJCXFQGDtTsyZITwKFF_Public_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674292);
+		NativeMethodInfoPtr_qKmEWUaobTdadUaGQkyNdgFbejfg_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674293);
+		NativeMethodInfoPtr_rodAyVMNGREyBgcgbhKtJCDLfTrE_Public_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674294);
+		NativeMethodInfoPtr_fDaMslpYUjwKhwEZTfVfuRFRDYkH_Public_Static_Int32_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674295);
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674296);
+	}
+
+	public NativeCallbackTable(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public unsafe static int InputCount
+	{
+		get
+		{
+			int value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MSzjxTZdWmEbhCSDfbRFXsZFwAAL, (void*)(&value));
+			return value;
+		}
+	}
+
+	public unsafe static int MaxJoystickCount
+	{
+		get
+		{
+			int value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_DQvEIaelrqCofJrUxASUNSIlBaji, (void*)(&value));
+			return value;
+		}
+	}
+
+	public unsafe static Platform CurrentPlatform
+	{
+		get
+		{
+			Platform value;
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_wsvJaxpYoeLJeFKTnDgBGJhIPwvn, (void*)(&value));
+			return value;
+		}
+	}
+
+	[StructLayout(LayoutKind.Explicit)]
+	public struct TypedValue
+	{
+		private static readonly IntPtr NativeFieldInfoPtr_Value;
+
+		private static readonly IntPtr NativeFieldInfoPtr_Count;
+
+		[FieldOffset(0)]
+		public NativeCallbackTable.ObjectHandle Value;
+
+		[FieldOffset(4)]
+		public uint Count;
+
+		static TypedValue()
+		{
+			Il2CppClassPointerStore<NativeCallbackTable.TypedValue>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeCallbackTable>.NativeClassPtr, "SoGDaCulCcighfBDlJSjaTMMZFe");
+			IntPtr structPtr = Il2CppClassPointerStore<NativeCallbackTable.TypedValue>.NativeClassPtr;
+			IL2CPP.il2cpp_runtime_class_init(structPtr);
+			NativeFieldInfoPtr_Value = IL2CPP.GetIl2CppField(structPtr, "crFuiBooxxTCRjzsdbdXzBFLXPj");
+			NativeFieldInfoPtr_Count = IL2CPP.GetIl2CppField(structPtr, "TrDoDsELCpiTQFiYcZJXSYdUCFQ");
+		}
+	}
+}

@@ -1,0 +1,86 @@
+using System;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Security;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Assembly = Il2CppSystem.Reflection.Assembly;
+using StringComparison = System.StringComparison;
+
+public partial class NativeCallbackTable : Il2CppSystem.Object {
+    public partial class ImportOptions : Il2CppSystem.Object {
+        static ImportOptions() {
+            Il2CppClassPointerStore<ImportOptions>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeCallbackTable>.NativeClassPtr, "xIRMDHBbQvdKYEfMITqdJcFSSJkD");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr);
+            EntryPointPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, "UyJETnRoIukZqdlnLAKNNgRUSSt");
+            CallingConventionPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, "FVXaMUHtdGQLYggPnzKHHsJTorgI");
+            CharSetPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, "PhYUyImHUDstGgXxKkrtzCyJxOy");
+            NativeMethodInfoPtr_JQsIdPeSLEUIkteOjRKMRVrJMGW_Public_Static_Int32_UInt32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674306);
+            NativeMethodInfoPtr_BhwYbqORnMZPFTMXGGpWZXjIgXV_Public_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674307);
+            NativeMethodInfoPtr_IqQJEXfvWnPACnnCpDpIAANQWfq_Public_Static_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674308);
+            NativeMethodInfoPtr_tphCaKIjdLIiFgQReCQgVALrDRgS_Private_Static_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674309);
+            NativeMethodInfoPtr_pxMQwafodHlAYfNyUbOGMtUXKbZ_Public_Static_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674310);
+            NativeMethodInfoPtr_FEVLWpFlZmElClIPSTKjJMPjgvph_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674311);
+            NativeMethodInfoPtr_ZqgFiWKsnhIoUFdraKrNxIsAvTHU_Public_Static_String_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674312);
+            NativeMethodInfoPtr_gCpcZhseWbpwyUdwoeBXZMvrwtf_Private_Static_IntPtr_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674313);
+            NativeMethodInfoPtr_joTUSdAGFEBkGejHoXsBfwQderLl_Public_Static_Guid_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674314);
+            NativeMethodInfoPtr_lDQlDicpqJBhEgrUTkOOIfuEUsCS_Public_Static_Guid_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674315);
+            NativeMethodInfoPtr_ZtOdUWRkOMnaJelWXVwHeNlFPBk_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674316);
+            NativeMethodInfoPtr_jGShmKBLPpPgOKWJfxIzTdfWcAMH_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674317);
+            NativeMethodInfoPtr_lJCFpWihVSkbddLyEIbYDuWOnGXx_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674318);
+            NativeMethodInfoPtr_LBfuLMvIzAJJasbLiWaenvZeRfA_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674319);
+            NativeMethodInfoPtr_ruorLJMBZBaHqcfLhOyHsgvVPwWx_Public_Static_IntPtr_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674320);
+            NativeMethodInfoPtr_slKALxXdmCSjIDtrLsBwapEFaAN_Public_Static_Void_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674321);
+            NativeMethodInfoPtr_MXrLTLDpYkGRzIRToBGqkkifcFnf_Public_Static_Boolean_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674322);
+            NativeMethodInfoPtr_YiUdxuTZmayYaGGrFGeqkVjKsbD_Public_Static_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674323);
+            NativeMethodInfoPtr_atAtlNBxgyzRiqduxDSjriKRXqS_Public_Static_IntPtr_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674324);
+            NativeMethodInfoPtr_opgstzkncpLagZRCRUUwtTEmpFJ_Public_Static_Void_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674325);
+            NativeMethodInfoPtr_oemtvmsBXLCIDDFWjQfvRgHaFuQE_Public_Static_Boolean_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674326);
+            NativeMethodInfoPtr_wFfKjNvrUxOJMSGiPzlphxMJiPb_Public_Static_IntPtr_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674327);
+            NativeMethodInfoPtr_OPugWGbhufyWhnyfqDOCYrFhCtX_Public_Static_String_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674328);
+            NativeMethodInfoPtr_ukgcucyLBbYqrqMsQSPCmqFvxGj_Private_Static_IntPtr_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674329);
+            NativeMethodInfoPtr_cyielFUVkIBJninuiSovtjmggZB_Public_Static_String_Guid_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674330);
+            NativeMethodInfoPtr_cyielFUVkIBJninuiSovtjmggZB_Public_Static_String_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674331);
+            NativeMethodInfoPtr_HWGqjPgXFpBQeakmLbnzUUfuTin_Private_Static_IntPtr_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674332);
+            NativeMethodInfoPtr_HWGqjPgXFpBQeakmLbnzUUfuTin_Private_Static_IntPtr_Guid_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674333);
+            NativeMethodInfoPtr_JoIHFzpRkxNwLyrMuUazoslpcvZ_Public_Static_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674334);
+            NativeMethodInfoPtr_DbjBRJkIiFDYhCcxdDQCWDzNcFfb_Public_Static_Void_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674335);
+            NativeMethodInfoPtr_jLiWtKsyyDOhAcZIGtofaYJvlUU_Public_Static_Void_IntPtr_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674336);
+            NativeMethodInfoPtr_avfmYFvFEjKYSXtpjkzWcKPJaRA_Public_Static_Int32_IntPtr_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674337);
+            NativeMethodInfoPtr_MEkVLMkaBQBUKmIUofvJgAVUCUKO_Public_Static_Int32_IntPtr_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674338);
+            NativeMethodInfoPtr_ZCIsZNTHdPseVIcInLYydNcgUIf_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674339);
+            NativeMethodInfoPtr_PaSRFKMmdrmkHPhjPqyKmihGptn_Public_Static_String_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674340);
+            NativeMethodInfoPtr_CytUDRaOmtvtEsshUPImuLELqnl_Private_Static_IntPtr_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674341);
+            NativeMethodInfoPtr_mBYExkxeSyCjRawWyrqSFXLezjmR_Public_Static_Int32_IntPtr_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674342);
+            NativeMethodInfoPtr_ydnkMRtPGfdWsFACXXblsHolqWq_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674343);
+            NativeMethodInfoPtr_yOhrHZOFVYablOBqeiPKOJFnkiL_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674344);
+            NativeMethodInfoPtr_gelwMTluYNHRpmMjYcCmBvbNmho_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674345);
+            NativeMethodInfoPtr_EPQihaltkRikrXNRAHoWIotoKYM_Public_Static_IntPtr_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674346);
+            NativeMethodInfoPtr_kNQbDjncifChCIZWitcsKGiwcFqe_Public_Static_IntPtr_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674347);
+            NativeMethodInfoPtr_CVnUWKGpYhHpLWHwvcYxbaXXZOui_Public_Static_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674348);
+            NativeMethodInfoPtr_dRVLhauNMfQYsQiptTVMAOvagdS_Public_Static_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674349);
+            NativeMethodInfoPtr_gWDKbJuyCOoENxeimQrqcGwTVQe_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674350);
+            NativeMethodInfoPtr_tpiLdJbLLYpyEdfBmiHZkiWVMZpw_Public_Static_UInt32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674351);
+            NativeMethodInfoPtr_HesjNrNVUkChXlqnlrfNaFMyicLk_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674352);
+            NativeMethodInfoPtr_YWPJbbToqCUCygHLDFRKTUzZGqTJ_Public_Static_Int32_IntPtr_Single_UInt32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674353);
+            NativeMethodInfoPtr_OTOuJEkqkzRwIhbDWFklwowAxHY_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674354);
+            NativeMethodInfoPtr_jNubAJywgUyWtcBvcsFSCrVHtXg_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674355);
+            NativeMethodInfoPtr_xrGtuAcugylcIbVFEIxxUeIycEj_Public_Static_Int32_IntPtr_Int32_UInt32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674356);
+            NativeMethodInfoPtr_HucJSZtyBXkkBcLYEpiAopLVYRE_Public_Static_Int32_IntPtr_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674357);
+            NativeMethodInfoPtr_EVjyIlzgEqIJCxYMQJdYUvhDFAY_Public_Static_Int32_IntPtr_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674358);
+            NativeMethodInfoPtr_rvSeIexjGQEAmVtGfxjrcsSkgkb_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674359);
+            NativeMethodInfoPtr_juPlverAuCThNQAfIRZElmZbgaK_Public_Static_Int32_IntPtr_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674360);
+            NativeMethodInfoPtr_DaRfSXxHDuoESilEABYWySwcMHS_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674361);
+            NativeMethodInfoPtr_AaSjBmjOiIAaNTKeqQkadzBjuRI_Public_Static_Int32_IntPtr_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674362);
+            NativeMethodInfoPtr_BbfaTBUZTJCXFQGDtTsyZITwKFF_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674363);
+            NativeMethodInfoPtr_qKmEWUaobTdadUaGQkyNdgFbejfg_Public_Static_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674364);
+            NativeMethodInfoPtr_rodAyVMNGREyBgcgbhKtJCDLfTrE_Public_Static_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674365);
+            NativeMethodInfoPtr_fDaMslpYUjwKhwEZTfVfuRFRDYkH_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674366);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ImportOptions>.NativeClassPtr, 100674367);
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System;
+using Il2CppInterop.Runtime;
+
+public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
+{
+	public partial class ControllerBridge : Il2CppSystem.Object
+	{
+		static ControllerBridge()
+		{
+			Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "SLKbGxbefIoyxmTrdMqskCIkfAEg");
+			IntPtr classPtr = Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr;
+			IL2CPP.il2cpp_runtime_class_init(classPtr);
+
+			// Native field handles
+			bridgeFieldInfo01 = IL2CPP.GetIl2CppField(classPtr, "crvdwvKXoXisViNJVdYkAthcLjLI");
+			bridgeFieldInfo02 = IL2CPP.GetIl2CppField(classPtr, "pZWfHBsUrEAGDEjTkfpYhyBeTnjl");
+			bridgeFieldInfo03 = IL2CPP.GetIl2CppField(classPtr, "pqTtSCngKtHengXqufyfMylPsXx");
+			bridgeFieldInfo04 = IL2CPP.GetIl2CppField(classPtr, "mseEbqKiQaLIYtAxXbJUlqWUGxJX");
+			bridgeFieldInfo05 = IL2CPP.GetIl2CppField(classPtr, "RyvoRWBZVRSwGYglUwVhQuXYDip");
+			bridgeFieldInfo06 = IL2CPP.GetIl2CppField(classPtr, "woImURUGoBxfCkNnVjWGuFqAAXqh");
+			bridgeFieldInfo07 = IL2CPP.GetIl2CppField(classPtr, "muOQMCtGuuOdmgwyohuZzXUgaAI");
+			bridgeFieldInfo08 = IL2CPP.GetIl2CppField(classPtr, "BpppCsinCvwfaaBOZASWVxSBDSw");
+			bridgeFieldInfo09 = IL2CPP.GetIl2CppField(classPtr, "yHQIcUwPwDJrWehFwcGOARwxPjqk");
+			bridgeFieldInfo10 = IL2CPP.GetIl2CppField(classPtr, "fSxjFgmrrcJImiPcAahGHVTZRLqI");
+			bridgeFieldInfo11 = IL2CPP.GetIl2CppField(classPtr, "cPjEJkrEhDhuJdcyzrFQgPXblWVD");
+			bridgeFieldInfo12 = IL2CPP.GetIl2CppField(classPtr, "SoTQrZQCFIhWMAdvVQDKOQzBDyH");
+			bridgeFieldInfo13 = IL2CPP.GetIl2CppField(classPtr, "oNiAMoADeipaqQvzmEZypNDwuKab");
+			bridgeFieldInfo14 = IL2CPP.GetIl2CppField(classPtr, "rWiAWVoJTMblSocoQCxNUicQsuo");
+			bridgeFieldInfo15 = IL2CPP.GetIl2CppField(classPtr, "QiTJClSjNxhpvsohfEtfXmPbhMjA");
+			bridgeFieldInfo16 = IL2CPP.GetIl2CppField(classPtr, "iNsxDqPHPTqhYqUYyDyQzTlxlTE");
+			bridgeFieldInfo17 = IL2CPP.GetIl2CppField(classPtr, "qgsitxtkbBVwoGBdsBDloWoQJaF");
+
+			// Native method handles
+			NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670506);
+			NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670507);
+			NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670508);
+			NativeMethodInfoPtr_set_inputManagerId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670509);
+			NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670510);
+			NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670511);
+			NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670512);
+			NativeMethodInfoPtr_set_unityId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670513);
+			NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670514);
+			NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670515);
+			NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670516);
+			NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670517);
+			NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670518);
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670519);
+			NativeMethodInfoPtr_Initialize_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670520);
+			NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670521);
+			NativeMethodInfoPtr_CompareTo_Public_Int32_ControllerBridge_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670522);
+			NativeMethodInfoPtr_CopyFrom_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670523);
+			NativeMethodInfoPtr_CopyFrom_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670524);
+			NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670525);
+			NativeMethodInfoPtr_SetIndex_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670526);
+			NativeMethodInfoPtr_Reset_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670527);
+			NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670528);
+			NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670529);
+			NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670530);
+			NativeMethodInfoPtr_InitializeButtons_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670531);
+			NativeMethodInfoPtr_InitializeAxes_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670532);
+			NativeMethodInfoPtr_ClearValues_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670533);
+			NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670534);
+			NativeMethodInfoPtr_ApproximatelyEqual_Private_Boolean_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670535);
+			NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670536);
+			NativeMethodInfoPtr_GetAxisValue_Private_Single_UnityAxis_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670537);
+			NativeMethodInfoPtr_GetButtonValue_Private_Boolean_UnityButton_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670538);
+			NativeMethodInfoPtr_TryGetCustomButtonValue_Private_Boolean_CustomCalculationSourceData_byref_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670539);
+			NativeMethodInfoPtr_TryGetCustomButtonPressed_Private_Boolean_CustomCalculationSourceData_byref_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670540);
+			NativeMethodInfoPtr_TryGetCustomAxisValue_Private_Boolean_CustomCalculationSourceData_byref_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670541);
+			NativeMethodInfoPtr_IsAxisActive_Private_Boolean_UnityAxis_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670542);
+			NativeMethodInfoPtr_UpdateButtonStates_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670543);
+			NativeMethodInfoPtr_UpdateAxisStates_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670544);
+			NativeMethodInfoPtr_GetDisplayName_Private_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670545);
+			NativeMethodInfoPtr_GetInputSource_Private_InputSource_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670546);
+			NativeMethodInfoPtr_CompareByIndex_Public_Static_Int32_ControllerBridge_ControllerBridge_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670547);
+			NativeMethodInfoPtr_CompareById_Public_Static_Int32_ControllerBridge_ControllerBridge_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670548);
+			NativeMethodInfoPtr_SanitizeName_Private_Static_String_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670549);
+		}
+	}
+}

@@ -1,0 +1,366 @@
+using System;
+using Rewired;
+using Rewired.Data;
+using Rewired.Data.Mapping;
+using Rewired.Utils.Interfaces;
+using Rewired.Utils;
+using Rewired.Config;
+using Rewired.Utils.Platforms.Custom;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Rewired.InputManagers {
+    public partial class CustomInputManager : PlatformInputManager {
+
+        public partial class BridgedInputState : Il2CppSystem.Object {
+
+            public unsafe int HardwareButtonCount
+            {
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr intPtr = default(IntPtr);
+                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_get_hardwareButtonCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+                }
+            }
+
+            public unsafe int HardwareAxisCount
+            {
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr intPtr = default(IntPtr);
+                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_get_hardwareAxisCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+                }
+            }
+
+            public virtual unsafe int rewiredId
+            {
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr intPtr = default(IntPtr);
+                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+                }
+            }
+
+            public virtual unsafe int inputManagerId
+            {
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr intPtr = default(IntPtr);
+                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+                }
+            }
+
+            public virtual unsafe string Name
+            {
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr intPtr = default(IntPtr);
+                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                    return IL2CPP.Il2CppStringToManaged(obj);
+                }
+            }
+
+            public virtual unsafe Il2CppSystem.Nullable<long> systemId
+            {
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr intPtr = default(IntPtr);
+                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                    return new Il2CppSystem.Nullable<long>(obj);
+                }
+            }
+
+            public virtual unsafe int unityId
+            {
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr intPtr = default(IntPtr);
+                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                    return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+                }
+            }
+
+            public virtual unsafe Il2CppSystem.Guid instanceGuid
+            {
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr intPtr = default(IntPtr);
+                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                    return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+                }
+            }
+
+            public virtual unsafe Il2CppSystem.Guid persistentGuid
+            {
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr intPtr = default(IntPtr);
+                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                    return *(Il2CppSystem.Guid*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+                }
+            }
+
+            public virtual unsafe Controller.Extension extension
+            {
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr intPtr = default(IntPtr);
+                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                    return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Controller.Extension>(obj);
+                }
+            }
+
+            public virtual void StopVibration()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+
+            public unsafe void Refresh()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+
+            public virtual void Update()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+
+            public unsafe int CompareTo(CustomInputManager.BridgedInputState other)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_CompareTo_Public_Int32_BridgedInputState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void*)ptr, ref intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            }
+
+            public unsafe void ApplyHardwareInfo(BridgedControllerHWInfo hardwareInfo)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(hardwareInfo);
+                IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void*)ptr, ref intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+
+            public unsafe void ApplyBridgedController(BridgedController controller)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(controller);
+                IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_ApplyBridgedController_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void*)ptr, ref intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+
+            public virtual unsafe void FillData(ControllerDataUpdater dataUpdater)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
+                IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void*)ptr, ref intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+
+            public unsafe BridgedControllerHWInfo GetHardwareInfo()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = default(IntPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<BridgedControllerHWInfo>(obj);
+            }
+
+            public virtual unsafe BridgedController ToBridgedController()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = default(IntPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<BridgedController>(obj);
+            }
+
+            public virtual unsafe ControllerDisconnectedEventArgs ToControllerDisconnectedEventArgs()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = default(IntPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                return (obj == IntPtr.Zero) ? null : Il2CppObjectPool.Get<ControllerDisconnectedEventArgs>(obj);
+            }
+
+            public unsafe void HandleDisconnect()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_HandleDisconnect_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+
+            public unsafe void ClearState()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_ClearState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+
+            public unsafe bool IsButtonSupported(Rewired.Data.Mapping.HardwareJoystickMap.Platform_Custom.Button button)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(button);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_IsButtonSupported_Private_Boolean_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void*)ptr, ref intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
+            }
+
+            private static readonly IntPtr NativeFieldInfoPtr_Field00;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Field01;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Field02;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Field03;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Field04;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Field05;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Field06;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Field07;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Field08;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Field09;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Field10;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Field11;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Field12;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Field13;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Field14;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Field15;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Field16;
+
+            private static readonly IntPtr NativeFieldInfoPtr_Field17;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_hardwareButtonCount_Public_get_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_hardwareAxisCount_Public_get_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_set_inputManagerId_Public_set_Void_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_CustomInputSource_Nullable_1_Int64_Int32_Joystick_InputSource_Extension_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_CompareTo_Public_Int32_BridgedInputState_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_ApplyBridgedController_Private_Void_BridgedController_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_HandleDisconnect_Private_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_ClearState_Private_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_IsButtonSupported_Private_Boolean_Button_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_CompareAxisValues_Private_Boolean_Single_Single_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_GetAxisValue_Private_Single_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_IsButtonSupported_Private_Boolean_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_UpdateElements_Private_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_ResetElements_Private_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_GetDescription_Private_String_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_CompareStates_Public_Static_Int32_BridgedInputState_BridgedInputState_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_CompareStatesAlternate_Public_Static_Int32_BridgedInputState_BridgedInputState_0;
+        }
+    }
+}

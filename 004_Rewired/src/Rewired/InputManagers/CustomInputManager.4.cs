@@ -1,0 +1,101 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Rewired.Platforms.Custom;
+
+namespace Rewired.InputManagers {
+    public partial class CustomInputManager : PlatformInputManager {
+
+        public partial class BridgedInputState : Il2CppSystem.Object {
+            static BridgedInputState() {
+                Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "KiqJQMbxOBuxPvYVtxIuneAPeNT");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr);
+
+                NativeFieldInfoPtr_Source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "tamJGhaDrwcqghjueRIJXoQsGYe");
+                NativeFieldInfoPtr_CustomSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "uttMJqcLfYdWZEQhIkhkhdPemTU");
+                NativeFieldInfoPtr_ActiveExtension = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "sZKOvZaohDAzdPVObwABOvwFgQN");
+                NativeFieldInfoPtr_SlotIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "crvdwvKXoXisViNJVdYkAthcLjLI");
+                NativeFieldInfoPtr_PollCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "pZWfHBsUrEAGDEjTkfpYhyBeTnjl");
+                NativeFieldInfoPtr_Timestamp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "gvXnpGAuHOwyyLxuGQastVwuaHQ");
+                NativeFieldInfoPtr_Flags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "pqTtSCngKtHengXqufyfMylPsXx");
+                NativeFieldInfoPtr_DeviceGuid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "mseEbqKiQaLIYtAxXbJUlqWUGxJX");
+                NativeFieldInfoPtr_DeviceName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "sISrYvnWommyRozqFjxbdKzpeHh");
+                NativeFieldInfoPtr_DisplayName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "SoPbgUcviXTbvEAGDncQljncILZ");
+                NativeFieldInfoPtr_ButtonCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "yHQIcUwPwDJrWehFwcGOARwxPjqk");
+                NativeFieldInfoPtr_AxisCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "fSxjFgmrrcJImiPcAahGHVTZRLqI");
+                NativeFieldInfoPtr_AxisValues = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "cPjEJkrEhDhuJdcyzrFQgPXblWVD");
+                NativeFieldInfoPtr_ButtonStates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "SoTQrZQCFIhWMAdvVQDKOQzBDyH");
+                NativeFieldInfoPtr_JoystickMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "iNsxDqPHPTqhYqUYyDyQzTlxlTE");
+                NativeFieldInfoPtr_ActiveJoystick = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "BWlTpNqHTVLoRoCLeGfURlMHoTq");
+                NativeFieldInfoPtr_IsConnected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "qgsitxtkbBVwoGBdsBDloWoQJaF");
+                NativeFieldInfoPtr_HardwareMapper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "KBBgQNqLExsQOICFAVdFQGIYFoT");
+
+                NativeMethodInfoPtr_get_hardwareButtonCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670422);
+                NativeMethodInfoPtr_get_hardwareAxisCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670423);
+                NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670424);
+                NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670425);
+                NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670426);
+                NativeMethodInfoPtr_set_inputManagerId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670427);
+                NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670428);
+                NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670429);
+                NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670430);
+                NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670431);
+                NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670432);
+                NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670433);
+                NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670434);
+                NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670435);
+                NativeMethodInfoPtr__ctor_Public_Void_CustomInputSource_Nullable_1_Int64_Int32_Joystick_InputSource_Extension_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670436);
+                NativeMethodInfoPtr_Initialize_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670437);
+                NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670438);
+                NativeMethodInfoPtr_CompareTo_Public_Int32_BridgedInputState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670439);
+                NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670440);
+                NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670441);
+                NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670442);
+                NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670443);
+                NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670444);
+                NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670445);
+                NativeMethodInfoPtr_UpdateValues_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670446);
+                NativeMethodInfoPtr_ClearValues_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670447);
+                NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670448);
+                NativeMethodInfoPtr_ValuesDiffer_Private_Boolean_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670449);
+                NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670450);
+                NativeMethodInfoPtr_GetAxisValue_Private_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670451);
+                NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670452);
+                NativeMethodInfoPtr_InitializeButtons_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670453);
+                NativeMethodInfoPtr_InitializeAxes_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670454);
+                NativeMethodInfoPtr_BuildDisplayName_Private_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670455);
+                NativeMethodInfoPtr_Compare_Public_Static_Int32_BridgedInputState_BridgedInputState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670456);
+                NativeMethodInfoPtr_CompareAlternate_Public_Static_Int32_BridgedInputState_BridgedInputState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670457);
+            }
+
+            public BridgedInputState(IntPtr pointer) : base(pointer) { }
+
+            public unsafe InputSource Source {
+                get {
+                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr ptr2 = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source);
+                    return *(InputSource*)ptr2;
+                }
+                set {
+                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr ptr2 = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Source);
+                    *(InputSource*)ptr2 = value;
+                }
+            }
+
+            public unsafe CustomInputSource CustomSource {
+                get {
+                    IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr ptr2 = ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomSource);
+                    IntPtr intPtr = *(IntPtr*)ptr2;
+                    return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<CustomInputSource>(intPtr);
+                }
+                set {
+                    IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IntPtr destAddress = intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CustomSource);
+                    IL2CPP.FieldWriteWbarrierStub(intPtr, destAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+        }
+    }
+}

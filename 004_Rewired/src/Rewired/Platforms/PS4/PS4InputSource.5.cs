@@ -1,0 +1,101 @@
+using System;
+using UnityEngine;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Rewired.Platforms.Custom;
+
+namespace Rewired.Platforms.PS4 {
+    public sealed partial class PS4InputSource : CustomInputSource {
+        public partial class PS4Joystick : Rewired.Platforms.Custom.CustomInputSource.Joystick {
+            static PS4Joystick() {
+                Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PS4InputSource>.NativeClassPtr, "LyCIqIDJtLWQqrFEYaPMYMsNSIg");
+                nint classPtr = Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr;
+                IL2CPP.il2cpp_runtime_class_init(classPtr);
+
+                NativeFieldInfoPtr_GlobalIndex = IL2CPP.GetIl2CppField(classPtr, "FFRIJQiRpcjmvyHmvccRmfqGnYSL");
+                NativeFieldInfoPtr_NativeIntValue = IL2CPP.GetIl2CppField(classPtr, "HFDLhMjPFtSioLkrcDMAnXTYLIS");
+                NativeFieldInfoPtr_DeviceIndex = IL2CPP.GetIl2CppField(classPtr, "tmaZQesVbebeMFeNJRRBihbXdrY");
+                NativeFieldInfoPtr_BaseType = IL2CPP.GetIl2CppField(classPtr, "qRwyKkFordpovHnVqZQlchaIjAtD");
+                NativeFieldInfoPtr_HardwareState = IL2CPP.GetIl2CppField(classPtr, "frUicbyQRnhQVJOljiuGIowdDCn");
+                NativeFieldInfoPtr_VendorId = IL2CPP.GetIl2CppField(classPtr, "cHXgUkbCYeKQEnSQvuoKhZJTsUc");
+                NativeFieldInfoPtr_AxisValues = IL2CPP.GetIl2CppField(classPtr, "XJThhTpGwcteqUMXRPwcSWMNevg");
+                NativeFieldInfoPtr_User = IL2CPP.GetIl2CppField(classPtr, "qLhoxMbZgcTrbKiTspiqoqIFplx");
+                NativeFieldInfoPtr_Type = IL2CPP.GetIl2CppField(classPtr, "HLmDmUQWoPLmPsyHTHuhoXXcGIu");
+                NativeFieldInfoPtr_ButtonQuery = IL2CPP.GetIl2CppField(classPtr, "nsrnORqQJOUaTIvFXuqOObaIeHoa");
+                NativeFieldInfoPtr_ConnectionChanged = IL2CPP.GetIl2CppField(classPtr, "UlBhmBCQiqZlfmzenfjnGElgKgeF");
+                NativeFieldInfoPtr_StateChanged = IL2CPP.GetIl2CppField(classPtr, "PIjrUXRojQVGqOUbiJTbjBRoCIxG");
+                NativeFieldInfoPtr_ButtonPressed = IL2CPP.GetIl2CppField(classPtr, "BUbFxqLeJQvsaOvHtRiOFbJPqXw");
+                NativeFieldInfoPtr_ButtonStateChanged = IL2CPP.GetIl2CppField(classPtr, "eZEEUEduIslFKkCagzFeJSxJHud");
+                NativeFieldInfoPtr_ToggleChanged = IL2CPP.GetIl2CppField(classPtr, "sxZTRZhhUPxfeNxwcLngQiLybfU");
+                NativeFieldInfoPtr_HatChanged = IL2CPP.GetIl2CppField(classPtr, "EIELmfoRApIkoEMCvByrAykynYE");
+                NativeFieldInfoPtr_RumbleFinished = IL2CPP.GetIl2CppField(classPtr, "XFSjlibMPasPvkhIUNgsNOpzFPj");
+                NativeFieldInfoPtr_AccelerometerReader = IL2CPP.GetIl2CppField(classPtr, "bwxgYexINwapNhjDthjEmZxvRBrD");
+                NativeFieldInfoPtr_GyroReader = IL2CPP.GetIl2CppField(classPtr, "tOqhJOgvYEMiAcbyQfHiKOMXADbo");
+                UserFieldPtr = IL2CPP.GetIl2CppField(classPtr, "JwlbaJVgTfQEUccsRAvXaXMlBVhp");
+
+                NativeMethodInfoPtr_get_NextSystemId_Private_Static_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673340);
+                NativeMethodInfoPtr_Create_Public_Static_PS4Joystick_ControllerType_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673341);
+                NativeMethodInfoPtr_get_user_Protected_get_LoggedInUser_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673342);
+                NativeMethodInfoPtr_get_type_Public_get_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673343);
+                NativeMethodInfoPtr_get_playerId_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673344);
+                NativeMethodInfoPtr_get_handle_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673345);
+                NativeMethodInfoPtr_get_baseControllerType_Public_get_BaseControllerType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673346);
+                NativeMethodInfoPtr_get_IsConnectedNow_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673347);
+                NativeMethodInfoPtr__ctor_Protected_Void_ControllerType_BaseControllerType_String_Int32_Int32_Int32_CalibrationData_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673348);
+                NativeMethodInfoPtr_Refresh_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673349);
+                NativeMethodInfoPtr_GetIntValue1_Public_Virtual_Final_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673350);
+                NativeMethodInfoPtr_GetIntValue2_Public_Virtual_Final_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673351);
+                NativeMethodInfoPtr_GetIntValue3_Public_Virtual_Final_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673352);
+                NativeMethodInfoPtr_GetBoolValue_Public_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673353);
+                NativeMethodInfoPtr_GetLightColor_Public_Virtual_Final_New_Color_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673354);
+                NativeMethodInfoPtr_GetIntValue4_Public_Virtual_Final_New_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673355);
+                NativeMethodInfoPtr_GetStringValue_Public_Virtual_Final_New_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673356);
+                NativeMethodInfoPtr_get_vibrationMotorCount_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673357);
+                NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673358);
+                NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Int32_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673359);
+                NativeMethodInfoPtr_GetVibration_Public_Virtual_Final_New_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673360);
+                NativeMethodInfoPtr_SetMotionSensorState_Public_Virtual_Final_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673361);
+                NativeMethodInfoPtr_SetTiltCorrectionState_Public_Virtual_Final_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673362);
+                NativeMethodInfoPtr_SetAngularVelocityDeadbandState_Public_Virtual_Final_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673363);
+                NativeMethodInfoPtr_ResetOrientation_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673364);
+                NativeMethodInfoPtr_GetLastAcceleration_Public_Virtual_Final_New_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673365);
+                NativeMethodInfoPtr_GetLastAccelerationRaw_Public_Virtual_Final_New_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673366);
+                NativeMethodInfoPtr_GetLastGyro_Public_Virtual_Final_New_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673367);
+                NativeMethodInfoPtr_GetLastGyroRaw_Public_Virtual_Final_New_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673368);
+                NativeMethodInfoPtr_GetLastOrientation_Public_Virtual_Final_New_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673369);
+                NativeMethodInfoPtr_GetLastOrientationRaw_Public_Virtual_Final_New_Quaternion_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673370);
+                NativeMethodInfoPtr_SetLightColor_Public_Virtual_Final_New_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673371);
+                NativeMethodInfoPtr_ResetLight_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673372);
+                NativeMethodInfoPtr_OnUpdate_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673373);
+                NativeMethodInfoPtr_UpdateState_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673374);
+                NativeMethodInfoPtr_ConvertValue_Public_Static_Int32_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673375);
+                NativeMethodInfoPtr_ConvertVectorA_Public_Static_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673376);
+                NativeMethodInfoPtr_ConvertVectorB_Public_Static_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673377);
+                NativeMethodInfoPtr_TryGetControllerType_Public_Static_Boolean_Int32_byref_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673378);
+            }
+
+            public PS4Joystick(nint pointer) : base(pointer) {
+            }
+
+            public static unsafe int GlobalIndex {
+                get {
+                    int value;
+                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GlobalIndex, &value);
+                    return value;
+                }
+            }
+
+            public unsafe int NativeIntValue {
+                get {
+                    byte* instance = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    return *(int*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NativeIntValue));
+                }
+                set {
+                    byte* instance = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    *(int*)(instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NativeIntValue)) = value;
+                }
+            }
+        }
+    }
+}

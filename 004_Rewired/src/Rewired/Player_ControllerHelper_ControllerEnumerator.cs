@@ -1,0 +1,51 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.Runtime;
+namespace Rewired
+{
+    public sealed partial class Player : Il2CppSystem.Object
+    {
+        public sealed partial class ControllerHelper : Il2CppSystem.Object
+        {
+            public sealed partial class ControllerEnumerator : Il2CppSystem.Object
+            {
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Controller__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Controller_0;
+
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
+                private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Controller__get_Current_Private_Virtual_Final_New_get_Controller_0;
+
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+                private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+                private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+                private static readonly System.IntPtr CurrentControllerPtr;
+
+                private static readonly System.IntPtr NativeFieldInfoPtr_Count;
+
+                private static readonly System.IntPtr NativeFieldInfoPtr_Version;
+
+                private static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+
+                private static readonly System.IntPtr IndexPtr;
+
+                private static readonly System.IntPtr FieldPtr5;
+
+                private static readonly System.IntPtr FieldPtr6;
+
+                private static readonly System.IntPtr FieldPtr7;
+
+                private static readonly System.IntPtr FieldPtr8;
+
+                private static readonly System.IntPtr PositionPtr;
+            }
+        }
+    }
+}

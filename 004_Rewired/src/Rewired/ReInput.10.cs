@@ -1,0 +1,150 @@
+using Il2CppInterop.Runtime;
+
+namespace Rewired
+{
+    public abstract partial class ReInput : Il2CppSystem.Object
+    {
+        /// <summary>Helper class for polling controllers.</summary>
+        public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper
+        {
+            /// <summary>Helper class for polling controllers.</summary>
+            public sealed partial class PollingHelper : Rewired.Utils.Classes.CodeHelper
+            {
+                /// <summary>
+                /// Runs once, before the first use of this type, and fills every native handle the
+                /// bindings below rely on. Nothing here is re-resolved later, so a handle that
+                /// comes out wrong stays wrong for the whole run.
+                /// </summary>
+                static PollingHelper()
+                {
+                    // The nested type is found through its enclosing ControllerHelper class, so
+                    // that class pointer must already be set. This line must also come first,
+                    // because every lookup after it reads the pointer it stores.
+                    Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ReInput.ControllerHelper>.NativeClassPtr, "PollingHelper");
+                    System.IntPtr classPtr = Il2CppClassPointerStore<ReInput.ControllerHelper.PollingHelper>.NativeClassPtr;
+                    // Runs the native class's static initializer before any field or method handle
+                    // is used. Static state such as the instance field is then set up on the
+                    // native side before managed code reads it.
+                    IL2CPP.il2cpp_runtime_class_init(classPtr);
+
+                    // Looked up by its exact native name, kept as it stands. If the native build
+                    // names the field differently, this handle will not match it.
+                    NativeFieldInfoPtr_Instance4 = IL2CPP.GetIl2CppField(classPtr, "XyqokkixUDriKluQAnhJmFAptV");
+
+                    // Methods are resolved by metadata token rather than by name, so every number
+                    // below belongs to one native build. Here the tokens run consecutively, one
+                    // per method, in the order the methods are declared. The instance getter and
+                    // the private constructor come first.
+                    NativeMethodInfoPtr_get_Instance_Internal_Static_get_PollingHelper_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673699);
+                    NativeMethodInfoPtr__ctor_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673700);
+
+                    // Public single-result pollers come in three groups of five: across all
+                    // controllers, across all controllers of one ControllerType, and for one
+                    // controller given by ControllerType and Int32 id. Each group follows the same
+                    // order: element, element down, button, button down, axis.
+                    NativeMethodInfoPtr_PollAllControllersForFirstElement_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673701);
+                    NativeMethodInfoPtr_PollAllControllersForFirstElementDown_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673702);
+                    NativeMethodInfoPtr_PollAllControllersForFirstButton_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673703);
+                    NativeMethodInfoPtr_PollAllControllersForFirstButtonDown_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673704);
+                    NativeMethodInfoPtr_PollAllControllersForFirstAxis_Public_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673705);
+                    NativeMethodInfoPtr_PollAllControllersOfTypeForFirstElement_Public_ControllerPollingInfo_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673706);
+                    NativeMethodInfoPtr_PollAllControllersOfTypeForFirstElementDown_Public_ControllerPollingInfo_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673707);
+                    NativeMethodInfoPtr_PollAllControllersOfTypeForFirstButton_Public_ControllerPollingInfo_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673708);
+                    NativeMethodInfoPtr_PollAllControllersOfTypeForFirstButtonDown_Public_ControllerPollingInfo_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673709);
+                    NativeMethodInfoPtr_PollAllControllersOfTypeForFirstAxis_Public_ControllerPollingInfo_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673710);
+                    // These take both a ControllerType and an Int32 id, so a caller names a single
+                    // controller. The first two groups search every controller, or every
+                    // controller of the type.
+                    NativeMethodInfoPtr_PollControllerForFirstElement_Public_ControllerPollingInfo_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673711);
+                    NativeMethodInfoPtr_PollControllerForFirstElementDown_Public_ControllerPollingInfo_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673712);
+                    NativeMethodInfoPtr_PollControllerForFirstButton_Public_ControllerPollingInfo_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673713);
+                    NativeMethodInfoPtr_PollControllerForFirstButtonDown_Public_ControllerPollingInfo_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673714);
+                    NativeMethodInfoPtr_PollControllerForFirstAxis_Public_ControllerPollingInfo_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673715);
+                    // Every-result pollers return IEnumerable<ControllerPollingInfo> and keep the
+                    // same element, element down, button, button down, axis order. There are only
+                    // two groups: all controllers, and one controller by type and id. Unlike the
+                    // single-result pollers, there is no per-type group.
+                    NativeMethodInfoPtr_PollAllControllersForAllElements_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673716);
+                    NativeMethodInfoPtr_PollAllControllersForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673717);
+                    NativeMethodInfoPtr_PollAllControllersForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673718);
+                    NativeMethodInfoPtr_PollAllControllersForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673719);
+                    NativeMethodInfoPtr_PollAllControllersForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673720);
+                    NativeMethodInfoPtr_PollControllerForAllElements_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673721);
+                    NativeMethodInfoPtr_PollControllerForAllElementsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673722);
+                    NativeMethodInfoPtr_PollControllerForAllButtons_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673723);
+                    NativeMethodInfoPtr_PollControllerForAllButtonsDown_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673724);
+                    NativeMethodInfoPtr_PollControllerForAllAxes_Public_IEnumerable_1_ControllerPollingInfo_ControllerType_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673725);
+
+                    // Private single-result workers, in this order: five Internal, five
+                    // ByIdInternal, twelve Helper, five ByIdHelper. The ById variants take an
+                    // Int32 id. The tokens stay consecutive across the public methods above, so
+                    // inserting or removing a declaration here means renumbering every later
+                    // token.
+                    NativeMethodInfoPtr_PollFirstInternal01_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673726);
+                    NativeMethodInfoPtr_PollFirstInternal02_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673727);
+                    NativeMethodInfoPtr_PollFirstInternal03_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673728);
+                    NativeMethodInfoPtr_PollFirstInternal04_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673729);
+                    NativeMethodInfoPtr_PollFirstInternal05_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673730);
+                    NativeMethodInfoPtr_PollFirstByIdInternal01_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673731);
+                    NativeMethodInfoPtr_PollFirstByIdInternal02_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673732);
+                    NativeMethodInfoPtr_PollFirstByIdInternal03_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673733);
+                    NativeMethodInfoPtr_PollFirstByIdInternal04_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673734);
+                    NativeMethodInfoPtr_PollFirstByIdInternal05_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673735);
+                    // Twelve Helper methods against five in each other group, so they do not pair
+                    // one-to-one with the public pollers. Keep the count and order as they are.
+                    NativeMethodInfoPtr_PollFirstHelper01_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673736);
+                    NativeMethodInfoPtr_PollFirstHelper02_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673737);
+                    NativeMethodInfoPtr_PollFirstHelper03_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673738);
+                    NativeMethodInfoPtr_PollFirstHelper04_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673739);
+                    NativeMethodInfoPtr_PollFirstHelper05_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673740);
+                    NativeMethodInfoPtr_PollFirstHelper06_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673741);
+                    NativeMethodInfoPtr_PollFirstHelper07_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673742);
+                    NativeMethodInfoPtr_PollFirstHelper08_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673743);
+                    NativeMethodInfoPtr_PollFirstHelper09_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673744);
+                    NativeMethodInfoPtr_PollFirstHelper10_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673745);
+                    NativeMethodInfoPtr_PollFirstHelper11_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673746);
+                    NativeMethodInfoPtr_PollFirstHelper12_Private_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673747);
+                    NativeMethodInfoPtr_PollFirstByIdHelper01_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673748);
+                    NativeMethodInfoPtr_PollFirstByIdHelper02_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673749);
+                    NativeMethodInfoPtr_PollFirstByIdHelper03_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673750);
+                    NativeMethodInfoPtr_PollFirstByIdHelper04_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673751);
+                    NativeMethodInfoPtr_PollFirstByIdHelper05_Private_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673752);
+
+                    // Private every-result workers, laid out like the single-result ones: five
+                    // Internal, five ByIdInternal, twelve Helper, five ByIdHelper. Their tokens
+                    // continue straight on from the single-result block.
+                    NativeMethodInfoPtr_PollAllInternal01_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673753);
+                    NativeMethodInfoPtr_PollAllInternal02_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673754);
+                    NativeMethodInfoPtr_PollAllInternal03_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673755);
+                    NativeMethodInfoPtr_PollAllInternal04_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673756);
+                    NativeMethodInfoPtr_PollAllInternal05_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673757);
+                    NativeMethodInfoPtr_PollAllByIdInternal01_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673758);
+                    NativeMethodInfoPtr_PollAllByIdInternal02_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673759);
+                    NativeMethodInfoPtr_PollAllByIdInternal03_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673760);
+                    NativeMethodInfoPtr_PollAllByIdInternal04_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673761);
+                    NativeMethodInfoPtr_PollAllByIdInternal05_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673762);
+                    // Twelve again here, to match the single-result Helper group.
+                    NativeMethodInfoPtr_PollAllHelper01_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673763);
+                    NativeMethodInfoPtr_PollAllHelper02_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673764);
+                    NativeMethodInfoPtr_PollAllHelper03_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673765);
+                    NativeMethodInfoPtr_PollAllHelper04_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673766);
+                    NativeMethodInfoPtr_PollAllHelper05_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673767);
+                    NativeMethodInfoPtr_PollAllHelper06_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673768);
+                    NativeMethodInfoPtr_PollAllHelper07_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673769);
+                    NativeMethodInfoPtr_PollAllHelper08_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673770);
+                    NativeMethodInfoPtr_PollAllHelper09_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673771);
+                    NativeMethodInfoPtr_PollAllHelper10_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673772);
+                    NativeMethodInfoPtr_PollAllHelper11_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673773);
+                    NativeMethodInfoPtr_PollAllHelper12_Private_IEnumerable_1_ControllerPollingInfo_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673774);
+                    // The last five tokens in the class. The whole set of bindings covers one
+                    // unbroken token range.
+                    NativeMethodInfoPtr_PollAllByIdHelper01_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673775);
+                    NativeMethodInfoPtr_PollAllByIdHelper02_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673776);
+                    NativeMethodInfoPtr_PollAllByIdHelper03_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673777);
+                    NativeMethodInfoPtr_PollAllByIdHelper04_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673778);
+                    NativeMethodInfoPtr_PollAllByIdHelper05_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673779);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
+using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
+using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
+using Il2CppSystem;
+using Il2CppSystem.Collections;
+using Il2CppSystem.Collections.Generic;
+using Il2CppSystem.Reflection;
+using Rewired;
+using Rewired.Config;
+using Rewired.Data;
+using Rewired.Platforms;
+using Rewired.Utils.Interfaces;
+using UnityEngine;
+using UnityEngine.Events;
+using UnityEngine.UI;
+
+namespace Rewired
+{
+    public abstract partial class ReInput : Il2CppSystem.Object
+    {
+        public partial class DelegateStore : Il2CppSystem.Object
+        {
+            public DelegateStore(nint pointer) : base(pointer) { }
+
+            private nint FieldAddress(nint fieldInfo) => IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo);
+
+            private unsafe T ReadReference<T>(nint fieldInfo) where T : Il2CppObjectBase
+            {
+                nint value = *(nint*)FieldAddress(fieldInfo);
+                return value == 0 ? null : Il2CppObjectPool.Get<T>(value);
+            }
+
+            private void WriteReference(nint fieldInfo, Il2CppObjectBase value)
+            {
+                nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+
+            private static unsafe Il2CppSystem.Func<bool> ReadStaticCheck(nint fieldInfo)
+            {
+                nint value;
+                IL2CPP.il2cpp_field_static_get_value(fieldInfo, &value);
+                return value == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<bool>>(value);
+            }
+
+            public Utils.Classes.Utility.ValueWatcher<bool> FirstFlagWatcher { get => ReadReference<Utils.Classes.Utility.ValueWatcher<bool>>(firstFlagWatcherFieldInfo); set => WriteReference(firstFlagWatcherFieldInfo, value); }
+
+            public Utils.Classes.Utility.ValueWatcher<bool> SecondFlagWatcher { get => ReadReference<Utils.Classes.Utility.ValueWatcher<bool>>(secondFlagWatcherFieldInfo); set => WriteReference(secondFlagWatcherFieldInfo, value); }
+
+            public Utils.Classes.Utility.ValueWatcher<bool> ThirdFlagWatcher { get => ReadReference<Utils.Classes.Utility.ValueWatcher<bool>>(thirdFlagWatcherFieldInfo); set => WriteReference(thirdFlagWatcherFieldInfo, value); }
+
+            public Utils.Classes.Utility.ValueWatcher<int> IntWatcher { get => ReadReference<Utils.Classes.Utility.ValueWatcher<int>>(intWatcherFieldInfo); set => WriteReference(intWatcherFieldInfo, value); }
+
+            public Utils.Classes.Utility.ValueWatcher<float> FloatWatcher { get => ReadReference<Utils.Classes.Utility.ValueWatcher<float>>(floatWatcherFieldInfo); set => WriteReference(floatWatcherFieldInfo, value); }
+
+            public Utils.Classes.Utility.ValueWatcher<string> StringWatcher { get => ReadReference<Utils.Classes.Utility.ValueWatcher<string>>(stringWatcherFieldInfo); set => WriteReference(stringWatcherFieldInfo, value); }
+
+            public Utils.Classes.Utility.ValueWatcher<bool> FourthFlagWatcher { get => ReadReference<Utils.Classes.Utility.ValueWatcher<bool>>(fourthFlagWatcherFieldInfo); set => WriteReference(fourthFlagWatcherFieldInfo, value); }
+
+            public unsafe int FrameCount { get => *(int*)FieldAddress(frameCountFieldInfo); set => *(int*)FieldAddress(frameCountFieldInfo) = value; }
+
+            public Il2CppReferenceArray<Utils.Classes.Utility.ValueWatcher> Watchers { get => ReadReference<Il2CppReferenceArray<Utils.Classes.Utility.ValueWatcher>>(watchersFieldInfo); set => WriteReference(watchersFieldInfo, value); }
+
+            public static unsafe Il2CppSystem.Func<bool> FirstBoolCheck { get => ReadStaticCheck(firstBoolCheckFieldInfo); set => IL2CPP.il2cpp_field_static_set_value(firstBoolCheckFieldInfo, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }
+
+            public static unsafe Il2CppSystem.Func<bool> SecondBoolCheck { get => ReadStaticCheck(secondBoolCheckFieldInfo); set => IL2CPP.il2cpp_field_static_set_value(secondBoolCheckFieldInfo, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); }
+
+            static DelegateStore()
+            {
+                Il2CppClassPointerStore<DelegateStore>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ReInput>.NativeClassPtr, "KMHvdMsMjIdWJHMsNHDYHenACqDZ");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr);
+                firstFlagWatcherFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "IYRFnPKMrkKOKhxeaqgeHKmsHohv");
+                secondFlagWatcherFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "IvtfeUdpruVGsrzAqnZtpeYqXOR");
+                thirdFlagWatcherFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "tDLvGXZbnBfBYyUFnGTkjQykBraE");
+                intWatcherFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "pbjGxHogKbBBWBIilZHbicGcaLex");
+                floatWatcherFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "cfytvEGAaSvAGDGPiQXYHTfnQqy");
+                stringWatcherFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "KNpiCXshVoVgKZfUjRoHphuzvBz");
+                fourthFlagWatcherFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "aeDYRCCFQotwvOIsbcBhxHHEeoI");
+                frameCountFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "NTfVmrVvbtcNjgIPGJsgIHkfawwA");
+                watchersFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "KeFGZgGCGgKpwRhuJJvdpOTaynM");
+                firstBoolCheckFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "LhgaPgbWbYMBsWiKYNyEsnEZEHEg");
+                secondBoolCheckFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "ECOAQhARvVgKPsKUErXrZdlmchT");
+                intProviderFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "ipZpJPErrwadwjPuOrCfMLrTOhO");
+                floatProviderFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "vNYgVNnrLoVcxWFzlTcTlZwoeJF");
+                boolProviderFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "YBTgcSiIROZTZrWUSUjRlvMPjyGl");
+                stringProviderFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "YZDxBHJPLQImIrhqXgVMinEajRck");
+                NativeMethodInfoPtr_get_currentFrame_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, 100674230);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, 100674231);
+                NativeMethodInfoPtr_FirstAction_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, 100674232);
+                NativeMethodInfoPtr_SecondAction_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, 100674233);
+                NativeMethodInfoPtr_GetFirstFlag_Private_Static_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, 100674234);
+                NativeMethodInfoPtr_GetSecondFlag_Private_Static_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, 100674235);
+                NativeMethodInfoPtr_GetIntValue_Private_Static_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, 100674236);
+                NativeMethodInfoPtr_GetFloatValue_Private_Static_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, 100674237);
+                NativeMethodInfoPtr_GetThirdFlag_Private_Static_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, 100674238);
+                NativeMethodInfoPtr_GetStringValue_Private_Static_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, 100674239);
+            }
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem.Runtime.CompilerServices;
+
+public sealed class InterpolatedStringHandlerAttribute : Attribute
+{
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    /// <summary>
+    /// Allocates the native object, then runs its parameterless native constructor. A native
+    /// exception is rethrown as managed.
+    /// </summary>
+    public unsafe InterpolatedStringHandlerAttribute()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InterpolatedStringHandlerAttribute>.NativeClassPtr))
+    {
+        IntPtr intPtr = default(IntPtr);
+        IntPtr* ptr = null;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    /// <summary>
+    /// The class must be resolved and initialized before the constructor token lookup, which needs
+    /// the class pointer.
+    /// </summary>
+    static InterpolatedStringHandlerAttribute()
+    {
+        Il2CppClassPointerStore<InterpolatedStringHandlerAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.dll", "System.Runtime.CompilerServices", "InterpolatedStringHandlerAttribute");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<InterpolatedStringHandlerAttribute>.NativeClassPtr);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InterpolatedStringHandlerAttribute>.NativeClassPtr, 100666764);
+    }
+
+    /// <summary>
+    /// Wraps an existing native object without running its constructor.
+    /// </summary>
+    public InterpolatedStringHandlerAttribute(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem.Runtime.CompilerServices;
+
+public sealed class ModuleInitializerAttribute : Attribute
+{
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    /// <summary>
+    /// Allocates the native object, then runs its parameterless native constructor. A native
+    /// exception is rethrown as managed.
+    /// </summary>
+    public unsafe ModuleInitializerAttribute()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ModuleInitializerAttribute>.NativeClassPtr))
+    {
+        IntPtr intPtr = default(IntPtr);
+        IntPtr* ptr = null;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    /// <summary>
+    /// The class must be resolved and initialized before the constructor token lookup, which needs
+    /// the class pointer.
+    /// </summary>
+    static ModuleInitializerAttribute()
+    {
+        Il2CppClassPointerStore<ModuleInitializerAttribute>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.dll", "System.Runtime.CompilerServices", "ModuleInitializerAttribute");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ModuleInitializerAttribute>.NativeClassPtr);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ModuleInitializerAttribute>.NativeClassPtr, 100666765);
+    }
+
+    public ModuleInitializerAttribute(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}

@@ -1,0 +1,116 @@
+using System;
+
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Sentry.Internal.Extensions
+{
+    public static class MiscExtensions
+    {
+        private static readonly nint NativeFieldInfoPtr_MaxTimeout;
+        private static readonly nint NativeMethodInfoPtr_Pipe_Public_Static_TOut_TIn_Func_2_TIn_TOut_0;
+        private static readonly nint NativeMethodInfoPtr_NullIfDefault_Public_Static_Nullable_1_T_T_0;
+        private static readonly nint NativeMethodInfoPtr_ToHexString_Public_Static_String_Int64_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_ToHexString_Public_Static_String_Il2CppStructArray_1_Byte_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_ToHexString_Public_Static_String_Span_1_Byte_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_ToHexString_Public_Static_String_ReadOnlySpan_1_Byte_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_CancelAfterSafe_Public_Static_Void_CancellationTokenSource_TimeSpan_0;
+        private static readonly nint NativeMethodInfoPtr_IsNull_Public_Static_Boolean_Object_0;
+        private static readonly nint NativeMethodInfoPtr_GetProperty_Public_Static_Object_Object_String_0;
+        private static readonly nint NativeMethodInfoPtr_GetGuidProperty_Public_Static_Nullable_1_Guid_Object_String_0;
+        private static readonly nint NativeMethodInfoPtr_GetStringProperty_Public_Static_String_Object_String_0;
+        private static readonly nint NativeMethodInfoPtr_Add_Public_Static_Void_ICollection_1_KeyValuePair_2_TKey_TValue_TKey_TValue_0;
+        private static readonly nint NativeMethodInfoPtr_GetRawMessage_Internal_Static_String_AggregateException_0;
+
+        public static unsafe Il2CppSystem.TimeSpan MaxTimeout
+        {
+            get
+            {
+                Il2CppSystem.TimeSpan val__1;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MaxTimeout, (void*)&val__1);
+                return val__1;
+            }
+        }
+
+        public static unsafe bool IsNull(this Il2CppSystem.Object o)
+        {
+            try
+            {
+                var ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(o) };
+                IntPtr exc;
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNull_Public_Static_Boolean_Object_0, IntPtr.Zero, (void**)ptr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(ret);
+            } finally { GC.KeepAlive(o); }
+        }
+
+        public static unsafe Il2CppSystem.Object GetProperty(this Il2CppSystem.Object obj, System.String name)
+        {
+            try
+            {
+                var ptr = stackalloc IntPtr[2] { IL2CPP.Il2CppObjectBaseToPtr(obj), IL2CPP.ManagedStringToIl2Cpp(name) };
+                IntPtr exc;
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProperty_Public_Static_Object_Object_String_0, IntPtr.Zero, (void**)ptr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                if (ret == IntPtr.Zero) return default(Il2CppSystem.Object);
+                else return Il2CppObjectPool.Get<Il2CppSystem.Object>(ret);
+            } finally { GC.KeepAlive(obj); GC.KeepAlive(name); }
+        }
+
+        public static unsafe Il2CppSystem.Nullable<Il2CppSystem.Guid> GetGuidProperty(this Il2CppSystem.Object obj, System.String name)
+        {
+            try
+            {
+                var ptr = stackalloc IntPtr[2] { IL2CPP.Il2CppObjectBaseToPtr(obj), IL2CPP.ManagedStringToIl2Cpp(name) };
+                IntPtr exc;
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGuidProperty_Public_Static_Nullable_1_Guid_Object_String_0, IntPtr.Zero, (void**)ptr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return new Il2CppSystem.Nullable<Il2CppSystem.Guid>(ret);
+            } finally { GC.KeepAlive(obj); GC.KeepAlive(name); }
+        }
+
+        public static unsafe System.String GetStringProperty(this Il2CppSystem.Object obj, System.String name)
+        {
+            try
+            {
+                var ptr = stackalloc IntPtr[2] { IL2CPP.Il2CppObjectBaseToPtr(obj), IL2CPP.ManagedStringToIl2Cpp(name) };
+                IntPtr exc;
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStringProperty_Public_Static_String_Object_String_0, IntPtr.Zero, (void**)ptr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                if (ret == IntPtr.Zero) return default(System.String);
+                else return IL2CPP.Il2CppStringToManaged(ret);
+            } finally { GC.KeepAlive(obj); GC.KeepAlive(name); }
+        }
+
+        public static unsafe System.String GetRawMessage(this Il2CppSystem.AggregateException exception)
+        {
+            try
+            {
+                var ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(exception) };
+                IntPtr exc;
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRawMessage_Internal_Static_String_AggregateException_0, IntPtr.Zero, (void**)ptr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                if (ret == IntPtr.Zero) return default(System.String);
+                else return IL2CPP.Il2CppStringToManaged(ret);
+            } finally { GC.KeepAlive(exception); }
+        }
+
+        private sealed class MethodInfoStoreGeneric_Pipe_Public_Static_TOut_TIn_Func_2_TIn_TOut_0<TIn, TOut>
+        {
+            internal static nint Pointer;
+        }
+
+        private sealed class MethodInfoStoreGeneric_NullIfDefault_Public_Static_Nullable_1_T_T_0<T>
+        {
+            internal static nint Pointer;
+        }
+
+        private sealed class MethodInfoStoreGeneric_Add_Public_Static_Void_ICollection_1_KeyValuePair_2_TKey_TValue_TKey_TValue_0<TKey, TValue>
+        {
+            internal static nint Pointer;
+        }
+    }
+}

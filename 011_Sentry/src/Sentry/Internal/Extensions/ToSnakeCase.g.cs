@@ -1,0 +1,31 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Injection;
+using System;
+namespace Sentry.Internal.Extensions;
+
+public static class StringExtensions
+{
+    private static readonly IntPtr NativeMethodInfoPtr_ToSnakeCase_Public_Static_String_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_NullIfWhitespace_Public_Static_String_String_0;
+
+    public static unsafe string ToSnakeCase(this string str)
+    {
+        IntPtr returnValue;
+        var __args = stackalloc IntPtr[1];
+        __args[0] = IL2CPP.ManagedStringToIl2Cpp(str);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToSnakeCase_Public_Static_String_String_0, IntPtr.Zero, (void**)__args, out returnValue);
+        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        return IL2CPP.Il2CppStringToManaged(ptr);
+    }
+
+    public static unsafe string NullIfWhitespace(this string str)
+    {
+        IntPtr returnValue;
+        var __args = stackalloc IntPtr[1];
+        __args[0] = IL2CPP.ManagedStringToIl2Cpp(str);
+        IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NullIfWhitespace_Public_Static_String_String_0, IntPtr.Zero, (void**)__args, out returnValue);
+        Il2CppException.RaiseExceptionIfNecessary(returnValue);
+        return IL2CPP.Il2CppStringToManaged(ptr);
+    }
+}

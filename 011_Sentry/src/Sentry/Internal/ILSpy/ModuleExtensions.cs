@@ -1,0 +1,15 @@
+namespace Sentry.Internal.ILSpy;
+
+public static class ModuleExtensions {
+    
+    private static readonly nint NativeMethodInfoPtr_GetNameOrScopeName_Public_Static_String_Module_0;
+    
+    public static unsafe string GetNameOrScopeName(this Il2CppSystem.Reflection.Module module) {
+        System.IntPtr exception;
+        nint* ptr = stackalloc nint[1];
+        *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(module);
+        var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNameOrScopeName_Public_Static_String_Module_0, (nint)0, (void**)ptr, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
+    }
+}

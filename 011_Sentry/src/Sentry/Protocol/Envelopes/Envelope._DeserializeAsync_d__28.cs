@@ -1,0 +1,178 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace Sentry.Protocol.Envelopes;
+
+public sealed partial class Envelope
+{
+    [Il2CppInterop.Common.Attributes.ObfuscatedName("Sentry.Protocol.Envelopes.Envelope/<DeserializeAsync>d__28")]
+    public sealed class _DeserializeAsync_d__28 : Il2CppSystem.ValueType
+    {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+        private static readonly IntPtr NativeFieldInfoPtr_stream;
+        private static readonly IntPtr NativeFieldInfoPtr_cancellationToken;
+        private static readonly IntPtr NativeFieldInfoPtr__header_5__2;
+        private static readonly IntPtr NativeFieldInfoPtr__items_5__3;
+        private static readonly IntPtr NativeFieldInfoPtr___u__1;
+        private static readonly IntPtr NativeFieldInfoPtr___u__2;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+        public unsafe int __1__state
+        {
+            get
+            {
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+                return *(int*)fieldPtr;
+            }
+            set
+            {
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+            }
+        }
+
+        public unsafe Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Envelope> __t__builder
+        {
+            get
+            {
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
+                IntPtr obj = *(IntPtr*)fieldPtr;
+                return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Envelope>>(obj);
+            }
+            set
+            {
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe Il2CppSystem.IO.Stream stream
+        {
+            get
+            {
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stream));
+                IntPtr obj = *(IntPtr*)fieldPtr;
+                return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.IO.Stream>(obj);
+            }
+            set
+            {
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_stream)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe Il2CppSystem.Threading.CancellationToken cancellationToken
+        {
+            get
+            {
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken));
+                return new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, fieldPtr));
+            }
+        }
+
+        public unsafe Il2CppSystem.Collections.Generic.IReadOnlyDictionary<string, Il2CppSystem.Object> _header_5__2
+        {
+            get
+            {
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__header_5__2));
+                IntPtr obj = *(IntPtr*)fieldPtr;
+                return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IReadOnlyDictionary<string, Il2CppSystem.Object>>(obj);
+            }
+            set
+            {
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__header_5__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe Il2CppSystem.Collections.Generic.List<EnvelopeItem> _items_5__3
+        {
+            get
+            {
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__items_5__3));
+                IntPtr obj = *(IntPtr*)fieldPtr;
+                return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<EnvelopeItem>>(obj);
+            }
+            set
+            {
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__items_5__3)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<Il2CppSystem.Collections.Generic.IReadOnlyDictionary<string, Il2CppSystem.Object>>.ConfiguredTaskAwaiter __u__1
+        {
+            get
+            {
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
+                IntPtr obj = *(IntPtr*)fieldPtr;
+                return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<Il2CppSystem.Collections.Generic.IReadOnlyDictionary<string, Il2CppSystem.Object>>.ConfiguredTaskAwaiter>(obj);
+            }
+            set
+            {
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<EnvelopeItem>.ConfiguredTaskAwaiter __u__2
+        {
+            get
+            {
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
+                IntPtr obj = *(IntPtr*)fieldPtr;
+                return obj == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<EnvelopeItem>.ConfiguredTaskAwaiter>(obj);
+            }
+            set
+            {
+                IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+
+        public unsafe void MoveNext()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* ptr = stackalloc IntPtr[1];
+            ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out IntPtr exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        static _DeserializeAsync_d__28()
+        {
+            Il2CppClassPointerStore<_DeserializeAsync_d__28>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Envelope>.NativeClassPtr, "<DeserializeAsync>d__28");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_DeserializeAsync_d__28>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DeserializeAsync_d__28>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DeserializeAsync_d__28>.NativeClassPtr, "<>t__builder");
+            NativeFieldInfoPtr_stream = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DeserializeAsync_d__28>.NativeClassPtr, "stream");
+            NativeFieldInfoPtr_cancellationToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DeserializeAsync_d__28>.NativeClassPtr, "cancellationToken");
+            NativeFieldInfoPtr__header_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DeserializeAsync_d__28>.NativeClassPtr, "<header>5__2");
+            NativeFieldInfoPtr__items_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DeserializeAsync_d__28>.NativeClassPtr, "<items>5__3");
+            NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DeserializeAsync_d__28>.NativeClassPtr, "<>u__1");
+            NativeFieldInfoPtr___u__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DeserializeAsync_d__28>.NativeClassPtr, "<>u__2");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_DeserializeAsync_d__28>.NativeClassPtr, 100665319);
+            NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_DeserializeAsync_d__28>.NativeClassPtr, 100665320);
+        }
+
+        public _DeserializeAsync_d__28(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        public _DeserializeAsync_d__28()
+            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<_DeserializeAsync_d__28>.NativeClassPtr))
+        {
+        }
+    }
+}

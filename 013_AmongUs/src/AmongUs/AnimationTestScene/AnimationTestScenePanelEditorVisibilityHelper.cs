@@ -1,0 +1,9 @@
+using UnityEngine;
+
+namespace AmongUs.AnimationTestScene
+{
+	public class AnimationTestScenePanelEditorVisibilityHelper : MonoBehaviour
+	{
+		public GameObject root;
+	}
+}

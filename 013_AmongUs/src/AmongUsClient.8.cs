@@ -1,0 +1,5 @@
+using InnerNet;
+
+public partial class AmongUsClient : InnerNetClient
+{
+}

@@ -1,0 +1,8 @@
+using System;
+using UnityEngine;
+using PEW;
+
+[Serializable]
+public class ConditionalSprite : ConditionalValue<Sprite>
+{
+}

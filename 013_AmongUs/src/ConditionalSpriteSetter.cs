@@ -1,0 +1,8 @@
+using UnityEngine;
+using PEW;
+
+public class ConditionalSpriteSetter : MonoBehaviour
+{
+    public bool ignoreIfNoSpriteForPlatform;
+    public ConditionalSprite sprite;
+}

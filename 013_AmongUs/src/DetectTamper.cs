@@ -1,0 +1,38 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
+
+public class DetectTamper : Il2CppSystem.Object
+{
+	private static readonly IntPtr NativeMethodInfoPtr_Detect_Public_Static_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	public unsafe static bool Detect()
+	{
+		IntPtr exc;
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(DetectTamper.NativeMethodInfoPtr_Detect_Public_Static_Boolean_0, IntPtr.Zero, null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(value);
+	}
+
+	public unsafe DetectTamper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DetectTamper>.NativeClassPtr))
+	{
+		IntPtr exc;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DetectTamper.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	static DetectTamper()
+	{
+		Il2CppClassPointerStore<DetectTamper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "DetectTamper");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DetectTamper>.NativeClassPtr);
+		DetectTamper.NativeMethodInfoPtr_Detect_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DetectTamper>.NativeClassPtr, 100666250);
+		DetectTamper.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DetectTamper>.NativeClassPtr, 100666251);
+	}
+
+	public DetectTamper(IntPtr pointer) : base(pointer)
+	{
+	}
+}

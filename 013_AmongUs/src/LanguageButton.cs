@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/// <summary>
+/// Holds references for one language choice; no logic of its own.
+/// </summary>
+public class LanguageButton : MonoBehaviour
+{
+    public TMPro.TextMeshPro Title;
+    public PassiveButton Button;
+    public TranslatedImageSet Language;
+}

@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class ProgressTracker : MonoBehaviour
+{
+    public MeshRenderer TileParent;
+    public float curValue;
+}

@@ -1,0 +1,40 @@
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+
+public class ReportButton : ActionButton
+{
+    private static readonly IntPtr NativeMethodInfoPtr_SetActive_Public_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DoClick_Public_Virtual_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+    public override unsafe void DoClick()
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exception;
+        void** ptr = (void**)null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DoClick_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+    public unsafe ReportButton()
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReportButton>.NativeClassPtr))
+    {
+        IntPtr exception;
+        void** ptr = (void**)null;
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+    static ReportButton()
+    {
+        Il2CppClassPointerStore<ReportButton>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ReportButton");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReportButton>.NativeClassPtr);
+        NativeMethodInfoPtr_SetActive_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReportButton>.NativeClassPtr, 100668421);
+        NativeMethodInfoPtr_DoClick_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReportButton>.NativeClassPtr, 100668422);
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ReportButton>.NativeClassPtr, 100668423);
+    }
+    public ReportButton(IntPtr pointer)
+        : base(pointer)
+    {
+    }
+}

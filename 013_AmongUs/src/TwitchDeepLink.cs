@@ -1,0 +1,8 @@
+using UnityEngine;
+
+public class TwitchDeepLink : MonoBehaviour
+{
+    public void OnEnable() {}
+
+    public void OnClick() {}
+}
