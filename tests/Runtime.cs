@@ -1,0 +1,29 @@
+using System;
+using Il2CppInterop.Runtime;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests;
+
+/// <summary>The error paths every proxy job rests on.</summary>
+public class RuntimeTests
+{
+	[Fact]
+	public unsafe void NativeExceptionSurfacesAsIl2CppException()
+	{
+		IntPtr klass = IL2CPP.GetIl2CppClass("Tests.dll", "", "Thrower");
+		IntPtr method = IL2CPP.GetIl2CppMethodByToken(klass, 1);
+		IL2CPP.SetMethodBody(method, (obj, args) => throw new InvalidOperationException("boom"));
+		IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, null, out IntPtr exc);
+		var e = Assert.Throws<Il2CppException>(() => Il2CppException.RaiseExceptionIfNecessary(exc));
+		Assert.Contains("boom", e.Message);
+	}
+
+	[Fact]
+	public unsafe void ZeroPointersThrow()
+	{
+		Assert.Throws<InvalidOperationException>(() => IL2CPP.il2cpp_object_new(IntPtr.Zero));
+		Assert.Throws<InvalidOperationException>(() => IL2CPP.il2cpp_runtime_invoke(IntPtr.Zero, IntPtr.Zero, null, out _));
+	}
+}
