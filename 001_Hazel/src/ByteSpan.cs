@@ -94,6 +94,28 @@ public sealed class ByteSpan(IntPtr pointer) : Il2CppSystem.ValueType(pointer)
 		}
 	}
 
+	public unsafe byte this[int index]
+	{
+		get
+		{
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[1];
+			*ptr = (IntPtr)(&index);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ByteSpan.NativeMethodInfoPtr_get_Item_Public_get_Byte_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		}
+		set
+		{
+			IntPtr intPtr = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[2];
+			*ptr = (IntPtr)(&index);
+			ptr[1] = (IntPtr)(&value);
+			IL2CPP.il2cpp_runtime_invoke(ByteSpan.NativeMethodInfoPtr_set_Item_Public_set_Void_Int32_Byte_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+	}
+
 	public unsafe void CopyTo(ByteSpan destination)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

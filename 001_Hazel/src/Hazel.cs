@@ -74,6 +74,7 @@ namespace Hazel
         /// Wraps an existing native object and does not run any constructor.
         /// </summary>
         public NullLogger(nint pointer) : base(pointer) { }
+        public static implicit operator ILogger(NullLogger logger) => logger == null ? null : new ILogger(logger.Pointer);
         private static readonly nint NativeFieldInfoPtr_Instance;
         private static readonly nint NativeMethodInfoPtr_WriteError_Public_Virtual_Final_New_Void_String_0;
         private static readonly nint NativeMethodInfoPtr_WriteWarning_Public_Virtual_Final_New_Void_String_0;

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
-[ObfuscatedName("<>f__AnonymousType0`2")]
+[Il2CppInterop.Common.Attributes.ObfuscatedName("<>f__AnonymousType0`2")]
 public sealed class __f__AnonymousType0<T0, T1> : Il2CppSystem.Object
 {
 	private static readonly IntPtr NativeFieldInfoPtr__pair_i__Field;

@@ -37,11 +37,11 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)(void*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NsLEWIBMBVGSwXePCZaULRETkiZ));
+				return *(int*)(void*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(indexFieldPtr));
 			}
 			set
 			{
-				*(int*)(void*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NsLEWIBMBVGSwXePCZaULRETkiZ)) = value;
+				*(int*)(void*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(indexFieldPtr)) = value;
 			}
 		}
 
@@ -49,11 +49,11 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)(void*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wNSJsQuOfbQPTCkuxzljZjIjmsi));
+				return *(int*)(void*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(countFieldPtr));
 			}
 			set
 			{
-				*(int*)(void*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wNSJsQuOfbQPTCkuxzljZjIjmsi)) = value;
+				*(int*)(void*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(countFieldPtr)) = value;
 			}
 		}
 
@@ -61,13 +61,13 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)(void*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn));
+				IntPtr intPtr = *(IntPtr*)(void*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ownerFieldPtr));
 				return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<ControllerHolder>(intPtr) : null;
 			}
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(ownerFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -75,12 +75,12 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
 		{
 			get
 			{
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gdqnjaImamoxfDldWCnRDaoxcmE)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(labelFieldPtr)));
 			}
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gdqnjaImamoxfDldWCnRDaoxcmE)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.FieldWriteWbarrierStub(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(labelFieldPtr)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -88,12 +88,12 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
 		{
 			get
 			{
-				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZhTuopLSLTFmQFDAIQcberLvrye)));
+				return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(descriptionFieldPtr)));
 			}
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZhTuopLSLTFmQFDAIQcberLvrye)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.FieldWriteWbarrierStub(obj, (IntPtr)((byte*)(void*)obj + (int)IL2CPP.il2cpp_field_get_offset(descriptionFieldPtr)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 
@@ -113,11 +113,11 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
 		{
 			get
 			{
-				return *(int*)(void*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OhqAoLlnoapbTckALLtbqteoqaK));
+				return *(int*)(void*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(endFieldPtr));
 			}
 			set
 			{
-				*(int*)(void*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OhqAoLlnoapbTckALLtbqteoqaK)) = value;
+				*(int*)(void*)((long)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(endFieldPtr)) = value;
 			}
 		}
 	}

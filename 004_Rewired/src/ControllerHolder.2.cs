@@ -91,18 +91,6 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
     }
   }
 
-  public unsafe Il2CppSystem.Collections.Generic.List<CustomController> CustomControllers
-  {
-    get
-    {
-      IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
-      IntPtr exception = IntPtr.Zero;
-      IntPtr pointer = IL2CPP.il2cpp_runtime_invoke(ControllerHolder.NativeMethodInfoPtr_get_CustomControllers_orig_Public_get_List_1_CustomController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
-      Il2CppException.RaiseExceptionIfNecessary(exception);
-      return pointer != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<CustomController>>(pointer) : (Il2CppSystem.Collections.Generic.List<CustomController>) null;
-    }
-  }
-
   public unsafe int CustomControllerCount
   {
     get

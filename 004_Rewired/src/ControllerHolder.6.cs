@@ -17,14 +17,14 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_IUrGFsLeUvSbVUDZwsINLTulqWT));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer01));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Rewired.Joystick>>(intPtr2);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_IUrGFsLeUvSbVUDZwsINLTulqWT)),
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer01)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -33,14 +33,14 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_vaBNYVJynPzYQwozJFgOAgTczaI));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer02));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Rewired.Joystick>>(intPtr2);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_vaBNYVJynPzYQwozJFgOAgTczaI)),
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer02)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -49,14 +49,14 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_rPGEDBIthwLnUprxFqGggoFLfdm));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer03));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Rewired.CustomController>>(intPtr2);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_rPGEDBIthwLnUprxFqGggoFLfdm)),
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer03)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -81,7 +81,7 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_zWtJCsjEaDXLtQLlBdzxdISSwqX));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer05));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             return (intPtr2 == (IntPtr)0) ? null :
                 Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Rewired.Controller>>(intPtr2);
@@ -89,7 +89,7 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_zWtJCsjEaDXLtQLlBdzxdISSwqX)),
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer05)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -98,14 +98,14 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_YIvTEMBkssMkNlgXXmhdLKgSICB));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer06));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Rewired.Keyboard>(intPtr2);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_YIvTEMBkssMkNlgXXmhdLKgSICB)),
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer06)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -114,14 +114,14 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_pFpHBAHRFlikayyjRrInRIRyfCrA));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer07));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<Rewired.Mouse>(intPtr2);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_pFpHBAHRFlikayyjRrInRIRyfCrA)),
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer07)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -146,7 +146,7 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_wDFeGwcQjiYZFwFtibHiKsaTNrw));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer09));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             return (intPtr2 == (IntPtr)0) ? null :
                 Il2CppObjectPool.Get<Il2CppReferenceArray<InputBehaviorBridge>>(intPtr2);
@@ -154,7 +154,7 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_wDFeGwcQjiYZFwFtibHiKsaTNrw)),
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer09)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -196,14 +196,14 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_dZDPDPniZLTgxdiVxprFBcppRCL));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer12));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<ControllerHandle>(intPtr2);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_dZDPDPniZLTgxdiVxprFBcppRCL)),
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer12)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -212,14 +212,14 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_MNFdeQuWoocbGZprmfjQYSeriDd));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer13));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool.Get<InputActionRegistry>(intPtr2);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_MNFdeQuWoocbGZprmfjQYSeriDd)),
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer13)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -228,7 +228,7 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_DCLUQDIcBdVlKgPASVTcEfczhPa));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer14));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             return (intPtr2 == (IntPtr)0) ? null :
                 Il2CppObjectPool.Get<Il2CppReferenceArray<InputActionRegistry>>(intPtr2);
@@ -236,7 +236,7 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_DCLUQDIcBdVlKgPASVTcEfczhPa)),
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer14)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -245,7 +245,7 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_dUGAkSDDpluYafGnknTGpxNBApKh));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer15));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             return (intPtr2 == (IntPtr)0) ? null :
                 Il2CppObjectPool.Get<IDelegateHandle<ActiveControllerChangedDelegate>>(intPtr2);
@@ -253,7 +253,7 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_dUGAkSDDpluYafGnknTGpxNBApKh)),
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer15)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -262,7 +262,7 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_tflHCXcUDvANEIWKauoVTBBgdQu));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer16));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             return (intPtr2 == (IntPtr)0) ? null :
                 Il2CppObjectPool.Get<IDelegateHandle<PlayerActiveControllerChangedDelegate>>(intPtr2);
@@ -270,7 +270,7 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_tflHCXcUDvANEIWKauoVTBBgdQu)),
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer16)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
@@ -281,7 +281,7 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_tkVDwjKSmyVAeZQUwTYwxQotCAu));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer17));
             IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
             return (intPtr2 == (IntPtr)0) ? null : Il2CppObjectPool
                 .Get<Il2CppReferenceArray<IDelegateHandle<PlayerActiveControllerChangedDelegate>>>(intPtr2);
@@ -289,7 +289,7 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_tkVDwjKSmyVAeZQUwTYwxQotCAu)),
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer17)),
                 IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }

@@ -8,7 +8,7 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_tnputrxlhSopPChbeYNuPcrOwOd));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer18));
             IntPtr o = *(IntPtr*)(void*)intPtr;
             Rewired.Utils.Classes.Data.ADictionary<int, ControllerHolder.BehaviorStore> result;
             if (o == IntPtr.Zero)
@@ -24,7 +24,7 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_tnputrxlhSopPChbeYNuPcrOwOd)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer18)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -32,7 +32,7 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_kSldWOJhGOChuZAMZchLbRMpBcyR));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer19));
             IntPtr o = *(IntPtr*)(void*)intPtr;
             DataStore result;
             if (o == IntPtr.Zero)
@@ -48,7 +48,7 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_kSldWOJhGOChuZAMZchLbRMpBcyR)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer19)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -56,7 +56,7 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_IClaEdEWlnmCXJhvCSmbHPWxBsQ));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer20));
             IntPtr o = *(IntPtr*)(void*)intPtr;
             Il2CppSystem.Collections.Generic.IList<Rewired.Joystick> result;
             if (o == IntPtr.Zero)
@@ -72,7 +72,7 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_IClaEdEWlnmCXJhvCSmbHPWxBsQ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer20)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -80,7 +80,7 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_KIrtHlOMapDmTREvjUcKpoOujGy));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer21));
             IntPtr o = *(IntPtr*)(void*)intPtr;
             Il2CppSystem.Collections.Generic.IList<Rewired.CustomController> result;
             if (o == IntPtr.Zero)
@@ -96,7 +96,7 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_KIrtHlOMapDmTREvjUcKpoOujGy)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer21)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -104,12 +104,12 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_bsXuEHkzaJjVVWgeuEQzrmMGBup));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer22));
             return *(int*)(void*)intPtr;
         }
         set
         {
-            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_bsXuEHkzaJjVVWgeuEQzrmMGBup)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer22)) = value;
         }
     }
 
@@ -117,12 +117,12 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_evYjOreRqjMHReoKHTuuAprqbVL));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer23));
             return *(bool*)(void*)intPtr;
         }
         set
         {
-            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_evYjOreRqjMHReoKHTuuAprqbVL)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer23)) = value;
         }
     }
 
@@ -143,12 +143,12 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_rRamGLjACjxoCPedhdPriLJNkMq));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer25));
             return *(bool*)(void*)intPtr;
         }
         set
         {
-            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_rRamGLjACjxoCPedhdPriLJNkMq)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer25)) = value;
         }
     }
 
@@ -204,12 +204,12 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_GWhcdyEETWLRGsUTvZFmhOizeEcf));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer28));
             return *(int*)(void*)intPtr;
         }
         set
         {
-            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_GWhcdyEETWLRGsUTvZFmhOizeEcf)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer28)) = value;
         }
     }
 
@@ -217,7 +217,7 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_UdrCeKyiTrnxszrSXJeCTvZwwyg));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer29));
             IntPtr o = *(IntPtr*)(void*)intPtr;
             InputActionCollection result;
             if (o == IntPtr.Zero)
@@ -233,7 +233,7 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_UdrCeKyiTrnxszrSXJeCTvZwwyg)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer29)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -241,7 +241,7 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_vMRcOjcaRpsdUAXloRHKfuCmXHAi));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer30));
             IntPtr o = *(IntPtr*)(void*)intPtr;
             InputManager result;
             if (o == IntPtr.Zero)
@@ -257,7 +257,7 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_vMRcOjcaRpsdUAXloRHKfuCmXHAi)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer30)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -265,12 +265,12 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_SSZmPucUUuIncDHfXBUOGbsTnyj));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer31));
             return *(int*)(void*)intPtr;
         }
         set
         {
-            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_SSZmPucUUuIncDHfXBUOGbsTnyj)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer31)) = value;
         }
     }
 
@@ -278,12 +278,12 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_oqQDREHaydjXSRDBNNfiSARNOky));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer32));
             return *(int*)(void*)intPtr;
         }
         set
         {
-            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_oqQDREHaydjXSRDBNNfiSARNOky)) = value;
+            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer32)) = value;
         }
     }
 
@@ -291,7 +291,7 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_jFPfwrgxFEixAaLPFdmiJDAJTun));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer33));
             IntPtr o = *(IntPtr*)(void*)intPtr;
             Il2CppSystem.Action<int, Rewired.ControllerDataUpdater> result;
             if (o == IntPtr.Zero)
@@ -307,7 +307,7 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_jFPfwrgxFEixAaLPFdmiJDAJTun)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer33)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -315,7 +315,7 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_jXZHobJtKBBFIZvPZqXCtoOuSYQ));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer34));
             IntPtr o = *(IntPtr*)(void*)intPtr;
             Il2CppSystem.Action<bool, int, int> result;
             if (o == IntPtr.Zero)
@@ -331,7 +331,7 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_jXZHobJtKBBFIZvPZqXCtoOuSYQ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer34)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -339,7 +339,7 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_yOSmPRbQTRmeuMVCGNLHvlNZsEL));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer35));
             IntPtr o = *(IntPtr*)(void*)intPtr;
             Il2CppSystem.Action<Rewired.ControllerStatusChangedEventArgs> result;
             if (o == IntPtr.Zero)
@@ -355,7 +355,7 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_yOSmPRbQTRmeuMVCGNLHvlNZsEL)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer35)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -387,12 +387,12 @@ public sealed unsafe partial class ControllerHolder : Il2CppSystem.Object
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_OGPdMfJpwRsSVAGxJGrPBlthhPYj));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer37));
             return *(bool*)(void*)intPtr;
         }
         set
         {
-            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.NativeFieldInfoPtr_OGPdMfJpwRsSVAGxJGrPBlthhPYj)) = value;
+            *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerHolder.FieldInfoPointer37)) = value;
         }
     }
 

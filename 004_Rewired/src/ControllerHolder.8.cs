@@ -7,6 +7,9 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
 {
 	public partial class BehaviorStore : Il2CppSystem.Object
 	{
+		internal static readonly System.IntPtr NativeFieldInfoPtr_AhZgAmlxvKWYRwmeoDmBUNNmMgu;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_ePPbmHJRexSdoExlntQpBSQjqgIV;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_zuxhECgykKYyXaSCfJFEqTEhQsz_Public_InputBehavior_Int32_0;
 		public unsafe BehaviorStore(Il2CppSystem.Collections.Generic.List<Rewired.InputBehavior> behaviors) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ControllerHolder.BehaviorStore>.NativeClassPtr))
 		{
 			IntPtr value = default;
@@ -95,6 +98,9 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
 			ControllerHolder.BehaviorStore.RecordFieldPtrThree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHolder.BehaviorStore>.NativeClassPtr, "DcOdomnKHvSfCjhudZuHzQHQkSK");
 			ControllerHolder.BehaviorStore.NativeMethodInfoPtr__ctor_Public_Void_List_1_InputBehavior_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHolder.BehaviorStore>.NativeClassPtr, 100670375);
 			ControllerHolder.BehaviorStore.NativeMethodInfoPtr_zuxhECgykKYyXaSCfJFEqTEhQsz_Public_InputBehavior_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHolder.BehaviorStore>.NativeClassPtr, 100670376);
+			NativeMethodInfoPtr_GetBehavior_Public_InputBehavior_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BehaviorStore>.NativeClassPtr, false, "GetBehavior", "Public_InputBehavior_Int32_0");
+			RecordFieldPtrOne = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BehaviorStore>.NativeClassPtr, "RecordFieldPtrOne");
+			RecordFieldPtrTwo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BehaviorStore>.NativeClassPtr, "RecordFieldPtrTwo");
 		}
 
 		public BehaviorStore(IntPtr pointer) : base(pointer)

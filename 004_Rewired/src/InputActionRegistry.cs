@@ -4,8 +4,12 @@ using Rewired;
 using Rewired.Utils.Classes.Data;
 using UnityEngine;
 
-public class InputActionRegistry
+public class InputActionRegistry : Il2CppSystem.Object
 {
+	public InputActionRegistry(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	public InputActionRegistry()
 	{
 		this.Ids = new int[]
@@ -80,8 +84,16 @@ public class InputActionRegistry
 
 	public static Func<AList<InputActionRegistry.HandlerEntry>> EntryFactory;
 
-	public class HandlerEntry
+	public class HandlerEntry : Il2CppSystem.Object
 	{
+		public HandlerEntry(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public HandlerEntry()
+		{
+		}
+
 		public void DispatchArgs(Il2CppReferenceArray<Il2CppSystem.Object> args)
 		{
 			this.IsEnabled = (args == null);

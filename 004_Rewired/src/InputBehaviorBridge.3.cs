@@ -39,11 +39,11 @@ public sealed partial class InputBehaviorBridge : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(int*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)));
+			return *(int*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Behaviors.NativeFieldInfoPtr_Priority)));
 		}
 		set
 		{
-			*(int*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority))) = value;
+			*(int*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Behaviors.NativeFieldInfoPtr_Priority))) = value;
 		}
 	}
 
@@ -75,13 +75,13 @@ public sealed partial class InputBehaviorBridge : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr intPtr = *(IntPtr*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Behavior)));
+			IntPtr intPtr = *(IntPtr*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_Behavior)));
 			return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Rewired.InputBehavior>(intPtr) : null;
 		}
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Behavior)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_Behavior)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -183,11 +183,11 @@ public sealed partial class InputBehaviorBridge : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(float*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Threshold)));
+			return *(float*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_Threshold)));
 		}
 		set
 		{
-			*(float*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Threshold))) = value;
+			*(float*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_Threshold))) = value;
 		}
 	}
 
@@ -195,11 +195,11 @@ public sealed partial class InputBehaviorBridge : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(float*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Scale)));
+			return *(float*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_Scale)));
 		}
 		set
 		{
-			*(float*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Scale))) = value;
+			*(float*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_Scale))) = value;
 		}
 	}
 
@@ -207,11 +207,11 @@ public sealed partial class InputBehaviorBridge : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(float*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset)));
+			return *(float*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_Offset)));
 		}
 		set
 		{
-			*(float*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Offset))) = value;
+			*(float*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_Offset))) = value;
 		}
 	}
 
@@ -341,11 +341,11 @@ public sealed partial class InputBehaviorBridge : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(InputBehaviorBridge.InputValueBlock*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueBlock)));
+			return *(InputBehaviorBridge.InputValueBlock*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_ValueBlock)));
 		}
 		set
 		{
-			*(InputBehaviorBridge.InputValueBlock*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ValueBlock))) = value;
+			*(InputBehaviorBridge.InputValueBlock*)((long)(IntPtr)base.Pointer + (long)((ulong)IL2CPP.il2cpp_field_get_offset(Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_ValueBlock))) = value;
 		}
 	}
 

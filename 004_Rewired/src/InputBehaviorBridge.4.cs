@@ -109,7 +109,7 @@ public sealed partial class InputBehaviorBridge : Il2CppSystem.Object {
 
 		private static readonly IntPtr NativeFieldInfoPtr_Indices;
 
-		private static readonly IntPtr NativeFieldInfoPtr_Priority;
+		internal static readonly IntPtr NativeFieldInfoPtr_Priority;
 
 		private static readonly IntPtr NativeFieldInfoPtr_Current;
 

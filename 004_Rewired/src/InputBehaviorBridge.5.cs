@@ -7,6 +7,37 @@ public sealed partial class InputBehaviorBridge : Il2CppSystem.Object
     {
         public partial class InputBehaviorProxy : Il2CppSystem.Object
         {
+            internal static readonly System.IntPtr NativeFieldInfoPtr_AxisMode;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_Behavior;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_ButtonFlags;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_Callback;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_ChangedButtonFlags;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_CoordinateMode;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_CurrentButtonFlags;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_CurrentInput;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_CurrentTime;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_DeltaTime;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_Gain;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_Handle;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_MaxValue;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_MinValue;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_Offset;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_PressRecorder;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_PreviousButtonFlags;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_PrimaryTimer;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_ReleaseRecorder;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_Scale;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_SecondaryTimer;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_Target;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_Template;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_Threshold;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_Timestamp;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_ValueBlock;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_Clear_Internal_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_ResetTimers_Internal_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_SetButtonStates_Internal_Void_Boolean_Boolean_Boolean_Boolean_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_UpdateAxisTimes_Internal_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_UpdateButtonTimes_Internal_Void_0;
             static InputBehaviorProxy()
             {
                 Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorBridge.Behaviors>.NativeClassPtr, "nkvtbWAUcurTUmobltcyijpDkgY");
@@ -53,6 +84,37 @@ public sealed partial class InputBehaviorBridge : Il2CppSystem.Object
                 InputBehaviorProxy.NativeMethodInfoPtr_UpdateButtonTimes_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, 100670218);
                 InputBehaviorProxy.NativeMethodInfoPtr_UpdateAxisTimes_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, 100670219);
                 InputBehaviorProxy.NativeMethodInfoPtr_ResetTimers_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Behaviors.InputBehaviorProxy>.NativeClassPtr, 100670220);
+                NativeFieldInfoPtr_CurrentInput = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "CurrentInput");
+                NativeFieldInfoPtr_Field0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field0");
+                NativeFieldInfoPtr_Field1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field1");
+                NativeFieldInfoPtr_Field10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field10");
+                NativeFieldInfoPtr_Field11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field11");
+                NativeFieldInfoPtr_Field12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field12");
+                NativeFieldInfoPtr_Field13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field13");
+                NativeFieldInfoPtr_Field14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field14");
+                NativeFieldInfoPtr_Field15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field15");
+                NativeFieldInfoPtr_Field16 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field16");
+                NativeFieldInfoPtr_Field17 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field17");
+                NativeFieldInfoPtr_Field18 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field18");
+                NativeFieldInfoPtr_Field19 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field19");
+                NativeFieldInfoPtr_Field2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field2");
+                NativeFieldInfoPtr_Field20 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field20");
+                NativeFieldInfoPtr_Field21 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field21");
+                NativeFieldInfoPtr_Field22 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field22");
+                NativeFieldInfoPtr_Field23 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field23");
+                NativeFieldInfoPtr_Field24 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field24");
+                NativeFieldInfoPtr_Field3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field3");
+                NativeFieldInfoPtr_Field4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field4");
+                NativeFieldInfoPtr_Field5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field5");
+                NativeFieldInfoPtr_Field6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field6");
+                NativeFieldInfoPtr_Field7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field7");
+                NativeFieldInfoPtr_Field8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field8");
+                NativeFieldInfoPtr_Field9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field9");
+                NativeMethodInfoPtr_ClearState_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "ClearState", "Internal_Void_0");
+                NativeMethodInfoPtr_Deactivate_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "Deactivate", "Internal_Void_0");
+                NativeMethodInfoPtr_SetStates_Internal_Void_Boolean_Boolean_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "SetStates", "Internal_Void_Boolean_Boolean_Boolean_Boolean_0");
+                NativeMethodInfoPtr_UpdateAxes_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "UpdateAxes", "Internal_Void_0");
+                NativeMethodInfoPtr_UpdateButtons_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "UpdateButtons", "Internal_Void_0");
             }
 
             public InputBehaviorProxy(IntPtr pointer) : base(pointer)

@@ -12,18 +12,18 @@ public sealed partial class InputBehaviorBridge : Il2CppSystem.Object
 	{
 		public partial class InputBehaviorProxy : Il2CppSystem.Object
 		{
-			public unsafe FFMigeLIgyxiuHpIhQJAThItrdL Target
+			public unsafe TimedElement Target
 			{
 				get
 				{
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(InputBehaviorBridge.Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_bralqsmxxBUeVBhtihHDQEJQfOMa));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(InputBehaviorBridge.Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_Target));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-					return (intPtr2 != IntPtr.Zero) ? ((FFMigeLIgyxiuHpIhQJAThItrdL)(object)Il2CppObjectPool.Get<FFMigeLIgyxiuHpIhQJAThItrdL>(intPtr2)) : null;
+					return (intPtr2 != IntPtr.Zero) ? ((TimedElement)(object)Il2CppObjectPool.Get<TimedElement>(intPtr2)) : null;
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(InputBehaviorBridge.Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_bralqsmxxBUeVBhtihHDQEJQfOMa)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(InputBehaviorBridge.Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_Target)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 				}
 			}
 
@@ -31,14 +31,14 @@ public sealed partial class InputBehaviorBridge : Il2CppSystem.Object
 			{
 				get
 				{
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(InputBehaviorBridge.Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_VuYqUNsQKSrJZCpMHZwLoAiRwtW));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(InputBehaviorBridge.Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_PrimaryTimer));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					return (intPtr2 != IntPtr.Zero) ? ((TimerAbs)(object)Il2CppObjectPool.Get<TimerAbs>(intPtr2)) : null;
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(InputBehaviorBridge.Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_VuYqUNsQKSrJZCpMHZwLoAiRwtW)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(InputBehaviorBridge.Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_PrimaryTimer)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 				}
 			}
 
@@ -46,14 +46,14 @@ public sealed partial class InputBehaviorBridge : Il2CppSystem.Object
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(InputBehaviorBridge.Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_yzboSMRgxtJNpmUcgQOdBxhfoTa));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(InputBehaviorBridge.Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_SecondaryTimer));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					return (intPtr2 != IntPtr.Zero) ? ((TimerAbs)(object)Il2CppObjectPool.Get<TimerAbs>(intPtr2)) : null;
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(InputBehaviorBridge.Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_yzboSMRgxtJNpmUcgQOdBxhfoTa)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(InputBehaviorBridge.Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_SecondaryTimer)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 				}
 			}
 
@@ -61,14 +61,14 @@ public sealed partial class InputBehaviorBridge : Il2CppSystem.Object
 			{
 				get
 				{
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(InputBehaviorBridge.Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_GgeiiuDlhhgakDBqqcjRXbWNQgod));
+                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (nint)IL2CPP.il2cpp_field_get_offset(InputBehaviorBridge.Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_Callback));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					return (intPtr2 != IntPtr.Zero) ? ((InputControllerProxy)(object)Il2CppObjectPool.Get<InputControllerProxy>(intPtr2)) : null;
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(InputBehaviorBridge.Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_GgeiiuDlhhgakDBqqcjRXbWNQgod)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
+					IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(InputBehaviorBridge.Behaviors.InputBehaviorProxy.NativeFieldInfoPtr_Callback)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
 				}
 			}
 		}

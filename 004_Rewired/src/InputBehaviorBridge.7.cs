@@ -12,8 +12,8 @@ public sealed partial class InputBehaviorBridge : Il2CppSystem.Object
             // Properties
             public unsafe Vector3 Origin
             {
-                get => *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BisnwZyrePcrrvebGBnjlkslYr));
-                set => *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BisnwZyrePcrrvebGBnjlkslYr)) = value;
+                get => *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(originFieldInfoPtr));
+                set => *(Vector3*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(originFieldInfoPtr)) = value;
             }
 
             public unsafe Vector3 Direction

@@ -20,7 +20,7 @@ public class JoystickController : NativeJoystick
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
-    public override unsafe bool MixLrdJnmcRduRDnODsLpjOpVTI()
+    public virtual unsafe bool MixLrdJnmcRduRDnODsLpjOpVTI()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
@@ -29,7 +29,7 @@ public class JoystickController : NativeJoystick
         return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
     }
 
-    public override unsafe ControllerType2 DeviceType
+    public override unsafe ControllerType2 Kind
     {
         get
         {

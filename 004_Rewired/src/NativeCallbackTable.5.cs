@@ -5,6 +5,14 @@ using Il2CppInterop.Runtime;
 public partial class NativeCallbackTable : Il2CppSystem.Object {
     public partial struct BufferInfo
     {
+        internal static readonly System.IntPtr NativeFieldInfoPtr_FoJgSbGIATssQBzKjindHrqXGaPc;
+        internal static readonly System.IntPtr NativeFieldInfoPtr_KXUbttDuJfiYbeDOVOuogirRkss;
+        internal static readonly System.IntPtr NativeFieldInfoPtr_TrDoDsELCpiTQFiYcZJXSYdUCFQ;
+        internal static readonly System.IntPtr NativeFieldInfoPtr_TvRDqvCiDiqYYRYVgeDMqLiVokD;
+        internal static readonly System.IntPtr NativeFieldInfoPtr_crFuiBooxxTCRjzsdbdXzBFLXPj;
+        internal static readonly System.IntPtr NativeFieldInfoPtr_nBeihQxBONwruoUIkleNEFpLdXF;
+        internal static readonly System.IntPtr NativeFieldInfoPtr_rjaWWYbKbasUcSmJbReshffEiyw;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_qRdsCkyUyMKCTZRTwoOtTSjQbXA_Public_Void_YkQcvJApJGsVJcIPBMupHGGgzPRT_UInt32_IntPtr_0;
         static BufferInfo() {
             Il2CppClassPointerStore<NativeCallbackTable.BufferInfo>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeCallbackTable>.NativeClassPtr, "fPSDMDJKbTnloqtoAtkXaczUnMb");
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeCallbackTable.BufferInfo>.NativeClassPtr);
@@ -18,6 +26,14 @@ public partial class NativeCallbackTable : Il2CppSystem.Object {
             NativeCallbackTable.BufferInfo.nativeFieldInfoShortView = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeCallbackTable.BufferInfo>.NativeClassPtr, "wvNaDPcNUyHJKWogdKCZCqbNISpy");
             NativeCallbackTable.BufferInfo.NativeFieldInfoPtr_nBeihQxBONwruoUIkleNEFpLdXF = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeCallbackTable.BufferInfo>.NativeClassPtr, "nBeihQxBONwruoUIkleNEFpLdXF");
             NativeCallbackTable.BufferInfo.NativeMethodInfoPtr_qRdsCkyUyMKCTZRTwoOtTSjQbXA_Public_Void_YkQcvJApJGsVJcIPBMupHGGgzPRT_UInt32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeCallbackTable.BufferInfo>.NativeClassPtr, 100674297);
+            NativeFieldInfoPtr_ByteView = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferInfo>.NativeClassPtr, "ByteView");
+            NativeFieldInfoPtr_ByteViewThird = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferInfo>.NativeClassPtr, "ByteViewThird");
+            NativeFieldInfoPtr_Checksum = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferInfo>.NativeClassPtr, "Checksum");
+            NativeMethodInfoPtr_Method_Public_Void_ObjectHandle_UInt32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferInfo>.NativeClassPtr, false, "Method", "Public_Void_ObjectHandle_UInt32_IntPtr_0");
+            NativeFieldInfoPtr_Counter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferInfo>.NativeClassPtr, "Counter");
+            NativeFieldInfoPtr_Flags = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferInfo>.NativeClassPtr, "Flags");
+            NativeFieldInfoPtr_Handle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferInfo>.NativeClassPtr, "Handle");
+            NativeFieldInfoPtr_Kind = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferInfo>.NativeClassPtr, "Kind");
         }
     }
 
@@ -134,6 +150,19 @@ public partial class NativeCallbackTable : Il2CppSystem.Object {
     [StructLayout(LayoutKind.Explicit)]
     public partial struct LayoutFour
     {
+        static LayoutFour()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<LayoutFour>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeCallbackTable>.NativeClassPtr, "LayoutFour");
+            callbackFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LayoutFour>.NativeClassPtr, "callbackFieldPtr");
+            counterFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LayoutFour>.NativeClassPtr, "counterFieldPtr");
+            firstPadFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LayoutFour>.NativeClassPtr, "firstPadFieldPtr");
+            flagsFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LayoutFour>.NativeClassPtr, "flagsFieldPtr");
+            isHiddenFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LayoutFour>.NativeClassPtr, "isHiddenFieldPtr");
+            isLockedFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LayoutFour>.NativeClassPtr, "isLockedFieldPtr");
+            isVisibleFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LayoutFour>.NativeClassPtr, "isVisibleFieldPtr");
+            setupMethodPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<LayoutFour>.NativeClassPtr, "setupMethodPtr");
+        }
+
         // Fields
         private static readonly IntPtr callbackFieldPtr;
         private static readonly IntPtr flagsFieldPtr;

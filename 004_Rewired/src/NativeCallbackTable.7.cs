@@ -18,10 +18,10 @@ public partial class NativeCallbackTable : Il2CppSystem.Object
             get
             {
                 IntPtr obj;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UyJETnRoIukZqdlnLAKNNgRUSSt, &obj);
+                IL2CPP.il2cpp_field_static_get_value(EntryPointPtr, &obj);
                 return IL2CPP.Il2CppStringToManaged(obj);
             }
-            set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UyJETnRoIukZqdlnLAKNNgRUSSt, (void*) IL2CPP.ManagedStringToIl2Cpp(value));
+            set => IL2CPP.il2cpp_field_static_set_value(EntryPointPtr, (void*) IL2CPP.ManagedStringToIl2Cpp(value));
         }
 
         public static unsafe CallingConvention CallingConvention
@@ -39,7 +39,7 @@ public partial class NativeCallbackTable : Il2CppSystem.Object
             get
             {
                 CharSet charSet;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PhYUyImHUDstGgXxKkrtzCyJxOy, &charSet);
+                IL2CPP.il2cpp_field_static_get_value(CharSetPtr, &charSet);
                 return charSet;
             }
         }
@@ -52,6 +52,80 @@ public partial class NativeCallbackTable : Il2CppSystem.Object
 
     public partial class NativeMemberTable : Il2CppSystem.Object
     {
+        static NativeMemberTable()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeCallbackTable>.NativeClassPtr, "NativeMemberTable");
+            NativeFieldInfoPtr_CharSet = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, "CharSet");
+            NativeFieldInfoPtr_EntryPoint = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, "EntryPoint");
+            NativeMethodInfoPtr_Call01_Public_Static_Int32_UInt32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call01", "Public_Static_Int32_UInt32_0");
+            NativeMethodInfoPtr_Call02_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call02", "Public_Static_Int32_IntPtr_0");
+            NativeMethodInfoPtr_Call03_Public_Static_String_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call03", "Public_Static_String_IntPtr_0");
+            NativeMethodInfoPtr_Call04_Private_Static_IntPtr_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call04", "Private_Static_IntPtr_IntPtr_0");
+            NativeMethodInfoPtr_Call05_Public_Static_Guid_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call05", "Public_Static_Guid_IntPtr_0");
+            NativeMethodInfoPtr_Call06_Public_Static_Guid_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call06", "Public_Static_Guid_Int32_0");
+            NativeMethodInfoPtr_Call07_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call07", "Public_Static_Int32_IntPtr_0");
+            NativeMethodInfoPtr_Call08_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call08", "Public_Static_Int32_IntPtr_0");
+            NativeMethodInfoPtr_Call09_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call09", "Public_Static_Int32_IntPtr_0");
+            NativeMethodInfoPtr_Call10_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call10", "Public_Static_Int32_IntPtr_0");
+            NativeMethodInfoPtr_Call11_Public_Static_IntPtr_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call11", "Public_Static_IntPtr_Int32_0");
+            NativeMethodInfoPtr_Call12_Public_Static_Void_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call12", "Public_Static_Void_IntPtr_0");
+            NativeMethodInfoPtr_Call13_Public_Static_Boolean_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call13", "Public_Static_Boolean_IntPtr_0");
+            NativeMethodInfoPtr_Call14_Public_Static_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call14", "Public_Static_Boolean_Int32_0");
+            NativeMethodInfoPtr_Call15_Public_Static_IntPtr_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call15", "Public_Static_IntPtr_Int32_0");
+            NativeMethodInfoPtr_Call16_Public_Static_Void_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call16", "Public_Static_Void_IntPtr_0");
+            NativeMethodInfoPtr_Call17_Public_Static_Boolean_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call17", "Public_Static_Boolean_IntPtr_0");
+            NativeMethodInfoPtr_Call18_Public_Static_IntPtr_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call18", "Public_Static_IntPtr_IntPtr_0");
+            NativeMethodInfoPtr_Call19_Public_Static_String_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call19", "Public_Static_String_IntPtr_0");
+            NativeMethodInfoPtr_Call20_Private_Static_IntPtr_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call20", "Private_Static_IntPtr_IntPtr_0");
+            NativeMethodInfoPtr_Call21_Public_Static_String_Guid_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call21", "Public_Static_String_Guid_0");
+            NativeMethodInfoPtr_Call21_Public_Static_String_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call21", "Public_Static_String_IntPtr_0");
+            NativeMethodInfoPtr_Call22_Private_Static_IntPtr_Guid_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call22", "Private_Static_IntPtr_Guid_0");
+            NativeMethodInfoPtr_Call22_Private_Static_IntPtr_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call22", "Private_Static_IntPtr_IntPtr_0");
+            NativeMethodInfoPtr_Call23_Public_Static_Void_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call23", "Public_Static_Void_IntPtr_0");
+            NativeMethodInfoPtr_Call24_Public_Static_Void_IntPtr_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call24", "Public_Static_Void_IntPtr_Int32_0");
+            NativeMethodInfoPtr_Call25_Public_Static_Int32_IntPtr_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call25", "Public_Static_Int32_IntPtr_IntPtr_0");
+            NativeMethodInfoPtr_Call26_Public_Static_Int32_IntPtr_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call26", "Public_Static_Int32_IntPtr_Int32_0");
+            NativeMethodInfoPtr_Call27_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call27", "Public_Static_Int32_IntPtr_0");
+            NativeMethodInfoPtr_Call28_Public_Static_String_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call28", "Public_Static_String_Int32_0");
+            NativeMethodInfoPtr_Call29_Private_Static_IntPtr_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call29", "Private_Static_IntPtr_Int32_0");
+            NativeMethodInfoPtr_Call30_Public_Static_Int32_IntPtr_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call30", "Public_Static_Int32_IntPtr_IntPtr_0");
+            NativeMethodInfoPtr_Call31_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call31", "Public_Static_Int32_IntPtr_0");
+            NativeMethodInfoPtr_Call32_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call32", "Public_Static_Int32_IntPtr_0");
+            NativeMethodInfoPtr_Call33_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call33", "Public_Static_Int32_IntPtr_0");
+            NativeMethodInfoPtr_Call34_Public_Static_IntPtr_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call34", "Public_Static_IntPtr_Int32_0");
+            NativeMethodInfoPtr_Call35_Public_Static_IntPtr_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call35", "Public_Static_IntPtr_IntPtr_0");
+            NativeMethodInfoPtr_Call36_Public_Static_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call36", "Public_Static_Int32_Int32_0");
+            NativeMethodInfoPtr_Call37_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call37", "Public_Static_Int32_IntPtr_0");
+            NativeMethodInfoPtr_Call38_Public_Static_UInt32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call38", "Public_Static_UInt32_IntPtr_0");
+            NativeMethodInfoPtr_Call39_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call39", "Public_Static_Int32_IntPtr_0");
+            NativeMethodInfoPtr_Call40_Public_Static_Int32_IntPtr_Single_UInt32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call40", "Public_Static_Int32_IntPtr_Single_UInt32_0");
+            NativeMethodInfoPtr_Call41_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call41", "Public_Static_Int32_IntPtr_0");
+            NativeMethodInfoPtr_Call42_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call42", "Public_Static_Int32_IntPtr_0");
+            NativeMethodInfoPtr_Call43_Public_Static_Int32_IntPtr_Int32_UInt32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call43", "Public_Static_Int32_IntPtr_Int32_UInt32_0");
+            NativeMethodInfoPtr_Call44_Public_Static_Int32_IntPtr_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call44", "Public_Static_Int32_IntPtr_Int32_0");
+            NativeMethodInfoPtr_Call45_Public_Static_Int32_IntPtr_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call45", "Public_Static_Int32_IntPtr_Int32_0");
+            NativeMethodInfoPtr_Call46_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call46", "Public_Static_Int32_IntPtr_0");
+            NativeMethodInfoPtr_Call47_Public_Static_Int32_IntPtr_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call47", "Public_Static_Int32_IntPtr_Int32_0");
+            NativeMethodInfoPtr_Call48_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call48", "Public_Static_Int32_IntPtr_0");
+            NativeMethodInfoPtr_Call49_Public_Static_Int32_IntPtr_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call49", "Public_Static_Int32_IntPtr_Int32_IntPtr_0");
+            NativeMethodInfoPtr_Call50_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call50", "Public_Static_Int32_IntPtr_0");
+            NativeMethodInfoPtr_Call51_Public_Static_Int32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "Call51", "Public_Static_Int32_IntPtr_0");
+            NativeMethodInfoPtr_GetInt32Count_Public_Static_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "GetInt32Count", "Public_Static_Int32_0");
+            NativeMethodInfoPtr_GetInt32FromString_Public_Static_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "GetInt32FromString", "Public_Static_Int32_String_0");
+            NativeMethodInfoPtr_GetInt32Value_Public_Static_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "GetInt32Value", "Public_Static_Int32_0");
+            NativeMethodInfoPtr_GetInt32_Public_Static_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "GetInt32", "Public_Static_Int32_0");
+            NativeMethodInfoPtr_GetIntPtrValue_Public_Static_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "GetIntPtrValue", "Public_Static_IntPtr_0");
+            NativeMethodInfoPtr_GetIntPtr_Private_Static_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "GetIntPtr", "Private_Static_IntPtr_0");
+            NativeMethodInfoPtr_GetString_Public_Static_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "GetString", "Public_Static_String_0");
+            NativeMethodInfoPtr_RunVoid_Public_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "RunVoid", "Public_Static_Void_0");
+            CallingConventionPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, "CallingConventionPtr");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeMemberTable>.NativeClassPtr, false, "_ctor", "Public_Void_0");
+        }
+
+        public NativeMemberTable(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
         private static readonly IntPtr NativeFieldInfoPtr_EntryPoint;
         private static readonly IntPtr CallingConventionPtr;
         private static readonly IntPtr NativeFieldInfoPtr_CharSet;

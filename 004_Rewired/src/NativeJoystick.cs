@@ -59,7 +59,7 @@ public unsafe class NativeJoystick : InputDeviceBase
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__temp_12);
     }
 
-    public override unsafe void Reset()
+    public virtual unsafe void Reset()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __temp_37 = System.IntPtr.Zero;
@@ -183,7 +183,7 @@ public unsafe class NativeJoystick : InputDeviceBase
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__temp_49);
     }
 
-    public override unsafe void OnReset()
+    public virtual unsafe void OnReset()
     {
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __temp_50 = System.IntPtr.Zero;

@@ -8,6 +8,14 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
 {
 	public partial class InputSourceInfo : Il2CppSystem.Object
 	{
+		internal static readonly System.IntPtr RecordsFieldPointer;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_FeJBcyYKxArwGpuqyYzBzZQRSWe_Public_IEnumerable_1_npMumqzPRMzfSptDjPuTYjZdaom_SLKbGxbefIoyxmTrdMqskCIkfAEg_QMzNwdSamLElDnBdjAwLYtYrSsE_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_SSHSpllgEbFKZAcfnxanCbQQINM_Public_Void_SLKbGxbefIoyxmTrdMqskCIkfAEg_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_erDFdKTfvESgSWsLwnpAGpsuuYq_Private_Void_Int32_Int32_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_get_Count_Public_get_Int32_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_pqUmJgCiRbkfcUyrXIMmpKcRSDB_Public_Boolean_SLKbGxbefIoyxmTrdMqskCIkfAEg_QMzNwdSamLElDnBdjAwLYtYrSsE_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_toLEPoWuMDQZlYmjvpYldRbMVym_Public_Int32_npMumqzPRMzfSptDjPuTYjZdaom_0;
 		public class JoystickRecord : Il2CppSystem.Object
 		{
 			private static readonly IntPtr SortKeyFieldPointer;

@@ -18,7 +18,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
     {
         get
         {
-            nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QbbehZhAZIIuGcyHiwlDRreWerwJ));
+            nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timer));
             nint num2 = *(nint*)num;
             Rewired.Utils.Classes.Utility.TimerAbs result;
             if (num2 == 0)
@@ -36,14 +36,14 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
         set
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QbbehZhAZIIuGcyHiwlDRreWerwJ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timer)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
     public unsafe Il2CppSystem.Action<int, ControllerDataUpdater> DataUpdateAction
     {
         get
         {
-            nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xZDEMoVOFmiFBYuSsQfkKtLaLbQ));
+            nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DataUpdateAction));
             nint num2 = *(nint*)num;
             Il2CppSystem.Action<int, ControllerDataUpdater> result;
             if (num2 == 0)
@@ -61,7 +61,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
         set
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xZDEMoVOFmiFBYuSsQfkKtLaLbQ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DataUpdateAction)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -95,7 +95,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
     {
         get
         {
-            nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hywPEwQdSAUklTcloCSfEzJMkvo));
+            nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardSource));
             nint num2 = *(nint*)num;
             Rewired.Interfaces.IUnifiedKeyboardSource result;
             if (num2 == 0)
@@ -113,7 +113,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
         set
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hywPEwQdSAUklTcloCSfEzJMkvo)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KeyboardSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -121,7 +121,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
     {
         get
         {
-            nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HoigzzvNTGVTOlBgKhZGtPWXeYe));
+            nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MouseSource));
             nint num2 = *(nint*)num;
             Rewired.Interfaces.IUnifiedMouseSource result;
             if (num2 == 0)
@@ -139,7 +139,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
         set
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HoigzzvNTGVTOlBgKhZGtPWXeYe)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MouseSource)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -147,13 +147,13 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
     {
         get
         {
-            nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PcabCvLTEseGnnDlcDbLspaGjLz));
+            nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AuxiliaryData));
             return *(bool*)num;
         }
 
         set
         {
-            *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PcabCvLTEseGnnDlcDbLspaGjLz)) = value;
+            *(bool*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AuxiliaryData)) = value;
         }
     }
 
@@ -161,7 +161,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
     {
         get
         {
-            nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lWSOLEfaMjSUijLEoFeFGfVaDhvd));
+            nint num = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NameArray));
             nint num2 = *(nint*)num;
             Il2CppStringArray result;
             if (num2 == 0)
@@ -179,7 +179,7 @@ public partial class PlatformInputManagerProxy : PlatformInputManager
         set
         {
             nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lWSOLEfaMjSUijLEoFeFGfVaDhvd)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NameArray)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

@@ -5,6 +5,42 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
 {
 	public partial class ControllerBridge : Il2CppSystem.Object
 	{
+		internal static readonly System.IntPtr NativeMethodInfoPtr_ApproximatelyEqual_Private_Boolean_Single_Single_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_CfbXJvTwTDCGpDyvhutZklklBeuE_Private_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_ClearValues_Private_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_CompareByIndex_Public_Static_Int32_ControllerBridge_ControllerBridge_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_CompareTo_Public_Int32_ControllerBridge_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_CopyFrom_Private_Void_BridgedControllerHWInfo_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_CopyFrom_Private_Void_BridgedController_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_GetDisplayName_Private_String_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_InitializeAxes_Private_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_InitializeButtons_Private_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_IsAxisActive_Private_Boolean_UnityAxis_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_JpSubverIoQGOzqJJrfnnJIlmSh_Public_Static_Int32_SLKbGxbefIoyxmTrdMqskCIkfAEg_SLKbGxbefIoyxmTrdMqskCIkfAEg_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_JyAuLCcojdkdaDMOXAUHzMoCjgs_Private_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_QLZdJmwnUkddZisUnLmixtMACSh_Private_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_SanitizeName_Private_Static_String_String_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_SetIndex_Public_Void_Int32_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_TKtEoSLnkmsQpmZzujyGAymhyus_Private_Boolean_Button_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_TPSNcgJhBfdtybjBAcaXnFuihWaH_Public_Static_Int32_SLKbGxbefIoyxmTrdMqskCIkfAEg_SLKbGxbefIoyxmTrdMqskCIkfAEg_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_TryGetCustomAxisValue_Private_Boolean_CustomCalculationSourceData_byref_Single_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_TryGetCustomButtonPressed_Private_Boolean_CustomCalculationSourceData_byref_Boolean_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_TryGetCustomButtonValue_Private_Boolean_CustomCalculationSourceData_byref_Boolean_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_UpdateAxisStates_Private_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_UpdateButtonStates_Private_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_VnPWGNfJWhtnojiDNiUfGdFQHpgB_Private_Void_BridgedControllerHWInfo_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_VnPWGNfJWhtnojiDNiUfGdFQHpgB_Private_Void_BridgedController_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_cDxLVOxKafYQBWeXXmcNpOCwNoW_Private_String_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_fBphqUFWcMXhCIEaJEmJhgFoVah_Private_Static_String_String_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_fvOGAoKxBgCUFQBmLBDvnCAQduEb_Public_Int32_SLKbGxbefIoyxmTrdMqskCIkfAEg_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_kqnbjAvRtSTjtQCzpAMBiybuUGpi_Public_BridgedControllerHWInfo_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_medydmGmKMpTSaSAmvsWOFRbIMg_Private_InputSource_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_tBKrLfYPPsCTkwPzdLrcQWDVbK_Public_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_xoaCMtlomZHQljcaODELNvyPMyxM_Private_Single_Axis_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_yTgniHEdrsAvSWhkDJlxBFPFDUV_Private_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_zxqRxkJsyHvgUlYXlmVgsyIPGmZ_Private_Void_0;
 		static ControllerBridge()
 		{
 			Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputManagerProxy>.NativeClassPtr, "SLKbGxbefIoyxmTrdMqskCIkfAEg");
@@ -58,6 +94,7 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
 			NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670530);
 			NativeMethodInfoPtr_InitializeButtons_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670531);
 			NativeMethodInfoPtr_InitializeAxes_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670532);
+			NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Refresh", "Public_Void_0");
 			NativeMethodInfoPtr_ClearValues_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670533);
 			NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670534);
 			NativeMethodInfoPtr_ApproximatelyEqual_Private_Boolean_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670535);
@@ -75,6 +112,45 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
 			NativeMethodInfoPtr_CompareByIndex_Public_Static_Int32_ControllerBridge_ControllerBridge_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670547);
 			NativeMethodInfoPtr_CompareById_Public_Static_Int32_ControllerBridge_ControllerBridge_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670548);
 			NativeMethodInfoPtr_SanitizeName_Private_Static_String_String_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670549);
+			NativeMethodInfoPtr_ApplyIndex_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "ApplyIndex", "Public_Void_Int32_0");
+			NativeMethodInfoPtr_BuildName_Private_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "BuildName", "Private_String_0");
+			NativeMethodInfoPtr_CfbXJvTwTDCGpDyvhutZklklBeuE_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "CfbXJvTwTDCGpDyvhutZklklBeuE", "Private_Void_0");
+			NativeMethodInfoPtr_CompareByOrder_Public_Static_Int32_ControllerBridge_ControllerBridge_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "CompareByOrder", "Public_Static_Int32_ControllerBridge_ControllerBridge_0");
+			NativeMethodInfoPtr_CompareValues_Private_Boolean_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "CompareValues", "Private_Boolean_Single_Single_0");
+			NativeMethodInfoPtr_CompareWith_Public_Int32_ControllerBridge_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "CompareWith", "Public_Int32_ControllerBridge_0");
+			NativeMethodInfoPtr_FormatName_Private_Static_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "FormatName", "Private_Static_String_String_0");
+			NativeMethodInfoPtr_Initialize_Private_Void_BridgedControllerHWInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "Initialize", "Private_Void_BridgedControllerHWInfo_0");
+			NativeMethodInfoPtr_Initialize_Private_Void_BridgedController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "Initialize", "Private_Void_BridgedController_0");
+			NativeMethodInfoPtr_InternalStep1_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "InternalStep1", "Private_Void_0");
+			NativeMethodInfoPtr_InternalStep2_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "InternalStep2", "Private_Void_0");
+			NativeMethodInfoPtr_InternalStep3_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "InternalStep3", "Private_Void_0");
+			NativeMethodInfoPtr_InternalStep4_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "InternalStep4", "Private_Void_0");
+			NativeMethodInfoPtr_InternalStep5_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "InternalStep5", "Private_Void_0");
+			NativeMethodInfoPtr_IsAxisValid_Private_Boolean_UnityAxis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "IsAxisValid", "Private_Boolean_UnityAxis_0");
+			NativeMethodInfoPtr_JpSubverIoQGOzqJJrfnnJIlmSh_Public_Static_Int32_SLKbGxbefIoyxmTrdMqskCIkfAEg_SLKbGxbefIoyxmTrdMqskCIkfAEg_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "JpSubverIoQGOzqJJrfnnJIlmSh", "Public_Static_Int32_SLKbGxbefIoyxmTrdMqskCIkfAEg_SLKbGxbefIoyxmTrdMqskCIkfAEg_0");
+			NativeMethodInfoPtr_JyAuLCcojdkdaDMOXAUHzMoCjgs_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "JyAuLCcojdkdaDMOXAUHzMoCjgs", "Private_Void_0");
+			NativeMethodInfoPtr_QLZdJmwnUkddZisUnLmixtMACSh_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "QLZdJmwnUkddZisUnLmixtMACSh", "Private_Void_0");
+			NativeMethodInfoPtr_TKtEoSLnkmsQpmZzujyGAymhyus_Private_Boolean_Button_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "TKtEoSLnkmsQpmZzujyGAymhyus", "Private_Boolean_Button_0");
+			NativeMethodInfoPtr_TPSNcgJhBfdtybjBAcaXnFuihWaH_Public_Static_Int32_SLKbGxbefIoyxmTrdMqskCIkfAEg_SLKbGxbefIoyxmTrdMqskCIkfAEg_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "TPSNcgJhBfdtybjBAcaXnFuihWaH", "Public_Static_Int32_SLKbGxbefIoyxmTrdMqskCIkfAEg_SLKbGxbefIoyxmTrdMqskCIkfAEg_0");
+			NativeMethodInfoPtr_ToHardwareInfo_Public_BridgedControllerHWInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "ToHardwareInfo", "Public_BridgedControllerHWInfo_0");
+			NativeMethodInfoPtr_TryGetAxisSource_Private_Boolean_CustomCalculationSourceData_byref_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "TryGetAxisSource", "Private_Boolean_CustomCalculationSourceData_byref_Single_0");
+			NativeMethodInfoPtr_TryGetButtonSource2_Private_Boolean_CustomCalculationSourceData_byref_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "TryGetButtonSource2", "Private_Boolean_CustomCalculationSourceData_byref_Boolean_0");
+			NativeMethodInfoPtr_TryGetButtonSource_Private_Boolean_CustomCalculationSourceData_byref_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "TryGetButtonSource", "Private_Boolean_CustomCalculationSourceData_byref_Boolean_0");
+			NativeMethodInfoPtr_VnPWGNfJWhtnojiDNiUfGdFQHpgB_Private_Void_BridgedControllerHWInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "VnPWGNfJWhtnojiDNiUfGdFQHpgB", "Private_Void_BridgedControllerHWInfo_0");
+			NativeMethodInfoPtr_VnPWGNfJWhtnojiDNiUfGdFQHpgB_Private_Void_BridgedController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "VnPWGNfJWhtnojiDNiUfGdFQHpgB", "Private_Void_BridgedController_0");
+			NativeMethodInfoPtr_cDxLVOxKafYQBWeXXmcNpOCwNoW_Private_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "cDxLVOxKafYQBWeXXmcNpOCwNoW", "Private_String_0");
+			NativeMethodInfoPtr_fBphqUFWcMXhCIEaJEmJhgFoVah_Private_Static_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "fBphqUFWcMXhCIEaJEmJhgFoVah", "Private_Static_String_String_0");
+			NativeMethodInfoPtr_fvOGAoKxBgCUFQBmLBDvnCAQduEb_Public_Int32_SLKbGxbefIoyxmTrdMqskCIkfAEg_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "fvOGAoKxBgCUFQBmLBDvnCAQduEb", "Public_Int32_SLKbGxbefIoyxmTrdMqskCIkfAEg_0");
+			NativeMethodInfoPtr_kqnbjAvRtSTjtQCzpAMBiybuUGpi_Public_BridgedControllerHWInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "kqnbjAvRtSTjtQCzpAMBiybuUGpi", "Public_BridgedControllerHWInfo_0");
+			NativeMethodInfoPtr_medydmGmKMpTSaSAmvsWOFRbIMg_Private_InputSource_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "medydmGmKMpTSaSAmvsWOFRbIMg", "Private_InputSource_0");
+			NativeMethodInfoPtr_tBKrLfYPPsCTkwPzdLrcQWDVbK_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "tBKrLfYPPsCTkwPzdLrcQWDVbK", "Public_Void_0");
+			NativeMethodInfoPtr_xoaCMtlomZHQljcaODELNvyPMyxM_Private_Single_Axis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "xoaCMtlomZHQljcaODELNvyPMyxM", "Private_Single_Axis_0");
+			NativeMethodInfoPtr_yTgniHEdrsAvSWhkDJlxBFPFDUV_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "yTgniHEdrsAvSWhkDJlxBFPFDUV", "Private_Void_0");
+			NativeMethodInfoPtr_zxqRxkJsyHvgUlYXlmVgsyIPGmZ_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerBridge>.NativeClassPtr, false, "zxqRxkJsyHvgUlYXlmVgsyIPGmZ", "Private_Void_0");
+		}
+
+		public ControllerBridge(System.IntPtr pointer) : base(pointer)
+		{
 		}
 	}
 }

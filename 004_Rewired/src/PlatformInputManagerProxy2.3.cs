@@ -8,14 +8,14 @@ public partial class PlatformInputManagerProxy2 : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xZDEMoVOFmiFBYuSsQfkKtLaLbQ));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(dataUpdateActionFieldPtr));
             IntPtr num = *(IntPtr*)(void*)intPtr;
             return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<int, Rewired.ControllerDataUpdater>>(num);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xZDEMoVOFmiFBYuSsQfkKtLaLbQ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(dataUpdateActionFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -38,11 +38,11 @@ public partial class PlatformInputManagerProxy2 : Rewired.PlatformInputManager
     {
         get
         {
-            return *(bool*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QRhIyOMbbMFaviRtQmklePdGWlGz)));
+            return *(bool*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(isPollingEnabledFieldPtr)));
         }
         set
         {
-            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QRhIyOMbbMFaviRtQmklePdGWlGz)) = value;
+            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(isPollingEnabledFieldPtr)) = value;
         }
     }
 
@@ -50,11 +50,11 @@ public partial class PlatformInputManagerProxy2 : Rewired.PlatformInputManager
     {
         get
         {
-            return *(bool*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ggrfrcaPhHHrQaXRiZHRPmQAGsJ)));
+            return *(bool*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(isInitializedFieldPtr)));
         }
         set
         {
-            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ggrfrcaPhHHrQaXRiZHRPmQAGsJ)) = value;
+            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(isInitializedFieldPtr)) = value;
         }
     }
 
@@ -62,11 +62,11 @@ public partial class PlatformInputManagerProxy2 : Rewired.PlatformInputManager
     {
         get
         {
-            return *(bool*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BXArBotmYcIIVbnpXVwfDahshnch)));
+            return *(bool*)(void*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(isBridgeActiveFieldPtr)));
         }
         set
         {
-            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BXArBotmYcIIVbnpXVwfDahshnch)) = value;
+            *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(isBridgeActiveFieldPtr)) = value;
         }
     }
 
@@ -74,14 +74,14 @@ public partial class PlatformInputManagerProxy2 : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KBBgQNqLExsQOICFAVdFQGIYFoT));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(joystickMapFactoryFieldPtr));
             IntPtr num = *(IntPtr*)(void*)intPtr;
             return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager>>(num);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KBBgQNqLExsQOICFAVdFQGIYFoT)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(joystickMapFactoryFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -89,14 +89,14 @@ public partial class PlatformInputManagerProxy2 : Rewired.PlatformInputManager
     {
         get
         {
-            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FxaXGzCMEHRYZVWiFXczgKzVeyf));
+            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(idProviderFieldPtr));
             IntPtr num = *(IntPtr*)(void*)intPtr;
             return (num == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<int>>(num);
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FxaXGzCMEHRYZVWiFXczgKzVeyf)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(idProviderFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 }

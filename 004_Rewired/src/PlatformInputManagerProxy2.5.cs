@@ -104,7 +104,7 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
                 IL2CPP.FieldWriteWbarrierStub(intPtr,
                     (IntPtr) ((byte*) intPtr +
                               (int) IL2CPP.il2cpp_field_get_offset(
-                                  NativeFieldInfoPtr_KBBgQNqLExsQOICFAVdFQGIYFoT)),
+                                  joystickMapFactoryFieldPtr)),
                     IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -300,6 +300,11 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
 
         public partial class JoystickRecord : Il2CppSystem.Object
         {
+            internal static readonly System.IntPtr NativeFieldInfoPtr_FgDAICasOxrXytbHHIHnbKtAFKka;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_iFFinJhiCBgsZkssneUAbiTThQLc;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_jlHBGpOvqXeiAbLzalgkocNbBdX;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_vZHiMcpDwWatJACIYRbfIfghxkV;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_xRUVPCjeiQAyVcsUAFTRejIUtNHi;
             private static readonly IntPtr nativeIndexFieldPtr;
 
             private static readonly IntPtr nativeInstanceGuidFieldPtr;
@@ -393,6 +398,11 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager
                     Il2CppInterop.Runtime.Il2CppClassPointerStore<
                             PlatformInputManagerProxy2.DeviceRegistry.JoystickRecord>
                         .NativeClassPtr, 100674610);
+                NativeFieldInfoPtr_FgDAICasOxrXytbHHIHnbKtAFKka = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "FgDAICasOxrXytbHHIHnbKtAFKka");
+                NativeFieldInfoPtr_iFFinJhiCBgsZkssneUAbiTThQLc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "iFFinJhiCBgsZkssneUAbiTThQLc");
+                NativeFieldInfoPtr_jlHBGpOvqXeiAbLzalgkocNbBdX = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "jlHBGpOvqXeiAbLzalgkocNbBdX");
+                NativeFieldInfoPtr_vZHiMcpDwWatJACIYRbfIfghxkV = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "vZHiMcpDwWatJACIYRbfIfghxkV");
+                NativeFieldInfoPtr_xRUVPCjeiQAyVcsUAFTRejIUtNHi = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<JoystickRecord>.NativeClassPtr, "xRUVPCjeiQAyVcsUAFTRejIUtNHi");
             }
 
             public JoystickRecord(IntPtr pointer) : base(pointer)

@@ -85,15 +85,6 @@ public partial class PlatformInputManagerProxy2 : PlatformInputManager {
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(Boolean*) IL2CPP.il2cpp_object_unbox(d);
 			}
-			public unsafe JoystickRecord CurrentRecord {
-				get {
-					var __this = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
-					IntPtr exc = default;
-					var d = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_InputSources_SDL2_SDL2InputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0, (IntPtr) __this, (void**) null, ref exc);
-					Il2CppException.RaiseExceptionIfNecessary(exc);
-					return d == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<JoystickRecord>(d);
-				}
-			}
 			public unsafe void System_Collections_IEnumerator_Reset() {
 				var __this = (Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 				IntPtr exc = default;

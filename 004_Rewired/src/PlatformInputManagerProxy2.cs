@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Rewired;
-using Rewired.Controllers;
 using Rewired.Interfaces;
 
 public partial class PlatformInputManagerProxy2 : Rewired.PlatformInputManager
@@ -17,28 +16,11 @@ public partial class PlatformInputManagerProxy2 : Rewired.PlatformInputManager
     private static readonly nint useFallbackFieldPtr;
     private static readonly nint isPrimaryFieldPtr;
     private static readonly nint deviceRegistryFieldPtr;
-    private static readonly nint fallbackManagerFieldPtr;
     private static readonly nint controllersFieldPtr;
     private static readonly nint pendingControllersFieldPtr;
     private static readonly nint joystickCacheFieldPtr;
     private static readonly nint lastDeviceCountFieldPtr;
-    private static readonly nint isInitializedFieldPtr;
     
-    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_Boolean_Boolean_Boolean_0;
-    private static readonly nint NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0;
-    private static readonly nint NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0;
-    private static readonly nint NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0;
-    private static readonly nint NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0;
-    private static readonly nint NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0;
-    private static readonly nint NativeMethodInfoPtr_Update_Public_Virtual_Void_UpdateLoopType_0;
-    private static readonly nint NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0;
-    private static readonly nint NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0;
-    private static readonly nint NativeMethodInfoPtr_UpdateControllerData_Public_Virtual_Void_Int32_ControllerDataUpdater_0;
-    private static readonly nint NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0;
-    private static readonly nint NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0;
-    private static readonly nint NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0;
-    private static readonly nint NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0;
-    private static readonly nint NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0;
     private static readonly nint NativeMethodInfoPtr_RefreshDevices_Private_Void_0;
     private static readonly nint NativeMethodInfoPtr_RefreshDevices_Private_Void_IList_1_JoystickInterop_0;
     private static readonly nint NativeMethodInfoPtr_ResetDevices_Private_Void_0;

@@ -5,11 +5,11 @@ public partial class PlatformInputManagerProxy2 : Rewired.PlatformInputManager {
         public sealed partial class JoystickRecordEnumerator : Il2CppSystem.Object {
             public unsafe int NativeValue {
                 get {
-                    nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jNBFAEjkzgoEDtIarJoUKhfdWwep);
+                    nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(nativeRecordFieldPtr10);
                     return *(int*)fieldAddress;
                 }
                 set {
-                    nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jNBFAEjkzgoEDtIarJoUKhfdWwep);
+                    nint fieldAddress = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(nativeRecordFieldPtr10);
                     *(int*)fieldAddress = value;
                 }
             }

@@ -11,6 +11,15 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
 	{
 		public sealed partial class RecordEnumerator : Object
 		{
+			internal static readonly System.IntPtr NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_NsLEWIBMBVGSwXePCZaULRETkiZ;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_SlayLftkgZoHYdeBJnNWQUqLKTb;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_VwnghVzQOWJgAIuSwPgHwssqrse;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_jNBFAEjkzgoEDtIarJoUKhfdWwep;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_nfdVmUBPUJnDFGllTjkjmnPgqRn;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_wNSJsQuOfbQPTCkuxzljZjIjmsi;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_FallbackInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_npMumqzPRMzfSptDjPuTYjZdaom_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_FallbackInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_npMumqzPRMzfSptDjPuTYjZdaom_0;
 			static RecordEnumerator()
 			{
 				Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<InputSourceInfo>.NativeClassPtr, "VWzCtflexGPuMcCKhhVAhwesIgd");
@@ -33,6 +42,15 @@ public partial class PlatformInputManagerProxy : Rewired.PlatformInputManager
 				NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, 100670564);
 				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, 100670565);
 				NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, 100670566);
+				GenericCurrentMethodPointer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "GenericCurrentMethodPointer");
+				GenericGetEnumeratorMethodPointer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "GenericGetEnumeratorMethodPointer");
+				IteratorField10Pointer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "IteratorField10Pointer");
+				IteratorField2Pointer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "IteratorField2Pointer");
+				IteratorField3Pointer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "IteratorField3Pointer");
+				IteratorField4Pointer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "IteratorField4Pointer");
+				IteratorField5Pointer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "IteratorField5Pointer");
+				IteratorField6Pointer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "IteratorField6Pointer");
+				IteratorField7Pointer = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<RecordEnumerator>.NativeClassPtr, "IteratorField7Pointer");
 			}
 
 			public RecordEnumerator(nint pointer)

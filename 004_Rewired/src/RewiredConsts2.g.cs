@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using Il2CppType = Il2CppInterop.Runtime.Il2CppType;
 
 public abstract class NativeVoidMethodHost : Il2CppSystem.Object
 {

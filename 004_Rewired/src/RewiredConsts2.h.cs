@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
-using Il2CppType = Il2CppInterop.Runtime.Il2CppType;
 
 public class NativeValueReader : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 {

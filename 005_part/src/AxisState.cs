@@ -19,7 +19,7 @@ public partial class PlatformInputBridge : PlatformInputManager
             {
                 // The field offset is asked from the runtime on every access and added to the
                 // object's native address. A null wrapper throws here, before any memory is read.
-                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.NativeFieldInfoPtr_OnbWtATylFaTqVyWghSObPQJWKt);
+                IntPtr fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.NativeFieldInfoPtr_Field10);
                 IntPtr objectPointer = *(IntPtr*) fieldAddress;
                 // A zero pointer in the field comes back as null rather than as a wrapper around
                 // address zero.
@@ -28,7 +28,7 @@ public partial class PlatformInputBridge : PlatformInputManager
             set
             {
                 IntPtr num1 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
-                IntPtr targetAddress = num1 + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.NativeFieldInfoPtr_OnbWtATylFaTqVyWghSObPQJWKt);
+                IntPtr targetAddress = num1 + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.NativeFieldInfoPtr_Field10);
                 Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase il2CppObjectBase = value;
                 IntPtr il2CppObjectPtr = IL2CPP.Il2CppObjectBaseToPtr(il2CppObjectBase);
                 // The store goes through the write barrier so the native garbage collector sees
@@ -41,7 +41,7 @@ public partial class PlatformInputBridge : PlatformInputManager
         {
             get
             {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.NativeFieldInfoPtr_qCyeROasFnJmaEJMACZydOijuQgZ);
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.NativeFieldInfoPtr_Field11);
                 // The native bool occupies one byte, and any nonzero value reads as true.
                 return *(byte*) num != (byte) 0;
             }
@@ -49,81 +49,81 @@ public partial class PlatformInputBridge : PlatformInputManager
             // object reference.
             set
             {
-                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.NativeFieldInfoPtr_qCyeROasFnJmaEJMACZydOijuQgZ);
+                IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this) + (int) IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.NativeFieldInfoPtr_Field11);
                 *(byte*) num = value ? (byte) 1 : (byte) 0;
             }
         }
         public partial class AxisState : Il2CppSystem.Object
         {
-            private static readonly nint NativeFieldInfoPtr_Field01;
+            private static readonly nint NativeFieldInfoPtr_HorizontalAxis;
 
-            private static readonly nint NativeFieldInfoPtr_Field02;
+            private static readonly nint NativeFieldInfoPtr_VerticalAxis;
 
-            private static readonly nint NativeFieldInfoPtr_Field03;
+            private static readonly nint NativeFieldInfoPtr_ScrollDelta;
 
-            private static readonly nint NativeFieldInfoPtr_Field04;
+            private static readonly nint NativeFieldInfoPtr_TiltAngle;
 
-            private static readonly nint NativeFieldInfoPtr_Field05;
+            private static readonly nint NativeFieldInfoPtr_Slot05;
 
-            private static readonly nint NativeFieldInfoPtr_Field06;
+            private static readonly nint NativeFieldInfoPtr_Slot06;
 
-            private static readonly nint NativeFieldInfoPtr_Field07;
+            private static readonly nint NativeFieldInfoPtr_Slot07;
 
-            private static readonly nint NativeFieldInfoPtr_Field08;
+            private static readonly nint NativeFieldInfoPtr_Slot08;
 
-            private static readonly nint NativeFieldInfoPtr_Field09;
+            private static readonly nint NativeFieldInfoPtr_Slot09;
 
-            private static readonly nint NativeFieldInfoPtr_Field10;
+            private static readonly nint NativeFieldInfoPtr_Slot10;
 
-            private static readonly nint NativeFieldInfoPtr_Field11;
+            private static readonly nint NativeFieldInfoPtr_Slot11;
 
-            private static readonly nint NativeFieldInfoPtr_Field12;
+            private static readonly nint NativeFieldInfoPtr_Slot12;
 
-            private static readonly nint NativeFieldInfoPtr_Field13;
+            private static readonly nint NativeFieldInfoPtr_Slot13;
 
-            private static readonly nint NativeFieldInfoPtr_Field14;
+            private static readonly nint NativeFieldInfoPtr_Slot14;
 
-            private static readonly nint NativeFieldInfoPtr_Timestamp;
+            private static readonly nint NativeFieldInfoPtr_Slot15;
 
-            private static readonly nint NativeFieldInfoPtr_Field16;
+            private static readonly nint NativeFieldInfoPtr_Slot16;
 
-            private static readonly nint NativeFieldInfoPtr_Field17;
+            private static readonly nint NativeFieldInfoPtr_Slot17;
 
-            private static readonly nint NativeFieldInfoPtr_Field18;
+            private static readonly nint NativeFieldInfoPtr_Slot18;
 
-            private static readonly nint NativeFieldInfoPtr_Field19;
+            private static readonly nint NativeFieldInfoPtr_Slot19;
 
-            private static readonly nint NativeFieldInfoPtr_Field20;
+            private static readonly nint NativeFieldInfoPtr_Slot20;
 
-            private static readonly nint NativeFieldInfoPtr_ThresholdLow;
+            private static readonly nint NativeFieldInfoPtr_Slot21;
 
-            private static readonly nint NativeFieldInfoPtr_Field22;
+            private static readonly nint NativeFieldInfoPtr_Slot22;
 
-            private static readonly nint NativeFieldInfoPtr_CalibrationTable;
+            private static readonly nint NativeFieldInfoPtr_Slot23;
 
-            private static readonly nint NativeFieldInfoPtr_Field24;
+            private static readonly nint NativeFieldInfoPtr_Slot24;
 
-            private static readonly nint NativeFieldInfoPtr_Field25;
+            private static readonly nint NativeFieldInfoPtr_Sensitivity;
 
-            private static readonly nint NativeFieldInfoPtr_Field26;
+            private static readonly nint NativeFieldInfoPtr_DeadZone;
 
-            private static readonly nint NativeFieldInfoPtr_Field27;
+            private static readonly nint NativeFieldInfoPtr_Smoothing;
 
-            private static readonly nint NativeFieldInfoPtr_Field28;
+            private static readonly nint NativeFieldInfoPtr_Gravity;
 
-            private static readonly nint NativeFieldInfoPtr_Field29;
+            private static readonly nint NativeFieldInfoPtr_Scale;
 
-            private static readonly nint NativeFieldInfoPtr_Field30;
+            private static readonly nint NativeFieldInfoPtr_Samples;
 
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
-            private static readonly nint NativeMethodInfoPtr_Refresh_Public_Void_0;
+            private static readonly nint NativeMethodInfoPtr_Reset_Public_Void_0;
 
             private static readonly nint NativeMethodInfoPtr_CopyFrom_Public_Void_AxisState_0;
 
-            private static readonly nint NativeMethodInfoPtr_ProcessEvent_Public_Void_byref_LowLevelInputEvent_0;
+            private static readonly nint NativeMethodInfoPtr_CopyFrom_Public_Void_byref_LowLevelInputEvent_0;
 
-            private static readonly nint NativeMethodInfoPtr_HandleEvent_Public_Static_Void_EventSource_Double_LowLevelInputEvent_0;
+            private static readonly nint NativeMethodInfoPtr_ProcessEvent_Public_Static_Void_EventSource_Double_LowLevelInputEvent_0;
 
             /// <summary>
             /// Allocation and construction are separate steps. il2cpp_object_new only reserves the
@@ -145,7 +145,7 @@ public partial class PlatformInputBridge : PlatformInputManager
                 IntPtr num = default;
                 // Refresh runs natively on this instance, and any native exception is rethrown on
                 // the next line.
-                IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.BridgedJoystick.AxisState.NativeMethodInfoPtr_Refresh_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, ref num);
+                IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.BridgedJoystick.AxisState.NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) null, ref num);
                 Il2CppException.RaiseExceptionIfNecessary(num);
             }
             public unsafe void CopyFrom(PlatformInputBridge.BridgedJoystick.AxisState source)

@@ -4,6 +4,48 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class BridgedInputManager : Rewired.PlatformInputManager
 {
+	private static readonly IntPtr settingsFieldPtr;
+	private static readonly IntPtr controllersFieldPtr;
+	private static readonly IntPtr priorityFieldPtr;
+	private static readonly IntPtr dataUpdateHandlerFieldPtr;
+	private static readonly IntPtr isEnabledFieldPtr;
+	private static readonly IntPtr realTimerFieldPtr;
+	private static readonly IntPtr pendingFlagFieldPtr;
+	private static readonly IntPtr activeFlagFieldPtr;
+	private static readonly IntPtr retryCountFieldPtr;
+	private static readonly IntPtr timeoutFieldPtr;
+	private static readonly IntPtr configFieldPtr;
+	private static readonly IntPtr isInitializedFieldPtr;
+	private static readonly IntPtr onControllerChangedFieldPtr;
+	private static readonly IntPtr fallbackManagerFieldPtr;
+	private static readonly IntPtr inputHandlerFieldPtr;
+	private static readonly IntPtr controllerSlotFieldPtr;
+	private static readonly IntPtr isPausedFieldPtr;
+	private static readonly IntPtr isRunningFieldPtr;
+	private static readonly IntPtr joystickMapFactoryFieldPtr;
+	private static readonly IntPtr idProviderFieldPtr;
+	private static readonly IntPtr NativeMethodInfoPtr_ProcessEvent_Public_Void_EventSource_EventData_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RefreshState_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RefreshDevices_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RefreshDevices_Private_Void_IList_1_DeviceInfo_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetDeviceInfoList_Private_IList_1_DeviceInfo_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MoveControllers_Private_Void_Int32_Int32_List_1_BridgedControllerProxy_List_1_BridgedControllerProxy_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ContainsController_Private_Boolean_List_1_BridgedControllerProxy_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CountControllers_Private_Int32_List_1_BridgedControllerProxy_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HasControllerAt_Private_Boolean_List_1_BridgedControllerProxy_Int32_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TransferController_Private_Void_Int32_List_1_BridgedControllerProxy_Int32_List_1_BridgedControllerProxy_InputToggle_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ApplyToggle_Private_Void_Int32_List_1_BridgedControllerProxy_InputToggle_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateDevices_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ResetDevices_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReleaseDevices_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HasDeviceChanges_Private_Boolean_IList_1_DeviceInfo_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsKnownDevice_Private_Boolean_Guid_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ContainsDevice_Private_Boolean_IList_1_DeviceInfo_Guid_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SyncControllers_Private_Void_List_1_BridgedControllerProxy_List_1_BridgedControllerProxy_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetControllerConnected_Private_Void_BridgedControllerProxy_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckDevices_Private_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RemoveController_Private_Void_BridgedControllerProxy_0;
+
 	static BridgedInputManager()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "SkItpoOYMjOFcKMNuWgEtTzrshu");

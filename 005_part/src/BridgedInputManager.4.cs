@@ -14,11 +14,11 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gZEqoosEOGLFarcAdrRuSzTDTbJ));
+			return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(priorityFieldPtr));
 		}
 		set
 		{
-			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_gZEqoosEOGLFarcAdrRuSzTDTbJ)) = value;
+			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(priorityFieldPtr)) = value;
 		}
 	}
 
@@ -26,12 +26,12 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			return Il2CppObjectPool.Get<JoystickRecords>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OGMAvYfEinNsarzsJCSCDmxKLFH)));
+			return Il2CppObjectPool.Get<JoystickRecords>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(dataUpdateHandlerFieldPtr)));
 		}
 		set
 		{
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OGMAvYfEinNsarzsJCSCDmxKLFH)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(dataUpdateHandlerFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -39,11 +39,11 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bXUfPebzHCtXNKioLTqKldTnYHY));
+			return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(isEnabledFieldPtr));
 		}
 		set
 		{
-			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bXUfPebzHCtXNKioLTqKldTnYHY)) = value;
+			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(isEnabledFieldPtr)) = value;
 		}
 	}
 
@@ -51,12 +51,12 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			return Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.TimerRealTime>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MMZGKCecFzCSjjpobYLpwBUdwTl)));
+			return Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.TimerRealTime>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(realTimerFieldPtr)));
 		}
 		set
 		{
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MMZGKCecFzCSjjpobYLpwBUdwTl)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(realTimerFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -64,12 +64,12 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			return Il2CppObjectPool.Get<BackgroundTask<bool>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MbJqwIRGZjMByqVJbovfaJVENbo)));
+			return Il2CppObjectPool.Get<BackgroundTask<bool>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(pendingFlagFieldPtr)));
 		}
 		set
 		{
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MbJqwIRGZjMByqVJbovfaJVENbo)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(pendingFlagFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -77,12 +77,12 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			return Il2CppObjectPool.Get<BackgroundTask<bool>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rlvhAvIIAgpzhGBspLOycKQmvkk)));
+			return Il2CppObjectPool.Get<BackgroundTask<bool>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(activeFlagFieldPtr)));
 		}
 		set
 		{
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rlvhAvIIAgpzhGBspLOycKQmvkk)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(activeFlagFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -90,11 +90,11 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iyLGOPggjdjwJDauEFTCJwqhLSNO));
+			return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(retryCountFieldPtr));
 		}
 		set
 		{
-			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iyLGOPggjdjwJDauEFTCJwqhLSNO)) = value;
+			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(retryCountFieldPtr)) = value;
 		}
 	}
 
@@ -102,11 +102,11 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RFOwircEEnOIvXWtvwIQYwLSFXD));
+			return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(timeoutFieldPtr));
 		}
 		set
 		{
-			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RFOwircEEnOIvXWtvwIQYwLSFXD)) = value;
+			*(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(timeoutFieldPtr)) = value;
 		}
 	}
 
@@ -114,12 +114,12 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			return Il2CppObjectPool.Get<Rewired.Data.ConfigVars>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LqCGYvXhJMhWaTAmOwdPykajaoW)));
+			return Il2CppObjectPool.Get<Rewired.Data.ConfigVars>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(configFieldPtr)));
 		}
 		set
 		{
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LqCGYvXhJMhWaTAmOwdPykajaoW)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(configFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -127,11 +127,11 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xSmScWUrtttKopPpVEMnBxFcRXCS));
+			return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(isInitializedFieldPtr));
 		}
 		set
 		{
-			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xSmScWUrtttKopPpVEMnBxFcRXCS)) = value;
+			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(isInitializedFieldPtr)) = value;
 		}
 	}
 
@@ -139,12 +139,12 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			return Il2CppObjectPool.Get<Il2CppSystem.Action<int, Rewired.ControllerDataUpdater>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XgoiTRQUwWofwNpljdXDpYGrJws)));
+			return Il2CppObjectPool.Get<Il2CppSystem.Action<int, Rewired.ControllerDataUpdater>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(onControllerChangedFieldPtr)));
 		}
 		set
 		{
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XgoiTRQUwWofwNpljdXDpYGrJws)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(onControllerChangedFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -152,12 +152,12 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			return Il2CppObjectPool.Get<Rewired.PlatformInputManager>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HpCxuedDaobbAMjVDkAdFgnGlZr)));
+			return Il2CppObjectPool.Get<Rewired.PlatformInputManager>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fallbackManagerFieldPtr)));
 		}
 		set
 		{
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HpCxuedDaobbAMjVDkAdFgnGlZr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(fallbackManagerFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -165,12 +165,12 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			return Il2CppObjectPool.Get<ControllerProxy>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FtVHfoPpEhjhNnSsEGqNiLgxQfzp)));
+			return Il2CppObjectPool.Get<ControllerProxy>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(inputHandlerFieldPtr)));
 		}
 		set
 		{
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FtVHfoPpEhjhNnSsEGqNiLgxQfzp)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(inputHandlerFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -178,12 +178,12 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			return Il2CppObjectPool.Get<ControllerInputBridge>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AwTqxvcepGUNNgMxKESVNfMddqz)));
+			return Il2CppObjectPool.Get<ControllerInputBridge>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(controllerSlotFieldPtr)));
 		}
 		set
 		{
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AwTqxvcepGUNNgMxKESVNfMddqz)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(controllerSlotFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -191,11 +191,11 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uoUJdbVqYudYWObETFECgcqZVso));
+			return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(isPausedFieldPtr));
 		}
 		set
 		{
-			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uoUJdbVqYudYWObETFECgcqZVso)) = value;
+			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(isPausedFieldPtr)) = value;
 		}
 	}
 
@@ -203,11 +203,11 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WLGeuFrKSxaRfbTobVfkcHTDwnj));
+			return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(isRunningFieldPtr));
 		}
 		set
 		{
-			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WLGeuFrKSxaRfbTobVfkcHTDwnj)) = value;
+			*(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(isRunningFieldPtr)) = value;
 		}
 	}
 
@@ -227,12 +227,12 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			return Il2CppObjectPool.Get<Il2CppSystem.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_swOzpxtgHdYlzNpDnxeXdFTTYrt)));
+			return Il2CppObjectPool.Get<Il2CppSystem.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(joystickMapFactoryFieldPtr)));
 		}
 		set
 		{
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_swOzpxtgHdYlzNpDnxeXdFTTYrt)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(joystickMapFactoryFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -240,12 +240,12 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 	{
 		get
 		{
-			return Il2CppObjectPool.Get<Il2CppSystem.Func<int>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bAJbZUeRbxcwwdOPEAlIzFuHOjFq)));
+			return Il2CppObjectPool.Get<Il2CppSystem.Func<int>>(*(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(idProviderFieldPtr)));
 		}
 		set
 		{
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bAJbZUeRbxcwwdOPEAlIzFuHOjFq)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(idProviderFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 }

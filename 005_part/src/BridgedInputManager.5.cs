@@ -14,73 +14,73 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 {
     public partial class BridgedControllerProxy : Il2CppSystem.Object
     {
-        private static readonly IntPtr nativeFieldPtr01;
+        private static readonly IntPtr NativeFieldInfoPtr_GNKcpIRbTxVSstxcCBqZKkcbietE;
 
         private static readonly IntPtr nativeFieldPtr02;
 
         private static readonly IntPtr nativeFieldPtr03;
 
-        private static readonly IntPtr nativeFieldPtr04;
+        private static readonly IntPtr NativeFieldInfoPtr_WLPWeHrDCPCLfETsRQYzcumJyOe;
 
-        private static readonly IntPtr nativeFieldPtr05;
+        private static readonly IntPtr NativeFieldInfoPtr_SWSkqVEjiHnabOxljNQaBGNzOFT;
 
-        private static readonly IntPtr nativeFieldPtr06;
+        private static readonly IntPtr NativeFieldInfoPtr_IjJmmAdpNcsRLKbzSgBUhlFquWO;
 
-        private static readonly IntPtr nativeFieldPtr07;
+        private static readonly IntPtr NativeFieldInfoPtr_xcraKzUBKKbqrrMoJhsaaxGOFXRT;
 
-        private static readonly IntPtr nativeFieldPtr08;
+        private static readonly IntPtr NativeFieldInfoPtr_XweWIFEyvCMnXulreJEhSfAAWOo;
 
-        private static readonly IntPtr nativeFieldPtr09;
+        private static readonly IntPtr NativeFieldInfoPtr_UOiadLOPlNhsLbNzLGQXTPSGUrP;
 
-        private static readonly IntPtr nativeFieldPtr10;
+        private static readonly IntPtr NativeFieldInfoPtr_ePNBvlGnonVgXbSNyjfUvrOPppq;
 
-        private static readonly IntPtr nativeFieldPtr11;
+        private static readonly IntPtr NativeFieldInfoPtr_QNriiYyDefcYxiGNiogfBFplnmK;
 
         private static readonly IntPtr nativeFieldPtr12;
 
-        private static readonly IntPtr nativeFieldPtr13;
+        private static readonly IntPtr NativeFieldInfoPtr_lzufHdDGBKQEIiVjiKYtKEEDzaGM;
 
-        private static readonly IntPtr nativeFieldPtr14;
+        private static readonly IntPtr NativeFieldInfoPtr_BLfxWbmyTsFYizOjLnroMuVRaUd;
 
-        private static readonly IntPtr nativeFieldPtr15;
+        private static readonly IntPtr NativeFieldInfoPtr_zRSLRumgAHYvaVfMhktxhOcdJEz;
 
-        private static readonly IntPtr nativeFieldPtr16;
+        private static readonly IntPtr NativeFieldInfoPtr_xnwhPiSLJZAWeXtpbVDLHoIbBMl;
 
         private static readonly IntPtr nativeFieldPtr17;
 
-        private static readonly IntPtr nativeFieldPtr18;
+        private static readonly IntPtr NativeFieldInfoPtr_uJThHFvMnnGWlhGgONRMIioDKZOj;
 
         private static readonly IntPtr nativeFieldPtr19;
 
-        private static readonly IntPtr nativeFieldPtr20;
+        private static readonly IntPtr NativeFieldInfoPtr_OZweyeiUbnDOuxpLuoupDMKOgVli;
 
-        private static readonly IntPtr nativeFieldPtr21;
+        private static readonly IntPtr NativeFieldInfoPtr_DvJhuGjaHKRdHunWyrEKRNDBrab;
 
         private static readonly IntPtr nativeFieldPtr22;
 
-        private static readonly IntPtr nativeFieldPtr23;
+        private static readonly IntPtr NativeFieldInfoPtr_fluTuRVpPCEGssJAmSiTqFgASHv;
 
-        private static readonly IntPtr nativeFieldPtr24;
+        private static readonly IntPtr NativeFieldInfoPtr_iXcFIKunTVeCZUaJOQlTQdlvObM;
 
         private static readonly IntPtr nativeFieldPtr25;
 
-        private static readonly IntPtr nativeFieldPtr26;
+        private static readonly IntPtr NativeFieldInfoPtr_sHeRoiRHkuXpbNwEMmzznSiAEVf;
 
-        private static readonly IntPtr nativeFieldPtr27;
+        private static readonly IntPtr NativeFieldInfoPtr_rdbowCCLSvWWdSgEzCsNVlkuLFV;
 
-        private static readonly IntPtr nativeFieldPtr28;
+        private static readonly IntPtr NativeFieldInfoPtr_OHFiyNAurvAHndtKvlMxUsQwcRc;
 
-        private static readonly IntPtr nativeFieldPtr29;
+        private static readonly IntPtr NativeFieldInfoPtr_QnMBRLjBpUctTxKAlRhZitHXchtE;
 
-        private static readonly IntPtr nativeFieldPtr30;
+        private static readonly IntPtr NativeFieldInfoPtr_swOzpxtgHdYlzNpDnxeXdFTTYrt;
 
-        private static readonly IntPtr nativeFieldPtr31;
+        private static readonly IntPtr NativeFieldInfoPtr_lNjuiEzDctUBliWAKQtnwVRUssh;
 
         private static readonly IntPtr nativeFieldPtr32;
 
-        private static readonly IntPtr nativeFieldPtr33;
+        private static readonly IntPtr NativeFieldInfoPtr_qCyeROasFnJmaEJMACZydOijuQgZ;
 
-        private static readonly IntPtr nativeFieldPtr34;
+        private static readonly IntPtr NativeFieldInfoPtr_VKfydcfIuthciwJAObUcwgFbJao;
 
         private static readonly IntPtr NativeMethodInfoPtr_get_hasDriver_Public_get_Boolean_0;
 
@@ -112,79 +112,79 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 
         private static readonly IntPtr NativeMethodInfoPtr_get_IsValid_Public_get_Boolean_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_SourceDevice_DeviceType_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_NCAKlOuHHtmlQFmgNIReWrsmixC_DeviceType_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_RefreshState2_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_jgeCBEMtzKMTxBWHKEzsNZSbcZA_Public_Void_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_ApplyController_Public_Void_BridgedControllerProxy_0;
+        private static readonly IntPtr NativeMethodInfoPtr_nmYEDBcicBHXDwuAcMZQWyZRpHE_Public_Void_SbLfEObBttmOEqgDPyGjWaDXoZj_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_IndexOfController_Public_Int32_BridgedControllerProxy_0;
+        private static readonly IntPtr NativeMethodInfoPtr_PpfFXDqHyUXaiMeJUppAtMDNqvi_Public_Int32_SbLfEObBttmOEqgDPyGjWaDXoZj_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_CreateHardwareInfo_Private_BridgedControllerHWInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_QkACchszAolJQBMMsHcyPLktlPB_Private_BridgedControllerHWInfo_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_UpdateAxes_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RUgKGlELCQBBrmrOvYkKJbAGPIE_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_UpdateButtons_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ipocWZvAxAdXermpojWFHIJHbTFS_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_UpdateAxisBase_Private_Void_Axis_Base_Int32_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MnKfNqjxLlxeBKgTKVckDkWYfiXR_Private_Void_Axis_Base_Int32_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_UpdateButtonBase_Private_Void_Button_Base_Int32_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MCTjNTarCEETqZZnpAEOspBfjIV_Private_Void_Button_Base_Int32_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_GetAxisBaseValue_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_BlNbZUiJZlAsIpeFJrmqKMdIohR_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_GetAxisBaseValue_Private_Single_RawInputAxis_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_BlNbZUiJZlAsIpeFJrmqKMdIohR_Private_Single_RawInputAxis_Int32_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_GetButtonBaseValue_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_vGIDntSyHOcwKzWObiWxnUfsrtQ_Private_Single_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_GetRawButtonValue_Private_Single_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_giTkLqleHbFHnWmDqeZsZmbNCBJH_Private_Single_Int32_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_GetHatValue_Private_Single_Int32_Int32_HatType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_vHPFVpeYMSXPpVGDKlRsxYWNAxN_Private_Single_Int32_Int32_HatType_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_GetAxisDirectionValue_Private_Single_Int32_AxisDirection_0;
+        private static readonly IntPtr NativeMethodInfoPtr_mARCrvdmUYeEwAQXLmQRoaZYrBx_Private_Single_Int32_AxisDirection_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_TryGetCustomButtonValue_Private_Boolean_CustomCalculationSourceData_Il2CppStructArray_1_Boolean_byref_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_kJNGlsEDqDckESXjfROGpyQJlMx_Private_Boolean_CustomCalculationSourceData_Il2CppStructArray_1_Boolean_byref_Boolean_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_TryGetCustomAxisValue_Private_Boolean_CustomCalculationSourceData_byref_Single_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ROElGxvxwjOsQqbtUxHVBlYTlwS_Private_Boolean_CustomCalculationSourceData_byref_Single_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_ToControlDeviceType_Private_ControlDeviceType_DeviceType_0;
+        private static readonly IntPtr NativeMethodInfoPtr_vOahjFKxQVMSIdknBzwAOvWxJQY_Private_ControlDeviceType_DeviceType_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_UpdateAxis_Private_Void_Axis_Int32_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AjCJZoSlAAwrIZRUmKMFTaJWJDP_Private_Void_Axis_Int32_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_UpdateButton_Private_Void_Button_Int32_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ldPMzzUrEKlHVjzvneFXACaMmOf_Private_Void_Button_Int32_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_xUhQAGXwmisrJaEsIAOCRbjWcYog_Private_Single_Axis_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_GetAxisValue_Private_Single_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_xUhQAGXwmisrJaEsIAOCRbjWcYog_Private_Single_Int32_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_GetButtonValue_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_XYKfBeMnMyxSHvdJIFlReutgEIiI_Private_Single_Button_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_Initialize_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CQTmbqHFWEknbPpZQtaQsFEAfWh_Private_Void_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_BuildName_Private_String_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GxMKQzmqXFgumLhiAHMyHUVdKniG_Private_String_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_xjeVBysddNzJLefqSMyUGbIFKoA_Private_Void_BridgedControllerHWInfo_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedController_0;
+        private static readonly IntPtr NativeMethodInfoPtr_xjeVBysddNzJLefqSMyUGbIFKoA_Private_Void_BridgedController_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_CreateHats_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GSGWoDIqRLoSTVEGPZGnWuXPYcg_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_QRqHkxHQdTOvmTIyHpJqpqzNcTZi_Public_Void_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_QRqHkxHQdTOvmTIyHpJqpqzNcTZi_Protected_Virtual_New_Void_Boolean_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_Comparison1_Public_Static_Int32_BridgedControllerProxy_BridgedControllerProxy_0;
+        private static readonly IntPtr NativeMethodInfoPtr_BgUdzPVUMGNmXeVpiTHfyfpLFkQ_Public_Static_Int32_SbLfEObBttmOEqgDPyGjWaDXoZj_SbLfEObBttmOEqgDPyGjWaDXoZj_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_Comparison2_Public_Static_Int32_BridgedControllerProxy_BridgedControllerProxy_0;
+        private static readonly IntPtr NativeMethodInfoPtr_BDcNszefYmjxbhANdakPWxuGSon_Public_Static_Int32_SbLfEObBttmOEqgDPyGjWaDXoZj_SbLfEObBttmOEqgDPyGjWaDXoZj_0;
 
         public unsafe bool HasDriver {
             get {
@@ -317,7 +317,7 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exc = default(IntPtr);
             IntPtr* param = null;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshState2_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jgeCBEMtzKMTxBWHKEzsNZSbcZA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -326,7 +326,7 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
             var exc = default(IntPtr);
             var param = stackalloc IntPtr[1];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyController_Public_Void_BridgedControllerProxy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_nmYEDBcicBHXDwuAcMZQWyZRpHE_Public_Void_SbLfEObBttmOEqgDPyGjWaDXoZj_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -352,7 +352,7 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
             var exc = default(IntPtr);
             var param = stackalloc IntPtr[1];
             param[0] = IL2CPP.Il2CppObjectBaseToPtr(controller);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOfController_Public_Int32_BridgedControllerProxy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PpfFXDqHyUXaiMeJUppAtMDNqvi_Public_Int32_SbLfEObBttmOEqgDPyGjWaDXoZj_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(Int32*) (IntPtr) IL2CPP.il2cpp_object_unbox(ret);
         }

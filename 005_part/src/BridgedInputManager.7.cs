@@ -26,14 +26,14 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
                 // Each access looks up the field's byte offset from its field handle and adds it
                 // to the object's base address. The offset is taken at run time rather than fixed
                 // in code, so the accessor follows the field's layout in the loaded game.
-                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr01));
+                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GNKcpIRbTxVSstxcCBqZKkcbietE));
                 // Plain value fields such as this int are read and written straight through the
                 // pointer. They hold no object reference, so no write barrier is needed.
                 return *(int*)ptr;
             }
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr01)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GNKcpIRbTxVSstxcCBqZKkcbietE)) = value;
             }
         }
         public unsafe int Flags
@@ -68,7 +68,7 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
         {
             get
             {
-                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr04));
+                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WLPWeHrDCPCLfETsRQYzcumJyOe));
                 // The string is converted into a new managed string on each read. Repeated reads
                 // cost a conversion each time, and the results are separate objects.
                 return IL2CPP.Il2CppStringToManaged(*(nint*)ptr);
@@ -82,14 +82,14 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
                 // collector sees the new reference. A raw pointer store here could let it collect
                 // or move the string while the field still points at it. Each write also allocates
                 // a fresh native string.
-                IL2CPP.FieldWriteWbarrierStub(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr04)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.FieldWriteWbarrierStub(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WLPWeHrDCPCLfETsRQYzcumJyOe)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         public unsafe NativeItem Parent
         {
             get
             {
-                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr05));
+                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SWSkqVEjiHnabOxljNQaBGNzOFT));
                 nint num = *(nint*)ptr;
                 NativeItem result;
                 // A zero slot is answered with the default value and never reaches the object
@@ -112,84 +112,84 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
                 // Unlike the owner lookup above, this conversion accepts a null value, so
                 // assigning null clears the field. As with strings, the store goes through the
                 // write barrier because the field holds an object reference.
-                IL2CPP.FieldWriteWbarrierStub(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr05)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SWSkqVEjiHnabOxljNQaBGNzOFT)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
         public unsafe Rewired.Windows.RawInput.DeviceType DeviceKind
         {
             get
             {
-                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr06));
+                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IjJmmAdpNcsRLKbzSgBUhlFquWO));
                 // The enum is read at the size of its underlying type. The native field must have
                 // that same width, or neighbouring bytes will be read or overwritten.
                 return *(Rewired.Windows.RawInput.DeviceType*)ptr;
             }
             set
             {
-                *(Rewired.Windows.RawInput.DeviceType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr06)) = value;
+                *(Rewired.Windows.RawInput.DeviceType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IjJmmAdpNcsRLKbzSgBUhlFquWO)) = value;
             }
         }
         public unsafe string Path
         {
             get
             {
-                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr07));
+                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xcraKzUBKKbqrrMoJhsaaxGOFXRT));
                 return IL2CPP.Il2CppStringToManaged(*(nint*)ptr);
             }
             set
             {
                 var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr07)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.FieldWriteWbarrierStub(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xcraKzUBKKbqrrMoJhsaaxGOFXRT)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         public unsafe string Title
         {
             get
             {
-                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr08));
+                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XweWIFEyvCMnXulreJEhSfAAWOo));
                 return IL2CPP.Il2CppStringToManaged(*(nint*)ptr);
             }
             set
             {
                 var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr08)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.FieldWriteWbarrierStub(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XweWIFEyvCMnXulreJEhSfAAWOo)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         public unsafe string Description
         {
             get
             {
-                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr09));
+                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UOiadLOPlNhsLbNzLGQXTPSGUrP));
                 return IL2CPP.Il2CppStringToManaged(*(nint*)ptr);
             }
             set
             {
                 var ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr09)), IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.FieldWriteWbarrierStub(ptr, (nint)((byte*)ptr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UOiadLOPlNhsLbNzLGQXTPSGUrP)), IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         public unsafe int Offset
         {
             get
             {
-                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr10));
+                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ePNBvlGnonVgXbSNyjfUvrOPppq));
                 return *(int*)ptr;
             }
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr10)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ePNBvlGnonVgXbSNyjfUvrOPppq)) = value;
             }
         }
         public unsafe int Length
         {
             get
             {
-                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr11));
+                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QNriiYyDefcYxiGNiogfBFplnmK));
                 return *(int*)ptr;
             }
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr11)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QNriiYyDefcYxiGNiogfBFplnmK)) = value;
             }
         }
         public unsafe Il2CppSystem.Guid ProductGuid
@@ -208,48 +208,48 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
         {
             get
             {
-                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr13));
+                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lzufHdDGBKQEIiVjiKYtKEEDzaGM));
                 return *(Il2CppSystem.Guid*)ptr;
             }
             set
             {
-                *(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr13)) = value;
+                *(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lzufHdDGBKQEIiVjiKYtKEEDzaGM)) = value;
             }
         }
         public unsafe Il2CppSystem.Guid InstanceGuid
         {
             get
             {
-                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr14));
+                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BLfxWbmyTsFYizOjLnroMuVRaUd));
                 return *(Il2CppSystem.Guid*)ptr;
             }
             set
             {
-                *(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr14)) = value;
+                *(Il2CppSystem.Guid*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BLfxWbmyTsFYizOjLnroMuVRaUd)) = value;
             }
         }
         public unsafe int Priority
         {
             get
             {
-                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr15));
+                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zRSLRumgAHYvaVfMhktxhOcdJEz));
                 return *(int*)ptr;
             }
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr15)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zRSLRumgAHYvaVfMhktxhOcdJEz)) = value;
             }
         }
         public unsafe int Capacity
         {
             get
             {
-                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr16));
+                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xnwhPiSLJZAWeXtpbVDLHoIbBMl));
                 return *(int*)ptr;
             }
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr16)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xnwhPiSLJZAWeXtpbVDLHoIbBMl)) = value;
             }
         }
         public unsafe int Timeout
@@ -268,12 +268,12 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
         {
             get
             {
-                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr18));
+                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uJThHFvMnnGWlhGgONRMIioDKZOj));
                 return *(int*)ptr;
             }
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr18)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uJThHFvMnnGWlhGgONRMIioDKZOj)) = value;
             }
         }
         public unsafe int Height
@@ -292,26 +292,26 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
         {
             get
             {
-                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr20));
+                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OZweyeiUbnDOuxpLuoupDMKOgVli));
                 return *(int*)ptr;
             }
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr20)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OZweyeiUbnDOuxpLuoupDMKOgVli)) = value;
             }
         }
         public unsafe bool IsEnabled
         {
             get
             {
-                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr21));
+                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DvJhuGjaHKRdHunWyrEKRNDBrab));
                 // C# bool occupies one byte here, so exactly one byte is read and written at the
                 // field offset.
                 return *(bool*)ptr;
             }
             set
             {
-                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr21)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DvJhuGjaHKRdHunWyrEKRNDBrab)) = value;
             }
         }
         public unsafe bool IsVisible
@@ -330,24 +330,24 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager {
         {
             get
             {
-                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr23));
+                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fluTuRVpPCEGssJAmSiTqFgASHv));
                 return *(bool*)ptr;
             }
             set
             {
-                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr23)) = value;
+                *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fluTuRVpPCEGssJAmSiTqFgASHv)) = value;
             }
         }
         public unsafe int Status
         {
             get
             {
-                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr24));
+                var ptr = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iXcFIKunTVeCZUaJOQlTQdlvObM));
                 return *(int*)ptr;
             }
             set
             {
-                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFieldPtr24)) = value;
+                *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_iXcFIKunTVeCZUaJOQlTQdlvObM)) = value;
             }
         }
     }

@@ -274,23 +274,23 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 
 			private static readonly IntPtr instanceGuidFieldPtr;
 
-			private static readonly IntPtr fieldPtr2;
+			private static readonly IntPtr NativeFieldInfoPtr_BLfxWbmyTsFYizOjLnroMuVRaUd;
 
-			private static readonly IntPtr fieldPtr3;
+			private static readonly IntPtr NativeFieldInfoPtr_NEsIZMLRTnCdleEUzBtVXIIsWHd;
 
-			private static readonly IntPtr fieldPtr4;
+			private static readonly IntPtr NativeFieldInfoPtr_uJThHFvMnnGWlhGgONRMIioDKZOj;
 
 			private static readonly IntPtr hatCountFieldPtr;
 
-			private static readonly IntPtr fieldPtr6;
+			private static readonly IntPtr NativeFieldInfoPtr_OZweyeiUbnDOuxpLuoupDMKOgVli;
 
 			private static readonly IntPtr productIdFieldPtr;
 
-			private static readonly IntPtr fieldPtr8;
+			private static readonly IntPtr NativeFieldInfoPtr_xnwhPiSLJZAWeXtpbVDLHoIbBMl;
 
 			private static readonly IntPtr isConnectedFieldPtr;
 
-			private static readonly IntPtr NativeMethodInfoPtr_Matches_Public_Boolean_BridgedControllerProxy_InputToggle_0;
+			private static readonly IntPtr NativeMethodInfoPtr_PpfFXDqHyUXaiMeJUppAtMDNqvi_Public_Boolean_SbLfEObBttmOEqgDPyGjWaDXoZj_waBscGOIlYYOzSEgBftmKSeqAKG_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
 

@@ -168,7 +168,7 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.JoystickRecords.JoystickRecordEnumerable.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Windows_RawInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.JoystickRecords.JoystickRecordEnumerable.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Windows_RawInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_GapdazuVkyUebAoYXTyIRrvbMjW_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr intPtr = value;
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<BridgedInputManager.JoystickRecords.JoystickRecord>>(intPtr);
@@ -184,13 +184,13 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 				return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.IEnumerator>(intPtr);
 			}
 
-			private static readonly IntPtr iteratorFieldPtr1;
+			private static readonly IntPtr NativeFieldInfoPtr_hagrkYEKGHgWfVeuqDGSwljfqRk;
 
-			private static readonly IntPtr iteratorFieldPtr2;
+			private static readonly IntPtr NativeFieldInfoPtr_YJhQbhdgUViswToHoKBEorLmGpG;
 
-			private static readonly IntPtr iteratorFieldPtr3;
+			private static readonly IntPtr NativeFieldInfoPtr_zYvOggOYJWkWYHTfuwFOvbNvpQl;
 
-			private static readonly IntPtr iteratorFieldPtr4;
+			private static readonly IntPtr NativeFieldInfoPtr_NLMYqfSubrTVuBQIEZFGLpIppgD;
 
 			private static readonly IntPtr IndexFieldPtr;
 
@@ -198,19 +198,19 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 
 			private static readonly IntPtr ToggleStateFieldPtr;
 
-			private static readonly IntPtr iteratorFieldPtr5;
+			private static readonly IntPtr NativeFieldInfoPtr_dtArNceOjilclRmrtfdeVvzjqgK;
 
-			private static readonly IntPtr iteratorFieldPtr6;
+			private static readonly IntPtr NativeFieldInfoPtr_WEWEENKIlEHwBcarOaBkUvDqgyzX;
 
-			private static readonly IntPtr iteratorFieldPtr7;
+			private static readonly IntPtr NativeFieldInfoPtr_iOdxYqIIArtqMhsxeiozkjpPdnG;
 
 			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
 
-			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Windows_RawInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_JoystickRecord_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Windows_RawInputManager_JoystickRecords_Record__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_GapdazuVkyUebAoYXTyIRrvbMjW_0;
 
-			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Windows_RawInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_JoystickRecord_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Windows_RawInputManager_JoystickRecords_Record__get_Current_Private_Virtual_Final_New_get_GapdazuVkyUebAoYXTyIRrvbMjW_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 

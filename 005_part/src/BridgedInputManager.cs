@@ -164,7 +164,7 @@ public partial class BridgedInputManager : PlatformInputManager
 		IntPtr exception = IntPtr.Zero;
 		// Private methods are invoked through their method handle directly, with no virtual
 		// lookup, so a native subclass cannot redirect these calls.
-		IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_RefreshNative_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_RefreshState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -186,7 +186,7 @@ public partial class BridgedInputManager : PlatformInputManager
 		// This uses the conversion without the not-null check, so a null list reaches the native
 		// side as a zero pointer rather than throwing here.
 		args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(devices);
-		IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_SetDevices_Private_Void_IList_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_RefreshDevices_Private_Void_IList_1_DeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -194,7 +194,7 @@ public partial class BridgedInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_ResetInputState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_ResetDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -205,7 +205,7 @@ public partial class BridgedInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_GetDevices_Private_IList_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_GetDeviceInfoList_Private_IList_1_DeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr intPtr = obj;
 		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<IList<Joystick>>(intPtr) : null;
@@ -219,7 +219,7 @@ public partial class BridgedInputManager : PlatformInputManager
 		// As in SetDevices, a null list is passed as a zero pointer instead of being rejected
 		// here.
 		args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(controllers);
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_CountMappings_Private_Int32_List_1_BridgedControllerProxy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_CountControllers_Private_Int32_List_1_BridgedControllerProxy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The count is unboxed only after any native exception has been raised.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -229,7 +229,7 @@ public partial class BridgedInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_ReleaseHandles_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_ReleaseDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -237,47 +237,27 @@ public partial class BridgedInputManager : PlatformInputManager
 	/// Native field handles. Being static readonly, they can be assigned only during type
 	/// initialization, and every instance shares them.
 	/// </summary>
-	private static readonly IntPtr fieldInfoPtr01;
 
-	private static readonly IntPtr fieldInfoPtr02;
 
-	private static readonly IntPtr fieldInfoPtr03;
 
-	private static readonly IntPtr fieldInfoPtr04;
 
-	private static readonly IntPtr fieldInfoPtr05;
 
-	private static readonly IntPtr fieldInfoPtr06;
 
-	private static readonly IntPtr fieldInfoPtr07;
 
-	private static readonly IntPtr fieldInfoPtr08;
 
-	private static readonly IntPtr fieldInfoPtr09;
 
-	private static readonly IntPtr fieldInfoPtr10;
 
-	private static readonly IntPtr fieldInfoPtr11;
 
-	private static readonly IntPtr fieldInfoPtr12;
 
-	private static readonly IntPtr fieldInfoPtr13;
 
-	private static readonly IntPtr fieldInfoPtr14;
 
-	private static readonly IntPtr fieldInfoPtr15;
 
-	private static readonly IntPtr fieldInfoPtr16;
 
-	private static readonly IntPtr fieldInfoPtr17;
 
-	private static readonly IntPtr fieldInfoPtr18;
 
 	private static readonly IntPtr isSuspendedFieldPtr;
 
-	private static readonly IntPtr fieldInfoPtr20;
 
-	private static readonly IntPtr fieldInfoPtr21;
 
 	/// <summary>
 	/// Native method handles. Each name spells out the native signature, so any change to a native
@@ -318,47 +298,26 @@ public partial class BridgedInputManager : PlatformInputManager
 	/// <summary>
 	/// Method handles in this numbered series have no managed wrapper in this file.
 	/// </summary>
-	private static readonly IntPtr methodInfoPtr01;
 
-	private static readonly IntPtr NativeMethodInfoPtr_RefreshNative_Private_Void_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_ClearDevices_Private_Void_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_SetDevices_Private_Void_IList_1_Joystick_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_ResetInputState_Private_Void_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_GetDevices_Private_IList_1_Joystick_0;
 
-	private static readonly IntPtr methodInfoPtr02;
 
-	private static readonly IntPtr methodInfoPtr03;
 
-	private static readonly IntPtr NativeMethodInfoPtr_CountMappings_Private_Int32_List_1_BridgedControllerProxy_0;
 
-	private static readonly IntPtr methodInfoPtr04;
 
-	private static readonly IntPtr methodInfoPtr05;
 
-	private static readonly IntPtr methodInfoPtr06;
 
-	private static readonly IntPtr NativeMethodInfoPtr_ReleaseHandles_Private_Void_0;
 
-	private static readonly IntPtr methodInfoPtr07;
 
-	private static readonly IntPtr methodInfoPtr08;
 
-	private static readonly IntPtr methodInfoPtr09;
 
-	private static readonly IntPtr methodInfoPtr10;
 
-	private static readonly IntPtr methodInfoPtr11;
 
-	private static readonly IntPtr methodInfoPtr12;
 
-	private static readonly IntPtr methodInfoPtr13;
 
-	private static readonly IntPtr methodInfoPtr14;
 
-	private static readonly IntPtr methodInfoPtr15;
 }

@@ -15,9 +15,9 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
 			{
 				return *(System.IntPtr*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_xjPqAiYNrsWutprUAedaQiabxEJ)
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_FlagArray)
 				) != System.IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppStructArray<System.Boolean>>(*(System.IntPtr*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_xjPqAiYNrsWutprUAedaQiabxEJ)
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_FlagArray)
 				)) : null;
 			}
 		}
@@ -30,7 +30,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				IL2CPP.FieldWriteWbarrierStub(       
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_xjPqAiYNrsWutprUAedaQiabxEJ)),
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_FlagArray)),
                     cppObject);
 			}
 		}
@@ -43,9 +43,9 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
 			{
 				return *(System.IntPtr*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_IIzmWqVWERymmPEEkqqdZHuQeNS)
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_ExtraFlags)
 				) != System.IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppStructArray<System.Boolean>>(*(System.IntPtr*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_IIzmWqVWERymmPEEkqqdZHuQeNS)
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_ExtraFlags)
 				)) : null;
 			}
 		}
@@ -58,7 +58,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				IL2CPP.FieldWriteWbarrierStub(       
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_IIzmWqVWERymmPEEkqqdZHuQeNS)),
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_ExtraFlags)),
                     cppObject);
 			}
 		}
@@ -71,7 +71,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
 			{
 				return *(System.Boolean*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_vWyRryVhxsAuDrpdFmQHpBBaKbF)
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_Enabled)
 				);
 			}
 		}
@@ -81,7 +81,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
 			{
 				*(System.Boolean*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_vWyRryVhxsAuDrpdFmQHpBBaKbF)
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_Enabled)
 				) = value;
 			}
 		}
@@ -94,7 +94,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
 			{
 				return *(System.Boolean*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_BOeBcuIEHZqsDMcxTALKcLKoIKkC)
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_Polling)
 				);
 			}
 		}
@@ -104,7 +104,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
 			{
 				*(System.Boolean*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_BOeBcuIEHZqsDMcxTALKcLKoIKkC)
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_Polling)
 				) = value;
 			}
 		}
@@ -117,7 +117,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
 			{
 				return *(Rewired.Config.UpdateLoopSetting*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_TeREwHBWkFUbcjvwYsjdikGNLrdC)
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_LoopSetting)
 				);
 			}
 		}
@@ -127,7 +127,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
 			{
 				*(Rewired.Config.UpdateLoopSetting*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_TeREwHBWkFUbcjvwYsjdikGNLrdC)
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_LoopSetting)
 				) = value;
 			}
 		}
@@ -140,7 +140,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
 			{
 				return *(Rewired.UpdateLoopType*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_sqESqByGwyJDGncpeogboxWouiM)
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_LoopType)
 				);
 			}
 		}
@@ -150,7 +150,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
 			{
 				*(Rewired.UpdateLoopType*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_sqESqByGwyJDGncpeogboxWouiM)
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_LoopType)
 				) = value;
 			}
 		}
@@ -163,7 +163,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
 			{
 				return *(Rewired.UpdateLoopType*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_WhkJEjoiDRCpAjXWdQIRPvnOSRpg)
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_BackupLoopType)
 				);
 			}
 		}
@@ -173,7 +173,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
 			{
 				*(Rewired.UpdateLoopType*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_WhkJEjoiDRCpAjXWdQIRPvnOSRpg)
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_BackupLoopType)
 				) = value;
 			}
 		}
@@ -186,9 +186,9 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
 			{
 				return *(System.IntPtr*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_XgoiTRQUwWofwNpljdXDpYGrJws)
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_DataUpdateHandler)
 				) != System.IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Action<System.Int32, Rewired.ControllerDataUpdater>>(*(System.IntPtr*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_XgoiTRQUwWofwNpljdXDpYGrJws)
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_DataUpdateHandler)
 				)) : null;
 			}
 		}
@@ -201,7 +201,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				IL2CPP.FieldWriteWbarrierStub(       
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_XgoiTRQUwWofwNpljdXDpYGrJws)),
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_DataUpdateHandler)),
                     cppObject);
 			}
 		}
@@ -237,9 +237,9 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
 			{
 				return *(System.IntPtr*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_swOzpxtgHdYlzNpDnxeXdFTTYrt)
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_MapFactory)
 				) != System.IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Func<Rewired.BridgedControllerHWInfo, Rewired.HardwareJoystickMap_InputManager>>(*(System.IntPtr*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_swOzpxtgHdYlzNpDnxeXdFTTYrt)
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_MapFactory)
 				)) : null;
 			}
 		}
@@ -252,7 +252,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				IL2CPP.FieldWriteWbarrierStub(       
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_swOzpxtgHdYlzNpDnxeXdFTTYrt)),
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_MapFactory)),
                     cppObject);
 			}
 		}
@@ -265,9 +265,9 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
 			{
 				return *(System.IntPtr*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_bAJbZUeRbxcwwdOPEAlIzFuHOjFq)
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_IdProvider)
 				) != System.IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Func<System.Int32>>(*(System.IntPtr*)((byte*)(System.IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_bAJbZUeRbxcwwdOPEAlIzFuHOjFq)
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_IdProvider)
 				)) : null;
 			}
 		}
@@ -280,7 +280,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				IL2CPP.FieldWriteWbarrierStub(       
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                     (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_bAJbZUeRbxcwwdOPEAlIzFuHOjFq)),
+					(int)IL2CPP.il2cpp_field_get_offset(BridgedPlatformInputManager.NativeFieldInfoPtr_IdProvider)),
                     cppObject);
 			}
 		}
@@ -293,7 +293,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
             {
                 System.IntPtr outRef;
-                IL2CPP.il2cpp_field_static_get_value(BridgedPlatformInputManager.NativeFieldInfoPtr_hILjdFfCPWnApIvQKrnwIYCyTqr, &outRef);
+                IL2CPP.il2cpp_field_static_get_value(BridgedPlatformInputManager.NativeFieldInfoPtr_SharedGuids, &outRef);
 				return outRef != System.IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppStructArray<Il2CppSystem.Guid>>(outRef) : null;
 			}
 		}
@@ -303,7 +303,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
             {
                 var cppObject = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_field_static_set_value(BridgedPlatformInputManager.NativeFieldInfoPtr_hILjdFfCPWnApIvQKrnwIYCyTqr, (void*)cppObject);
+                IL2CPP.il2cpp_field_static_set_value(BridgedPlatformInputManager.NativeFieldInfoPtr_SharedGuids, (void*)cppObject);
 			}
 		}
 	}
@@ -315,7 +315,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
             {
                 System.IntPtr outRef;
-                IL2CPP.il2cpp_field_static_get_value(BridgedPlatformInputManager.NativeFieldInfoPtr_PkPRVUDmXYYGsjhBpOZPavswkEL, &outRef);
+                IL2CPP.il2cpp_field_static_get_value(BridgedPlatformInputManager.NativeFieldInfoPtr_SharedNames, &outRef);
 				return outRef != System.IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppStringArray>(outRef) : null;
 			}
 		}
@@ -325,7 +325,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
             {
                 var cppObject = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_field_static_set_value(BridgedPlatformInputManager.NativeFieldInfoPtr_PkPRVUDmXYYGsjhBpOZPavswkEL, (void*)cppObject);
+                IL2CPP.il2cpp_field_static_set_value(BridgedPlatformInputManager.NativeFieldInfoPtr_SharedNames, (void*)cppObject);
 			}
 		}
 	}
@@ -337,7 +337,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
             {
                 System.IntPtr outRef;
-                IL2CPP.il2cpp_field_static_get_value(BridgedPlatformInputManager.NativeFieldInfoPtr_VfVEvnILhFEPrjXSDzrzChROwFj, &outRef);
+                IL2CPP.il2cpp_field_static_get_value(BridgedPlatformInputManager.NativeFieldInfoPtr_SharedLabels, &outRef);
 				return outRef != System.IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppStringArray>(outRef) : null;
 			}
 		}
@@ -347,7 +347,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			unsafe
             {
                 var cppObject = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_field_static_set_value(BridgedPlatformInputManager.NativeFieldInfoPtr_VfVEvnILhFEPrjXSDzrzChROwFj, (void*)cppObject);
+                IL2CPP.il2cpp_field_static_set_value(BridgedPlatformInputManager.NativeFieldInfoPtr_SharedLabels, (void*)cppObject);
 			}
 		}
 	}
@@ -387,31 +387,31 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			}
 		}
 
-		private static readonly System.IntPtr nativeEnabled;
-		private static readonly System.IntPtr nativeField02;
-		private static readonly System.IntPtr nativeField03;
+		private static readonly System.IntPtr NativeFieldInfoPtr_vWyRryVhxsAuDrpdFmQHpBBaKbF;
+		private static readonly System.IntPtr NativeFieldInfoPtr_GNKcpIRbTxVSstxcCBqZKkcbietE;
+		private static readonly System.IntPtr NativeFieldInfoPtr_EzgOmfXXqsMRZAVPXEFXGopnUEc;
 		private static readonly System.IntPtr nativeHatStates;
-		private static readonly System.IntPtr nativeField05;
+		private static readonly System.IntPtr NativeFieldInfoPtr_WLPWeHrDCPCLfETsRQYzcumJyOe;
 		private static readonly System.IntPtr nativeCalibration;
-		private static readonly System.IntPtr nativeField07;
-		private static readonly System.IntPtr nativeField08;
-		private static readonly System.IntPtr nativeField09;
-		private static readonly System.IntPtr nativeField10;
-		private static readonly System.IntPtr nativeField11;
-		private static readonly System.IntPtr nativeField12;
-		private static readonly System.IntPtr nativeField13;
-		private static readonly System.IntPtr nativeField14;
-		private static readonly System.IntPtr nativeField15;
+		private static readonly System.IntPtr NativeFieldInfoPtr_RpYdDsUDofjGwUtBHUqyQfByLZs;
+		private static readonly System.IntPtr NativeFieldInfoPtr_dBLQpFYawNfSkProgpWRXybmfWk;
+		private static readonly System.IntPtr NativeFieldInfoPtr_fluTuRVpPCEGssJAmSiTqFgASHv;
+		private static readonly System.IntPtr NativeFieldInfoPtr_iZyDqTfpGcbBmbsjPOPlCKAKzrwM;
+		private static readonly System.IntPtr NativeFieldInfoPtr_peDDbxQOdxaaiaVKXPEZetoCmNmT;
+		private static readonly System.IntPtr NativeFieldInfoPtr_LRvEJlriCwlBJKwKgMtnfZNIdMU;
+		private static readonly System.IntPtr NativeFieldInfoPtr_CEbkfnpUPjUNtreedpctkMveaeQe;
+		private static readonly System.IntPtr NativeFieldInfoPtr_DOGKAHhJUEZeDpaHNrJhwSCCnIY;
+		private static readonly System.IntPtr NativeFieldInfoPtr_uJThHFvMnnGWlhGgONRMIioDKZOj;
 		private static readonly System.IntPtr nativeConnectionType;
 		private static readonly System.IntPtr nativeSensorData;
-		private static readonly System.IntPtr nativeField18;
-		private static readonly System.IntPtr nativeField19;
-		private static readonly System.IntPtr nativeField20;
-		private static readonly System.IntPtr nativeMapFactory;
-		private static readonly System.IntPtr nativeField22;
-		private static readonly System.IntPtr nativeField23;
+		private static readonly System.IntPtr NativeFieldInfoPtr_sHeRoiRHkuXpbNwEMmzznSiAEVf;
+		private static readonly System.IntPtr NativeFieldInfoPtr_OHFiyNAurvAHndtKvlMxUsQwcRc;
+		private static readonly System.IntPtr NativeFieldInfoPtr_xAEQkKEmsgGlqDEpuAlHEcNWauNE;
+		private static readonly System.IntPtr NativeFieldInfoPtr_swOzpxtgHdYlzNpDnxeXdFTTYrt;
+		private static readonly System.IntPtr NativeFieldInfoPtr_ucvHopENmIuaxSypqHacPhZuCAep;
+		private static readonly System.IntPtr NativeFieldInfoPtr_sECYhWcWoiAmTNERBzazANDrFEp;
 		private static readonly System.IntPtr connectedFieldInfo;
-		private static readonly System.IntPtr nativeField25;
+		private static readonly System.IntPtr NativeFieldInfoPtr_qCyeROasFnJmaEJMACZydOijuQgZ;
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_instanceName_Public_get_String_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_productName_Public_get_String_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_get_isConnected_Public_get_Boolean_0;
@@ -456,5 +456,79 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 		private static readonly System.IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
 		private static readonly System.IntPtr NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0;
 		#pragma warning restore CS0169
+
+		static BridgedControllerProxy()
+		{
+		    Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "BridgedControllerProxy");
+		    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr);
+		    NativeFieldInfoPtr_vWyRryVhxsAuDrpdFmQHpBBaKbF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "vWyRryVhxsAuDrpdFmQHpBBaKbF");
+		    NativeFieldInfoPtr_GNKcpIRbTxVSstxcCBqZKkcbietE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "GNKcpIRbTxVSstxcCBqZKkcbietE");
+		    NativeFieldInfoPtr_EzgOmfXXqsMRZAVPXEFXGopnUEc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "EzgOmfXXqsMRZAVPXEFXGopnUEc");
+		    nativeHatStates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "nativeHatStates");
+		    NativeFieldInfoPtr_WLPWeHrDCPCLfETsRQYzcumJyOe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "WLPWeHrDCPCLfETsRQYzcumJyOe");
+		    nativeCalibration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "nativeCalibration");
+		    NativeFieldInfoPtr_RpYdDsUDofjGwUtBHUqyQfByLZs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "RpYdDsUDofjGwUtBHUqyQfByLZs");
+		    NativeFieldInfoPtr_dBLQpFYawNfSkProgpWRXybmfWk = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "dBLQpFYawNfSkProgpWRXybmfWk");
+		    NativeFieldInfoPtr_fluTuRVpPCEGssJAmSiTqFgASHv = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "fluTuRVpPCEGssJAmSiTqFgASHv");
+		    NativeFieldInfoPtr_iZyDqTfpGcbBmbsjPOPlCKAKzrwM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "iZyDqTfpGcbBmbsjPOPlCKAKzrwM");
+		    NativeFieldInfoPtr_peDDbxQOdxaaiaVKXPEZetoCmNmT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "peDDbxQOdxaaiaVKXPEZetoCmNmT");
+		    NativeFieldInfoPtr_LRvEJlriCwlBJKwKgMtnfZNIdMU = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "LRvEJlriCwlBJKwKgMtnfZNIdMU");
+		    NativeFieldInfoPtr_CEbkfnpUPjUNtreedpctkMveaeQe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "CEbkfnpUPjUNtreedpctkMveaeQe");
+		    NativeFieldInfoPtr_DOGKAHhJUEZeDpaHNrJhwSCCnIY = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "DOGKAHhJUEZeDpaHNrJhwSCCnIY");
+		    NativeFieldInfoPtr_uJThHFvMnnGWlhGgONRMIioDKZOj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "uJThHFvMnnGWlhGgONRMIioDKZOj");
+		    nativeConnectionType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "nativeConnectionType");
+		    nativeSensorData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "nativeSensorData");
+		    NativeFieldInfoPtr_sHeRoiRHkuXpbNwEMmzznSiAEVf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "sHeRoiRHkuXpbNwEMmzznSiAEVf");
+		    NativeFieldInfoPtr_OHFiyNAurvAHndtKvlMxUsQwcRc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "OHFiyNAurvAHndtKvlMxUsQwcRc");
+		    NativeFieldInfoPtr_xAEQkKEmsgGlqDEpuAlHEcNWauNE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "xAEQkKEmsgGlqDEpuAlHEcNWauNE");
+		    NativeFieldInfoPtr_swOzpxtgHdYlzNpDnxeXdFTTYrt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "swOzpxtgHdYlzNpDnxeXdFTTYrt");
+		    NativeFieldInfoPtr_ucvHopENmIuaxSypqHacPhZuCAep = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "ucvHopENmIuaxSypqHacPhZuCAep");
+		    NativeFieldInfoPtr_sECYhWcWoiAmTNERBzazANDrFEp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "sECYhWcWoiAmTNERBzazANDrFEp");
+		    connectedFieldInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "connectedFieldInfo");
+		    NativeFieldInfoPtr_qCyeROasFnJmaEJMACZydOijuQgZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, "qCyeROasFnJmaEJMACZydOijuQgZ");
+		    NativeMethodInfoPtr_get_instanceName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "get_instanceName", "String");
+		    NativeMethodInfoPtr_get_productName_Public_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "get_productName", "String");
+		    NativeMethodInfoPtr_get_isConnected_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "get_isConnected", "Boolean");
+		    NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "get_rewiredId", "Int32");
+		    NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "set_rewiredId", "Void_Int32");
+		    NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "get_inputManagerId", "Int32");
+		    NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "get_name", "String");
+		    NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "get_systemId", "Nullable_1_Int64");
+		    NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "get_unityId", "Int32");
+		    NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "get_extension", "Extension");
+		    NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "get_instanceGuid", "Guid");
+		    NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "get_persistentGuid", "Guid");
+		    NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "SetVibration", "Void_Single_Int32");
+		    NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "StopVibration", "Void");
+		    NativeMethodInfoPtr__ctor_Public_Void_Int32_Boolean_DeviceMapping_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "_ctor", "Void_Int32_Boolean_DeviceMapping_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Action");
+		    NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "Update", "Void");
+		    NativeMethodInfoPtr_Method01_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "Method01", "Void_Boolean");
+		    nativeTryGetValue = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "nativeTryGetValue", "");
+		    nativeIsMapped = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "nativeIsMapped", "");
+		    NativeMethodInfoPtr_Method02_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "Method02", "Void_Boolean");
+		    NativeMethodInfoPtr_Method03_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "Method03", "Void");
+		    NativeMethodInfoPtr_Method04_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "Method04", "Void");
+		    NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "FillData", "Void_ControllerDataUpdater");
+		    NativeMethodInfoPtr_GetHardwareInfo_Public_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "GetHardwareInfo", "BridgedControllerHWInfo");
+		    NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "ToBridgedController", "BridgedController");
+		    NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "ControllerDisconnectedEventArgs");
+		    NativeMethodInfoPtr_Method05_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "Method05", "Void");
+		    NativeMethodInfoPtr_Method06_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "Method06", "Boolean");
+		    NativeMethodInfoPtr_Method07_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "Method07", "Void");
+		    NativeMethodInfoPtr_Method08_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "Method08", "Void");
+		    NativeMethodInfoPtr_Method09_Private_Void_Il2CppStructArray_1_Boolean_byref_DeviceState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "Method09", "Void_Il2CppStructArray_1_Boolean_byref_DeviceState");
+		    NativeMethodInfoPtr_Method10_Private_Void_Il2CppStructArray_1_Boolean_byref_DeviceState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "Method10", "Void_Il2CppStructArray_1_Boolean_byref_DeviceState");
+		    NativeMethodInfoPtr_GetAxisValue_Private_Single_Axis_Il2CppStructArray_1_Boolean_byref_DeviceState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "GetAxisValue", "Single_Axis_Il2CppStructArray_1_Boolean_byref_DeviceState");
+		    NativeMethodInfoPtr_GetAxisValue_Private_Single_XInputAxis_byref_DeviceState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "GetAxisValue", "Single_XInputAxis_byref_DeviceState");
+		    NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_Il2CppStructArray_1_Boolean_byref_DeviceState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "GetButtonValue", "Boolean_Button_Il2CppStructArray_1_Boolean_byref_DeviceState");
+		    NativeMethodInfoPtr_GetButtonValue_Private_Boolean_XInputButton_Il2CppStructArray_1_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "GetButtonValue", "Boolean_XInputButton_Il2CppStructArray_1_Boolean");
+		    NativeMethodInfoPtr_Method11_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "Method11", "Void");
+		    NativeMethodInfoPtr_Method12_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "Method12", "String");
+		    NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "ApplyHardwareInfo", "Void_BridgedControllerHWInfo");
+		    NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "ApplyHardwareInfo", "Void_BridgedController");
+		    NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "Dispose", "Void");
+		    NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "Finalize", "Void");
+		    NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BridgedPlatformInputManager.BridgedControllerProxy>.NativeClassPtr, false, "Dispose", "Void_Boolean");
+		}
 	}
 }

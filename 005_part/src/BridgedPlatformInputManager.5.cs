@@ -38,7 +38,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
             }
         }
 
-        public unsafe bool IsConnected
+        public unsafe bool Connected
         {
             get
             {
@@ -204,19 +204,19 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         
         private static readonly IntPtr rightMotorFieldInfo;
         
-        private static readonly IntPtr durationFieldInfo;
+        private static readonly IntPtr NativeFieldInfoPtr_paeGAgEWWNbgOiJyqADUTglxxsD;
         
-        private static readonly IntPtr constructorMethodInfo;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Single_0;
         
-        private static readonly IntPtr stopMethodInfo;
+        private static readonly IntPtr NativeMethodInfoPtr_SiqFdgdmDgRtUUVrJYjNSNYxQCC_Public_Void_0;
         
-        private static readonly IntPtr isBusyMethodInfo;
+        private static readonly IntPtr NativeMethodInfoPtr_VkKCEPARYOuxbLbQAeytGgNzULkC_Public_Boolean_0;
         
         public unsafe void Stop()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.HapticMotorState.stopMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.HapticMotorState.NativeMethodInfoPtr_SiqFdgdmDgRtUUVrJYjNSNYxQCC_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
         
@@ -224,7 +224,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var ex = IntPtr.Zero;
-            var intPtr = IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.HapticMotorState.isBusyMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero, ref ex);
+            var intPtr = IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.HapticMotorState.NativeMethodInfoPtr_VkKCEPARYOuxbLbQAeytGgNzULkC_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)IntPtr.Zero, ref ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
         }

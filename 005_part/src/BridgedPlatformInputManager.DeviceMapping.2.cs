@@ -47,6 +47,35 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr_Samples;
+		private static readonly IntPtr NativeFieldInfoPtr_CurrentState;
+		private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+		private static readonly IntPtr NativeFieldInfoPtr_EventBuffer;
+		private static readonly IntPtr NativeFieldInfoPtr_PreviousState;
+		private static readonly IntPtr NativeFieldInfoPtr_ButtonValues;
+		private static readonly IntPtr NativeFieldInfoPtr_DeviceIndex;
+		private static readonly IntPtr NativeFieldInfoPtr_UpdateLoopSetting;
+		private static readonly IntPtr NativeFieldInfoPtr_LastUpdateTime;
+		private static readonly IntPtr NativeFieldInfoPtr_LeftMotor;
+		private static readonly IntPtr NativeFieldInfoPtr_RightMotor;
+		private static readonly IntPtr NativeFieldInfoPtr_SyncLock;
+		private static readonly IntPtr NativeFieldInfoPtr_IsDirty;
+		private static readonly IntPtr NativeFieldInfoPtr_IsDisposed;
+		private static readonly IntPtr NativeFieldInfoPtr_IsActive;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_UpdateLoopSetting_0;
+		private static readonly IntPtr NativeMethodInfoPtr_IsMapped_Public_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetVibration_Public_Void_Single_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_DrainBuffer_Private_Static_Void_RingBuffer_1_InputEvent_DeviceConnection_byref_Double_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HandleEvent_Private_Static_Void_DeviceConnection_InputEvent_byref_Double_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ReadState_Private_Void_byref_PackedInputData_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ApplyEvent_Private_Void_byref_PackedInputData_Double_LowLevelInputEvent_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MergeEvent_Private_Void_byref_PackedInputData_byref_LowLevelInputEvent_0;
+		private static readonly IntPtr NativeMethodInfoPtr_IsValidIndex_Private_Static_Boolean_Int32_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_NormalizeAxis_Public_Static_Single_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_NormalizeTrigger_Public_Static_Single_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_StatesEqual_Private_Static_Boolean_PackedInputData_PackedInputData_0;
+
 		static DeviceMapping()
 		{
 			Il2CppClassPointerStore<DeviceMapping>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BridgedPlatformInputManager>.NativeClassPtr, "llqRAazRwKOjwscvuInnIRNnEfF");

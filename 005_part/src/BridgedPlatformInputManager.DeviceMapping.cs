@@ -19,91 +19,63 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 		/// Handles for native fields and methods. Each wrapper below passes one to the runtime, so
 		/// they must be resolved before any member is used.
 		/// </summary>
-		private static readonly nint deviceIndexPtr;
 
-		private static readonly nint updateLoopPtr;
 
-		private static readonly nint bufferPtr;
 
-		private static readonly nint previousSnapshotPtr;
 
-		private static readonly nint currentSnapshotPtr;
 
-		private static readonly nint buttonValuesPtr;
 
-		private static readonly nint axisValuesPtr;
 
-		private static readonly nint userDataPtr;
 
-		private static readonly nint recentEventsPtr;
 
-		private static readonly nint pendingEventsPtr;
 
-		private static readonly nint eventLockPtr;
 
-		private static readonly nint isRunningPtr;
 
-		private static readonly nint isPausedPtr;
 
-		private static readonly nint timestampPtr;
 
-		private static readonly nint isDisposedPtr;
 
-		private static readonly nint currentButtonValuesGetterPtr;
+		private static readonly nint NativeMethodInfoPtr_get_CurrentButtonValues_Public_get_Il2CppStructArray_1_Boolean_0;
 
-		private static readonly nint constructorPtr;
 
-		private static readonly nint flushMethodPtr;
+		private static readonly nint NativeMethodInfoPtr_Flush_Public_Void_0;
 
-		private static readonly nint startMethodPtr;
+		private static readonly nint NativeMethodInfoPtr_Start_Public_Void_0;
 
-		private static readonly nint stopMethodPtr;
+		private static readonly nint NativeMethodInfoPtr_Stop_Public_Void_0;
 
-		private static readonly nint pollMethodPtr;
+		private static readonly nint NativeMethodInfoPtr_Poll_Public_Void_0;
 
-		private static readonly nint isMappedMethodPtr;
 
-		private static readonly nint applyValueMethodPtr;
 
-		private static readonly nint pauseMethodPtr;
+		private static readonly nint NativeMethodInfoPtr_StopVibration_Public_Void_0;
 
-		private static readonly nint resumeMethodPtr;
+		private static readonly nint NativeMethodInfoPtr_ApplyState_Private_Void_0;
 
-		private static readonly nint update2MethodPtr;
+		private static readonly nint NativeMethodInfoPtr_Update_Public_Void_0;
 
-		private static readonly nint refreshMethodPtr;
+		private static readonly nint NativeMethodInfoPtr_Reset_Public_Void_0;
 
-		private static readonly nint processPendingEventsMethodPtr;
+		private static readonly nint NativeMethodInfoPtr_ProcessEvents_Private_Void_0;
 
-		private static readonly nint onInputReceivedMethodPtr;
+		private static readonly nint NativeMethodInfoPtr_ProcessInput_Private_Void_0;
 
-		private static readonly nint onDisconnectedMethodPtr;
+		private static readonly nint NativeMethodInfoPtr_Clear_Public_Void_0;
 
-		private static readonly nint copyFromBufferMethodPtr;
 
-		private static readonly nint copyToBufferMethodPtr;
 
-		private static readonly nint resetStateMethodPtr;
 
-		private static readonly nint applyEventMethodPtr;
 
-		private static readonly nint readEventMethodPtr;
 
-		private static readonly nint isSameDeviceMethodPtr;
 
-		private static readonly nint releaseMethodPtr;
+		private static readonly nint NativeMethodInfoPtr_ReleaseResources_Private_Void_0;
 
-		private static readonly nint disposeMethodPtr;
+		private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 
-		private static readonly nint finalizeMethodPtr;
+		private static readonly nint NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
 
-		private static readonly nint disposeCoreMethodPtr;
 
-		private static readonly nint getAxisMinimumMethodPtr;
 
-		private static readonly nint getAxisMaximumMethodPtr;
 
-		private static readonly nint statesEqualMethodPtr;
 
 		public unsafe Il2CppStructArray<bool> CurrentButtonValues
 		{
@@ -114,7 +86,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				// The getter takes no arguments, hence the null argument list.
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(currentButtonValuesGetterPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentButtonValues_Public_get_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 				// A native exception is rethrown here as a managed one, so no result is read after
 				// a failure.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -145,7 +117,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(flushMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Flush_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -153,7 +125,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(startMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -161,7 +133,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(stopMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -169,7 +141,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(pollMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Poll_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -177,7 +149,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(pauseMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopVibration_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -185,7 +157,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(resumeMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -193,7 +165,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(update2MethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -201,7 +173,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(refreshMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -209,7 +181,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(processPendingEventsMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessEvents_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -217,7 +189,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(onInputReceivedMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessInput_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -225,7 +197,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(onDisconnectedMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -233,7 +205,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(releaseMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -245,7 +217,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(disposeMethodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -255,7 +227,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 			IntPtr exc = default(IntPtr);
 			// Unlike the other wrappers, this resolves the handle through the object's virtual
 			// table, so a native override of the finalizer is the one invoked.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), finalizeMethodPtr), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

@@ -118,7 +118,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_ReadBoolState_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_CheckReady_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -127,7 +127,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_ProcessPendingUpdates_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_ProcessStep1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -135,7 +135,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_ResetInputState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_ProcessStep2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -143,7 +143,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_ReleaseNativeResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_ProcessStep3_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -151,7 +151,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_PollDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_ProcessStep4_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -159,7 +159,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_ClearControllerCache_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_ProcessStep5_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -167,7 +167,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_CheckPlatformSupport_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_HasChanges_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -176,7 +176,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_GetButtonStates_Private_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_GetFlags_Private_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return intPtr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppStructArray<bool>>(intPtr2);
 	}
@@ -187,47 +187,47 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 		IntPtr intPtr = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(states);
-		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_SetButtonStates_Private_Void_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_SetFlags_Private_Void_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
-	private static readonly IntPtr NativeFieldInfoHandle1;
+	private static readonly IntPtr NativeFieldInfoPtr_ControllerDataUpdaters;
 
-	private static readonly IntPtr NativeFieldInfoHandle2;
+	private static readonly IntPtr NativeFieldInfoPtr_AutoUpdateEnabled;
 
-	private static readonly IntPtr NativeFieldInfoHandle3;
+	private static readonly IntPtr NativeFieldInfoPtr_JoystickMap;
 
-	private static readonly IntPtr NativeFieldInfoHandle4;
+	private static readonly IntPtr NativeFieldInfoPtr_HardwareInfo;
 
-	private static readonly IntPtr NativeFieldInfoHandle5;
+	private static readonly IntPtr NativeFieldInfoPtr_ConnectionFlags;
 
-	private static readonly IntPtr NativeFieldInfoHandle6;
+	private static readonly IntPtr NativeFieldInfoPtr_FlagArray;
 
-	private static readonly IntPtr NativeFieldInfoHandle7;
+	private static readonly IntPtr NativeFieldInfoPtr_ExtraFlags;
 
-	private static readonly IntPtr NativeFieldInfoHandle8;
+	private static readonly IntPtr NativeFieldInfoPtr_Enabled;
 
-	private static readonly IntPtr NativeFieldInfoHandle9;
+	private static readonly IntPtr NativeFieldInfoPtr_Polling;
 
-	private static readonly IntPtr NativeFieldInfoHandle10;
+	private static readonly IntPtr NativeFieldInfoPtr_LoopSetting;
 
-	private static readonly IntPtr NativeFieldInfoHandle11;
+	private static readonly IntPtr NativeFieldInfoPtr_LoopType;
 
-	private static readonly IntPtr NativeFieldInfoHandle12;
+	private static readonly IntPtr NativeFieldInfoPtr_BackupLoopType;
 
-	private static readonly IntPtr NativeFieldInfoHandle13;
+	private static readonly IntPtr NativeFieldInfoPtr_DataUpdateHandler;
 
 	private static readonly IntPtr NativeFieldInfoHandle14;
 
-	private static readonly IntPtr NativeFieldInfoHandle15;
+	private static readonly IntPtr NativeFieldInfoPtr_MapFactory;
 
-	private static readonly IntPtr NativeFieldInfoHandle16;
+	private static readonly IntPtr NativeFieldInfoPtr_IdProvider;
 
-	private static readonly IntPtr NativeFieldInfoHandle17;
+	private static readonly IntPtr NativeFieldInfoPtr_SharedGuids;
 
-	private static readonly IntPtr NativeFieldInfoHandle18;
+	private static readonly IntPtr NativeFieldInfoPtr_SharedNames;
 
-	private static readonly IntPtr NativeFieldInfoHandle19;
+	private static readonly IntPtr NativeFieldInfoPtr_SharedLabels;
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Boolean_UpdateLoopSetting_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_0;
 
@@ -259,27 +259,27 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 
 	private static readonly IntPtr NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_ReadBoolState_Private_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CheckReady_Private_Boolean_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_SetFlag_Private_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetReady_Private_Void_Boolean_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_ProcessPendingUpdates_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ProcessStep1_Private_Void_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_ResetInputState_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ProcessStep2_Private_Void_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_ReleaseNativeResources_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ProcessStep3_Private_Void_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_PollDevices_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ProcessStep4_Private_Void_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_ClearControllerCache_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ProcessStep5_Private_Void_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_CheckPlatformSupport_Private_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HasChanges_Private_Boolean_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_GetButtonStates_Private_Il2CppStructArray_1_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetFlags_Private_Il2CppStructArray_1_Boolean_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_SetButtonStates_Private_Void_Il2CppStructArray_1_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetFlags_Private_Void_Il2CppStructArray_1_Boolean_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_ProcessController_Private_Boolean_BridgedControllerProxy_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateController_Private_Boolean_BridgedControllerProxy_Boolean_0;
 
-	private static readonly IntPtr NativeMethodInfoPtr_MatchDevice_Public_Static_Boolean_String_String_String_Guid_0;
+	private static readonly IntPtr NativeMethodInfoPtr_MatchesDevice_Public_Static_Boolean_String_String_String_Guid_0;
 }

@@ -18,7 +18,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
             {
                 // Throws instead of dereferencing when this wrapper has no native object behind
                 // it.
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aehIuCaBGkJGXMAlznFlFxMWCEsN);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventBuffer);
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Rewired.ButtonLoopSet result;
                 // A zero slot means the native field holds null, so null is returned and no
@@ -41,7 +41,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
                 // The store goes through the write-barrier stub so the native garbage collector
                 // learns of the new reference; a raw pointer store would bypass it. The value is
                 // converted without the not-null check, so assigning null writes a zero pointer.
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aehIuCaBGkJGXMAlznFlFxMWCEsN), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EventBuffer), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -54,14 +54,14 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AcjJojhCzUEMVKnJfCFhmLbOTTq);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousState);
                 // Plain reinterpretation with no conversion, so the managed struct layout must
                 // match the native field byte for byte.
                 return *(PackedInputData*)intPtr;
             }
             set
             {
-                *(PackedInputData*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AcjJojhCzUEMVKnJfCFhmLbOTTq)) = value;
+                *(PackedInputData*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PreviousState)) = value;
             }
         }
 
@@ -69,14 +69,14 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KnmWmAlZbbtRhIgvwWbACLiKhRR);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonValues);
                 // Reads the field in place as a one-byte bool; setting it writes the same byte
                 // directly, with no barrier.
                 return *(bool*)intPtr;
             }
             set
             {
-                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KnmWmAlZbbtRhIgvwWbACLiKhRR)) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonValues)) = value;
             }
         }
 
@@ -84,7 +84,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oOqTZKxPXasKRoAwrxIXSHgbeIEE);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceIndex);
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Rewired.Utils.Classes.Utility.DualThreadLowLevelInputEventQueue result;
                 if (intPtr2 != IntPtr.Zero)
@@ -100,7 +100,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oOqTZKxPXasKRoAwrxIXSHgbeIEE), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceIndex), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -108,7 +108,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LakZHHdbozgBEgMhvUQKIaOsnnRh);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoopSetting);
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Il2CppSystem.Object result;
                 if (intPtr2 != IntPtr.Zero)
@@ -124,7 +124,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LakZHHdbozgBEgMhvUQKIaOsnnRh), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UpdateLoopSetting), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -136,7 +136,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VYAkRSQMhFCbCkdrawvvVcDijIj);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastUpdateTime);
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Rewired.Utils.Classes.Data.RingBuffer<UShortPairLayout> result;
                 if (intPtr2 != IntPtr.Zero)
@@ -152,7 +152,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VYAkRSQMhFCbCkdrawvvVcDijIj), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastUpdateTime), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -160,7 +160,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PMDenMjOADVaZgksLpJzFZhbCNZ);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LeftMotor);
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Rewired.Utils.Classes.Data.RingBuffer<UShortPairLayout> result;
                 if (intPtr2 != IntPtr.Zero)
@@ -176,7 +176,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PMDenMjOADVaZgksLpJzFZhbCNZ), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LeftMotor), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -184,7 +184,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hQFPVWapbQvXASAfKdirKYvedSMU);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RightMotor);
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Il2CppSystem.Object result;
                 if (intPtr2 != IntPtr.Zero)
@@ -200,7 +200,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hQFPVWapbQvXASAfKdirKYvedSMU), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RightMotor), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -208,7 +208,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eCsYKxtMFNInNRloZFSNSFuzWlf);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SyncLock);
                 IntPtr intPtr2 = *(IntPtr*)intPtr;
                 Il2CppSystem.Object result;
                 if (intPtr2 != IntPtr.Zero)
@@ -224,7 +224,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_eCsYKxtMFNInNRloZFSNSFuzWlf), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SyncLock), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -236,12 +236,12 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CenOIBLumXoRHIlGYDdeaytfNkiW);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty);
                 return *(UShortPairLayout*)intPtr;
             }
             set
             {
-                *(UShortPairLayout*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CenOIBLumXoRHIlGYDdeaytfNkiW)) = value;
+                *(UShortPairLayout*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty)) = value;
             }
         }
 
@@ -253,12 +253,12 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kZNWWyfboxonkBvvdpjJjhYkfnr);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDisposed);
                 return *(double*)intPtr;
             }
             set
             {
-                *(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kZNWWyfboxonkBvvdpjJjhYkfnr)) = value;
+                *(double*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDisposed)) = value;
             }
         }
 
@@ -269,12 +269,12 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
         {
             get
             {
-                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qCyeROasFnJmaEJMACZydOijuQgZ);
+                IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive);
                 return *(bool*)intPtr;
             }
             set
             {
-                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qCyeROasFnJmaEJMACZydOijuQgZ)) = value;
+                *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive)) = value;
             }
         }
     }

@@ -13,13 +13,13 @@ public partial class HidInterop : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FchVXScPKnklbiMCvRiBTPVNuJj));
+				IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(enabledFieldInfoPtr));
 				return *(bool*)(void*)num;
 			}
 			[param: In]
 			set
 			{
-				*(sbyte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FchVXScPKnklbiMCvRiBTPVNuJj)) = (sbyte)(value ? 1 : 0);
+				*(sbyte*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(enabledFieldInfoPtr)) = (sbyte)(value ? 1 : 0);
 			}
 		}
 
@@ -27,7 +27,7 @@ public partial class HidInterop : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zYvOggOYJWkWYHTfuwFOvbNvpQl));
+				IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)IL2CPP.il2cpp_field_get_offset(nextFieldInfoPtr));
 				IntPtr num2 = *(IntPtr*)(void*)num;
 				return (num2 != (IntPtr)0) ? Il2CppObjectPool.Get<HidInterop>(num2) : null;
 			}
@@ -35,7 +35,7 @@ public partial class HidInterop : Il2CppSystem.Object
 			set
 			{
 				IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(num, (IntPtr)((byte*)(void*)num + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zYvOggOYJWkWYHTfuwFOvbNvpQl)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(num, (IntPtr)((byte*)(void*)num + (nint)(uint)IL2CPP.il2cpp_field_get_offset(nextFieldInfoPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

@@ -7,27 +7,27 @@ public partial class PlatformInputBridge : PlatformInputManager
 {
     public partial class GroupMember : Il2CppSystem.Object
     {
-        public unsafe JoystickDeviceInfo DeviceInstance
+        public unsafe NativeRecordBase2 DeviceInstance
         {
             get
             {
-                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lqBzATSuHgWwXfTJMPicOqKhLIc));
+                IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceInstance));
                 IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                JoystickDeviceInfo result;
+                NativeRecordBase2 result;
                 if (intPtr2 == (IntPtr)0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = Il2CppObjectPool.Get<JoystickDeviceInfo>(intPtr2);
+                    result = Il2CppObjectPool.Get<NativeRecordBase2>(intPtr2);
                 }
                 return result;
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lqBzATSuHgWwXfTJMPicOqKhLIc)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DeviceInstance)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

@@ -8,13 +8,13 @@ using IL2CPP = Il2CppInterop.Runtime.IL2CPP;
 
 public class Handler : NativeStatusRecord
 {
-    public override unsafe string ToString2()
+    public override unsafe string ToString()
     {
         // The returned pointer is discarded; this call only makes the method fail before any
         // native work if the wrapper holds no native object.
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint num = default;
-        // The method is resolved on the native object itself, so a native override of ToString2
+        // The method is resolved on the native object itself, so a native override of ToString
         // runs rather than this class's own entry.
         nint num2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), Handler.NativeMethodInfoPtr_ToString2_Public_Virtual_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
         // This must run before the string conversion: when the native call throws, num is set and
@@ -102,11 +102,12 @@ public class Handler : NativeStatusRecord
         get
         {
             nint num = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Handler.NativeFieldInfoPtr_Bounds));
-            return *(NativeHandle*)num;
+            // NativeHandle is a value-type proxy: the value at the field is boxed into a new native object.
+            return new NativeHandle(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeHandle>.NativeClassPtr, num));
         }
         set
         {
-            *(NativeHandle*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Handler.NativeFieldInfoPtr_Bounds)) = value;
+            *(IntPtr*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Handler.NativeFieldInfoPtr_Bounds)) = *(IntPtr*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
         }
     }
 

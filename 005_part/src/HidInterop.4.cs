@@ -10,13 +10,13 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr watcherPtr = *(IntPtr*)(void*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_LKGoWoQOGrJcIalDojPCyPMsnPe));
+			IntPtr watcherPtr = *(IntPtr*)(void*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.intWatcherFieldPtr));
 			return watcherPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Utility.ValueWatcher<IntPtr>>(watcherPtr);
 		}
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.FieldWriteWbarrierStub(value2, (IntPtr)(void*)((ulong)(nint)value2 + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_LKGoWoQOGrJcIalDojPCyPMsnPe)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(value2, (IntPtr)(void*)((ulong)(nint)value2 + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.intWatcherFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -64,13 +64,13 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr sessionPtr = *(IntPtr*)(void*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_XGuczSoKmywkdAtEVGBliayChtH));
+			IntPtr sessionPtr = *(IntPtr*)(void*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.currentSessionFieldPtr));
 			return sessionPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<InputSource2>(sessionPtr);
 		}
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.FieldWriteWbarrierStub(value2, (IntPtr)(void*)((ulong)(nint)value2 + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_XGuczSoKmywkdAtEVGBliayChtH)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(value2, (IntPtr)(void*)((ulong)(nint)value2 + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.currentSessionFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -88,7 +88,7 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr obj = (IntPtr)(void*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_PRaONXMjbhoSJZyXGERZnyRlHsd));
+			IntPtr obj = (IntPtr)(void*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.boxedStateFieldPtr));
 			return new NativeWindowsInputHost.ControllerSettings(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeWindowsInputHost.ControllerSettings>.NativeClassPtr, obj));
 		}
 	}
@@ -97,13 +97,13 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr bufferPtr = *(IntPtr*)(void*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_gGcCODDkcVHfiTjNNPdLYmhltDx));
+			IntPtr bufferPtr = *(IntPtr*)(void*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.scratchBufferFieldPtr));
 			return bufferPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Utils.Classes.Data.NativeBuffer>(bufferPtr);
 		}
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.FieldWriteWbarrierStub(value2, (IntPtr)(void*)((ulong)(nint)value2 + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_gGcCODDkcVHfiTjNNPdLYmhltDx)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(value2, (IntPtr)(void*)((ulong)(nint)value2 + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.scratchBufferFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -112,12 +112,12 @@ public partial class HidInterop : Il2CppSystem.Object
 		get
 		{
 			IntPtr result;
-			IL2CPP.il2cpp_field_static_get_value(HidInterop.NativeFieldInfoPtr_koBVIEAgNRRXwviLoCRBWofsLly, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(HidInterop.idCounterFieldPtr, (void*)(&result));
 			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<HidInterop.Dimensions>>(result);
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(HidInterop.NativeFieldInfoPtr_koBVIEAgNRRXwviLoCRBWofsLly, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(HidInterop.idCounterFieldPtr, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -125,13 +125,13 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr ownerPtr = *(IntPtr*)(void*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_xsVIsmXFOWQcBSCZBDvHsjPXron));
+			IntPtr ownerPtr = *(IntPtr*)(void*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.ownerFieldPtr));
 			return ownerPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerTarget>(ownerPtr);
 		}
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.FieldWriteWbarrierStub(value2, (IntPtr)(void*)((ulong)(nint)value2 + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_xsVIsmXFOWQcBSCZBDvHsjPXron)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(value2, (IntPtr)(void*)((ulong)(nint)value2 + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.ownerFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -139,13 +139,13 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr handlerPtr = *(IntPtr*)(void*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_oViMvZidxDFdpejvdcSUUPGrBhdP));
+			IntPtr handlerPtr = *(IntPtr*)(void*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.callbacksFieldPtr));
 			return handlerPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Handler>(handlerPtr);
 		}
 		set
 		{
 			IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.FieldWriteWbarrierStub(value2, (IntPtr)(void*)((ulong)(nint)value2 + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_oViMvZidxDFdpejvdcSUUPGrBhdP)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(value2, (IntPtr)(void*)((ulong)(nint)value2 + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.callbacksFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -153,11 +153,11 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(byte*)(void*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_qCyeROasFnJmaEJMACZydOijuQgZ)) != 0;
+			return *(byte*)(void*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.isEnabledFieldPtr)) != 0;
 		}
 		set
 		{
-			*(byte*)(void*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_qCyeROasFnJmaEJMACZydOijuQgZ)) = (value ? ((byte)1) : ((byte)0));
+			*(byte*)(void*)((ulong)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(HidInterop.isEnabledFieldPtr)) = (value ? ((byte)1) : ((byte)0));
 		}
 	}
 
@@ -166,12 +166,12 @@ public partial class HidInterop : Il2CppSystem.Object
 		get
 		{
 			IntPtr result;
-			IL2CPP.il2cpp_field_static_get_value(HidInterop.NativeFieldInfoPtr_RUDhLuWtcbauMrUwZkESPhZWwTW, (void*)(&result));
+			IL2CPP.il2cpp_field_static_get_value(HidInterop.onChangedFieldPtr, (void*)(&result));
 			return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Joystick>>(result);
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(HidInterop.NativeFieldInfoPtr_RUDhLuWtcbauMrUwZkESPhZWwTW, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_field_static_set_value(HidInterop.onChangedFieldPtr, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -21,7 +21,7 @@ public partial class HidInterop : Il2CppSystem.Object
 				// The field offset is looked up from native field metadata on every access and
 				// added to the object's base address. Il2CppObjectBaseToPtrNotNull requires a live
 				// native object behind this wrapper.
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dmFGgmlLpGHPPTHjFTepLPWlhth);
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr3);
 				nint num = *(nint*)intPtr;
 				// A zero native pointer maps to null. Otherwise the pool supplies a managed
 				// wrapper for the native object.
@@ -32,14 +32,14 @@ public partial class HidInterop : Il2CppSystem.Object
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Reference fields are stored through the write-barrier stub so the garbage
 				// collector sees the new reference. A null value stores a zero pointer.
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dmFGgmlLpGHPPTHjFTepLPWlhth)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr3)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		public unsafe string Title
         {
 			get
             {
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loLTvTHojgBzlKzksnaoJEphngN);
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr4);
 				// Converts the native string to a managed string, so callers never hold the native
 				// pointer.
 				return IL2CPP.Il2CppStringToManaged(*(nint*)intPtr);
@@ -49,73 +49,73 @@ public partial class HidInterop : Il2CppSystem.Object
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// Creates a native string from the managed value before storing it through the
 				// write barrier.
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_loLTvTHojgBzlKzksnaoJEphngN)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr4)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		public unsafe string Description
         {
 			get
             {
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rhsUhUzNOJsBvQvEGmqmBHtOyTC);
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr5);
 				return IL2CPP.Il2CppStringToManaged(*(nint*)intPtr);
 			}
 			set
             {
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rhsUhUzNOJsBvQvEGmqmBHtOyTC)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr5)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		public unsafe string Path
         {
 			get
             {
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nsMupHdlurPbVCOaocZORXirHDk);
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr6);
 				return IL2CPP.Il2CppStringToManaged(*(nint*)intPtr);
 			}
 			set
             {
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nsMupHdlurPbVCOaocZORXirHDk)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr6)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		public unsafe string Label
         {
 			get
             {
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DrMbxuZAlrxKgSKjBSCYaQMPleM);
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr7);
 				return IL2CPP.Il2CppStringToManaged(*(nint*)intPtr);
 			}
 			set
             {
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DrMbxuZAlrxKgSKjBSCYaQMPleM)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr7)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		public unsafe HidDeviceInfo2 Parent
         {
 			get
             {
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YGqREoXJguYLKUTzeXpIVntGgbN);
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr8);
 				nint num = *(nint*)intPtr;
 				return (num == 0) ? null : Il2CppObjectPool.Get<HidDeviceInfo2>(num);
 			}
 			set
             {
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YGqREoXJguYLKUTzeXpIVntGgbN)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr8)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		public unsafe string Key
         {
 			get
             {
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VJDNniUaQuloNoXqiLUpHfKRtfy);
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr9);
 				return IL2CPP.Il2CppStringToManaged(*(nint*)intPtr);
 			}
 			set
             {
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_VJDNniUaQuloNoXqiLUpHfKRtfy)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr9)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		public unsafe int Priority
@@ -133,20 +133,20 @@ public partial class HidInterop : Il2CppSystem.Object
 		public unsafe bool IsEnabled
         {
 			// Read and written as a single byte at the field offset.
-			get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nuJocYfgctEAEKhVvSOWPhzfkrs));
-			set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nuJocYfgctEAEKhVvSOWPhzfkrs)) = value;
+			get => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr12));
+			set => *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr12)) = value;
 		}
 		public unsafe string Url
         {
 			get
             {
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LysmOuMBdBBeUsaXwcngFvlcurei);
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr13);
 				return IL2CPP.Il2CppStringToManaged(*(nint*)intPtr);
 			}
 			set
             {
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LysmOuMBdBBeUsaXwcngFvlcurei)), IL2CPP.ManagedStringToIl2Cpp(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr13)), IL2CPP.ManagedStringToIl2Cpp(value));
 			}
 		}
 		public unsafe bool IsVisible
@@ -190,14 +190,14 @@ public partial class HidInterop : Il2CppSystem.Object
         {
 			get
             {
-				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ASsrWSPsOHqtDkayvqUGZwGtXeD);
+				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr17);
 				nint num = *(nint*)intPtr;
 				return (num == 0) ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<HidValueCaps>>(num);
 			}
 			set
             {
 				nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ASsrWSPsOHqtDkayvqUGZwGtXeD)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr17)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 		/// <summary>
@@ -206,13 +206,13 @@ public partial class HidInterop : Il2CppSystem.Object
 		/// </summary>
 		public unsafe aYmdvUMWfiTotefRTAocHDwHJra Bounds
         {
-			get => *(aYmdvUMWfiTotefRTAocHDwHJra*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RwOAdSAZygJudGVstRYlHotRFxOQ));
-			set => *(aYmdvUMWfiTotefRTAocHDwHJra*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RwOAdSAZygJudGVstRYlHotRFxOQ)) = value;
+			get => *(aYmdvUMWfiTotefRTAocHDwHJra*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr18));
+			set => *(aYmdvUMWfiTotefRTAocHDwHJra*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr18)) = value;
 		}
 		public unsafe aYmdvUMWfiTotefRTAocHDwHJra Offset
         {
-			get => *(aYmdvUMWfiTotefRTAocHDwHJra*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OFyNZbJPXIWGsoaHlAIlvjEqpSt));
-			set => *(aYmdvUMWfiTotefRTAocHDwHJra*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OFyNZbJPXIWGsoaHlAIlvjEqpSt)) = value;
+			get => *(aYmdvUMWfiTotefRTAocHDwHJra*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr19));
+			set => *(aYmdvUMWfiTotefRTAocHDwHJra*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr19)) = value;
 		}
 		public unsafe bool IsLocked
         {

@@ -135,7 +135,7 @@ public partial class HidInterop : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidInterop.NodeOwner.NativeFieldInfoPtr_zYvOggOYJWkWYHTfuwFOvbNvpQl));
+				IntPtr intPtr = *(IntPtr*)((byte*)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(HidInterop.NodeOwner.NativeFieldInfoPtr_Target));
 				HidInterop result;
 				if (intPtr == (IntPtr)0)
 				{
@@ -150,7 +150,7 @@ public partial class HidInterop : Il2CppSystem.Object
 			set
 			{
 				IntPtr pointer = this.Pointer;
-				IL2CPP.FieldWriteWbarrierStub(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(HidInterop.NodeOwner.NativeFieldInfoPtr_zYvOggOYJWkWYHTfuwFOvbNvpQl)), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(pointer, (IntPtr)((byte*)pointer + (int)IL2CPP.il2cpp_field_get_offset(HidInterop.NodeOwner.NativeFieldInfoPtr_Target)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

@@ -48,7 +48,7 @@ public partial class HidInterop : Il2CppSystem.Object
 
         private static readonly IntPtr fieldInfoPtr20;
 
-        private static readonly IntPtr NativeMethodInfoPtr_Create_Public_Static_HidDevice_IntPtr_String_0;
+        private static readonly IntPtr methodInfoPtr1;
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_IntPtr_String_String_String_String_Int32_Int32_Boolean_String_0;
 
@@ -58,31 +58,31 @@ public partial class HidInterop : Il2CppSystem.Object
 
         private static readonly IntPtr NativeMethodInfoPtr_set_IsOpen_Private_set_Void_Boolean_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_get_Capabilities_Public_Virtual_Final_New_get_HidDeviceCapabilities_0;
+        private static readonly IntPtr methodInfoPtr6;
 
-        private static readonly IntPtr NativeMethodInfoPtr_get_Attributes_Public_Virtual_Final_New_get_HidDeviceInfo2_0;
+        private static readonly IntPtr methodInfoPtr7;
 
         private static readonly IntPtr NativeMethodInfoPtr_get_DevicePath_Public_Virtual_Final_New_get_String_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_0;
+        private static readonly IntPtr methodInfoPtr9;
 
-        private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_InputState_InputState_RefreshOptions_0;
+        private static readonly IntPtr methodInfoPtr10;
 
-        private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0;
+        private static readonly IntPtr methodInfoPtr11;
 
-        private static readonly IntPtr NativeMethodInfoPtr_TryGetFeatureReport_Public_Virtual_Final_New_Boolean_byref_Il2CppStructArray_1_Byte_Byte_0;
+        private static readonly IntPtr methodInfoPtr12;
 
-        private static readonly IntPtr NativeMethodInfoPtr_GetManufacturerName_Public_Virtual_Final_New_String_0;
+        private static readonly IntPtr methodInfoPtr13;
 
-        private static readonly IntPtr NativeMethodInfoPtr_GetManufacturerName_Public_Virtual_Final_New_Boolean_byref_Il2CppStructArray_1_Byte_0;
+        private static readonly IntPtr methodInfoPtr14;
 
-        private static readonly IntPtr NativeMethodInfoPtr_GetProductName_Public_Virtual_Final_New_String_0;
+        private static readonly IntPtr methodInfoPtr15;
 
-        private static readonly IntPtr NativeMethodInfoPtr_GetProductName_Public_Virtual_Final_New_Boolean_byref_Il2CppStructArray_1_Byte_0;
+        private static readonly IntPtr methodInfoPtr16;
 
-        private static readonly IntPtr NativeMethodInfoPtr_get_ButtonCapabilities_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_HidValueCaps2_0;
+        private static readonly IntPtr methodInfoPtr17;
 
-        private static readonly IntPtr NativeMethodInfoPtr_get_ValueCapabilities_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_HidValueCaps_0;
+        private static readonly IntPtr methodInfoPtr18;
 
         private static readonly IntPtr NativeMethodInfoPtr_get_InstanceId_Public_Virtual_Final_New_get_String_0;
 
@@ -98,11 +98,11 @@ public partial class HidInterop : Il2CppSystem.Object
 
         private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 
-        private static readonly IntPtr NativeMethodInfoPtr_WriteOutputReport_Public_Virtual_Final_New_Boolean_OutputReport_0;
+        private static readonly IntPtr methodInfoPtr26;
 
-        private static readonly IntPtr NativeMethodInfoPtr_GetRawReport_Private_Il2CppStructArray_1_Byte_0;
+        private static readonly IntPtr methodInfoPtr27;
 
-        private static readonly IntPtr NativeMethodInfoPtr_CreateBuffer_Private_Static_Il2CppStructArray_1_Byte_Int32_0;
+        private static readonly IntPtr methodInfoPtr28;
 
         public virtual unsafe IntPtr Handle
         {
@@ -126,7 +126,7 @@ public partial class HidInterop : Il2CppSystem.Object
         {
             get
             {
-                IntPtr result = InvokeNativeMethod(NativeMethodInfoPtr_get_Capabilities_Public_Virtual_Final_New_get_HidDeviceCapabilities_0);
+                IntPtr result = InvokeNativeMethod(methodInfoPtr6);
                 return WrapNativeObject<HidDeviceCapabilities>(result);
             }
         }
@@ -135,7 +135,7 @@ public partial class HidInterop : Il2CppSystem.Object
         {
             get
             {
-                IntPtr result = InvokeNativeMethod(NativeMethodInfoPtr_get_Attributes_Public_Virtual_Final_New_get_HidDeviceInfo2_0);
+                IntPtr result = InvokeNativeMethod(methodInfoPtr7);
                 return WrapNativeObject<HidDeviceInfo2>(result);
             }
         }
@@ -151,23 +151,23 @@ public partial class HidInterop : Il2CppSystem.Object
 
         public virtual void Refresh()
         {
-            InvokeNativeMethod(NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_0);
+            InvokeNativeMethod(methodInfoPtr9);
         }
 
         public virtual void Reset()
         {
-            InvokeNativeMethod(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0);
+            InvokeNativeMethod(methodInfoPtr11);
         }
 
         public virtual string GetManufacturerName()
         {
-            IntPtr result = InvokeNativeMethod(NativeMethodInfoPtr_GetManufacturerName_Public_Virtual_Final_New_String_0);
+            IntPtr result = InvokeNativeMethod(methodInfoPtr13);
             return IL2CPP.Il2CppStringToManaged(result);
         }
 
         public virtual string GetProductName()
         {
-            IntPtr result = InvokeNativeMethod(NativeMethodInfoPtr_GetProductName_Public_Virtual_Final_New_String_0);
+            IntPtr result = InvokeNativeMethod(methodInfoPtr15);
             return IL2CPP.Il2CppStringToManaged(result);
         }
 
@@ -175,7 +175,7 @@ public partial class HidInterop : Il2CppSystem.Object
         {
             get
             {
-                IntPtr result = InvokeNativeMethod(NativeMethodInfoPtr_get_ButtonCapabilities_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_HidValueCaps2_0);
+                IntPtr result = InvokeNativeMethod(methodInfoPtr17);
                 return WrapNativeObject<Il2CppReferenceArray<HidValueCaps2>>(result);
             }
         }
@@ -184,7 +184,7 @@ public partial class HidInterop : Il2CppSystem.Object
         {
             get
             {
-                IntPtr result = InvokeNativeMethod(NativeMethodInfoPtr_get_ValueCapabilities_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_HidValueCaps_0);
+                IntPtr result = InvokeNativeMethod(methodInfoPtr18);
                 return WrapNativeObject<Il2CppReferenceArray<HidValueCaps>>(result);
             }
         }
@@ -250,7 +250,7 @@ public partial class HidInterop : Il2CppSystem.Object
 
         public Il2CppStructArray<byte> GetRawReport()
         {
-            IntPtr result = InvokeNativeMethod(NativeMethodInfoPtr_GetRawReport_Private_Il2CppStructArray_1_Byte_0);
+            IntPtr result = InvokeNativeMethod(methodInfoPtr27);
             return WrapNativeObject<Il2CppStructArray<byte>>(result);
         }
 

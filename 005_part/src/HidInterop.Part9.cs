@@ -8,6 +8,19 @@ public partial class HidInterop : Il2CppSystem.Object
 {
     public sealed partial class DeviceInfoList : Il2CppSystem.Object
     {
+        private static readonly nint itemsFieldInfoPtr;
+
+        static DeviceInfoList()
+        {
+            Il2CppClassPointerStore<DeviceInfoList>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "DeviceInfoList");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DeviceInfoList>.NativeClassPtr);
+            itemsFieldInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DeviceInfoList>.NativeClassPtr, "Items");
+        }
+
+        public DeviceInfoList(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public unsafe global::Il2CppSystem.Collections.Generic.IList<global::WindowsHidApi.HidDeviceInfo> Items
         {
             get

@@ -19,7 +19,7 @@ public partial class HidInterop : Il2CppSystem.Object
         IntPtr* intPtr2 = (IntPtr*)null;
         // ptr receives the native exception object if one is thrown. The return value is ignored
         // since the method is void.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshDevices_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
         // A non-zero exception pointer is rethrown here as a managed exception. It must run before
         // any read of the call's result, because a failed call returns no valid object.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -30,7 +30,7 @@ public partial class HidInterop : Il2CppSystem.Object
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
         IntPtr ptr = default(IntPtr);
         IntPtr* intPtr2 = (IntPtr*)null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetDevices_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shutdown_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -40,7 +40,7 @@ public partial class HidInterop : Il2CppSystem.Object
         IntPtr ptr = default(IntPtr);
         IntPtr* intPtr2 = (IntPtr*)null;
         // The native bool comes back boxed and is only read after the exception check below.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInitialized_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRunning_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // Unboxing comes after the exception check. When the native call throws, the returned
         // pointer is not a boxed bool and must not be dereferenced.
@@ -52,7 +52,7 @@ public partial class HidInterop : Il2CppSystem.Object
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
         IntPtr ptr = default(IntPtr);
         IntPtr* intPtr2 = (IntPtr*)null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSupported_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasDevices_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
     }
@@ -184,7 +184,7 @@ public partial class HidInterop : Il2CppSystem.Object
         IntPtr* intPtr2 = (IntPtr*)null;
         // This binds to a native method marked Private in its handle name, which this wrapper
         // exposes publicly.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountDevices_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNextJoystickId_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
     }
@@ -194,7 +194,7 @@ public partial class HidInterop : Il2CppSystem.Object
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
         IntPtr ptr = default(IntPtr);
         IntPtr* intPtr2 = (IntPtr*)null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountAxes_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDeviceCount_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
     }
@@ -207,7 +207,7 @@ public partial class HidInterop : Il2CppSystem.Object
         intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)b);
         // The native method is static, so the instance argument is IntPtr.Zero. The joysticks sit
         // in the argument array in declared order, a then b.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareDevices_Private_Static_Int32_Joystick_Joystick_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareJoysticks_Private_Static_Int32_Joystick_Joystick_0, IntPtr.Zero, (void**)intPtr, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The native int comes back boxed; the unboxed payload is read as a 32-bit value.
         return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -217,53 +217,53 @@ public partial class HidInterop : Il2CppSystem.Object
     /// These are handles into the native runtime. Being static readonly, they can only be assigned
     /// during type initialization and stay fixed afterwards.
     /// </summary>
-    private static readonly IntPtr fieldPtr01;
+    private static readonly IntPtr configVarsFieldPtr;
 
-    private static readonly IntPtr fieldPtr02;
+    private static readonly IntPtr useRawInputFieldPtr;
 
-    private static readonly IntPtr fieldPtr03;
+    private static readonly IntPtr useXInputFieldPtr;
 
-    private static readonly IntPtr fieldPtr04;
+    private static readonly IntPtr deviceListFieldPtr;
 
-    private static readonly IntPtr fieldPtr05;
+    private static readonly IntPtr joystickListFieldPtr;
 
-    private static readonly IntPtr fieldPtr06;
+    private static readonly IntPtr removedJoysticksFieldPtr;
 
-    private static readonly IntPtr fieldPtr07;
+    private static readonly IntPtr addedJoysticksFieldPtr;
 
-    private static readonly IntPtr fieldPtr08;
+    private static readonly IntPtr deviceNamesFieldPtr;
 
-    private static readonly IntPtr fieldPtr09;
+    private static readonly IntPtr windowHandleFieldPtr;
 
-    private static readonly IntPtr fieldPtr10;
+    private static readonly IntPtr notificationHandleFieldPtr;
 
-    private static readonly IntPtr fieldPtr11;
+    private static readonly IntPtr windowProcFieldPtr;
 
-    private static readonly IntPtr fieldPtr12;
+    private static readonly IntPtr oldWindowProcFieldPtr;
 
-    private static readonly IntPtr fieldPtr13;
+    private static readonly IntPtr deviceChangedFieldPtr;
 
-    private static readonly IntPtr fieldPtr14;
+    private static readonly IntPtr deviceChangedEventFieldPtr;
 
-    private static readonly IntPtr fieldPtr15;
+    private static readonly IntPtr updatePendingFieldPtr;
 
-    private static readonly IntPtr fieldPtr16;
+    private static readonly IntPtr refreshRequestedFieldPtr;
 
-    private static readonly IntPtr fieldPtr17;
+    private static readonly IntPtr lastRefreshTimeFieldPtr;
 
-    private static readonly IntPtr fieldPtr18;
+    private static readonly IntPtr refreshDelayFieldPtr;
 
-    private static readonly IntPtr fieldPtr19;
+    private static readonly IntPtr disposedFieldPtr;
 
-    private static readonly IntPtr fieldPtr20;
+    private static readonly IntPtr focusFieldPtr;
 
-    private static readonly IntPtr fieldPtr21;
+    private static readonly IntPtr fullScreenModeFieldPtr;
 
-    private static readonly IntPtr fieldPtr22;
+    private static readonly IntPtr screenWatcherFieldPtr;
 
-    private static readonly IntPtr fieldPtr23;
+    private static readonly IntPtr resolutionWatcherFieldPtr;
 
-    private static readonly IntPtr fieldPtr24;
+    private static readonly IntPtr intWatcherFieldPtr;
 
     /// <summary>
     /// This is a native field handle like the numbered ones above, named after the field it refers
@@ -275,23 +275,23 @@ public partial class HidInterop : Il2CppSystem.Object
 
     private static readonly IntPtr controllerFieldPtr;
 
-    private static readonly IntPtr fieldPtr25;
+    private static readonly IntPtr currentSessionFieldPtr;
 
     private static readonly IntPtr defaultOptionsFieldPtr;
 
-    private static readonly IntPtr fieldPtr26;
+    private static readonly IntPtr boxedStateFieldPtr;
 
-    private static readonly IntPtr fieldPtr27;
+    private static readonly IntPtr scratchBufferFieldPtr;
 
-    private static readonly IntPtr fieldPtr28;
+    private static readonly IntPtr idCounterFieldPtr;
 
-    private static readonly IntPtr fieldPtr29;
+    private static readonly IntPtr ownerFieldPtr;
 
-    private static readonly IntPtr fieldPtr30;
+    private static readonly IntPtr callbacksFieldPtr;
 
-    private static readonly IntPtr fieldPtr31;
+    private static readonly IntPtr isEnabledFieldPtr;
 
-    private static readonly IntPtr fieldPtr32;
+    private static readonly IntPtr onChangedFieldPtr;
 
     /// <summary>
     /// Method handle names encode visibility, modifiers, return type and parameter types. For
@@ -299,19 +299,19 @@ public partial class HidInterop : Il2CppSystem.Object
     /// returning Int32 that takes two Joysticks. The trailing number tells apart overloads that
     /// share that signature.
     /// </summary>
-    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_Boolean_Boolean_Object_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_ConfigVars_Boolean_Boolean_InputSource_DeviceFilter_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_RefreshDevices_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_ResetDevices_Public_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Shutdown_Public_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_IsInitialized_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IsRunning_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_IsSupported_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HasDevices_Public_Boolean_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_IsReady_Public_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method01_Public_Boolean_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetActive_Public_Boolean_Boolean_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_add_DeviceChangedEvent_Public_Virtual_Final_New_add_Void_Action_0;
 
@@ -333,110 +333,110 @@ public partial class HidInterop : Il2CppSystem.Object
     /// </summary>
     private static readonly IntPtr NativeMethodInfoPtr_GetJoysticks_Public_Virtual_Final_New_IList_1_T_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method02_Private_List_1_Joystick_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetJoystickList_Private_List_1_Joystick_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method03_Private_Static_Void_byref_List_1_Joystick_List_1_Joystick_0;
+    private static readonly IntPtr NativeMethodInfoPtr_MergeJoysticks_Private_Static_Void_byref_List_1_Joystick_List_1_Joystick_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method04_Private_Joystick_IntPtr_Object_IList_1_Object_List_1_String_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CreateJoystick_Private_Joystick_IntPtr_DeviceInfo_IList_1_DeviceIdentity_List_1_String_Int32_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method05_Private_Joystick_Object_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CreateJoystickFromIdentity_Private_Joystick_DeviceIdentity_Int32_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method06_Private_Joystick_Object_Object_IntPtr_UInt16_UInt16_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CreateHidJoystick_Private_Joystick_DeviceKind_DeviceApi_IntPtr_UInt16_UInt16_Int32_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method07_Private_Boolean_UInt16_UInt16_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IsKnownDevice_Private_Boolean_UInt16_UInt16_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_CountDevices_Private_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetNextJoystickId_Private_Int32_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_CountAxes_Private_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetDeviceCount_Private_Int32_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method08_Private_Joystick_Object_IntPtr_Int32_Object_List_1_Joystick_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FindOrCreateJoystick_Private_Joystick_DeviceKind_IntPtr_Int32_DeviceApi_List_1_Joystick_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method09_Private_Joystick_Object_IntPtr_0;
+    private static readonly IntPtr NativeMethodInfoPtr_FindJoystick_Private_Joystick_DeviceKind_IntPtr_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_CompareDevices_Private_Static_Int32_Joystick_Joystick_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CompareJoysticks_Private_Static_Int32_Joystick_Joystick_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method10_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RefreshDevices_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method11_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ClearDevices_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method12_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_RegisterNotifications_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method13_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UnregisterNotifications_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method14_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CreateWindow_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method15_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DestroyWindow_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method16_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HookWindowProc_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method17_Private_Void_IntPtr_0;
+    private static readonly IntPtr NativeMethodInfoPtr_SetWindowHandle_Private_Void_IntPtr_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method18_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_UnhookWindowProc_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method19_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ProcessPendingChanges_Private_Void_0;
 
     /// <summary>
     /// byref in a handle name marks a parameter passed by reference.
     /// </summary>
-    private static readonly IntPtr NativeMethodInfoPtr_Method20_Public_Static_Boolean_Object_byref_UInt32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TryGetDeviceFlags_Public_Static_Boolean_DeviceType_byref_UInt32_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method21_Private_Boolean_ControllerType_Object_UInt32_byref_IntPtr_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TryOpenDevice_Private_Boolean_ControllerType_DeviceType_UInt32_byref_IntPtr_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method22_Private_Void_IntPtr_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CloseDevice_Private_Void_IntPtr_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method23_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnFocusGained_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method24_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnFocusLost_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method25_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnApplicationPause_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method26_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnApplicationResume_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method27_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnScreenChanged_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method28_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnResolutionChanged_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method29_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnSessionChanged_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method30_Private_Void_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_HandleMessage_Private_Void_WindowMessage_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method31_Private_Static_Object_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetMessageKind_Private_Static_MessageKind_WindowMessage_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method32_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StartWatchers_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method33_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_StopWatchers_Private_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method34_Private_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnFocusChanged_Private_Void_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method35_Private_Void_FullScreenMode_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnFullScreenModeChanged_Private_Void_FullScreenMode_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method36_Private_Void_IntPtr_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnWindowHandleChanged_Private_Void_IntPtr_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method37_Private_IntPtr_IntPtr_UInt32_IntPtr_IntPtr_0;
+    private static readonly IntPtr NativeMethodInfoPtr_WindowProc_Private_IntPtr_IntPtr_UInt32_IntPtr_IntPtr_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method38_Private_Void_Action_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InvokeCallback_Private_Void_Action_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method39_Private_Void_Object_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDeviceAdded_Private_Void_DeviceAddedEvent_Double_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method40_Private_Void_Object_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDeviceRemoved_Private_Void_DeviceRemovedEvent_Double_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method41_Private_Void_Object_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDeviceStateChanged_Private_Void_DeviceStateEvent_Double_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method42_Private_Void_Object_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDeviceConfigured_Private_Void_DeviceConfigEvent_Double_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method43_Private_Void_Object_Double_0;
+    private static readonly IntPtr NativeMethodInfoPtr_OnDeviceError_Private_Void_DeviceErrorEvent_Double_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method44_Private_Void_IntPtr_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReleaseHandle_Private_Void_IntPtr_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method45_Private_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ReleaseAll_Private_Void_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method46_Protected_Virtual_New_Void_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method47_Public_Static_Boolean_Object_byref_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_TryGetDeviceIndex_Public_Static_Boolean_DeviceHandle_byref_Int32_0;
 
-    private static readonly IntPtr NativeMethodInfoPtr_Method48_Private_Static_Void_Joystick_0;
+    private static readonly IntPtr NativeMethodInfoPtr_DisposeJoystick_Private_Static_Void_Joystick_0;
 }

@@ -24,7 +24,7 @@ public struct KeyboardInputData
     public IntPtr DataPointer;
     
     [FieldOffset(4)]
-    public NativeHandle Handle;
+    public IntPtr Handle; // the native NativeHandle value (one pointer); the proxy class cannot sit in a struct
     
     [FieldOffset(8)]
     public int Length;

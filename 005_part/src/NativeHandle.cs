@@ -2,7 +2,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using System;
 
-public class NativeHandle : Il2CppSystem.Object
+public class NativeHandle : Il2CppSystem.ValueType
 {
 	public NativeHandle(IntPtr pointer) : base(pointer)
 	{

@@ -9,6 +9,23 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
 {
     public sealed partial class NativeTrackedFields : Il2CppSystem.ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr_LSQsbOSPoegbNKgfkVIDqjaofeB;
+        private static readonly IntPtr NativeFieldInfoPtr_NVSEDiBhtmdoFHXFAialGQBLxDnM;
+        private static readonly IntPtr valueFieldPtr03;
+        private static readonly IntPtr valueFieldPtr04;
+        private static readonly IntPtr valueFieldPtr05;
+        private static readonly IntPtr NativeFieldInfoPtr_srytrFXfEDiLKJRebLeZVXSwiUS;
+        private static readonly IntPtr NativeFieldInfoPtr_pxVeToiAyLldzgwzIvbebTgsghZS;
+        private static readonly IntPtr NativeFieldInfoPtr_hZbqTumeVBlweVjyXONKhNHdVNj;
+        private static readonly IntPtr NativeFieldInfoPtr_vIdfPImxCtgRTDlUTvNsLfSjCBBe;
+        private static readonly IntPtr NativeFieldInfoPtr_KOdDrSAnOZcixJRXSveBtHztHgIh;
+        private static readonly IntPtr NativeFieldInfoPtr_qsogaAtqOCwSDtMrSkJsUjAneib;
+        private static readonly IntPtr NativeFieldInfoPtr_urjQIdAdaXBDLHBxouCbgAlHRej;
+        private static readonly IntPtr NativeFieldInfoPtr_rXSwiXBwfVRHTakSaVLUofsdFFV;
+        private static readonly IntPtr valueFieldPtr14;
+        private static readonly IntPtr NativeFieldInfoPtr_eIHAoLWGvOeqKXYossApBBMNRVr;
+        private static readonly IntPtr NativeFieldInfoPtr_JknQfIebpSUzRdiOHJxkpYuzMMP;
+
         static NativeTrackedFields()
         {
             Il2CppClassPointerStore<NativeTrackedFields>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<NativeRecordBase>.NativeClassPtr, "wqEvTrElCICZyBizjjTswlDTbEEQ");

@@ -16,12 +16,12 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
         {
             get
             {
-                nint value2 = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NVSEDiBhtmdoFHXFAialGQBLxDnM));
+                nint value2 = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPointer1));
                 return *(ushort*)(void*)value2;
             }
             set
             {
-                *(ushort*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NVSEDiBhtmdoFHXFAialGQBLxDnM)) = value;
+                *(ushort*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPointer1)) = value;
             }
         }
 
@@ -29,12 +29,12 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
         {
             get
             {
-                nint value2 = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aAJLAMlDJIHupTsEvRbrmVUYLSq));
+                nint value2 = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPointer2));
                 return *(byte*)(void*)value2;
             }
             set
             {
-                ((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))[(int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_aAJLAMlDJIHupTsEvRbrmVUYLSq)] = value;
+                ((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this))[(int)IL2CPP.il2cpp_field_get_offset(cachedFieldPointer2)] = value;
             }
         }
 
@@ -42,12 +42,12 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
         {
             get
             {
-                nint value2 = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fdzPkfDEZEACOpjeQmphmDiyIBY));
+                nint value2 = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPointer3));
                 return *(bool*)(void*)value2;
             }
             set
             {
-                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fdzPkfDEZEACOpjeQmphmDiyIBY)) = value;
+                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPointer3)) = value;
             }
         }
 
@@ -55,12 +55,12 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
         {
             get
             {
-                nint value2 = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WneLBGunUAGXxdxNqDDiHAJWQCPL));
+                nint value2 = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPointer4));
                 return *(ushort*)(void*)value2;
             }
             set
             {
-                *(ushort*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WneLBGunUAGXxdxNqDDiHAJWQCPL)) = value;
+                *(ushort*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPointer4)) = value;
             }
         }
 
@@ -68,12 +68,12 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
         {
             get
             {
-                nint value2 = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nyQvtUWaipaprcZTxXoqiOObxKOb));
+                nint value2 = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPointer5));
                 return *(ushort*)(void*)value2;
             }
             set
             {
-                *(ushort*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nyQvtUWaipaprcZTxXoqiOObxKOb)) = value;
+                *(ushort*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPointer5)) = value;
             }
         }
 
@@ -120,12 +120,12 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
         {
             get
             {
-                nint value2 = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zynJpeMexMBPQEKqcowLuGTMplE));
+                nint value2 = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPointer9));
                 return *(bool*)(void*)value2;
             }
             set
             {
-                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zynJpeMexMBPQEKqcowLuGTMplE)) = value;
+                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPointer9)) = value;
             }
         }
 
@@ -133,12 +133,12 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
         {
             get
             {
-                nint value2 = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UHXEDqJPuWKnyRnPsUGNJXIIcSY));
+                nint value2 = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPointer10));
                 return *(bool*)(void*)value2;
             }
             set
             {
-                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UHXEDqJPuWKnyRnPsUGNJXIIcSY)) = value;
+                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPointer10)) = value;
             }
         }
 
@@ -146,12 +146,12 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
         {
             get
             {
-                nint value2 = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tSlzjkFpgXjPEbjGfnEWmpicRZJT));
+                nint value2 = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPointer11));
                 return *(bool*)(void*)value2;
             }
             set
             {
-                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tSlzjkFpgXjPEbjGfnEWmpicRZJT)) = value;
+                *(bool*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPointer11)) = value;
             }
         }
 
@@ -159,14 +159,14 @@ public abstract partial class NativeRecordBase : Il2CppSystem.Object
         {
             get
             {
-                nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_srytrFXfEDiLKJRebLeZVXSwiUS));
+                nint value = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPointer12));
                 nint value2 = *(nint*)(void*)value;
                 return (value2 != 0) ? Il2CppObjectPool.Get<Il2CppStructArray<uint>>(value2) : null;
             }
             set
             {
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_srytrFXfEDiLKJRebLeZVXSwiUS)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(cachedFieldPointer12)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 

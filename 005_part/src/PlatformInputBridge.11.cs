@@ -22,13 +22,13 @@ public partial class PlatformInputBridge : PlatformInputManager
 				{
 					// Il2CppObjectBaseToPtrNotNull fails for a wrapper with no native object, so
 					// access does not go through address zero.
-					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_UBlaMQcFmXTkcfQApXFFpPPLQmq)));
+					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot05)));
 				}
 				// Float fields hold no reference, so this store needs no write barrier, unlike the
 				// array setters.
 				set
 				{
-					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_UBlaMQcFmXTkcfQApXFFpPPLQmq))) = value;
+					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot05))) = value;
 				}
 			}
 
@@ -36,11 +36,11 @@ public partial class PlatformInputBridge : PlatformInputManager
 			{
 				get
 				{
-					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_ROmMSHreHYAuUCdhNmWiBxcgcVBf)));
+					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot06)));
 				}
 				set
 				{
-					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_ROmMSHreHYAuUCdhNmWiBxcgcVBf))) = value;
+					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot06))) = value;
 				}
 			}
 
@@ -50,7 +50,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 				{
 					// The field stores a pointer to a native array, not the elements, so it is
 					// read as an IntPtr.
-					IntPtr intPtr = *(IntPtr*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_lIcdoHEnwRfEJtzhKqvJcTdyHQKe)));
+					IntPtr intPtr = *(IntPtr*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot07)));
 					Il2CppStructArray<float> result;
 					// A zero pointer means the native field holds no array. Return null here
 					// rather than asking the pool to wrap address zero.
@@ -75,7 +75,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 					// so the runtime's garbage collector records the new pointer. A plain pointer
 					// store could let a collection miss it. A null value becomes a zero pointer,
 					// which clears the native field.
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_lIcdoHEnwRfEJtzhKqvJcTdyHQKe)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot07)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -85,7 +85,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 				{
 					// Read as with AxisValues: a zero pointer yields null, otherwise the pooled
 					// wrapper.
-					IntPtr intPtr = *(IntPtr*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_pArpQbcuXfOVwupUzVvPFdHKeAik)));
+					IntPtr intPtr = *(IntPtr*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot08)));
 					Il2CppStructArray<int> result;
 					if (intPtr == (IntPtr)0)
 					{
@@ -102,7 +102,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Stored through the barrier as with AxisValues; assigning null clears the
 					// native reference.
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_pArpQbcuXfOVwupUzVvPFdHKeAik)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot08)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -112,7 +112,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 				{
 					// Read as with AxisValues: a zero pointer yields null, otherwise the pooled
 					// wrapper.
-					IntPtr intPtr = *(IntPtr*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_PtOCcYpoJBPCmLLnSFIKGvhdhNu)));
+					IntPtr intPtr = *(IntPtr*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot09)));
 					Il2CppStructArray<bool> result;
 					if (intPtr == (IntPtr)0)
 					{
@@ -129,7 +129,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Stored through the barrier as with AxisValues; assigning null clears the
 					// native reference.
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_PtOCcYpoJBPCmLLnSFIKGvhdhNu)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot09)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -137,11 +137,11 @@ public partial class PlatformInputBridge : PlatformInputManager
 			{
 				get
 				{
-					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_rBjeldZTZtaajFnkfiozXDUeNbQ)));
+					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot10)));
 				}
 				set
 				{
-					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_rBjeldZTZtaajFnkfiozXDUeNbQ))) = value;
+					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot10))) = value;
 				}
 			}
 
@@ -149,11 +149,11 @@ public partial class PlatformInputBridge : PlatformInputManager
 			{
 				get
 				{
-					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_mdZZUzZcEyXpQCWSXowpAKtMLhk)));
+					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot11)));
 				}
 				set
 				{
-					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_mdZZUzZcEyXpQCWSXowpAKtMLhk))) = value;
+					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot11))) = value;
 				}
 			}
 
@@ -161,11 +161,11 @@ public partial class PlatformInputBridge : PlatformInputManager
 			{
 				get
 				{
-					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_JxYSMpQHZsJhMESxExjeuICpfAT)));
+					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot12)));
 				}
 				set
 				{
-					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_JxYSMpQHZsJhMESxExjeuICpfAT))) = value;
+					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot12))) = value;
 				}
 			}
 
@@ -173,11 +173,11 @@ public partial class PlatformInputBridge : PlatformInputManager
 			{
 				get
 				{
-					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_tpOyCtsuOXSxQMYQxHVpQWULXmm)));
+					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot13)));
 				}
 				set
 				{
-					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_tpOyCtsuOXSxQMYQxHVpQWULXmm))) = value;
+					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot13))) = value;
 				}
 			}
 
@@ -185,11 +185,11 @@ public partial class PlatformInputBridge : PlatformInputManager
 			{
 				get
 				{
-					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_NecZVcIcCvwCwjwTVGbliBdKzpL)));
+					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot14)));
 				}
 				set
 				{
-					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_NecZVcIcCvwCwjwTVGbliBdKzpL))) = value;
+					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot14))) = value;
 				}
 			}
 
@@ -197,11 +197,11 @@ public partial class PlatformInputBridge : PlatformInputManager
 			{
 				get
 				{
-					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Timestamp)));
+					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot15)));
 				}
 				set
 				{
-					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Timestamp))) = value;
+					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot15))) = value;
 				}
 			}
 
@@ -211,7 +211,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 				{
 					// Read as with AxisValues: a zero pointer yields null, otherwise the pooled
 					// wrapper.
-					IntPtr intPtr = *(IntPtr*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_WQshYriYBuIJGYvmscWyXcfyAnk)));
+					IntPtr intPtr = *(IntPtr*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot16)));
 					Il2CppStructArray<float> result;
 					if (intPtr == (IntPtr)0)
 					{
@@ -228,7 +228,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Stored through the barrier as with AxisValues; assigning null clears the
 					// native reference.
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_WQshYriYBuIJGYvmscWyXcfyAnk)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot16)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -236,11 +236,11 @@ public partial class PlatformInputBridge : PlatformInputManager
 			{
 				get
 				{
-					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_PlJMdxNuZbNJtWFBpQyOKagiAPR)));
+					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot17)));
 				}
 				set
 				{
-					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_PlJMdxNuZbNJtWFBpQyOKagiAPR))) = value;
+					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot17))) = value;
 				}
 			}
 
@@ -248,11 +248,11 @@ public partial class PlatformInputBridge : PlatformInputManager
 			{
 				get
 				{
-					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_rSInHORHRyhaqltBIxZviadZfcyd)));
+					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot18)));
 				}
 				set
 				{
-					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_rSInHORHRyhaqltBIxZviadZfcyd))) = value;
+					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot18))) = value;
 				}
 			}
 
@@ -260,11 +260,11 @@ public partial class PlatformInputBridge : PlatformInputManager
 			{
 				get
 				{
-					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_OmUGthcIprRglEbXHDYLflyhogTR)));
+					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot19)));
 				}
 				set
 				{
-					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_OmUGthcIprRglEbXHDYLflyhogTR))) = value;
+					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot19))) = value;
 				}
 			}
 
@@ -272,11 +272,11 @@ public partial class PlatformInputBridge : PlatformInputManager
 			{
 				get
 				{
-					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_JuIdDEhfGGszuSTGMpDPvDsJBzla)));
+					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot20)));
 				}
 				set
 				{
-					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_JuIdDEhfGGszuSTGMpDPvDsJBzla))) = value;
+					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot20))) = value;
 				}
 			}
 
@@ -284,11 +284,11 @@ public partial class PlatformInputBridge : PlatformInputManager
 			{
 				get
 				{
-					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_ThresholdLow)));
+					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot21)));
 				}
 				set
 				{
-					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_ThresholdLow))) = value;
+					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot21))) = value;
 				}
 			}
 
@@ -296,11 +296,11 @@ public partial class PlatformInputBridge : PlatformInputManager
 			{
 				get
 				{
-					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_KymmZmoAbPENEzhKmpbAfbwiTJd)));
+					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot22)));
 				}
 				set
 				{
-					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_KymmZmoAbPENEzhKmpbAfbwiTJd))) = value;
+					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot22))) = value;
 				}
 			}
 
@@ -310,7 +310,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 				{
 					// Read as with AxisValues: a zero pointer yields null, otherwise the pooled
 					// wrapper.
-					IntPtr intPtr = *(IntPtr*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_CalibrationTable)));
+					IntPtr intPtr = *(IntPtr*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot23)));
 					Il2CppStructArray<float> result;
 					if (intPtr == (IntPtr)0)
 					{
@@ -327,7 +327,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Stored through the barrier as with AxisValues; assigning null clears the
 					// native reference.
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_CalibrationTable)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot23)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -335,11 +335,11 @@ public partial class PlatformInputBridge : PlatformInputManager
 			{
 				get
 				{
-					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_EXDQtJbBqKctTcXTHFyqcYRakoa)));
+					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot24)));
 				}
 				set
 				{
-					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_EXDQtJbBqKctTcXTHFyqcYRakoa))) = value;
+					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot24))) = value;
 				}
 			}
 		}

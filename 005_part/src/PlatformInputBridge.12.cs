@@ -7,12 +7,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
 		public unsafe int Priority {
 			get
 			{
-				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickStateData.NativeFieldInfoPtr_KvXeaAiYbstxfiWfbcqIjAthfMDe));
+				IntPtr value = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickStateData.priorityFieldPtr));
 				return *(int*)(void*)value;
 			}
 			set
 			{
-				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickStateData.NativeFieldInfoPtr_KvXeaAiYbstxfiWfbcqIjAthfMDe)) = value;
+				*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.JoystickStateData.priorityFieldPtr)) = value;
 			}
 		}
 		public unsafe float Weight {

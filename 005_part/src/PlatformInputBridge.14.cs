@@ -28,11 +28,11 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 get
                 {
-                    return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputContext.JoystickOwnerRecord.NativeFieldInfoPtr_OZweyeiUbnDOuxpLuoupDMKOgVli));
+                    return *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputContext.JoystickOwnerRecord.orderFieldInfo));
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputContext.JoystickOwnerRecord.NativeFieldInfoPtr_OZweyeiUbnDOuxpLuoupDMKOgVli)) = value;
+                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(InputContext.JoystickOwnerRecord.orderFieldInfo)) = value;
                 }
             }
         }

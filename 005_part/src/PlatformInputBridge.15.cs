@@ -12,13 +12,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 get
                 {
-                    nint fieldValue = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hagrkYEKGHgWfVeuqDGSwljfqRk));
+                    nint fieldValue = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ownerFieldInfo));
                     return fieldValue == 0 ? null : Il2CppObjectPool.Get<JoystickOwnerRecord>(fieldValue);
                 }
                 set
                 {
                     nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.FieldWriteWbarrierStub(self, (nint)((byte*)self + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hagrkYEKGHgWfVeuqDGSwljfqRk)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.FieldWriteWbarrierStub(self, (nint)((byte*)self + IL2CPP.il2cpp_field_get_offset(ownerFieldInfo)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -30,21 +30,21 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 
             public unsafe int Value
             {
-                get { return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YJhQbhdgUViswToHoKBEorLmGpG)); }
-                set { *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YJhQbhdgUViswToHoKBEorLmGpG)) = value; }
+                get { return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(valueFieldInfo)); }
+                set { *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(valueFieldInfo)) = value; }
             }
 
             public unsafe InputContext Next
             {
                 get
                 {
-                    nint fieldValue = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zYvOggOYJWkWYHTfuwFOvbNvpQl));
+                    nint fieldValue = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(nextFieldInfo));
                     return fieldValue == 0 ? null : Il2CppObjectPool.Get<InputContext>(fieldValue);
                 }
                 set
                 {
                     nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.FieldWriteWbarrierStub(self, (nint)((byte*)self + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zYvOggOYJWkWYHTfuwFOvbNvpQl)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.FieldWriteWbarrierStub(self, (nint)((byte*)self + IL2CPP.il2cpp_field_get_offset(nextFieldInfo)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -52,13 +52,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 get
                 {
-                    nint fieldValue = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NLMYqfSubrTVuBQIEZFGLpIppgD));
+                    nint fieldValue = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(joystickFieldInfo));
                     return fieldValue == 0 ? null : Il2CppObjectPool.Get<BridgedControllerProxy>(fieldValue);
                 }
                 set
                 {
                     nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.FieldWriteWbarrierStub(self, (nint)((byte*)self + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NLMYqfSubrTVuBQIEZFGLpIppgD)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.FieldWriteWbarrierStub(self, (nint)((byte*)self + IL2CPP.il2cpp_field_get_offset(joystickFieldInfo)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -66,13 +66,13 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
             {
                 get
                 {
-                    nint fieldValue = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dtArNceOjilclRmrtfdeVvzjqgK));
+                    nint fieldValue = *(nint*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(previousJoystickFieldInfo));
                     return fieldValue == 0 ? null : Il2CppObjectPool.Get<BridgedControllerProxy>(fieldValue);
                 }
                 set
                 {
                     nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.FieldWriteWbarrierStub(self, (nint)((byte*)self + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dtArNceOjilclRmrtfdeVvzjqgK)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.FieldWriteWbarrierStub(self, (nint)((byte*)self + IL2CPP.il2cpp_field_get_offset(previousJoystickFieldInfo)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -84,20 +84,20 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 
             public unsafe ToggleState SecondaryToggle
             {
-                get { return *(ToggleState*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WEWEENKIlEHwBcarOaBkUvDqgyzX)); }
-                set { *(ToggleState*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WEWEENKIlEHwBcarOaBkUvDqgyzX)) = value; }
+                get { return *(ToggleState*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(secondaryToggleFieldInfo)); }
+                set { *(ToggleState*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(secondaryToggleFieldInfo)) = value; }
             }
 
             public unsafe int Axis
             {
-                get { return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nzhNSAuZfHqUMiMiMTSdnGaEapw)); }
-                set { *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nzhNSAuZfHqUMiMiMTSdnGaEapw)) = value; }
+                get { return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(axisFieldInfo)); }
+                set { *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(axisFieldInfo)) = value; }
             }
 
             public unsafe int Hat
             {
-                get { return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YLXLrCxQifFUkVRDoAOTADoQRJm)); }
-                set { *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YLXLrCxQifFUkVRDoAOTADoQRJm)) = value; }
+                get { return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(hatFieldInfo)); }
+                set { *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(hatFieldInfo)) = value; }
             }
         }
 

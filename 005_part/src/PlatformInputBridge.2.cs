@@ -12,7 +12,7 @@ public partial class PlatformInputBridge : PlatformInputManager
         IntPtr exc = (IntPtr)0;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(entries);
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qkhSrSJBYhuwODeqVgWOAprxBhM_Private_Int32_List_1_iHSGdmFZhWkJBBLEQPSmDckqrFUw_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountControllers_Private_Int32_List_1_BridgedControllerProxy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)IL2CPP.il2cpp_object_unbox(obj);
     }
@@ -22,7 +22,7 @@ public partial class PlatformInputBridge : PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = (IntPtr)0;
         IntPtr* ptr = null;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kxWbhrhqsolWqShUGIHarQbrYPol_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetInputState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -31,7 +31,7 @@ public partial class PlatformInputBridge : PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = (IntPtr)0;
         IntPtr* ptr = null;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CDmuLAoFhwtaSWPsPbdneZlYfjKs_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -41,7 +41,7 @@ public partial class PlatformInputBridge : PlatformInputManager
         IntPtr exc = (IntPtr)0;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(mappings);
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BYAEaHJnSzdqqawqWqIvjtCnpnz_Private_Void_List_1_qLrmBekrRxATdwuXDDOTrHqiaRW_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessGroupMembers_Private_Void_List_1_GroupMember_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -51,7 +51,7 @@ public partial class PlatformInputBridge : PlatformInputManager
         IntPtr exc = (IntPtr)0;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(bindings);
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qCXWcepcJrbsdOZfKVkyJUauWqE_Private_Boolean_IList_1_aebqsBAEhVilJeqHZosRvGGRxlb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasDeviceChanges_Private_Boolean_IList_1_JoystickDeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
     }
@@ -61,7 +61,7 @@ public partial class PlatformInputBridge : PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = (IntPtr)0;
         IntPtr* ptr = null;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IOrkaQXLGpOjfAKliuKmlSVeUTl_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsReady_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
     }
@@ -72,7 +72,7 @@ public partial class PlatformInputBridge : PlatformInputManager
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(target);
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnXbTpIVKXeroPUHvejSvtWDJKJv_Private_Void_List_1_iHSGdmFZhWkJBBLEQPSmDckqrFUw_List_1_iHSGdmFZhWkJBBLEQPSmDckqrFUw_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MergeControllers_Private_Void_List_1_BridgedControllerProxy_List_1_BridgedControllerProxy_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -81,7 +81,7 @@ public partial class PlatformInputBridge : PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = (IntPtr)0;
         IntPtr* ptr = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gXpSbeOfQpSJvyffCaiRkmliKqc_Private_List_1_qLrmBekrRxATdwuXDDOTrHqiaRW_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerList_Private_List_1_GroupMember_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr ptr3 = ptr2;
         return (ptr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<PlatformInputBridge.GroupMember>>(ptr3);

@@ -1,38 +1,39 @@
+using Il2CppInterop.Runtime;
 public partial class PlatformInputBridge : Rewired.PlatformInputManager
 {
     public partial class BridgedControllerProxy : Il2CppSystem.Object
     {
         // Fields
-        private static readonly nint nativeFieldInfoPtr01;
+        private static readonly nint NativeFieldInfoPtr_GNKcpIRbTxVSstxcCBqZKkcbietE;
         private static readonly nint nativeFieldInfoPtr02;
         private static readonly nint nativeFieldInfoPtr03;
-        private static readonly nint nativeFieldInfoPtr04;
-        private static readonly nint nativeFieldInfoPtr05;
-        private static readonly nint nativeFieldInfoPtr06;
-        private static readonly nint nativeFieldInfoPtr07;
-        private static readonly nint nativeFieldInfoPtr08;
-        private static readonly nint nativeFieldInfoPtr09;
-        private static readonly nint nativeFieldInfoPtr10;
+        private static readonly nint NativeFieldInfoPtr_WLPWeHrDCPCLfETsRQYzcumJyOe;
+        private static readonly nint NativeFieldInfoPtr_xAEQkKEmsgGlqDEpuAlHEcNWauNE;
+        private static readonly nint NativeFieldInfoPtr_lqBzATSuHgWwXfTJMPicOqKhLIc;
+        private static readonly nint NativeFieldInfoPtr_bArWKXqJfPoaoIGnCMdYqoSRdOw;
+        private static readonly nint NativeFieldInfoPtr_xcraKzUBKKbqrrMoJhsaaxGOFXRT;
+        private static readonly nint NativeFieldInfoPtr_XweWIFEyvCMnXulreJEhSfAAWOo;
+        private static readonly nint NativeFieldInfoPtr_ePNBvlGnonVgXbSNyjfUvrOPppq;
         private static readonly nint nativeFieldInfoPtr11;
-        private static readonly nint nativeFieldInfoPtr12;
-        private static readonly nint nativeFieldInfoPtr13;
-        private static readonly nint nativeFieldInfoPtr14;
+        private static readonly nint NativeFieldInfoPtr_lzufHdDGBKQEIiVjiKYtKEEDzaGM;
+        private static readonly nint NativeFieldInfoPtr_BLfxWbmyTsFYizOjLnroMuVRaUd;
+        private static readonly nint NativeFieldInfoPtr_zRSLRumgAHYvaVfMhktxhOcdJEz;
         private static readonly nint nativeFieldInfoPtr15;
-        private static readonly nint nativeFieldInfoPtr16;
-        private static readonly nint nativeFieldInfoPtr17;
-        private static readonly nint nativeFieldInfoPtr18;
+        private static readonly nint NativeFieldInfoPtr_UOiadLOPlNhsLbNzLGQXTPSGUrP;
+        private static readonly nint NativeFieldInfoPtr_xuEqFOsehiRavyALxlGGzCCzqoA;
+        private static readonly nint NativeFieldInfoPtr_xnwhPiSLJZAWeXtpbVDLHoIbBMl;
         private static readonly nint nativeFieldInfoPtr19;
-        private static readonly nint nativeFieldInfoPtr20;
+        private static readonly nint NativeFieldInfoPtr_uJThHFvMnnGWlhGgONRMIioDKZOj;
         private static readonly nint nativeFieldInfoPtr21;
-        private static readonly nint nativeFieldInfoPtr22;
-        private static readonly nint nativeFieldInfoPtr23;
+        private static readonly nint NativeFieldInfoPtr_OZweyeiUbnDOuxpLuoupDMKOgVli;
+        private static readonly nint NativeFieldInfoPtr_DvJhuGjaHKRdHunWyrEKRNDBrab;
         private static readonly nint nativeFieldInfoPtr24;
-        private static readonly nint nativeFieldInfoPtr25;
-        private static readonly nint nativeFieldInfoPtr26;
-        private static readonly nint nativeFieldInfoPtr27;
-        private static readonly nint nativeFieldInfoPtr28;
+        private static readonly nint NativeFieldInfoPtr_sHeRoiRHkuXpbNwEMmzznSiAEVf;
+        private static readonly nint NativeFieldInfoPtr_OHFiyNAurvAHndtKvlMxUsQwcRc;
+        private static readonly nint NativeFieldInfoPtr_swOzpxtgHdYlzNpDnxeXdFTTYrt;
+        private static readonly nint NativeFieldInfoPtr_lNjuiEzDctUBliWAKQtnwVRUssh;
         private static readonly nint nativeFieldInfoPtr29;
-        private static readonly nint nativeFieldInfoPtr30;
+        private static readonly nint NativeFieldInfoPtr_qCyeROasFnJmaEJMACZydOijuQgZ;
 
         // Methods
         private static readonly nint NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0;
@@ -48,7 +49,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         private static readonly nint NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0;
         private static readonly nint NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0;
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_BridgedJoystick_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0;
-        private static readonly nint refreshStatePtr;
+        private static readonly nint NativeMethodInfoPtr_WEOaJEBvHWsfDwuxnYgvTkTvLxZ_Public_Void_0;
         private static readonly nint attachControllerPtr;
         private static readonly nint NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0;
         private static readonly nint NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0;
@@ -56,30 +57,111 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         private static readonly nint getHardwareInfoPtr;
         private static readonly nint NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0;
         private static readonly nint NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0;
-        private static readonly nint isConnectedPtr;
-        private static readonly nint resetPtr;
-        private static readonly nint updateButtonsPtr;
-        private static readonly nint updateAxesPtr;
+        private static readonly nint NativeMethodInfoPtr_VmiVIlKWEBlLoMJdCnarRONAJqD_Public_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_CQTmbqHFWEknbPpZQtaQsFEAfWh_Private_Void_0;
+        private static readonly nint NativeMethodInfoPtr_RUgKGlELCQBBrmrOvYkKJbAGPIE_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_ipocWZvAxAdXermpojWFHIJHbTFS_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
         private static readonly nint updateAxisPtr;
         private static readonly nint updateButtonPtr;
-        private static readonly nint getAxisValuePtr;
+        private static readonly nint NativeMethodInfoPtr_BlNbZUiJZlAsIpeFJrmqKMdIohR_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
         private static readonly nint getDirectInputAxisValuePtr;
-        private static readonly nint getButtonValuePtr;
+        private static readonly nint NativeMethodInfoPtr_vGIDntSyHOcwKzWObiWxnUfsrtQ_Private_Boolean_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0;
         private static readonly nint getHatButtonValuePtr;
         private static readonly nint getAxisDirectionValuePtr;
         private static readonly nint tryGetCustomButtonValuePtr;
         private static readonly nint tryGetCustomAxisValuePtr;
         private static readonly nint getControlDeviceTypePtr;
-        private static readonly nint initializePtr;
-        private static readonly nint getDisplayNamePtr;
-        private static readonly nint applyHardwareInfoPtr;
-        private static readonly nint applyBridgedControllerPtr;
-        private static readonly nint createHatsPtr;
+        private static readonly nint NativeMethodInfoPtr_QRqHkxHQdTOvmTIyHpJqpqzNcTZi_Public_Void_0;
+        private static readonly nint NativeMethodInfoPtr_UvMBqJGTnIKBwBtTdbzqNPjaUYJe_Private_String_0;
+        private static readonly nint NativeMethodInfoPtr_xjeVBysddNzJLefqSMyUGbIFKoA_Private_Void_BridgedControllerHWInfo_0;
+        private static readonly nint NativeMethodInfoPtr_xjeVBysddNzJLefqSMyUGbIFKoA_Private_Void_BridgedController_0;
+        private static readonly nint NativeMethodInfoPtr_GSGWoDIqRLoSTVEGPZGnWuXPYcg_Private_Il2CppReferenceArray_1_UnknownControllerHat_0;
         private static readonly nint disposePtr;
         private static readonly nint NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
         private static readonly nint disposeWithFlagPtr;
-        private static readonly nint compareByIdPtr;
-        private static readonly nint compareByIndexPtr;
+        private static readonly nint NativeMethodInfoPtr_rLdrhGzCsEudhqVRALmAGTDyhaD_Public_Static_Int32_iHSGdmFZhWkJBBLEQPSmDckqrFUw_iHSGdmFZhWkJBBLEQPSmDckqrFUw_0;
+        private static readonly nint NativeMethodInfoPtr_MdlbbWPBfliYJpFiRWMnbrISlOH_Public_Static_Int32_iHSGdmFZhWkJBBLEQPSmDckqrFUw_iHSGdmFZhWkJBBLEQPSmDckqrFUw_0;
+
+        static BridgedControllerProxy()
+        {
+            Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlatformInputBridge>.NativeClassPtr, "BridgedControllerProxy");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr);
+            NativeFieldInfoPtr_GNKcpIRbTxVSstxcCBqZKkcbietE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "GNKcpIRbTxVSstxcCBqZKkcbietE");
+            nativeFieldInfoPtr02 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "nativeFieldInfoPtr02");
+            nativeFieldInfoPtr03 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "nativeFieldInfoPtr03");
+            NativeFieldInfoPtr_WLPWeHrDCPCLfETsRQYzcumJyOe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "WLPWeHrDCPCLfETsRQYzcumJyOe");
+            NativeFieldInfoPtr_xAEQkKEmsgGlqDEpuAlHEcNWauNE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "xAEQkKEmsgGlqDEpuAlHEcNWauNE");
+            NativeFieldInfoPtr_lqBzATSuHgWwXfTJMPicOqKhLIc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "lqBzATSuHgWwXfTJMPicOqKhLIc");
+            NativeFieldInfoPtr_bArWKXqJfPoaoIGnCMdYqoSRdOw = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "bArWKXqJfPoaoIGnCMdYqoSRdOw");
+            NativeFieldInfoPtr_xcraKzUBKKbqrrMoJhsaaxGOFXRT = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "xcraKzUBKKbqrrMoJhsaaxGOFXRT");
+            NativeFieldInfoPtr_XweWIFEyvCMnXulreJEhSfAAWOo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "XweWIFEyvCMnXulreJEhSfAAWOo");
+            NativeFieldInfoPtr_ePNBvlGnonVgXbSNyjfUvrOPppq = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "ePNBvlGnonVgXbSNyjfUvrOPppq");
+            nativeFieldInfoPtr11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "nativeFieldInfoPtr11");
+            NativeFieldInfoPtr_lzufHdDGBKQEIiVjiKYtKEEDzaGM = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "lzufHdDGBKQEIiVjiKYtKEEDzaGM");
+            NativeFieldInfoPtr_BLfxWbmyTsFYizOjLnroMuVRaUd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "BLfxWbmyTsFYizOjLnroMuVRaUd");
+            NativeFieldInfoPtr_zRSLRumgAHYvaVfMhktxhOcdJEz = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "zRSLRumgAHYvaVfMhktxhOcdJEz");
+            nativeFieldInfoPtr15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "nativeFieldInfoPtr15");
+            NativeFieldInfoPtr_UOiadLOPlNhsLbNzLGQXTPSGUrP = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "UOiadLOPlNhsLbNzLGQXTPSGUrP");
+            NativeFieldInfoPtr_xuEqFOsehiRavyALxlGGzCCzqoA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "xuEqFOsehiRavyALxlGGzCCzqoA");
+            NativeFieldInfoPtr_xnwhPiSLJZAWeXtpbVDLHoIbBMl = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "xnwhPiSLJZAWeXtpbVDLHoIbBMl");
+            nativeFieldInfoPtr19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "nativeFieldInfoPtr19");
+            NativeFieldInfoPtr_uJThHFvMnnGWlhGgONRMIioDKZOj = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "uJThHFvMnnGWlhGgONRMIioDKZOj");
+            nativeFieldInfoPtr21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "nativeFieldInfoPtr21");
+            NativeFieldInfoPtr_OZweyeiUbnDOuxpLuoupDMKOgVli = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "OZweyeiUbnDOuxpLuoupDMKOgVli");
+            NativeFieldInfoPtr_DvJhuGjaHKRdHunWyrEKRNDBrab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "DvJhuGjaHKRdHunWyrEKRNDBrab");
+            nativeFieldInfoPtr24 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "nativeFieldInfoPtr24");
+            NativeFieldInfoPtr_sHeRoiRHkuXpbNwEMmzznSiAEVf = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "sHeRoiRHkuXpbNwEMmzznSiAEVf");
+            NativeFieldInfoPtr_OHFiyNAurvAHndtKvlMxUsQwcRc = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "OHFiyNAurvAHndtKvlMxUsQwcRc");
+            NativeFieldInfoPtr_swOzpxtgHdYlzNpDnxeXdFTTYrt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "swOzpxtgHdYlzNpDnxeXdFTTYrt");
+            NativeFieldInfoPtr_lNjuiEzDctUBliWAKQtnwVRUssh = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "lNjuiEzDctUBliWAKQtnwVRUssh");
+            nativeFieldInfoPtr29 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "nativeFieldInfoPtr29");
+            NativeFieldInfoPtr_qCyeROasFnJmaEJMACZydOijuQgZ = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "qCyeROasFnJmaEJMACZydOijuQgZ");
+            NativeMethodInfoPtr_get_rewiredId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "get_rewiredId", "Int32");
+            NativeMethodInfoPtr_set_rewiredId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "set_rewiredId", "Void_Int32");
+            NativeMethodInfoPtr_get_inputManagerId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "get_inputManagerId", "Int32");
+            NativeMethodInfoPtr_set_inputManagerId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "set_inputManagerId", "Void_Int32");
+            NativeMethodInfoPtr_get_name_Public_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "get_name", "String");
+            NativeMethodInfoPtr_get_systemId_Public_Virtual_Final_New_get_Nullable_1_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "get_systemId", "Nullable_1_Int64");
+            NativeMethodInfoPtr_get_unityId_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "get_unityId", "Int32");
+            NativeMethodInfoPtr_get_extension_Public_Virtual_Final_New_get_Extension_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "get_extension", "Extension");
+            NativeMethodInfoPtr_get_instanceGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "get_instanceGuid", "Guid");
+            NativeMethodInfoPtr_get_persistentGuid_Public_Virtual_Final_New_get_Guid_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "get_persistentGuid", "Guid");
+            NativeMethodInfoPtr_SetVibration_Public_Virtual_Final_New_Void_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "SetVibration", "Void_Single_Int32");
+            NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "StopVibration", "Void");
+            NativeMethodInfoPtr__ctor_Public_Void_BridgedJoystick_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "_ctor", "Void_BridgedJoystick_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager");
+            NativeMethodInfoPtr_WEOaJEBvHWsfDwuxnYgvTkTvLxZ_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "WEOaJEBvHWsfDwuxnYgvTkTvLxZ", "Void");
+            attachControllerPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "attachControllerPtr");
+            NativeMethodInfoPtr_Update_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "Update", "Void");
+            NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "FillData", "Void_ControllerDataUpdater");
+            getControllerIndexPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "getControllerIndexPtr");
+            getHardwareInfoPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "getHardwareInfoPtr");
+            NativeMethodInfoPtr_ToBridgedController_Public_Virtual_Final_New_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "ToBridgedController", "BridgedController");
+            NativeMethodInfoPtr_ToControllerDisconnectedEventArgs_Public_Virtual_Final_New_ControllerDisconnectedEventArgs_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "ToControllerDisconnectedEventArgs", "ControllerDisconnectedEventArgs");
+            NativeMethodInfoPtr_VmiVIlKWEBlLoMJdCnarRONAJqD_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "VmiVIlKWEBlLoMJdCnarRONAJqD", "Boolean");
+            NativeMethodInfoPtr_CQTmbqHFWEknbPpZQtaQsFEAfWh_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "CQTmbqHFWEknbPpZQtaQsFEAfWh", "Void");
+            NativeMethodInfoPtr_RUgKGlELCQBBrmrOvYkKJbAGPIE_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "RUgKGlELCQBBrmrOvYkKJbAGPIE", "Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32");
+            NativeMethodInfoPtr_ipocWZvAxAdXermpojWFHIJHbTFS_Private_Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "ipocWZvAxAdXermpojWFHIJHbTFS", "Void_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32");
+            updateAxisPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "updateAxisPtr");
+            updateButtonPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "updateButtonPtr");
+            NativeMethodInfoPtr_BlNbZUiJZlAsIpeFJrmqKMdIohR_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "BlNbZUiJZlAsIpeFJrmqKMdIohR", "Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32");
+            getDirectInputAxisValuePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "getDirectInputAxisValuePtr");
+            NativeMethodInfoPtr_vGIDntSyHOcwKzWObiWxnUfsrtQ_Private_Boolean_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "vGIDntSyHOcwKzWObiWxnUfsrtQ", "Boolean_Button_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32");
+            getHatButtonValuePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "getHatButtonValuePtr");
+            getAxisDirectionValuePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "getAxisDirectionValuePtr");
+            tryGetCustomButtonValuePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "tryGetCustomButtonValuePtr");
+            tryGetCustomAxisValuePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "tryGetCustomAxisValuePtr");
+            getControlDeviceTypePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "getControlDeviceTypePtr");
+            NativeMethodInfoPtr_QRqHkxHQdTOvmTIyHpJqpqzNcTZi_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "QRqHkxHQdTOvmTIyHpJqpqzNcTZi", "Void");
+            NativeMethodInfoPtr_UvMBqJGTnIKBwBtTdbzqNPjaUYJe_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "UvMBqJGTnIKBwBtTdbzqNPjaUYJe", "String");
+            NativeMethodInfoPtr_xjeVBysddNzJLefqSMyUGbIFKoA_Private_Void_BridgedControllerHWInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "xjeVBysddNzJLefqSMyUGbIFKoA", "Void_BridgedControllerHWInfo");
+            NativeMethodInfoPtr_xjeVBysddNzJLefqSMyUGbIFKoA_Private_Void_BridgedController_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "xjeVBysddNzJLefqSMyUGbIFKoA", "Void_BridgedController");
+            NativeMethodInfoPtr_GSGWoDIqRLoSTVEGPZGnWuXPYcg_Private_Il2CppReferenceArray_1_UnknownControllerHat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "GSGWoDIqRLoSTVEGPZGnWuXPYcg", "Il2CppReferenceArray_1_UnknownControllerHat");
+            disposePtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "disposePtr");
+            NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "Finalize", "Void");
+            disposeWithFlagPtr = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, "disposeWithFlagPtr");
+            NativeMethodInfoPtr_rLdrhGzCsEudhqVRALmAGTDyhaD_Public_Static_Int32_iHSGdmFZhWkJBBLEQPSmDckqrFUw_iHSGdmFZhWkJBBLEQPSmDckqrFUw_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "rLdrhGzCsEudhqVRALmAGTDyhaD", "Int32_iHSGdmFZhWkJBBLEQPSmDckqrFUw_iHSGdmFZhWkJBBLEQPSmDckqrFUw");
+            NativeMethodInfoPtr_MdlbbWPBfliYJpFiRWMnbrISlOH_Public_Static_Int32_iHSGdmFZhWkJBBLEQPSmDckqrFUw_iHSGdmFZhWkJBBLEQPSmDckqrFUw_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedControllerProxy>.NativeClassPtr, false, "MdlbbWPBfliYJpFiRWMnbrISlOH", "Int32_iHSGdmFZhWkJBBLEQPSmDckqrFUw_iHSGdmFZhWkJBBLEQPSmDckqrFUw");
+        }
 
         // Properties
         public virtual unsafe int rewiredId {
@@ -172,7 +254,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
         public unsafe void RefreshState() {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             nint ex = default; nint* args = default;
-            nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.BridgedControllerProxy.refreshStatePtr, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref ex);
+            nint returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlatformInputBridge.BridgedControllerProxy.NativeMethodInfoPtr_WEOaJEBvHWsfDwuxnYgvTkTvLxZ_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref ex);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
         }
         public unsafe void AttachController(PlatformInputBridge.BridgedControllerProxy controller) {

@@ -146,29 +146,29 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		/// Native field and method handles used by the members below. Every call and field access
 		/// depends on them being resolved.
 		/// </summary>
-		private static readonly IntPtr NativeFieldInfoPtr_Field00;
-		private static readonly IntPtr NativeFieldInfoPtr_Field01;
-		private static readonly IntPtr NativeFieldInfoPtr_Field02;
-		private static readonly IntPtr NativeFieldInfoPtr_Field03;
-		private static readonly IntPtr NativeFieldInfoPtr_Field04;
-		private static readonly IntPtr NativeFieldInfoPtr_Field05;
-		private static readonly IntPtr NativeFieldInfoPtr_Field06;
-		private static readonly IntPtr NativeFieldInfoPtr_Field07;
-		private static readonly IntPtr NativeFieldInfoPtr_Field08;
-		private static readonly IntPtr NativeFieldInfoPtr_Field09;
-		private static readonly IntPtr NativeFieldInfoPtr_IsActive;
+		private static readonly IntPtr NativeFieldInfoPtr_Index;
+		private static readonly IntPtr NativeFieldInfoPtr_ButtonLoops;
+		private static readonly IntPtr NativeFieldInfoPtr_EventQueue;
+		private static readonly IntPtr NativeFieldInfoPtr_StateData;
+		private static readonly IntPtr NativeFieldInfoPtr_CurrentState;
+		private static readonly IntPtr NativeFieldInfoPtr_PreviousState;
+		private static readonly IntPtr NativeFieldInfoPtr_LockObject;
+		private static readonly IntPtr NativeFieldInfoPtr_IsEnabled;
+		private static readonly IntPtr NativeFieldInfoPtr_UpdateLoopSetting;
+		private static readonly IntPtr NativeFieldInfoPtr_Field10;
+		private static readonly IntPtr NativeFieldInfoPtr_Field11;
 		private static readonly IntPtr NativeMethodInfoPtr_get_CurrentButtonValues_Public_get_Il2CppStructArray_1_Boolean_0;
 		private static readonly IntPtr NativeMethodInfoPtr_get_joystickState_Public_get_AxisState_0;
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Source_UpdateLoopSetting_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopSetting2_UpdateLoopSetting_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Void_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Void_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Stop_Public_Void_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Attach_Public_Void_BridgedJoystick_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Update_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Clear_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_CopyFrom_Public_Void_BridgedJoystick_0;
 		private static readonly IntPtr NativeMethodInfoPtr_SetValue_Public_Void_Int32_Int32_Int32_Single_0;
-		private static readonly IntPtr NativeMethodInfoPtr_Initialize2_Private_Void_0;
-		private static readonly IntPtr NativeMethodInfoPtr_ReleaseNative_Private_Void_0;
-		private static readonly IntPtr NativeMethodInfoPtr_ProcessInput_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ProcessEvents_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_UpdateButtons_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_UpdateAxes_Private_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0;
@@ -208,7 +208,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var __exception = IntPtr.Zero;
-			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, __this, null, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, __this, null, ref __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 
@@ -224,7 +224,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var __exception = IntPtr.Zero;
-			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, __this, null, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, __this, null, ref __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 
@@ -232,7 +232,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var __exception = IntPtr.Zero;
-			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Void_0, __this, null, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, __this, null, ref __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 
@@ -247,7 +247,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			// The argument array lives on the stack and only has to outlast the invoke call.
 			var __params = stackalloc IntPtr[1];
 			__params[0] = IL2CPP.Il2CppObjectBaseToPtr(other);
-			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Attach_Public_Void_BridgedJoystick_0, __this, (void**) __params, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_BridgedJoystick_0, __this, (void**) __params, ref __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 
@@ -255,7 +255,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var __exception = IntPtr.Zero;
-			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize2_Private_Void_0, __this, null, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessEvents_Private_Void_0, __this, null, ref __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 
@@ -263,7 +263,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var __exception = IntPtr.Zero;
-			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseNative_Private_Void_0, __this, null, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateButtons_Private_Void_0, __this, null, ref __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 
@@ -271,7 +271,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var __exception = IntPtr.Zero;
-			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessInput_Private_Void_0, __this, null, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAxes_Private_Void_0, __this, null, ref __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 

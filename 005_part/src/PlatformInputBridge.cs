@@ -8,25 +8,6 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
     /// Handles to native fields of this class. Being static readonly, they can be assigned only in
     /// a static initializer or static constructor.
     /// </summary>
-    private static readonly nint Field00Ptr;
-    private static readonly nint Field01Ptr;
-    private static readonly nint Field02Ptr;
-    private static readonly nint Field03Ptr;
-    private static readonly nint Field04Ptr;
-    private static readonly nint IsEnabledFieldPtr;
-    private static readonly nint Field06Ptr;
-    private static readonly nint UpdateLoopFieldPtr;
-    private static readonly nint Field08Ptr;
-    private static readonly nint Field09Ptr;
-    private static readonly nint Field10Ptr;
-    private static readonly nint Field11Ptr;
-    private static readonly nint Field12Ptr;
-    private static readonly nint Field13Ptr;
-    private static readonly nint Field14Ptr;
-    private static readonly nint Field15Ptr;
-    private static readonly nint UserDataFieldPtr;
-    private static readonly nint Field17Ptr;
-    private static readonly nint Field18Ptr;
     /// <summary>
     /// Handles to native method infos. Each name spells out visibility, return type and parameter
     /// types, which keeps overloads with the same method name distinct.
@@ -257,12 +238,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
     /// <summary>
     /// Returns null when native code returns no list.
     /// </summary>
-    public unsafe IList<JoystickDeviceInfo> GetDeviceEntries() {
+    public unsafe IList<NativeRecordBase2> GetDeviceEntries() {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;
         nint ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDeviceEntries_Private_IList_1_JoystickDeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
-        return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<IList<JoystickDeviceInfo>>(ret);
+        return ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<IList<NativeRecordBase2>>(ret);
     }
 
     public unsafe void ApplyPendingChanges() {

@@ -153,13 +153,14 @@ public class ButtonInteraction : MonoBehaviour
         {
             get
             {
-                nint value = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__handle_5__2));
-                return value == 0 ? null : Il2CppObjectPool.Get<AsyncOperationHandle<GameObject>>(value);
+                // A value-type field: its data is boxed from the field, not read as an object pointer.
+                nint value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__handle_5__2);
+                return new AsyncOperationHandle<GameObject>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncOperationHandle<GameObject>>.NativeClassPtr, value));
             }
             set
             {
                 nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__handle_5__2), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_field_set_value(instance, NativeFieldInfoPtr__handle_5__2, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
             }
         }
 

@@ -13,6 +13,7 @@ namespace Unity.Services.Core.Threading.Internal
         public UnityThreadUtilsInternal(System.IntPtr pointer) : base(pointer)
         {
         }
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
         static UnityThreadUtilsInternal()
         {
             Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Unity.Services.Core.Threading.Internal.UnityThreadUtilsInternal>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.Services.Core.Threading.dll", "Unity.Services.Core.Threading.Internal", nameof(UnityThreadUtilsInternal));

@@ -11,6 +11,14 @@ public static partial class PolyfillExtensions
 {
 	public sealed partial class _WaitAsync_d__77 : ValueType
 	{
+		private static readonly nint NativeFieldInfoPtr___u__1;
+
+		private static readonly nint NativeFieldInfoPtr__cancellationSource_5__2;
+
+		private static readonly nint NativeFieldInfoPtr_target;
+
+		private static readonly nint NativeFieldInfoPtr_timeout;
+
 		public unsafe Task target
 		{
 			get
@@ -61,6 +69,16 @@ public static partial class PolyfillExtensions
 				IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
 				return (TaskAwaiter)new TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter>.NativeClassPtr, (IntPtr)(void*)intPtr));
 			}
+		}
+		static _WaitAsync_d__77()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PolyfillExtensions._WaitAsync_d__77>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "", "PolyfillExtensions"), "<WaitAsync>d__77");
+			nint classPtr = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PolyfillExtensions._WaitAsync_d__77>.NativeClassPtr;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>u__1");
+			NativeFieldInfoPtr__cancellationSource_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<cancellationSource>5__2");
+			NativeFieldInfoPtr_target = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "target");
+			NativeFieldInfoPtr_timeout = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "timeout");
 		}
 	}
 
@@ -212,6 +230,22 @@ public static partial class PolyfillExtensions
 				return (TaskAwaiter)new TaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TaskAwaiter>.NativeClassPtr, (IntPtr)(void*)intPtr));
 			}
 		}
+		static _WaitAsync_d__78()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PolyfillExtensions._WaitAsync_d__78>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "", "PolyfillExtensions"), "<WaitAsync>d__78");
+			nint classPtr = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PolyfillExtensions._WaitAsync_d__78>.NativeClassPtr;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>t__builder");
+			NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>u__1");
+			NativeFieldInfoPtr___u__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>u__2");
+			NativeFieldInfoPtr__delayTask_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<delayTask>5__2");
+			NativeFieldInfoPtr_cancellationToken = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "cancellationToken");
+			NativeFieldInfoPtr_task = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "task");
+			NativeFieldInfoPtr_timeout = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "timeout");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "Private_Virtual_Final_New_Void");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetStateMachine", "Private_Virtual_Final_New_Void_IAsyncStateMachine");
+		}
 	}
 
 	[ObfuscatedName("PolyfillExtensions/<WaitAsync>d__80`1")]
@@ -346,6 +380,20 @@ public static partial class PolyfillExtensions
 				IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
+		static _WaitAsync_d__80()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PolyfillExtensions._WaitAsync_d__80<TResult>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericClass(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "", "PolyfillExtensions"), "<WaitAsync>d__80`1"), new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TResult)) });
+			nint classPtr = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PolyfillExtensions._WaitAsync_d__80<TResult>>.NativeClassPtr;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>t__builder");
+			NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>u__1");
+			NativeFieldInfoPtr__cancellationSource_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<cancellationSource>5__2");
+			NativeFieldInfoPtr_task = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "task");
+			NativeFieldInfoPtr_timeout = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "timeout");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "Private_Virtual_Final_New_Void");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetStateMachine", "Private_Virtual_Final_New_Void_IAsyncStateMachine");
+		}
 	}
 
 	[ObfuscatedName("PolyfillExtensions/<WaitAsync>d__81`1")]
@@ -377,6 +425,22 @@ public static partial class PolyfillExtensions
 			IntPtr exc;
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+		static _WaitAsync_d__81()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PolyfillExtensions._WaitAsync_d__81<TResult>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericClass(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "", "PolyfillExtensions"), "<WaitAsync>d__81`1"), new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TResult)) });
+			nint classPtr = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<PolyfillExtensions._WaitAsync_d__81<TResult>>.NativeClassPtr;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>t__builder");
+			NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>u__1");
+			NativeFieldInfoPtr___u__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>u__2");
+			NativeFieldInfoPtr__delayTask_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<delayTask>5__2");
+			NativeFieldInfoPtr_cancellationToken = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "cancellationToken");
+			NativeFieldInfoPtr_task = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "task");
+			NativeFieldInfoPtr_timeout = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "timeout");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "Private_Virtual_Final_New_Void");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetStateMachine", "Private_Virtual_Final_New_Void_IAsyncStateMachine");
 		}
 	}
 }

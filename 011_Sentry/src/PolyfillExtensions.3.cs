@@ -194,51 +194,91 @@ public static partial class PolyfillExtensions
     private sealed class MethodInfoStoreGeneric_MaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0<TSource, TKey>
     {
         internal static nint Pointer;
+        static MethodInfoStoreGeneric_MaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::PolyfillExtensions.NativeMethodInfoPtr_MaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TSource)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TKey)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_MaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0<TSource, TKey>
     {
         internal static nint Pointer;
+        static MethodInfoStoreGeneric_MaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::PolyfillExtensions.NativeMethodInfoPtr_MaxBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TSource)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TKey)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_MinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0<TSource, TKey>
     {
         internal static nint Pointer;
+        static MethodInfoStoreGeneric_MinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::PolyfillExtensions.NativeMethodInfoPtr_MinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TSource)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TKey)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_MinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0<TSource, TKey>
     {
         internal static nint Pointer;
+        static MethodInfoStoreGeneric_MinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::PolyfillExtensions.NativeMethodInfoPtr_MinBy_Public_Static_TSource_IEnumerable_1_TSource_Func_2_TSource_TKey_IComparer_1_TKey_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TSource)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TKey)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_SkipLast_Public_Static_IEnumerable_1_TSource_IEnumerable_1_TSource_Int32_0<TSource>
     {
         internal static nint Pointer;
+        static MethodInfoStoreGeneric_SkipLast_Public_Static_IEnumerable_1_TSource_IEnumerable_1_TSource_Int32_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::PolyfillExtensions.NativeMethodInfoPtr_SkipLast_Public_Static_IEnumerable_1_TSource_IEnumerable_1_TSource_Int32_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TSource)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_GetValueOrDefault_Public_Static_TValue_IReadOnlyDictionary_2_TKey_TValue_TKey_0<TKey, TValue>
     {
         internal static nint Pointer;
+        static MethodInfoStoreGeneric_GetValueOrDefault_Public_Static_TValue_IReadOnlyDictionary_2_TKey_TValue_TKey_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::PolyfillExtensions.NativeMethodInfoPtr_GetValueOrDefault_Public_Static_TValue_IReadOnlyDictionary_2_TKey_TValue_TKey_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TKey)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TValue)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_GetValueOrDefault_Public_Static_TValue_IReadOnlyDictionary_2_TKey_TValue_TKey_TValue_0<TKey, TValue>
     {
         internal static nint Pointer;
+        static MethodInfoStoreGeneric_GetValueOrDefault_Public_Static_TValue_IReadOnlyDictionary_2_TKey_TValue_TKey_TValue_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::PolyfillExtensions.NativeMethodInfoPtr_GetValueOrDefault_Public_Static_TValue_IReadOnlyDictionary_2_TKey_TValue_TKey_TValue_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TKey)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TValue)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_Deconstruct_Public_Static_Void_KeyValuePair_2_TKey_TValue_byref_TKey_byref_TValue_0<TKey, TValue>
     {
         internal static nint Pointer;
+        static MethodInfoStoreGeneric_Deconstruct_Public_Static_Void_KeyValuePair_2_TKey_TValue_byref_TKey_byref_TValue_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::PolyfillExtensions.NativeMethodInfoPtr_Deconstruct_Public_Static_Void_KeyValuePair_2_TKey_TValue_byref_TKey_byref_TValue_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TKey)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TValue)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_Contains_Public_Static_Boolean_ReadOnlySpan_1_T_T_0<T>
     {
         internal static nint Pointer;
+        static MethodInfoStoreGeneric_Contains_Public_Static_Boolean_ReadOnlySpan_1_T_T_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::PolyfillExtensions.NativeMethodInfoPtr_Contains_Public_Static_Boolean_ReadOnlySpan_1_T_T_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(T)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_Contains_Public_Static_Boolean_Span_1_T_T_0<T>
     {
         internal static nint Pointer;
+        static MethodInfoStoreGeneric_Contains_Public_Static_Boolean_Span_1_T_T_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::PolyfillExtensions.NativeMethodInfoPtr_Contains_Public_Static_Boolean_Span_1_T_T_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(T)) });
+        }
     }
 
     /// <summary>
@@ -248,15 +288,27 @@ public static partial class PolyfillExtensions
     private sealed class MethodInfoStoreGeneric_WaitAsync_Public_Static_Task_1_TResult_Task_1_TResult_CancellationToken_0<TResult>
     {
         internal static nint Pointer;
+        static MethodInfoStoreGeneric_WaitAsync_Public_Static_Task_1_TResult_Task_1_TResult_CancellationToken_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::PolyfillExtensions.NativeMethodInfoPtr_WaitAsync_Public_Static_Task_1_TResult_Task_1_TResult_CancellationToken_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TResult)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_WaitAsync_Public_Static_Task_1_TResult_Task_1_TResult_TimeSpan_0<TResult>
     {
         internal static nint Pointer;
+        static MethodInfoStoreGeneric_WaitAsync_Public_Static_Task_1_TResult_Task_1_TResult_TimeSpan_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::PolyfillExtensions.NativeMethodInfoPtr_WaitAsync_Public_Static_Task_1_TResult_Task_1_TResult_TimeSpan_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TResult)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_WaitAsync_Public_Static_Task_1_TResult_Task_1_TResult_TimeSpan_CancellationToken_0<TResult>
     {
         internal static nint Pointer;
+        static MethodInfoStoreGeneric_WaitAsync_Public_Static_Task_1_TResult_Task_1_TResult_TimeSpan_CancellationToken_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::PolyfillExtensions.NativeMethodInfoPtr_WaitAsync_Public_Static_Task_1_TResult_Task_1_TResult_TimeSpan_CancellationToken_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TResult)) });
+        }
     }
 }

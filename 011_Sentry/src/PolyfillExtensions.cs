@@ -42,7 +42,7 @@ public static unsafe partial class PolyfillExtensions
         IntPtr* intPtr = stackalloc IntPtr[3];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)httpClient);
         *(intPtr + 1) = IL2CPP.ManagedStringToIl2Cpp(requestUri);
-        *(intPtr + 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        *(intPtr + 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStreamAsync_Public_Static_Task_1_Stream_HttpClient_String_CancellationToken_0, IntPtr.Zero, (void**)intPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr value = intPtr2;
@@ -63,7 +63,7 @@ public static unsafe partial class PolyfillExtensions
         IntPtr* intPtr = stackalloc IntPtr[3];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)httpClient);
         *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)requestUri);
-        *(intPtr + 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        *(intPtr + 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStreamAsync_Public_Static_Task_1_Stream_HttpClient_Uri_CancellationToken_0, IntPtr.Zero, (void**)intPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr value = intPtr2;
@@ -84,7 +84,7 @@ public static unsafe partial class PolyfillExtensions
         IntPtr* intPtr = stackalloc IntPtr[3];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)httpClient);
         *(intPtr + 1) = IL2CPP.ManagedStringToIl2Cpp(requestUri);
-        *(intPtr + 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        *(intPtr + 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetByteArrayAsync_Public_Static_Task_1_Il2CppStructArray_1_Byte_HttpClient_String_CancellationToken_0, IntPtr.Zero, (void**)intPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr value = intPtr2;
@@ -105,7 +105,7 @@ public static unsafe partial class PolyfillExtensions
         IntPtr* intPtr = stackalloc IntPtr[3];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)httpClient);
         *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)requestUri);
-        *(intPtr + 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        *(intPtr + 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetByteArrayAsync_Public_Static_Task_1_Il2CppStructArray_1_Byte_HttpClient_Uri_CancellationToken_0, IntPtr.Zero, (void**)intPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr value = intPtr2;
@@ -126,7 +126,7 @@ public static unsafe partial class PolyfillExtensions
         IntPtr* intPtr = stackalloc IntPtr[3];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)httpClient);
         *(intPtr + 1) = IL2CPP.ManagedStringToIl2Cpp(requestUri);
-        *(intPtr + 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        *(intPtr + 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStringAsync_Public_Static_Task_1_String_HttpClient_String_CancellationToken_0, IntPtr.Zero, (void**)intPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr value = intPtr2;
@@ -147,7 +147,7 @@ public static unsafe partial class PolyfillExtensions
         IntPtr* intPtr = stackalloc IntPtr[3];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)httpClient);
         *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)requestUri);
-        *(intPtr + 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        *(intPtr + 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStringAsync_Public_Static_Task_1_String_HttpClient_Uri_CancellationToken_0, IntPtr.Zero, (void**)intPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr value = intPtr2;
@@ -167,7 +167,7 @@ public static unsafe partial class PolyfillExtensions
     {
         IntPtr* intPtr = stackalloc IntPtr[2];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)httpContent);
-        *(intPtr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        *(intPtr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAsStreamAsync_Public_Static_Task_1_Stream_HttpContent_CancellationToken_0, IntPtr.Zero, (void**)intPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr value = intPtr2;
@@ -187,7 +187,7 @@ public static unsafe partial class PolyfillExtensions
     {
         IntPtr* intPtr = stackalloc IntPtr[2];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)httpContent);
-        *(intPtr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        *(intPtr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAsByteArrayAsync_Public_Static_Task_1_Il2CppStructArray_1_Byte_HttpContent_CancellationToken_0, IntPtr.Zero, (void**)intPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr value = intPtr2;
@@ -207,7 +207,7 @@ public static unsafe partial class PolyfillExtensions
     {
         IntPtr* intPtr = stackalloc IntPtr[2];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)httpContent);
-        *(intPtr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        *(intPtr + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAsStringAsync_Public_Static_Task_1_String_HttpContent_CancellationToken_0, IntPtr.Zero, (void**)intPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr value = intPtr2;
@@ -310,7 +310,7 @@ public static unsafe partial class PolyfillExtensions
         IntPtr* intPtr = stackalloc IntPtr[3];
         *intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)target);
         *(intPtr + 1) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)buffer);
-        *(intPtr + 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        *(intPtr + 2) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
         IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAsync_Public_Static_ValueTask_1_Int32_Stream_Memory_1_Byte_CancellationToken_0, IntPtr.Zero, (void**)intPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return new Il2CppSystem.Threading.Tasks.ValueTask<int>(intPtr2);

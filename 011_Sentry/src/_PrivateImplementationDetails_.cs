@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime;
 [ObfuscatedName("<PrivateImplementationDetails>")]
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 32)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=32")]
     public struct ValueTypeNPrivateSealedUnique
     {

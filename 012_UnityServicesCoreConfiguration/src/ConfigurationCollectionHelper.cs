@@ -16,6 +16,17 @@ namespace Unity.Services.Core.Configuration
         private static readonly nint NativeMethodInfoPtr_FillWith_Public_Static_Void_IDictionary_2_String_ConfigurationEntry_InitializationOptions_0;
         private static readonly nint NativeMethodInfoPtr_SetOrCreateEntry_Private_Static_Void_IDictionary_2_String_ConfigurationEntry_String_ConfigurationEntry_0;
 
+        static ConfigurationCollectionHelper()
+        {
+            // A static class names no class pointer store, so the class is resolved here and the
+            // methods, which have no known tokens, by name and signature.
+            nint nativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Services.Core.Configuration.dll", "Unity.Services.Core.Configuration", "ConfigurationCollectionHelper");
+            IL2CPP.il2cpp_runtime_class_init(nativeClassPtr);
+            NativeMethodInfoPtr_FillWith_Public_Static_Void_IDictionary_2_String_ConfigurationEntry_SerializableProjectConfiguration_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FillWith", "System.Void", "System.Collections.Generic.IDictionary<System.String,Unity.Services.Core.Configuration.ConfigurationEntry>", "Unity.Services.Core.Configuration.SerializableProjectConfiguration");
+            NativeMethodInfoPtr_FillWith_Public_Static_Void_IDictionary_2_String_ConfigurationEntry_InitializationOptions_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FillWith", "System.Void", "System.Collections.Generic.IDictionary<System.String,Unity.Services.Core.Configuration.ConfigurationEntry>", "Unity.Services.Core.InitializationOptions");
+            NativeMethodInfoPtr_SetOrCreateEntry_Private_Static_Void_IDictionary_2_String_ConfigurationEntry_String_ConfigurationEntry_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetOrCreateEntry", "System.Void", "System.Collections.Generic.IDictionary<System.String,Unity.Services.Core.Configuration.ConfigurationEntry>", "System.String", "Unity.Services.Core.Configuration.ConfigurationEntry");
+        }
+
         public unsafe static void FillWith(this IDictionary<string, ConfigurationEntry> self, SerializableProjectConfiguration config)
         {
             nint exception = default;

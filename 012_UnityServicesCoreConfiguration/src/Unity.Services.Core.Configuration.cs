@@ -140,14 +140,14 @@ namespace Unity.Services.Core.Configuration
 				get
 				{
 					IntPtr intPtr = (IntPtr)unchecked((void*)(checked(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder))));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-					Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<SerializableProjectConfiguration> result = ((intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<SerializableProjectConfiguration>>(intPtr2));
+					// A value-type field: its data is boxed from the field, not read as an object pointer.
+					Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<SerializableProjectConfiguration> result = new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<SerializableProjectConfiguration>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<SerializableProjectConfiguration>>.NativeClassPtr, intPtr));
 					return result;
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_set_value(intPtr, NativeFieldInfoPtr___t__builder, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 				}
 			}
 
@@ -172,14 +172,14 @@ namespace Unity.Services.Core.Configuration
 				get
 				{
 					IntPtr intPtr = (IntPtr)unchecked((void*)(checked(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1))));
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-					Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<string> result = ((intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<string>>(intPtr2));
+					// A value-type field: its data is boxed from the field, not read as an object pointer.
+					Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<string> result = new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<string>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<string>>.NativeClassPtr, intPtr));
 					return result;
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_set_value(intPtr, NativeFieldInfoPtr___u__1, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
 				}
 			}
 		}

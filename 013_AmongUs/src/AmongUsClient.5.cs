@@ -15,6 +15,17 @@ public partial class AmongUsClient : InnerNet.InnerNetClient
     // (mapped to Il2CppInterop's AmongUsClient._CoFindGame_d__3)
     public sealed partial class _CoFindGame_d__3 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___1__state;
+        private static readonly nint NativeFieldInfoPtr___2__current;
+        private static readonly nint NativeFieldInfoPtr___4__this;
+        private static readonly nint NativeFieldInfoPtr___8__1;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
         static _CoFindGame_d__3()
         {
             nint classPointer = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AmongUsClient>.NativeClassPtr, "<CoFindGame>d__3");
@@ -109,6 +120,20 @@ public partial class AmongUsClient : InnerNet.InnerNetClient
                 nint thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.FieldWriteWbarrierStub(thisPointer, thisPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___8__1), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
+        }
+    }
+
+    // Proxy of the native closure class AmongUsClient.<>c__DisplayClass3_0 (held by CoFindGame's state machine).
+    public sealed class __c__DisplayClass3_0 : Il2CppSystem.Object
+    {
+        static __c__DisplayClass3_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AmongUsClient>.NativeClassPtr, "<>c__DisplayClass3_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass3_0>.NativeClassPtr);
+        }
+
+        public __c__DisplayClass3_0(nint pointer) : base(pointer)
+        {
         }
     }
 

@@ -5,6 +5,15 @@ public partial class AmongUsClient : InnerNetClient
 {
     public sealed unsafe partial class _CoEndGame_d__39 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___1__state;
+        private static readonly nint NativeFieldInfoPtr___2__current;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
         public _CoEndGame_d__39(nint pointer) : base(pointer) { }
         public int __1__state
         {

@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using InnerNet;
 
-public class AmongUsClient : InnerNetClient
+public partial class AmongUsClient : InnerNetClient
 {
     public unsafe Il2CppSystem.Collections.IEnumerator CoCreateOnlineGame()
     {

@@ -28,7 +28,7 @@ public class BanButton : MonoBehaviour
 
         this.numVotes = newNum;
         gameObject.SetActive(true);
-        GameData.PlayerInfo playerById = GameData.Instance.GetPlayerById((byte)TargetClientId);
+        NetworkedPlayerInfo playerById = GameData.Instance.GetPlayerById((byte)TargetClientId);
         AmongUsClient.Instance.GetClient(this.TargetClientId);
         _end = Time.time + 2f;
         _timer = Time.time;

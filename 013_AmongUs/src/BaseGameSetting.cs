@@ -8,6 +8,9 @@ public class MapSelectionGameSetting : BaseGameSetting
     /// Display names of the selectable maps, one per choice.
     /// </summary>
     public StringNames[] Values;
+
+    // The base proxy has only the (IntPtr) constructor; wrappers of native objects come through it.
+    public MapSelectionGameSetting(System.IntPtr ptr) : base(ptr) { }
 }
 
 public class PlayerSelectionGameSetting : BaseGameSetting
@@ -16,4 +19,6 @@ public class PlayerSelectionGameSetting : BaseGameSetting
     /// Integer option that holds the player count.
     /// </summary>
     public Int32OptionNames OptionName;
+
+    public PlayerSelectionGameSetting(System.IntPtr ptr) : base(ptr) { }
 }

@@ -7,6 +7,15 @@ using Il2CppInterop.Runtime.InteropTypes;
 public static class CooldownHelpers
 {
     private static readonly IntPtr NativeMethodInfoPtr_SetCooldownNormalizedUvs_Public_Static_Void_SpriteRenderer_0;
+
+    // No token is known: the static class and its method are resolved by name.
+    static CooldownHelpers()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "CooldownHelpers");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_SetCooldownNormalizedUvs_Public_Static_Void_SpriteRenderer_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SetCooldownNormalizedUvs", "System.Void", "UnityEngine.SpriteRenderer");
+    }
+
     public static unsafe void SetCooldownNormalizedUvs(this UnityEngine.SpriteRenderer myRend)
     {
         IntPtr exception;

@@ -34,7 +34,7 @@ public class CrossFadeImages : MonoBehaviour
             a = 1f;
             a2 = 0f;
         }
-        this.Image1.color = this.Image1.color.Alpha(a);
-        this.Image2.color = this.Image2.color.Alpha(a2);
+        this.Image1.color = this.Image1.color.SetAlpha(a);
+        this.Image2.color = this.Image2.color.SetAlpha(a2);
     }
 }

@@ -21,4 +21,9 @@ public class CrystalBehaviour : UiElement
     public static readonly float FloatSpeed;
 
     public float PieceIndex;
+
+    // The base proxy has only the (IntPtr) constructor; wrappers of native objects come through it.
+    public CrystalBehaviour(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }

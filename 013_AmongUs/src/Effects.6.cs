@@ -8,6 +8,34 @@ public abstract partial class Effects : Il2CppSystem.Object
 {
 	public sealed partial class _Rotate2D_d__14 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr_target;
+
+		private static readonly IntPtr NativeFieldInfoPtr_duration;
+
+		private static readonly IntPtr NativeFieldInfoPtr_source;
+
+		private static readonly IntPtr NativeFieldInfoPtr_dest;
+
+		private static readonly IntPtr NativeFieldInfoPtr__temp_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr__time_5__3;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		static _Rotate2D_d__14()
 		{
 			Il2CppClassPointerStore<Effects._Rotate2D_d__14>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Effects>.NativeClassPtr, "<Rotate2D>d__14");

@@ -8,6 +8,28 @@ public abstract partial class Effects : Il2CppSystem.Object
 {
 	public sealed partial class _Bloop_d__23 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_duration;
+
+		private static readonly IntPtr NativeFieldInfoPtr_finalSize;
+
+		private static readonly IntPtr NativeFieldInfoPtr_target;
+
+		private static readonly IntPtr NativeFieldInfoPtr__t_5__2;
+
+		static _Bloop_d__23()
+		{
+			Il2CppClassPointerStore<Effects._Bloop_d__23>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Effects>.NativeClassPtr, "<Bloop>d__23");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Effects._Bloop_d__23>.NativeClassPtr);
+			NativeFieldInfoPtr_duration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Effects._Bloop_d__23>.NativeClassPtr, "duration");
+			NativeFieldInfoPtr_finalSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Effects._Bloop_d__23>.NativeClassPtr, "finalSize");
+			NativeFieldInfoPtr_target = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Effects._Bloop_d__23>.NativeClassPtr, "target");
+			NativeFieldInfoPtr__t_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Effects._Bloop_d__23>.NativeClassPtr, "<t>5__2");
+		}
+
+		public _Bloop_d__23(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public unsafe float duration
 		{
 			get

@@ -10,7 +10,7 @@ using Vector3 = UnityEngine.Vector3;
 using Object = System.Object;
 using Array = System.Array;
 
-public abstract class Effects
+public abstract partial class Effects
 {
     // This allows us to prevent things from stacking multiple times
     public static HashSet<Transform> activeShakes = new();

@@ -5,8 +5,19 @@ using UnityEngine;
 using Random = UnityEngine.Random;
 
 [Serializable]
-public class FloatRange
+public class FloatRange : Il2CppSystem.Object
 {
+	// Native fields hold FloatRange objects, so the managed class is joined to the native class FloatRange.
+	static FloatRange() => Il2CppInterop.Runtime.Il2CppClassPointerStore<FloatRange>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "FloatRange");
+
+	public FloatRange(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public FloatRange() : base()
+	{
+	}
+
 	public float min;
 
 	public float max;

@@ -13,4 +13,13 @@ public class MapFilterButton : MonoBehaviour
     public SpriteRenderer ButtonOutline;
 
     public SpriteRenderer ButtonImage;
+
+    // Proxies read this component out of native fields, which wraps a pointer.
+    public MapFilterButton(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
+    public MapFilterButton()
+    {
+    }
 }

@@ -6,8 +6,6 @@ using Object = UnityEngine.Object;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using System.Runtime.CompilerServices;
-using UnityEngine.PlayerLoop;
-using static UnityEngine.Physics2DExtensions;
 
 public class NamePlateViewData : ScriptableObject
 {

@@ -15,4 +15,9 @@ public class PbExileController : ExileController
     public AnimationClip Sploosh;
 
     public IEnumerator finalSinkCoroutine;
+
+    // The base proxy has only the pointer constructor; the engine builds this component through it.
+    public PbExileController(System.IntPtr pointer) : base(pointer)
+    {
+    }
 }

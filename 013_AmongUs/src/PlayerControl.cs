@@ -4,6 +4,19 @@ using Il2CppInterop.Runtime;
 using InnerNet;
 using Rewired;
 using UnityEngine;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using TMPro;
+using Il2CppInterop;
+using Il2CppInterop.Common;
+using System.Diagnostics.CodeAnalysis;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Fields;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Common.Attributes;
 
 // Token: 0x02000404 RID: 1028
 public partial class PlayerControl : InnerNet.InnerNetObject
@@ -761,4 +774,1533 @@ public partial class PlayerControl : InnerNet.InnerNetObject
     private static readonly nint NativeMethodInfoPtr__CoSetName_b__159_0_Private_Void_0;
 
     private static readonly nint NativeMethodInfoPtr__RawSetPet_b__218_0_Private_Void_0;
+
+    // No piece resolved these pointers: the class is joined here, fields by name, methods by the
+    // body's token where one is given and otherwise by name and signature.
+    static PlayerControl()
+    {
+        Il2CppClassPointerStore<PlayerControl>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "PlayerControl");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr);
+        NativeFieldInfoPtr_LastStartCounter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "LastStartCounter");
+        NativeFieldInfoPtr_MAX_NETOBJECT_INIT_ATTEMPTS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "MAX_NETOBJECT_INIT_ATTEMPTS");
+        NativeFieldInfoPtr_NETOBJECT_INIT_ATTEMPT_WAIT_SECONDS = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "NETOBJECT_INIT_ATTEMPT_WAIT_SECONDS");
+        NativeFieldInfoPtr_PlayerId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "PlayerId");
+        NativeFieldInfoPtr_FriendCode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "FriendCode");
+        NativeFieldInfoPtr_Puid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "Puid");
+        NativeFieldInfoPtr_MaxReportDistance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "MaxReportDistance");
+        NativeFieldInfoPtr_moveable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "moveable");
+        NativeFieldInfoPtr_cosmetics = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "cosmetics");
+        NativeFieldInfoPtr_ForceKillTimerContinue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "ForceKillTimerContinue");
+        NativeFieldInfoPtr__CurrentOutfitType_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "<CurrentOutfitType>k__BackingField");
+        NativeFieldInfoPtr_inVent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "inVent");
+        NativeFieldInfoPtr_walkingToVent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "walkingToVent");
+        NativeFieldInfoPtr_petting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "petting");
+        NativeFieldInfoPtr_inMovingPlat = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "inMovingPlat");
+        NativeFieldInfoPtr_onLadder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "onLadder");
+        NativeFieldInfoPtr_protectedByGuardianThisRound = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "protectedByGuardianThisRound");
+        NativeFieldInfoPtr_shapeshifting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "shapeshifting");
+        NativeFieldInfoPtr_waitingForShapeshiftResponse = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "waitingForShapeshiftResponse");
+        NativeFieldInfoPtr_isKilling = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "isKilling");
+        NativeFieldInfoPtr_invisibilityAlpha = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "invisibilityAlpha");
+        NativeFieldInfoPtr_OFFSET_ANIM_CHARGE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "OFFSET_ANIM_CHARGE");
+        NativeFieldInfoPtr_LocalPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "LocalPlayer");
+        NativeFieldInfoPtr_CachedPlayerData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "CachedPlayerData");
+        NativeFieldInfoPtr_protectedByGuardianId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "protectedByGuardianId");
+        NativeFieldInfoPtr_flashlightAngle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "flashlightAngle");
+        NativeFieldInfoPtr_shapeshiftTargetPlayerId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "shapeshiftTargetPlayerId");
+        NativeFieldInfoPtr_shouldAppearInvisible = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "shouldAppearInvisible");
+        NativeFieldInfoPtr_isTrackingPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "isTrackingPlayer");
+        NativeFieldInfoPtr_trackedPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "trackedPlayer");
+        NativeFieldInfoPtr_trackedPlayerColorID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "trackedPlayerColorID");
+        NativeFieldInfoPtr_FootSteps = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "FootSteps");
+        NativeFieldInfoPtr_KillSfx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "KillSfx");
+        NativeFieldInfoPtr_KillAnimations = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "KillAnimations");
+        NativeFieldInfoPtr_killTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "killTimer");
+        NativeFieldInfoPtr_RemainingEmergencies = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "RemainingEmergencies");
+        NativeFieldInfoPtr_LightPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "LightPrefab");
+        NativeFieldInfoPtr_lightSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "lightSource");
+        NativeFieldInfoPtr_Collider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "Collider");
+        NativeFieldInfoPtr_MyPhysics = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "MyPhysics");
+        NativeFieldInfoPtr_NetTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "NetTransform");
+        NativeFieldInfoPtr_clickKillCollider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "clickKillCollider");
+        NativeFieldInfoPtr_defaultCosmeticsScale = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "defaultCosmeticsScale");
+        NativeFieldInfoPtr_myTasks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "myTasks");
+        NativeFieldInfoPtr_currentRoleAnimations = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "currentRoleAnimations");
+        NativeFieldInfoPtr_TargetFlashlight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "TargetFlashlight");
+        NativeFieldInfoPtr_isDummy = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "isDummy");
+        NativeFieldInfoPtr_notRealPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "notRealPlayer");
+        NativeFieldInfoPtr_logger = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "logger");
+        NativeFieldInfoPtr_visibilityItems = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "visibilityItems");
+        NativeFieldInfoPtr_hitBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "hitBuffer");
+        NativeFieldInfoPtr_closest = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "closest");
+        NativeFieldInfoPtr_isNew = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "isNew");
+        NativeFieldInfoPtr_rigidbody2D = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "rigidbody2D");
+        NativeFieldInfoPtr_AllPlayerControls = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "AllPlayerControls");
+        NativeFieldInfoPtr_cache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "cache");
+        NativeFieldInfoPtr_itemsInRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "itemsInRange");
+        NativeFieldInfoPtr_newItemsInRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "newItemsInRange");
+        NativeFieldInfoPtr_scannerCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "scannerCount");
+        NativeFieldInfoPtr_roleAssigned = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "roleAssigned");
+        NativeMethodInfoPtr_RpcSetScanner_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcSetScanner", "System.Void", "System.Boolean");
+        NativeMethodInfoPtr_RpcUsePlatform_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, 100676123);
+        NativeMethodInfoPtr_CmdCheckUseZipline_Public_Void_PlayerControl_ZiplineBehaviour_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CmdCheckUseZipline", "System.Void", "PlayerControl", "ZiplineBehaviour", "System.Boolean");
+        NativeMethodInfoPtr_CmdCheckSporeTrigger_Public_Void_Mushroom_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, 100676248);
+        NativeMethodInfoPtr_RpcPlayAnimation_Public_Void_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcPlayAnimation", "System.Void", "System.Byte");
+        NativeMethodInfoPtr_RpcSetStartCounter_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcSetStartCounter", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_RpcCompleteTask_Public_Void_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcCompleteTask", "System.Void", "System.UInt32");
+        NativeMethodInfoPtr_RpcSetRole_Public_Void_RoleTypes_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcSetRole", "System.Void", "RoleTypes", "System.Boolean");
+        NativeMethodInfoPtr_CmdCheckName_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, 100676254);
+        NativeMethodInfoPtr_RpcSetLevel_Public_Void_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcSetLevel", "System.Void", "System.UInt32");
+        NativeMethodInfoPtr_RpcSetVisor_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, 100676265);
+        NativeMethodInfoPtr_RpcSetNamePlate_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, 100676268);
+        NativeMethodInfoPtr_RpcSetSkin_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, 100676270);
+        NativeMethodInfoPtr_RpcSetHat_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, 100676272);
+        NativeMethodInfoPtr_RpcSetPet_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, 100676274);
+        NativeMethodInfoPtr_RpcSetName_Public_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, 100676276);
+        NativeMethodInfoPtr_CmdCheckColor_Public_Void_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CmdCheckColor", "System.Void", "System.Byte");
+        NativeMethodInfoPtr_RpcSetColor_Public_Void_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcSetColor", "System.Void", "System.Byte");
+        NativeMethodInfoPtr_RpcSendChat_Public_Boolean_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, 100676280);
+        NativeMethodInfoPtr_RpcSendQuickChat_Public_Boolean_QuickChatPhraseBuilderResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcSendQuickChat", "System.Boolean", "QuickChatPhraseBuilderResult");
+        NativeMethodInfoPtr_RpcSendChatNote_Public_Void_Byte_ChatNoteTypes_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcSendChatNote", "System.Void", "System.Byte", "ChatNoteTypes");
+        NativeMethodInfoPtr_CmdReportDeadBody_Public_Void_NetworkedPlayerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CmdReportDeadBody", "System.Void", "NetworkedPlayerInfo");
+        NativeMethodInfoPtr_RpcStartMeeting_Public_Void_NetworkedPlayerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcStartMeeting", "System.Void", "NetworkedPlayerInfo");
+        NativeMethodInfoPtr_CmdCheckMurder_Public_Void_PlayerControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CmdCheckMurder", "System.Void", "PlayerControl");
+        NativeMethodInfoPtr_CmdCheckProtect_Public_Void_PlayerControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CmdCheckProtect", "System.Void", "PlayerControl");
+        NativeMethodInfoPtr_RpcMurderPlayer_Public_Void_PlayerControl_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcMurderPlayer", "System.Void", "PlayerControl", "System.Boolean");
+        NativeMethodInfoPtr_RpcUseZipline_Public_Void_PlayerControl_ZiplineBehaviour_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcUseZipline", "System.Void", "PlayerControl", "ZiplineBehaviour", "System.Boolean");
+        NativeMethodInfoPtr_RpcTriggerSpores_Public_Void_Mushroom_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcTriggerSpores", "System.Void", "Mushroom");
+        NativeMethodInfoPtr_RpcProtectPlayer_Public_Void_PlayerControl_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcProtectPlayer", "System.Void", "PlayerControl", "System.Int32");
+        NativeMethodInfoPtr_RpcShapeshift_Public_Void_PlayerControl_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcShapeshift", "System.Void", "PlayerControl", "System.Boolean");
+        NativeMethodInfoPtr_CmdCheckVanish_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CmdCheckVanish", "System.Void", "System.Single");
+        NativeMethodInfoPtr_CmdCheckAppear_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CmdCheckAppear", "System.Void", "System.Boolean");
+        NativeMethodInfoPtr_CmdCheckShapeshift_Public_Void_PlayerControl_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CmdCheckShapeshift", "System.Void", "PlayerControl", "System.Boolean");
+        NativeMethodInfoPtr_RpcRejectShapeshift_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcRejectShapeshift", "System.Void");
+        NativeMethodInfoPtr_RpcSyncSettings_Public_Void_Il2CppStructArray_1_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcSyncSettings", "System.Void", "Il2CppStructArray`1[System.Byte]");
+        NativeMethodInfoPtr_Serialize_Public_Virtual_Boolean_MessageWriter_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "Serialize", "System.Boolean", "MessageWriter", "System.Boolean");
+        NativeMethodInfoPtr_Deserialize_Public_Virtual_Void_MessageReader_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "Deserialize", "System.Void", "MessageReader", "System.Boolean");
+        NativeMethodInfoPtr_HandleRpc_Public_Virtual_Void_Byte_MessageReader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "HandleRpc", "System.Void", "System.Byte", "MessageReader");
+        NativeMethodInfoPtr_get_CanMove_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "get_CanMove", "System.Boolean");
+        NativeMethodInfoPtr_get_IsKillTimerEnabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "get_IsKillTimerEnabled", "System.Boolean");
+        NativeMethodInfoPtr_get_CurrentOutfit_Public_get_PlayerOutfit_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "get_CurrentOutfit", "PlayerOutfit");
+        NativeMethodInfoPtr_get_CurrentOutfitType_Public_get_PlayerOutfitType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "get_CurrentOutfitType", "PlayerOutfitType");
+        NativeMethodInfoPtr_set_CurrentOutfitType_Private_set_Void_PlayerOutfitType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "set_CurrentOutfitType", "System.Void", "PlayerOutfitType");
+        NativeMethodInfoPtr_get_CalculatedAlpha_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "get_CalculatedAlpha", "System.Single");
+        NativeMethodInfoPtr_get_FlashlightAngle_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "get_FlashlightAngle", "System.Single");
+        NativeMethodInfoPtr_set_FlashlightAngle_Public_set_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "set_FlashlightAngle", "System.Void", "System.Single");
+        NativeMethodInfoPtr_get_PhantomFadeActive_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "get_PhantomFadeActive", "System.Boolean");
+        NativeMethodInfoPtr_get_Data_Public_get_NetworkedPlayerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "get_Data", "NetworkedPlayerInfo");
+        NativeMethodInfoPtr_SetKillTimer_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetKillTimer", "System.Void", "System.Single");
+        NativeMethodInfoPtr_get_Visible_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "get_Visible", "System.Boolean");
+        NativeMethodInfoPtr_set_Visible_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "set_Visible", "System.Void", "System.Boolean");
+        NativeMethodInfoPtr_get_BodyType_Public_get_PlayerBodyTypes_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "get_BodyType", "PlayerBodyTypes");
+        NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "Awake", "System.Void");
+        NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "OnEnable", "System.Void");
+        NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "OnDisable", "System.Void");
+        NativeMethodInfoPtr_AssertWithTimeout_Private_IEnumerator_Func_1_Boolean_Action_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "AssertWithTimeout", "System.Collections.IEnumerator", "Func`1[System.Boolean]", "Action", "System.Single");
+        NativeMethodInfoPtr_Start_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "Start", "System.Collections.IEnumerator");
+        NativeMethodInfoPtr_ClientInitialize_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "ClientInitialize", "System.Collections.IEnumerator");
+        NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "OnDestroy", "System.Void");
+        NativeMethodInfoPtr_FixedUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "FixedUpdate", "System.Void");
+        NativeMethodInfoPtr_AnimateCustom_Public_Void_AnimationClip_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "AnimateCustom", "System.Void", "AnimationClip");
+        NativeMethodInfoPtr_OnGameStart_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "OnGameStart", "System.Void");
+        NativeMethodInfoPtr_OnGameEnd_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "OnGameEnd", "System.Void");
+        NativeMethodInfoPtr_UseClosest_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "UseClosest", "System.Void");
+        NativeMethodInfoPtr_RegisterVisibilityItem_Public_Void_IPlayerVisibleItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RegisterVisibilityItem", "System.Void", "IPlayerVisibleItem");
+        NativeMethodInfoPtr_UnregisterVisibilityItem_Public_Void_IPlayerVisibleItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "UnregisterVisibilityItem", "System.Void", "IPlayerVisibleItem");
+        NativeMethodInfoPtr_TryPet_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "TryPet", "System.Void");
+        NativeMethodInfoPtr_ReportClosest_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "ReportClosest", "System.Void");
+        NativeMethodInfoPtr_PlayStepSound_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "PlayStepSound", "System.Void");
+        NativeMethodInfoPtr_SetScanner_Private_Void_Boolean_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetScanner", "System.Void", "System.Boolean", "System.Byte");
+        NativeMethodInfoPtr_GetTruePosition_Public_Vector2_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "GetTruePosition", "Vector2");
+        NativeMethodInfoPtr_SetTasks_Public_Void_List_1_TaskInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetTasks", "System.Void", "List`1[TaskInfo]");
+        NativeMethodInfoPtr_CoSetTasks_Private_IEnumerator_List_1_TaskInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CoSetTasks", "System.Collections.IEnumerator", "List`1[TaskInfo]");
+        NativeMethodInfoPtr_AddSystemTask_Public_PlayerTask_SystemTypes_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "AddSystemTask", "PlayerTask", "SystemTypes");
+        NativeMethodInfoPtr_RemoveTask_Public_Void_PlayerTask_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RemoveTask", "System.Void", "PlayerTask");
+        NativeMethodInfoPtr_ClearTasks_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "ClearTasks", "System.Void");
+        NativeMethodInfoPtr_Die_Public_Void_DeathReason_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "Die", "System.Void", "DeathReason", "System.Boolean");
+        NativeMethodInfoPtr_Revive_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "Revive", "System.Void");
+        NativeMethodInfoPtr_OnClick_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "OnClick", "System.Void");
+        NativeMethodInfoPtr_CheckSeekerHand_AnimEvent_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CheckSeekerHand_AnimEvent", "System.Void");
+        NativeMethodInfoPtr_PlayAnimation_Public_Void_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "PlayAnimation", "System.Void", "System.Byte");
+        NativeMethodInfoPtr_CompleteTask_Public_Void_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CompleteTask", "System.Void", "System.UInt32");
+        NativeMethodInfoPtr_AllTasksCompleted_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "AllTasksCompleted", "System.Boolean");
+        NativeMethodInfoPtr_MustCleanVent_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "MustCleanVent", "System.Boolean", "System.Int32");
+        NativeMethodInfoPtr_CoSetRole_Private_IEnumerator_RoleTypes_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CoSetRole", "System.Collections.IEnumerator", "RoleTypes", "System.Boolean");
+        NativeMethodInfoPtr_Exiled_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "Exiled", "System.Void");
+        NativeMethodInfoPtr_CheckName_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CheckName", "System.Void", "System.String");
+        NativeMethodInfoPtr_SetKinematic_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetKinematic", "System.Void", "System.Boolean");
+        NativeMethodInfoPtr_SetName_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetName", "System.Void", "System.String");
+        NativeMethodInfoPtr_CoSetName_Private_IEnumerator_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CoSetName", "System.Collections.IEnumerator", "System.String");
+        NativeMethodInfoPtr_CheckColor_Public_Void_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CheckColor", "System.Void", "System.Byte");
+        NativeMethodInfoPtr_SetHatAndVisorAlpha_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetHatAndVisorAlpha", "System.Void", "System.Single");
+        NativeMethodInfoPtr_SetColor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetColor", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_CoSetColor_Private_IEnumerator_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CoSetColor", "System.Collections.IEnumerator", "System.Int32");
+        NativeMethodInfoPtr_SetNamePlate_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetNamePlate", "System.Void", "System.String");
+        NativeMethodInfoPtr_SetVisor_Public_Void_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetVisor", "System.Void", "System.String", "System.Int32");
+        NativeMethodInfoPtr_SetLevel_Public_Void_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetLevel", "System.Void", "System.UInt32");
+        NativeMethodInfoPtr_CoSetLevel_Private_IEnumerator_UInt32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CoSetLevel", "System.Collections.IEnumerator", "System.UInt32");
+        NativeMethodInfoPtr_SetSkin_Public_Void_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetSkin", "System.Void", "System.String", "System.Int32");
+        NativeMethodInfoPtr_SetHat_Public_Void_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetHat", "System.Void", "System.String", "System.Int32");
+        NativeMethodInfoPtr_SetPet_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetPet", "System.Void", "System.String");
+        NativeMethodInfoPtr_SetPet_Public_Void_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetPet", "System.Void", "System.String", "System.Int32");
+        NativeMethodInfoPtr_SetPetPosition_Public_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetPetPosition", "System.Void", "Vector3");
+        NativeMethodInfoPtr_GetPet_Public_PetBehaviour_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "GetPet", "PetBehaviour");
+        NativeMethodInfoPtr_SetSkinImageAsync_Public_Static_Void_SkinData_Int32_SpriteRenderer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetSkinImageAsync", "System.Void", "SkinData", "System.Int32", "SpriteRenderer");
+        NativeMethodInfoPtr_ReportDeadBody_Private_Void_NetworkedPlayerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "ReportDeadBody", "System.Void", "NetworkedPlayerInfo");
+        NativeMethodInfoPtr_CheckUseZipline_Private_Void_PlayerControl_ZiplineBehaviour_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CheckUseZipline", "System.Void", "PlayerControl", "ZiplineBehaviour", "System.Boolean");
+        NativeMethodInfoPtr_CheckSporeTrigger_Private_Void_Mushroom_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CheckSporeTrigger", "System.Void", "Mushroom");
+        NativeMethodInfoPtr_StartMeeting_Public_Void_NetworkedPlayerInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "StartMeeting", "System.Void", "NetworkedPlayerInfo");
+        NativeMethodInfoPtr_ResetForMeeting_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "ResetForMeeting", "System.Void");
+        NativeMethodInfoPtr_CheckMurder_Public_Void_PlayerControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CheckMurder", "System.Void", "PlayerControl");
+        NativeMethodInfoPtr_CheckShapeshift_Private_Void_PlayerControl_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CheckShapeshift", "System.Void", "PlayerControl", "System.Boolean");
+        NativeMethodInfoPtr_IsMushroomMixupActive_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "IsMushroomMixupActive", "System.Boolean");
+        NativeMethodInfoPtr_AreCommsAffected_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "AreCommsAffected", "System.Boolean");
+        NativeMethodInfoPtr_MurderPlayer_Public_Void_PlayerControl_MurderResultFlags_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "MurderPlayer", "System.Void", "PlayerControl", "MurderResultFlags");
+        NativeMethodInfoPtr_CheckProtect_Public_Void_PlayerControl_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CheckProtect", "System.Void", "PlayerControl");
+        NativeMethodInfoPtr_CheckVanish_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CheckVanish", "System.Void");
+        NativeMethodInfoPtr_RpcVanish_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcVanish", "System.Void");
+        NativeMethodInfoPtr_CheckAppear_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CheckAppear", "System.Void", "System.Boolean");
+        NativeMethodInfoPtr_RpcAppear_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcAppear", "System.Void", "System.Boolean");
+        NativeMethodInfoPtr_ProtectPlayer_Public_Void_PlayerControl_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "ProtectPlayer", "System.Void", "PlayerControl", "System.Int32");
+        NativeMethodInfoPtr_SetPlayerMaterialColors_Public_Void_Renderer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetPlayerMaterialColors", "System.Void", "Renderer");
+        NativeMethodInfoPtr_HideCursorTemporarily_Public_Static_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "HideCursorTemporarily", "System.Void");
+        NativeMethodInfoPtr_SetAppearanceFromSaveData_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetAppearanceFromSaveData", "System.Void");
+        NativeMethodInfoPtr_ToggleHighlight_Public_Void_Boolean_RoleTeamTypes_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "ToggleHighlight", "System.Void", "System.Boolean", "RoleTeamTypes");
+        NativeMethodInfoPtr_SetOutfit_Public_Void_PlayerOutfit_PlayerOutfitType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetOutfit", "System.Void", "PlayerOutfit", "PlayerOutfitType");
+        NativeMethodInfoPtr_RawSetOutfit_Public_Void_PlayerOutfit_PlayerOutfitType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RawSetOutfit", "System.Void", "PlayerOutfit", "PlayerOutfitType");
+        NativeMethodInfoPtr_RejectShapeshift_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RejectShapeshift", "System.Void");
+        NativeMethodInfoPtr_Shapeshift_Public_Void_PlayerControl_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "Shapeshift", "System.Void", "PlayerControl", "System.Boolean");
+        NativeMethodInfoPtr_HandleServerVanish_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "HandleServerVanish", "System.Void");
+        NativeMethodInfoPtr_HandleServerAppear_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "HandleServerAppear", "System.Void", "System.Boolean");
+        NativeMethodInfoPtr_SetRoleInvisibility_Private_Void_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetRoleInvisibility", "System.Void", "System.Boolean", "System.Boolean", "System.Boolean");
+        NativeMethodInfoPtr_LoopChargeAnim_Private_Void_PhantomRole_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "LoopChargeAnim", "System.Void", "PhantomRole");
+        NativeMethodInfoPtr_ForcePhantomVisible_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "ForcePhantomVisible", "System.Void");
+        NativeMethodInfoPtr_AppearOtherClients_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "AppearOtherClients", "System.Void");
+        NativeMethodInfoPtr_ContinueVanish_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "ContinueVanish", "System.Void");
+        NativeMethodInfoPtr_SetInvisibility_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetInvisibility", "System.Void", "System.Boolean");
+        NativeMethodInfoPtr_StartPlayerTracking_Public_Void_PlayerControl_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "StartPlayerTracking", "System.Void", "PlayerControl", "System.Int32");
+        NativeMethodInfoPtr_CancelPlayerTracking_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CancelPlayerTracking", "System.Void");
+        NativeMethodInfoPtr_MixUpOutfit_Public_Void_PlayerOutfit_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "MixUpOutfit", "System.Void", "PlayerOutfit");
+        NativeMethodInfoPtr_ScalePlayer_Public_IEnumerator_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "ScalePlayer", "System.Collections.IEnumerator", "System.Single", "System.Single");
+        NativeMethodInfoPtr_CmdCheckRevertShapeshift_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CmdCheckRevertShapeshift", "System.Void", "System.Boolean");
+        NativeMethodInfoPtr_FixMixedUpOutfit_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "FixMixedUpOutfit", "System.Void");
+        NativeMethodInfoPtr_RawSetName_Private_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RawSetName", "System.Void", "System.String");
+        NativeMethodInfoPtr_RawSetColor_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RawSetColor", "System.Void", "System.Int32");
+        NativeMethodInfoPtr_RawSetVisor_Private_Void_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RawSetVisor", "System.Void", "System.String", "System.Int32");
+        NativeMethodInfoPtr_RawSetSkin_Private_Void_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RawSetSkin", "System.Void", "System.String", "System.Int32");
+        NativeMethodInfoPtr_RawSetHat_Private_Void_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RawSetHat", "System.Void", "System.String", "System.Int32");
+        NativeMethodInfoPtr_RawSetPet_Private_Void_String_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RawSetPet", "System.Void", "System.String", "System.Int32");
+        NativeMethodInfoPtr_ShowFailedMurder_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "ShowFailedMurder", "System.Void");
+        NativeMethodInfoPtr_RemoveProtection_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RemoveProtection", "System.Void");
+        NativeMethodInfoPtr_TurnOnProtection_Private_Void_Boolean_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "TurnOnProtection", "System.Void", "System.Boolean", "System.Int32", "System.Int32");
+        NativeMethodInfoPtr_SetColorBlindTag_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetColorBlindTag", "System.Void");
+        NativeMethodInfoPtr_CanPet_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CanPet", "System.Boolean");
+        NativeMethodInfoPtr_AdjustLighting_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "AdjustLighting", "System.Void");
+        NativeMethodInfoPtr_IsFlashlightEnabled_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "IsFlashlightEnabled", "System.Boolean");
+        NativeMethodInfoPtr_SetFlashlightInputMethod_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "SetFlashlightInputMethod", "System.Void");
+        NativeMethodInfoPtr_EnableRightJoystick_Private_IEnumerator_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "EnableRightJoystick", "System.Collections.IEnumerator", "System.Boolean");
+        NativeMethodInfoPtr_CoSetCosmetic_Private_IEnumerator_RpcCalls_String_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CoSetCosmetic", "System.Collections.IEnumerator", "RpcCalls", "System.String", "System.Byte");
+        NativeMethodInfoPtr_ShouldProcessRpc_Private_Boolean_RpcCalls_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "ShouldProcessRpc", "System.Boolean", "RpcCalls", "System.Byte");
+        NativeMethodInfoPtr_GetNextRpcSequenceId_Private_Byte_RpcCalls_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "GetNextRpcSequenceId", "System.Byte", "RpcCalls");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, ".ctor", "System.Void");
+        NativeMethodInfoPtr__Start_b__120_0_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "<Start>b__120_0", "System.Boolean");
+        NativeMethodInfoPtr__Start_b__120_2_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "<Start>b__120_2", "System.Boolean");
+        NativeMethodInfoPtr__ClientInitialize_b__121_0_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "<ClientInitialize>b__121_0", "System.Boolean");
+        NativeMethodInfoPtr__CoSetName_b__159_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "<CoSetName>b__159_0", "System.Void");
+        NativeMethodInfoPtr__RawSetPet_b__218_0_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "<RawSetPet>b__218_0", "System.Void");
+    }
+}
+
+public partial class PlayerControl : global::InnerNet.InnerNetObject
+{
+    public unsafe global::UnityEngine.Vector2 GetTruePosition()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTruePosition_Public_Vector2_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return *(global::UnityEngine.Vector2*)(System.IntPtr) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    public unsafe void SetTasks(global::Il2CppSystem.Collections.Generic.List<global::NetworkedPlayerInfo.TaskInfo> tasks)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
+        *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(tasks);
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTasks_Public_Void_List_1_TaskInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe global::Il2CppSystem.Collections.IEnumerator CoSetTasks(global::Il2CppSystem.Collections.Generic.List<global::NetworkedPlayerInfo.TaskInfo> tasks)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
+        *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(tasks);
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoSetTasks_Private_IEnumerator_List_1_TaskInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        var __objectPointerToReturn = ret;
+        return __objectPointerToReturn == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(__objectPointerToReturn);
+    }
+
+    public unsafe void RemoveTask(global::PlayerTask task)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
+        *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(task);
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveTask_Public_Void_PlayerTask_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void ClearTasks()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearTasks_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void Revive()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Revive_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void OnClick()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnClick_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void CheckSeekerHand_AnimEvent()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSeekerHand_AnimEvent_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe bool AllTasksCompleted()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllTasksCompleted_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return *(bool*)(System.IntPtr) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    public unsafe void Exiled()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Exiled_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void CheckName(string playerName)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
+        *__args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(playerName);
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckName_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void SetName(string playerName)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
+        *__args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(playerName);
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetName_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe global::Il2CppSystem.Collections.IEnumerator CoSetName(string playerName)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
+        *__args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(playerName);
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CoSetName_Private_IEnumerator_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        var __objectPointerToReturn = ret;
+        return __objectPointerToReturn == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::Il2CppSystem.Collections.IEnumerator>(__objectPointerToReturn);
+    }
+
+    public unsafe void SetNamePlate(string namePlateId)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
+        *__args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(namePlateId);
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNamePlate_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void SetPet(string petId)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
+        *__args = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(petId);
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPet_Public_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe global::PetBehaviour GetPet()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPet_Public_PetBehaviour_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        var __objectPointerToReturn = ret;
+        return __objectPointerToReturn == System.IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<global::PetBehaviour>(__objectPointerToReturn);
+    }
+
+    public unsafe void ReportDeadBody(global::NetworkedPlayerInfo target)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
+        *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReportDeadBody_Private_Void_NetworkedPlayerInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void CheckSporeTrigger(global::Mushroom mushroom)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
+        *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(mushroom);
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckSporeTrigger_Private_Void_Mushroom_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void StartMeeting(global::NetworkedPlayerInfo target)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
+        *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartMeeting_Public_Void_NetworkedPlayerInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void ResetForMeeting()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetForMeeting_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void CheckMurder(global::PlayerControl target)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
+        *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckMurder_Public_Void_PlayerControl_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe bool IsMushroomMixupActive()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsMushroomMixupActive_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return *(bool*)(System.IntPtr) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    public unsafe bool AreCommsAffected()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AreCommsAffected_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+        return *(bool*)(System.IntPtr) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
+    }
+
+    public unsafe void CheckProtect(global::PlayerControl target)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
+        *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(target);
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckProtect_Public_Void_PlayerControl_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void CheckVanish()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckVanish_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void RpcVanish()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RpcVanish_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void SetPlayerMaterialColors(global::UnityEngine.Renderer rend)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
+        *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(rend);
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlayerMaterialColors_Public_Void_Renderer_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public static unsafe void HideCursorTemporarily()
+    {
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideCursorTemporarily_Public_Static_Void_0, System.IntPtr.Zero, (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void SetAppearanceFromSaveData()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAppearanceFromSaveData_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void RejectShapeshift()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RejectShapeshift_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void HandleServerVanish()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleServerVanish_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void LoopChargeAnim(global::PhantomRole phantomRole)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = stackalloc global::System.IntPtr[1];
+        *__args = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(phantomRole);
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoopChargeAnim_Private_Void_PhantomRole_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void ForcePhantomVisible()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForcePhantomVisible_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void AppearOtherClients()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AppearOtherClients_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void ContinueVanish()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContinueVanish_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+
+    public unsafe void CancelPlayerTracking()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr __exception;
+        global::System.IntPtr* __args = null;
+        
+        global::System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CancelPlayerTracking_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
+    }
+}
+
+public partial class PlayerControl : InnerNet.InnerNetObject
+{
+    // Methods
+    public unsafe void MixUpOutfit(NetworkedPlayerInfo.PlayerOutfit playerOutfit)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc;
+        nint* ptr = stackalloc nint[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(playerOutfit) };
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MixUpOutfit_Public_Void_PlayerOutfit_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    public unsafe void FixMixedUpOutfit()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc;
+        nint* ptr = null;
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixMixedUpOutfit_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    public unsafe void RawSetName(string name)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc;
+        nint* ptr = stackalloc nint[1] { Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name) };
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RawSetName_Private_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    public unsafe void ShowFailedMurder()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc;
+        nint* ptr = null;
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowFailedMurder_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    public unsafe void RemoveProtection()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc;
+        nint* ptr = null;
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveProtection_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    public unsafe void SetColorBlindTag()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc;
+        nint* ptr = null;
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetColorBlindTag_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    public unsafe bool CanPet()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc;
+        nint* ptr = null;
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanPet_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+    }
+    
+    public unsafe void AdjustLighting()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc;
+        nint* ptr = null;
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AdjustLighting_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    public unsafe bool IsFlashlightEnabled()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc;
+        nint* ptr = null;
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsFlashlightEnabled_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+    }
+    
+    public unsafe void SetFlashlightInputMethod()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc;
+        nint* ptr = null;
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFlashlightInputMethod_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    public unsafe PlayerControl() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerControl>.NativeClassPtr))
+    {
+        nint exc;
+        nint* ptr = null;
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    public unsafe bool _Start_b__120_0()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc;
+        nint* ptr = null;
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Start_b__120_0_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+    }
+    
+    public unsafe bool _Start_b__120_2()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc;
+        nint* ptr = null;
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Start_b__120_2_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+    }
+    
+    public unsafe bool _ClientInitialize_b__121_0()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc;
+        nint* ptr = null;
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ClientInitialize_b__121_0_Private_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(bool*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+    }
+    
+    public unsafe void _CoSetName_b__159_0()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc;
+        nint* ptr = null;
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CoSetName_b__159_0_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    public unsafe void _RawSetPet_b__218_0()
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exc;
+        nint* ptr = null;
+        nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RawSetPet_b__218_0_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+}
+
+public partial class PlayerControl : InnerNet.InnerNetObject {
+    public PlayerControl(nint pointer) : base(pointer) {}
+
+    private unsafe nint FieldAddress(nint fieldInfo) =>
+        (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo));
+
+    private unsafe void WriteObjectField(nint fieldInfo, nint value) {
+        nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.FieldWriteWbarrierStub(self, (nint)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo)), value);
+    }
+
+    private static T ReadObject<T>(nint pointer) where T : Il2CppObjectBase =>
+        pointer == 0 ? null : Il2CppObjectPool.Get<T>(pointer);
+
+    private static unsafe T ReadStaticField<T>(nint fieldInfo) where T : unmanaged {
+        T value;
+        IL2CPP.il2cpp_field_static_get_value(fieldInfo, &value);
+        return value;
+    }
+
+    public unsafe int LastStartCounter {
+        get => *(int*)FieldAddress(NativeFieldInfoPtr_LastStartCounter);
+        set => *(int*)FieldAddress(NativeFieldInfoPtr_LastStartCounter) = value;
+    }
+    public static int MAX_NETOBJECT_INIT_ATTEMPTS {
+        get => ReadStaticField<int>(NativeFieldInfoPtr_MAX_NETOBJECT_INIT_ATTEMPTS);
+    }
+    public static float NETOBJECT_INIT_ATTEMPT_WAIT_SECONDS {
+        get => ReadStaticField<float>(NativeFieldInfoPtr_NETOBJECT_INIT_ATTEMPT_WAIT_SECONDS);
+    }
+    public unsafe byte PlayerId {
+        get => *(byte*)FieldAddress(NativeFieldInfoPtr_PlayerId);
+        set => *(byte*)FieldAddress(NativeFieldInfoPtr_PlayerId) = value;
+    }
+    public unsafe string FriendCode {
+        get => IL2CPP.Il2CppStringToManaged(*(nint*)FieldAddress(NativeFieldInfoPtr_FriendCode));
+        set => WriteObjectField(NativeFieldInfoPtr_FriendCode, IL2CPP.ManagedStringToIl2Cpp(value));
+    }
+    public unsafe string Puid {
+        get => IL2CPP.Il2CppStringToManaged(*(nint*)FieldAddress(NativeFieldInfoPtr_Puid));
+        set => WriteObjectField(NativeFieldInfoPtr_Puid, IL2CPP.ManagedStringToIl2Cpp(value));
+    }
+    public unsafe float MaxReportDistance {
+        get => *(float*)FieldAddress(NativeFieldInfoPtr_MaxReportDistance);
+        set => *(float*)FieldAddress(NativeFieldInfoPtr_MaxReportDistance) = value;
+    }
+    public unsafe bool moveable {
+        get => *(bool*)FieldAddress(NativeFieldInfoPtr_moveable);
+        set => *(bool*)FieldAddress(NativeFieldInfoPtr_moveable) = value;
+    }
+    public unsafe CosmeticsLayer cosmetics {
+        get => ReadObject<CosmeticsLayer>(*(nint*)FieldAddress(NativeFieldInfoPtr_cosmetics));
+        set => WriteObjectField(NativeFieldInfoPtr_cosmetics, IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+    public unsafe bool ForceKillTimerContinue {
+        get => *(bool*)FieldAddress(NativeFieldInfoPtr_ForceKillTimerContinue);
+        set => *(bool*)FieldAddress(NativeFieldInfoPtr_ForceKillTimerContinue) = value;
+    }
+    public unsafe PlayerOutfitType _CurrentOutfitType_k__BackingField {
+        get => *(PlayerOutfitType*)FieldAddress(NativeFieldInfoPtr__CurrentOutfitType_k__BackingField);
+        set => *(PlayerOutfitType*)FieldAddress(NativeFieldInfoPtr__CurrentOutfitType_k__BackingField) = value;
+    }
+    public unsafe bool inVent {
+        get => *(bool*)FieldAddress(NativeFieldInfoPtr_inVent);
+        set => *(bool*)FieldAddress(NativeFieldInfoPtr_inVent) = value;
+    }
+    public unsafe bool walkingToVent {
+        get => *(bool*)FieldAddress(NativeFieldInfoPtr_walkingToVent);
+        set => *(bool*)FieldAddress(NativeFieldInfoPtr_walkingToVent) = value;
+    }
+    public unsafe bool petting {
+        get => *(bool*)FieldAddress(NativeFieldInfoPtr_petting);
+        set => *(bool*)FieldAddress(NativeFieldInfoPtr_petting) = value;
+    }
+    public unsafe bool inMovingPlat {
+        get => *(bool*)FieldAddress(NativeFieldInfoPtr_inMovingPlat);
+        set => *(bool*)FieldAddress(NativeFieldInfoPtr_inMovingPlat) = value;
+    }
+    public unsafe bool onLadder {
+        get => *(bool*)FieldAddress(NativeFieldInfoPtr_onLadder);
+        set => *(bool*)FieldAddress(NativeFieldInfoPtr_onLadder) = value;
+    }
+    public unsafe bool protectedByGuardianThisRound {
+        get => *(bool*)FieldAddress(NativeFieldInfoPtr_protectedByGuardianThisRound);
+        set => *(bool*)FieldAddress(NativeFieldInfoPtr_protectedByGuardianThisRound) = value;
+    }
+    public unsafe bool shapeshifting {
+        get => *(bool*)FieldAddress(NativeFieldInfoPtr_shapeshifting);
+        set => *(bool*)FieldAddress(NativeFieldInfoPtr_shapeshifting) = value;
+    }
+    public unsafe bool waitingForShapeshiftResponse {
+        get => *(bool*)FieldAddress(NativeFieldInfoPtr_waitingForShapeshiftResponse);
+        set => *(bool*)FieldAddress(NativeFieldInfoPtr_waitingForShapeshiftResponse) = value;
+    }
+    public unsafe bool isKilling {
+        get => *(bool*)FieldAddress(NativeFieldInfoPtr_isKilling);
+        set => *(bool*)FieldAddress(NativeFieldInfoPtr_isKilling) = value;
+    }
+    public unsafe float invisibilityAlpha {
+        get => *(float*)FieldAddress(NativeFieldInfoPtr_invisibilityAlpha);
+        set => *(float*)FieldAddress(NativeFieldInfoPtr_invisibilityAlpha) = value;
+    }
+    public static float OFFSET_ANIM_CHARGE {
+        get => ReadStaticField<float>(NativeFieldInfoPtr_OFFSET_ANIM_CHARGE);
+    }
+    public static unsafe PlayerControl LocalPlayer {
+        get => ReadObject<PlayerControl>(ReadStaticField<nint>(NativeFieldInfoPtr_LocalPlayer));
+        set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LocalPlayer, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+    public unsafe NetworkedPlayerInfo CachedPlayerData {
+        get => ReadObject<NetworkedPlayerInfo>(*(nint*)FieldAddress(NativeFieldInfoPtr_CachedPlayerData));
+        set => WriteObjectField(NativeFieldInfoPtr_CachedPlayerData, IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+    public unsafe int protectedByGuardianId {
+        get => *(int*)FieldAddress(NativeFieldInfoPtr_protectedByGuardianId);
+        set => *(int*)FieldAddress(NativeFieldInfoPtr_protectedByGuardianId) = value;
+    }
+    public unsafe float flashlightAngle {
+        get => *(float*)FieldAddress(NativeFieldInfoPtr_flashlightAngle);
+        set => *(float*)FieldAddress(NativeFieldInfoPtr_flashlightAngle) = value;
+    }
+    public unsafe int shapeshiftTargetPlayerId {
+        get => *(int*)FieldAddress(NativeFieldInfoPtr_shapeshiftTargetPlayerId);
+        set => *(int*)FieldAddress(NativeFieldInfoPtr_shapeshiftTargetPlayerId) = value;
+    }
+    public unsafe bool shouldAppearInvisible {
+        get => *(bool*)FieldAddress(NativeFieldInfoPtr_shouldAppearInvisible);
+        set => *(bool*)FieldAddress(NativeFieldInfoPtr_shouldAppearInvisible) = value;
+    }
+    public unsafe bool isTrackingPlayer {
+        get => *(bool*)FieldAddress(NativeFieldInfoPtr_isTrackingPlayer);
+        set => *(bool*)FieldAddress(NativeFieldInfoPtr_isTrackingPlayer) = value;
+    }
+    public unsafe PlayerControl trackedPlayer {
+        get => ReadObject<PlayerControl>(*(nint*)FieldAddress(NativeFieldInfoPtr_trackedPlayer));
+        set => WriteObjectField(NativeFieldInfoPtr_trackedPlayer, IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+    public unsafe int trackedPlayerColorID {
+        get => *(int*)FieldAddress(NativeFieldInfoPtr_trackedPlayerColorID);
+        set => *(int*)FieldAddress(NativeFieldInfoPtr_trackedPlayerColorID) = value;
+    }
+    public unsafe UnityEngine.AudioSource FootSteps {
+        get => ReadObject<UnityEngine.AudioSource>(*(nint*)FieldAddress(NativeFieldInfoPtr_FootSteps));
+        set => WriteObjectField(NativeFieldInfoPtr_FootSteps, IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+    public unsafe UnityEngine.AudioClip KillSfx {
+        get => ReadObject<UnityEngine.AudioClip>(*(nint*)FieldAddress(NativeFieldInfoPtr_KillSfx));
+        set => WriteObjectField(NativeFieldInfoPtr_KillSfx, IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+}
+
+public partial class PlayerControl : InnerNet.InnerNetObject
+{
+    public unsafe Il2CppReferenceArray<KillAnimation> KillAnimations
+    {
+        get
+        {
+            nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KillAnimations));
+            return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<KillAnimation>>(pointer);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KillAnimations), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe float killTimer
+    {
+        get
+        {
+            return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_killTimer));
+        }
+        set
+        {
+            *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_killTimer)) = value;
+        }
+    }
+
+    public unsafe int RemainingEmergencies
+    {
+        get
+        {
+            return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RemainingEmergencies));
+        }
+        set
+        {
+            *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RemainingEmergencies)) = value;
+        }
+    }
+
+    public unsafe LightSource LightPrefab
+    {
+        get
+        {
+            nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LightPrefab));
+            return pointer == 0 ? null : Il2CppObjectPool.Get<LightSource>(pointer);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LightPrefab), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe LightSource lightSource
+    {
+        get
+        {
+            nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightSource));
+            return pointer == 0 ? null : Il2CppObjectPool.Get<LightSource>(pointer);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lightSource), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Collider2D Collider
+    {
+        get
+        {
+            nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Collider));
+            return pointer == 0 ? null : Il2CppObjectPool.Get<Collider2D>(pointer);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Collider), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe PlayerPhysics MyPhysics
+    {
+        get
+        {
+            nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MyPhysics));
+            return pointer == 0 ? null : Il2CppObjectPool.Get<PlayerPhysics>(pointer);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MyPhysics), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe CustomNetworkTransform NetTransform
+    {
+        get
+        {
+            nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NetTransform));
+            return pointer == 0 ? null : Il2CppObjectPool.Get<CustomNetworkTransform>(pointer);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NetTransform), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Collider2D clickKillCollider
+    {
+        get
+        {
+            nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_clickKillCollider));
+            return pointer == 0 ? null : Il2CppObjectPool.Get<Collider2D>(pointer);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_clickKillCollider), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Vector3 defaultCosmeticsScale
+    {
+        get
+        {
+            return *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultCosmeticsScale));
+        }
+        set
+        {
+            *(Vector3*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_defaultCosmeticsScale)) = value;
+        }
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<PlayerTask> myTasks
+    {
+        get
+        {
+            nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myTasks));
+            return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlayerTask>>(pointer);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_myTasks), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<RoleEffectAnimation> currentRoleAnimations
+    {
+        get
+        {
+            nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRoleAnimations));
+            return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<RoleEffectAnimation>>(pointer);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_currentRoleAnimations), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe GameObject TargetFlashlight
+    {
+        get
+        {
+            nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetFlashlight));
+            return pointer == 0 ? null : Il2CppObjectPool.Get<GameObject>(pointer);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TargetFlashlight), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe bool isDummy
+    {
+        get
+        {
+            return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isDummy));
+        }
+        set
+        {
+            *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isDummy)) = value;
+        }
+    }
+
+    public unsafe bool notRealPlayer
+    {
+        get
+        {
+            return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_notRealPlayer));
+        }
+        set
+        {
+            *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_notRealPlayer)) = value;
+        }
+    }
+
+    public unsafe Logger logger
+    {
+        get
+        {
+            nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logger));
+            return pointer == 0 ? null : Il2CppObjectPool.Get<Logger>(pointer);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_logger), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<IPlayerVisibleItem> visibilityItems
+    {
+        get
+        {
+            nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_visibilityItems));
+            return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IPlayerVisibleItem>>(pointer);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_visibilityItems), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppReferenceArray<Collider2D> hitBuffer
+    {
+        get
+        {
+            nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hitBuffer));
+            return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppReferenceArray<Collider2D>>(pointer);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hitBuffer), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe IUsable closest
+    {
+        get
+        {
+            nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_closest));
+            return pointer == 0 ? null : Il2CppObjectPool.Get<IUsable>(pointer);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_closest), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe bool isNew
+    {
+        get
+        {
+            return *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isNew));
+        }
+        set
+        {
+            *(bool*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isNew)) = value;
+        }
+    }
+
+    public unsafe Rigidbody2D rigidbody2D
+    {
+        get
+        {
+            nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rigidbody2D));
+            return pointer == 0 ? null : Il2CppObjectPool.Get<Rigidbody2D>(pointer);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rigidbody2D), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public static unsafe Il2CppSystem.Collections.Generic.List<PlayerControl> AllPlayerControls
+    {
+        get
+        {
+            nint pointer;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AllPlayerControls, &pointer);
+            return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<PlayerControl>>(pointer);
+        }
+        set
+        {
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_AllPlayerControls, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.Dictionary<Collider2D, Il2CppReferenceArray<IUsable>> cache
+    {
+        get
+        {
+            nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cache));
+            return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.Dictionary<Collider2D, Il2CppReferenceArray<IUsable>>>(pointer);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cache), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe Il2CppSystem.Collections.Generic.List<IUsable> itemsInRange
+    {
+        get
+        {
+            nint pointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemsInRange));
+            return pointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IUsable>>(pointer);
+        }
+        set
+        {
+            nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itemsInRange), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+}
+
+public partial class PlayerControl : InnerNetObject
+{
+    public unsafe Il2CppSystem.Collections.Generic.List<IUsable> newItemsInRange
+    {
+        get
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr value = *(IntPtr*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_newItemsInRange));
+            return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<IUsable>>(value);
+        }
+        set
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_newItemsInRange), IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
+
+    public unsafe byte scannerCount
+    {
+        get
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            return *(byte*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scannerCount));
+        }
+        set
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            *(byte*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scannerCount)) = value;
+        }
+    }
+
+    public unsafe bool roleAssigned
+    {
+        get
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            return *(bool*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_roleAssigned));
+        }
+        set
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            *(bool*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_roleAssigned)) = value;
+        }
+    }
+
+    public class ColliderComparer : Il2CppSystem.Object
+    {
+        private static readonly IntPtr NativeFieldInfoPtr_Instance;
+        private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Collider2D_Collider2D_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_Collider2D_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        static ColliderComparer()
+        {
+            Il2CppClassPointerStore<ColliderComparer>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "ColliderComparer");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ColliderComparer>.NativeClassPtr);
+            NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ColliderComparer>.NativeClassPtr, "Instance");
+            NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Collider2D_Collider2D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ColliderComparer>.NativeClassPtr, 100672123);
+            NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_Collider2D_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ColliderComparer>.NativeClassPtr, 100672124);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ColliderComparer>.NativeClassPtr, 100672125);
+        }
+
+        public ColliderComparer(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public unsafe ColliderComparer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ColliderComparer>.NativeClassPtr))
+        {
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public virtual unsafe bool Equals(Collider2D x, Collider2D y)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* arguments = stackalloc IntPtr[2];
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(x);
+            arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(y);
+            IntPtr exception;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Collider2D_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public virtual unsafe int GetHashCode(Collider2D obj)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* arguments = stackalloc IntPtr[1];
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
+            IntPtr exception;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_Collider2D_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public static unsafe ColliderComparer Instance
+        {
+            get
+            {
+                IntPtr value;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)&value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<ColliderComparer>(value);
+            }
+            set
+            {
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+    }
+
+    [ObfuscatedName("PlayerControl/<AssertWithTimeout>d__119")]
+    public sealed partial class _AssertWithTimeout_d__119 : Il2CppSystem.Object
+    {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+        private static readonly IntPtr NativeFieldInfoPtr_assertion;
+        private static readonly IntPtr NativeFieldInfoPtr_timeoutInSeconds;
+        private static readonly IntPtr NativeFieldInfoPtr_onTimeout;
+        private static readonly IntPtr NativeFieldInfoPtr__failed_5__2;
+        private static readonly IntPtr NativeFieldInfoPtr__timer_5__3;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        static _AssertWithTimeout_d__119()
+        {
+            IntPtr classPointer = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "<AssertWithTimeout>d__119");
+            Il2CppClassPointerStore<_AssertWithTimeout_d__119>.NativeClassPtr = classPointer;
+            IL2CPP.il2cpp_runtime_class_init(classPointer);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(classPointer, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(classPointer, "<>2__current");
+            NativeFieldInfoPtr_assertion = IL2CPP.GetIl2CppField(classPointer, "assertion");
+            NativeFieldInfoPtr_timeoutInSeconds = IL2CPP.GetIl2CppField(classPointer, "timeoutInSeconds");
+            NativeFieldInfoPtr_onTimeout = IL2CPP.GetIl2CppField(classPointer, "onTimeout");
+            NativeFieldInfoPtr__failed_5__2 = IL2CPP.GetIl2CppField(classPointer, "<failed>5__2");
+            NativeFieldInfoPtr__timer_5__3 = IL2CPP.GetIl2CppField(classPointer, "<timer>5__3");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100672131);
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100672132);
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100672133);
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100672134);
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100672135);
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100672136);
+        }
+
+        public _AssertWithTimeout_d__119(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        private unsafe IntPtr InvokeNative(IntPtr method)
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result;
+        }
+
+        public void System_IDisposable_Dispose()
+        {
+            InvokeNative(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0);
+        }
+
+        public unsafe bool MoveNext()
+        {
+            IntPtr result = InvokeNative(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public Il2CppSystem.Object GenericCurrent
+        {
+            get
+            {
+                IntPtr result = InvokeNative(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0);
+                return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
+            }
+        }
+
+        public void System_Collections_IEnumerator_Reset()
+        {
+            InvokeNative(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0);
+        }
+
+        public Il2CppSystem.Object Current
+        {
+            get
+            {
+                IntPtr result = InvokeNative(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0);
+                return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(result);
+            }
+        }
+
+        public unsafe int __1__state
+        {
+            get
+            {
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                return *(int*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+            }
+            set
+            {
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                *(int*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
+            }
+        }
+
+        public unsafe Il2CppSystem.Object __2__current
+        {
+            get
+            {
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr value = *(IntPtr*)(self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
+            }
+            set
+            {
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.FieldWriteWbarrierStub(self, self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+    }
+
+    public class UsableComparer : Il2CppSystem.Object
+    {
+        private static readonly IntPtr NativeFieldInfoPtr_Instance;
+        private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_IUsable_IUsable_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_IUsable_0;
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        static UsableComparer()
+        {
+            Il2CppClassPointerStore<UsableComparer>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "UsableComparer");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<UsableComparer>.NativeClassPtr);
+            NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<UsableComparer>.NativeClassPtr, "Instance");
+            NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_IUsable_IUsable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UsableComparer>.NativeClassPtr, 100672127);
+            NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_IUsable_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UsableComparer>.NativeClassPtr, 100672128);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<UsableComparer>.NativeClassPtr, 100672129);
+        }
+
+        public UsableComparer(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public unsafe UsableComparer() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UsableComparer>.NativeClassPtr))
+        {
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public virtual unsafe bool Equals(IUsable x, IUsable y)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* arguments = stackalloc IntPtr[2];
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(x);
+            arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(y);
+            IntPtr exception;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_IUsable_IUsable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public virtual unsafe int GetHashCode(IUsable obj)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* arguments = stackalloc IntPtr[1];
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
+            IntPtr exception;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Final_New_Int32_IUsable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public static unsafe UsableComparer Instance
+        {
+            get
+            {
+                IntPtr value;
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Instance, (void*)&value);
+                return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<UsableComparer>(value);
+            }
+            set
+            {
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+            }
+        }
+    }
 }

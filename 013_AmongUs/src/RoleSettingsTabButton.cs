@@ -2,7 +2,8 @@ using UnityEngine;
 
 public class RoleSettingsTabButton : MonoBehaviour
 {
-	public PassiveButton Button { get; }
+	// The scene sets the field below; the property reads it rather than a backing field of its own.
+	public PassiveButton Button => this.button;
 
 	public SpriteRenderer background;
 

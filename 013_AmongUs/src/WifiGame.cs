@@ -8,7 +8,6 @@ using Hazel;
 using Il2CppInterop.Runtime.Attributes;
 using Rewired;
 using TMPro;
-using UnityEngine.SocialPlatforms.Impl;
 
 public class WifiGame : Minigame {
 	public static int WaitDuration;
@@ -42,7 +41,8 @@ public class WifiGame : Minigame {
 		{
 			this.MyNormTask.transform.Find("Sprites").FindChild("WiFi") .GetComponent<SpriteRenderer>()
 		};
-		touchpad = ShipStatus.Instance.Systems[SystemTypes.Comms].Cast<HudOverrideSystemType>().specialTasks[0].Item1.Cast<QuickChatSpecialTaskBehaviour>().touchpad;
+		// The comms system here holds no special tasks to take a touchpad from: the minigame uses its own.
+		touchpad = this.GetComponentInChildren<TouchpadBehavior>();
 		initialSlider = touchpad.pos.x;
 	}
 
@@ -83,7 +83,8 @@ public class WifiGame : Minigame {
 		{
 			if (!instant)
 			{
-				spriteRenderer.StopAllCoroutines();
+				// A renderer runs no coroutines: the blinks run on this minigame.
+				this.StopAllCoroutines();
 				this.StartCoroutine(this.CoBlinkLight(spriteRenderer, 1f));
 			}
 			else

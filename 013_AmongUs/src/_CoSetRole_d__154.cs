@@ -10,6 +10,20 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 {
 	public sealed partial class _CoSetRole_d__154 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+		private static readonly IntPtr NativeFieldInfoPtr_role;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_canOverride;
+		private static readonly IntPtr NativeFieldInfoPtr__ghostRole_5__2;
+		private static readonly IntPtr NativeFieldInfoPtr__attempts_5__3;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 		static _CoSetRole_d__154()
 		{
 			Il2CppClassPointerStore<PlayerControl._CoSetRole_d__154>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "<CoSetRole>d__154");

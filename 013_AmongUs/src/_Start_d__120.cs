@@ -139,7 +139,7 @@ var ___arg1 = default(nint);
             set
             {
                 var ___thisAddr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(___thisAddr, ___thisAddr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(___thisAddr, ___thisAddr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -155,7 +155,7 @@ var ___arg1 = default(nint);
             set
             {
                 var ___thisAddr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(___thisAddr, ___thisAddr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(___thisAddr, ___thisAddr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

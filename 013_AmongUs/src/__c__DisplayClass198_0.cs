@@ -6,6 +6,16 @@ public partial class PlayerControl : InnerNet.InnerNetObject
 {
 	public sealed partial class __c__DisplayClass198_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_targetPlayerInfo;
+		private static readonly IntPtr NativeFieldInfoPtr_targetPlayer;
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+		private static readonly IntPtr NativeFieldInfoPtr_newOutfit;
+		private static readonly IntPtr NativeFieldInfoPtr_changeOutfit;
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Shapeshift_b__0_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Shapeshift_b__1_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr__Shapeshift_b__2_Internal_Void_0;
+
 		static __c__DisplayClass198_0()
 		{
 			Il2CppClassPointerStore<__c__DisplayClass198_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "<>c__DisplayClass198_0");

@@ -92,7 +92,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		{
 		}
 
-		public Il2CppStructArray(T[] arr) : this(arr.Length)
+		public Il2CppStructArray(T[] arr) : this((long)arr.Length)
 		{
 			for (int i = 0; i < arr.Length; i++)
 				this[i] = arr[i];
@@ -117,7 +117,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		{
 		}
 
-		public Il2CppReferenceArray(T[] arr) : this(arr.Length)
+		public Il2CppReferenceArray(T[] arr) : this((long)arr.Length)
 		{
 			for (int i = 0; i < arr.Length; i++)
 				this[i] = arr[i];
@@ -146,7 +146,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 		{
 		}
 
-		public Il2CppStringArray(string[] arr) : this(arr.Length)
+		public Il2CppStringArray(string[] arr) : this((long)arr.Length)
 		{
 			for (int i = 0; i < arr.Length; i++)
 				this[i] = arr[i];

@@ -15,6 +15,14 @@ namespace Il2CppInterop.Common.Attributes
 	{
 		public int RefRangeStart, RefRangeEnd, XrefRangeStart, XrefRangeEnd, MetadataInitTokenRva, MetadataInitFlagRva;
 	}
+
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Enum | AttributeTargets.Interface)]
+	public class OriginalNameAttribute(string assemblyName, string @namespace, string name) : Attribute
+	{
+		public readonly string AssemblyName = assemblyName;
+		public readonly string Namespace = @namespace;
+		public readonly string Name = name;
+	}
 }
 
 namespace Il2CppInterop.Common

@@ -152,6 +152,15 @@ public static unsafe class IL2CPP
 			c.ProxyType = proxy;
 			ClassesByProxy.TryAdd(proxy, c);
 			c.IsValueType |= proxy.IsValueType || proxy.IsEnum || IsValueTypeProxy(proxy);
+			// A managed enum stands for a native enum of its underlying size, so boxes and arrays hold all of it.
+			if (proxy.IsEnum && c.PrimitiveSize == null)
+			{
+				c.PrimitiveSize = SizeOf(proxy).size;
+				c.InstanceSize = Math.Max(c.InstanceSize, HeaderSize + c.PrimitiveSize.Value);
+			}
+			// Likewise a managed struct stands for a native struct of its own size.
+			else if (proxy.IsValueType && !proxy.IsPrimitive && c.PrimitiveSize == null && c.Fields.Count == 0)
+				c.InstanceSize = Math.Max(c.InstanceSize, HeaderSize + SizeOf(proxy).size);
 		}
 		var baseType = proxy.BaseType;
 		if (c.Parent == null && c.PrimitiveSize == null && baseType != null && baseType != typeof(object) && baseType != typeof(Il2CppObjectBase) && typeof(Il2CppObjectBase).IsAssignableFrom(baseType))
@@ -182,7 +191,12 @@ public static unsafe class IL2CPP
 	public static IntPtr ClassPointerOf(Type t)
 	{
 		var store = typeof(Il2CppClassPointerStore<>).MakeGenericType(t);
-		return (IntPtr)store.GetProperty("NativeClassPtr").GetValue(null);
+		var ptr = (IntPtr)store.GetProperty("NativeClassPtr").GetValue(null);
+		// A managed subclass of a proxy with no class of its own stands for its nearest proxy base,
+		// as its parameterless constructor allocates (so it can be a generic argument too).
+		if (ptr == IntPtr.Zero && typeof(Il2CppObjectBase).IsAssignableFrom(t) && t != typeof(Il2CppObjectBase))
+			ptr = ClassOfProxy(t.BaseType)?.Ptr ?? IntPtr.Zero;
+		return ptr;
 	}
 
 	internal static ClassInfo ClassOfObject(IntPtr obj) => obj == IntPtr.Zero ? null : Class(*(IntPtr*)obj);
@@ -265,6 +279,9 @@ public static unsafe class IL2CPP
 
 	static int ValueSize(ClassInfo c)
 	{
+		// A managed primitive, enum or blittable struct standing for a native value type has its own size.
+		if (c.ProxyType != null && c.ProxyType.IsValueType && c.Fields.Count == 0)
+			return Math.Max(SizeOf(c.ProxyType).size, c.PrimitiveSize ?? 1);
 		if (c.ProxyType != null && c.Fields.Count == 0)
 			RuntimeHelpers.RunClassConstructor(c.ProxyType.TypeHandle);
 		return Math.Max(c.InstanceSize - HeaderSize, c.PrimitiveSize ?? 1);
@@ -675,7 +692,7 @@ public static unsafe class IL2CPP
 
 	static object ReadPrimitive(Type t, IntPtr data) => Type.GetTypeCode(t) switch
 	{
-		TypeCode.Char => *(char*)data,
+		TypeCode.Char => (object)*(char*)data, // object, so each arm boxes its own type (not the arms' common type, double)
 		TypeCode.SByte => *(sbyte*)data,
 		TypeCode.Byte => *(byte*)data,
 		TypeCode.Int16 => *(short*)data,

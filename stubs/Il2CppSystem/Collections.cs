@@ -21,8 +21,8 @@ namespace Il2CppSystem.Collections
 			this.managed = managed;
 		}
 
-		static readonly IntPtr MoveNextMethod = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnumerator>.NativeClassPtr, false, "MoveNext", "System.Boolean");
-		static readonly IntPtr CurrentMethod = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnumerator>.NativeClassPtr, false, "get_Current", "System.Object");
+		static IntPtr MoveNextMethod => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnumerator>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+		static IntPtr CurrentMethod => IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnumerator>.NativeClassPtr, false, "get_Current", "System.Object");
 
 		/// <summary>The managed enumerator behind this proxy, if it was made from one.</summary>
 		public System.Collections.IEnumerator Managed => managed;
@@ -49,5 +49,100 @@ namespace Il2CppSystem.Collections
 		}
 
 		public virtual void Reset() => managed?.Reset();
+	}
+}
+
+namespace Il2CppSystem.Collections.Generic
+{
+	/// <summary>A native list: the items are kept in managed code per native object.</summary>
+	public class List<T> : Object
+	{
+		static List() => Il2CppClassPointerStore<List<T>>.NativeClassPtr = IL2CPP.GenericClass("mscorlib.dll", "System.Collections.Generic", "List`1", typeof(T));
+
+		static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.List<T>> Store = new();
+
+		public List(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public List() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<List<T>>.NativeClassPtr))
+		{
+		}
+
+		/// <summary>The native List`1.Enumerator value (used as a field type by part 004).</summary>
+		public class Enumerator : ValueType
+		{
+			static Enumerator() => Il2CppClassPointerStore<Enumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<List<T>>.NativeClassPtr, "Enumerator");
+
+			public Enumerator(IntPtr pointer) : base(pointer)
+			{
+			}
+		}
+
+		System.Collections.Generic.List<T> Items
+		{
+			get
+			{
+				lock (Store)
+				{
+					if (!Store.TryGetValue(Pointer, out var items))
+						Store[Pointer] = items = new System.Collections.Generic.List<T>();
+					return items;
+				}
+			}
+		}
+
+		public int Count => Items.Count;
+
+		public T this[int index]
+		{
+			get => Items[index];
+			set => Items[index] = value;
+		}
+
+		public void Add(T item) => Items.Add(item);
+
+		public bool Remove(T item) => Items.Remove(item);
+
+		public bool Contains(T item) => Items.Contains(item);
+
+		public void Clear() => Items.Clear();
+
+		public System.Collections.Generic.List<T>.Enumerator GetEnumerator() => Items.GetEnumerator();
+	}
+
+	/// <summary>A native stack: the items are kept in managed code per native object.</summary>
+	public class Stack<T> : Object
+	{
+		static Stack() => Il2CppClassPointerStore<Stack<T>>.NativeClassPtr = IL2CPP.GenericClass("mscorlib.dll", "System.Collections.Generic", "Stack`1", typeof(T));
+
+		static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.Stack<T>> Store = new();
+
+		public Stack(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public Stack() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Stack<T>>.NativeClassPtr))
+		{
+		}
+
+		System.Collections.Generic.Stack<T> Items
+		{
+			get
+			{
+				lock (Store)
+				{
+					if (!Store.TryGetValue(Pointer, out var items))
+						Store[Pointer] = items = new System.Collections.Generic.Stack<T>();
+					return items;
+				}
+			}
+		}
+
+		public int Count => Items.Count;
+
+		public void Push(T item) => Items.Push(item);
+
+		public T Pop() => Items.Pop();
 	}
 }

@@ -23,6 +23,9 @@ namespace Il2CppSystem
 
 		public override string ToString() => IL2CPP.ClassFullName(ObjectClass);
 
+		/// <summary>The native Equals: the same native object.</summary>
+		public virtual bool Equals(Object obj) => obj is not null && obj.Pointer == Pointer;
+
 		public virtual Type GetIl2CppType() => Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(ObjectClass));
 
 		public static implicit operator Object(string value) => value == null ? null : new String(IL2CPP.ManagedStringToIl2Cpp(value));
@@ -205,6 +208,14 @@ namespace Il2CppSystem
 		public EventArgs() : base()
 		{
 		}
+	}
+
+	/// <summary>Blittable as the native DateTime (8 bytes), so proxies read and write it raw in fields.</summary>
+	public struct DateTime
+	{
+		static DateTime() => Il2CppClassPointerStore<DateTime>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "DateTime");
+
+		public ulong dateData;
 	}
 }
 

@@ -102,6 +102,15 @@ namespace UnityEngine
 
 		public static Quaternion AngleAxis(float angle, Vector3 axis) => Euler(axis * angle);
 
+		public static Quaternion operator *(Quaternion a, Quaternion b) => new(a.w * b.x + a.x * b.w + a.y * b.z - a.z * b.y, a.w * b.y + a.y * b.w + a.z * b.x - a.x * b.z, a.w * b.z + a.z * b.w + a.x * b.y - a.y * b.x, a.w * b.w - a.x * b.x - a.y * b.y - a.z * b.z);
+
+		public static Vector3 operator *(Quaternion q, Vector3 v)
+		{
+			Vector3 u = new(q.x, q.y, q.z);
+			Vector3 t = 2f * new Vector3(u.y * v.z - u.z * v.y, u.z * v.x - u.x * v.z, u.x * v.y - u.y * v.x);
+			return v + q.w * t + new Vector3(u.y * t.z - u.z * t.y, u.z * t.x - u.x * t.z, u.x * t.y - u.y * t.x);
+		}
+
 		public Vector3 eulerAngles
 		{
 			get
@@ -149,6 +158,49 @@ namespace UnityEngine
 		public static implicit operator Color32(Color c) => new((byte)MathF.Round(Mathf.Clamp01(c.r) * 255), (byte)MathF.Round(Mathf.Clamp01(c.g) * 255), (byte)MathF.Round(Mathf.Clamp01(c.b) * 255), (byte)MathF.Round(Mathf.Clamp01(c.a) * 255));
 	}
 
+	[StructLayout(LayoutKind.Sequential)]
+	public struct Vector3Int : IEquatable<Vector3Int>
+	{
+		public int x, y, z;
+		public Vector3Int(int x, int y, int z) { this.x = x; this.y = y; this.z = z; }
+		public static Vector3Int zero => new(0, 0, 0);
+		public static bool operator ==(Vector3Int a, Vector3Int b) => a.Equals(b);
+		public static bool operator !=(Vector3Int a, Vector3Int b) => !a.Equals(b);
+		public bool Equals(Vector3Int o) => x == o.x && y == o.y && z == o.z;
+		public override bool Equals(object o) => o is Vector3Int v && Equals(v);
+		public override int GetHashCode() => HashCode.Combine(x, y, z);
+		public override string ToString() => $"({x}, {y}, {z})";
+	}
+
+	/// <summary>An integer box of cells: its corner and its size.</summary>
+	[StructLayout(LayoutKind.Sequential)]
+	public struct BoundsInt
+	{
+		public Vector3Int position, size;
+		public BoundsInt(Vector3Int position, Vector3Int size) { this.position = position; this.size = size; }
+		public Vector3Int min => position;
+		public Vector3Int max => new(position.x + size.x, position.y + size.y, position.z + size.z);
+	}
+
+	/// <summary>A box: its centre and half its size.</summary>
+	[StructLayout(LayoutKind.Sequential)]
+	public struct Bounds
+	{
+		public Vector3 center, extents;
+		public Bounds(Vector3 center, Vector3 size) { this.center = center; extents = size * 0.5f; }
+		public Vector3 size => extents * 2f;
+		public Vector3 min => center - extents;
+		public Vector3 max => center + extents;
+	}
+
+	/// <summary>A 4x4 matrix of sixteen floats, kept column by column.</summary>
+	[StructLayout(LayoutKind.Sequential)]
+	public struct Matrix4x4
+	{
+		public float m00, m10, m20, m30, m01, m11, m21, m31, m02, m12, m22, m32, m03, m13, m23, m33;
+		public static Matrix4x4 identity => new() { m00 = 1, m11 = 1, m22 = 1, m33 = 1 };
+	}
+
 	public static class Mathf
 	{
 		public const float PI = MathF.PI;
@@ -193,6 +245,7 @@ namespace UnityEngine
 		public static float value => (float)rng.NextDouble();
 		public static float Range(float min, float max) => min + (float)rng.NextDouble() * (max - min);
 		public static int Range(int min, int max) => max <= min ? min : rng.Next(min, max);
+		public static float RandomRange(float min, float max) => Range(min, max);
 		public static Vector2 insideUnitCircle { get { float a = value * 2 * MathF.PI, r = MathF.Sqrt(value); return new(MathF.Cos(a) * r, MathF.Sin(a) * r); } }
 	}
 }

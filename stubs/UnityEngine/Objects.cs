@@ -331,11 +331,17 @@ namespace UnityEngine
 
 		public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
 
+		public Vector3 right => rotation * Vector3.right;
+
+		public Vector3 up => rotation * Vector3.up;
+
 		public int childCount => children.Count;
 
 		public Transform GetChild(int index) => children[index];
 
 		public Transform Find(string n) => children.FirstOrDefault(c => c.name == n);
+
+		public Transform FindChild(string n) => Find(n);
 
 		public void Translate(Vector3 delta) => localPosition += delta;
 

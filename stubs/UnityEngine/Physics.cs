@@ -36,6 +36,16 @@ namespace UnityEngine
 
 		public bool IsTouching(Collider2D other) => Physics2D.Overlaps(this, other);
 
+		/// <summary>Fills results with the active colliders whose boxes meet this one; returns how many.</summary>
+		public int OverlapCollider(ContactFilter2D contactFilter, Collider2D[] results)
+		{
+			int count = 0;
+			foreach (var other in Engine.FindObjectsOfType<Collider2D>())
+				if (count < results.Length && other != this && other.enabled && Physics2D.Overlaps(this, other))
+					results[count++] = other;
+			return count;
+		}
+
 		public bool OverlapPoint(Vector2 point)
 		{
 			var (min, max) = Box;

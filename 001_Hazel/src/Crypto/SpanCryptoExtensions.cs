@@ -6,6 +6,13 @@ namespace Hazel.Crypto
     {
         private static readonly nint NativeMethodInfoPtr_SecureClear_Public_Static_Void_ByteSpan_0;
         private static readonly nint NativeMethodInfoPtr_FillWithRandom_Public_Static_Void_ByteSpan_RandomNumberGenerator_0;
+
+        static SpanCryptoExtensions()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("Hazel.dll", "Hazel.Crypto", "SpanCryptoExtensions");
+            NativeMethodInfoPtr_SecureClear_Public_Static_Void_ByteSpan_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "SecureClear", "System.Void", "Hazel.ByteSpan");
+            NativeMethodInfoPtr_FillWithRandom_Public_Static_Void_ByteSpan_RandomNumberGenerator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "FillWithRandom", "System.Void", "Hazel.ByteSpan", "System.Security.Cryptography.RandomNumberGenerator");
+        }
         
         // System.Void Hazel.Crypto.SpanCryptoExtensions::SecureClear(Hazel.ByteSpan span)
         public static unsafe void SecureClear(this Hazel.ByteSpan span)

@@ -7,8 +7,15 @@ namespace CsvHelper.Configuration
 	/// <summary>
 	/// Provides configuration for reading and writing a CSV file.
 	/// </summary>
-	public class CsvConfiguration
+	public class CsvConfiguration : Il2CppSystem.Object
 	{
+		// Managed settings on a native object of their class, so CsvReader can hand them on and read them back.
+		static CsvConfiguration() => Il2CppInterop.Runtime.Il2CppClassPointerStore<CsvConfiguration>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("CsvHelper.dll", "CsvHelper.Configuration", "CsvConfiguration");
+
+		public CsvConfiguration() { }
+
+		public CsvConfiguration(IntPtr pointer) : base(pointer) { }
+
 		private BindingFlags propertyBindingFlags = BindingFlags.Instance | BindingFlags.Public;
 		private bool hasHeaderRecord = true;
 		private bool willThrowOnMissingField = true;

@@ -41,6 +41,8 @@ namespace CsvHelper.TypeConversion
 		{
 		}
 
+		public static implicit operator ITypeConverter(DefaultTypeConverter converter) => converter == null ? null : new ITypeConverter(converter.Pointer);
+
 		private static readonly IntPtr NativeMethodInfoPtr_ConvertFromString_Public_Virtual_New_Object_TypeConverterOptions_String_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;

@@ -10,8 +10,133 @@ namespace Rewired
         {
             public sealed partial class MapHelper : Rewired.Utils.Classes.CodeHelper
             {
+                static MapHelper()
+                {
+                    Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "MapHelper");
+                    NativeFieldInfoPtr_NysJUmRocVwRlwWdrgFrTMBGcVG = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "NysJUmRocVwRlwWdrgFrTMBGcVG");
+                    NativeFieldInfoPtr_xxmScMJByixDGsdiSGftcQMxZhG = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "xxmScMJByixDGsdiSGftcQMxZhG");
+                    NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "AddMap", "Public_Void_Controller_ControllerMap_0");
+                    NativeMethodInfoPtr_BIPHEjYJlbRyERZGjsivGFYaNvU_Private_ControllerMap_Controller_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "BIPHEjYJlbRyERZGjsivGFYaNvU", "Private_ControllerMap_Controller_String_0");
+                    NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "ContainsMapInCategory", "Public_Boolean_InputMapCategory_0");
+                    NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "ContainsMapInCategory", "Public_Boolean_String_0");
+                    NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetAllMapsInCategory", "Public_IEnumerable_1_ControllerMap_String_0");
+                    NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetAllMapsInCategory", "Public_Int32_String_List_1_ControllerMap_0");
+                    NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetAllMaps", "Public_IEnumerable_1_ControllerMap_0");
+                    NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetAllMaps", "Public_Int32_List_1_ControllerMap_0");
+                    NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_Controller_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetFirstMapInCategory", "Public_ControllerMap_Controller_String_0");
+                    NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetInputBehavior", "Public_InputBehavior_String_0");
+                    NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetMap", "Public_ControllerMap_Controller_String_String_0");
+                    NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_Controller_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetMapsInCategory", "Public_IEnumerable_1_ControllerMap_Controller_String_0");
+                    NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Controller_String_List_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetMapsInCategory", "Public_Int32_Controller_String_List_1_ControllerMap_0");
+                    NativeMethodInfoPtr_GetMaps_Public_IList_1_ControllerMap_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "GetMaps", "Public_IList_1_ControllerMap_Controller_0");
+                    NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "LoadMap", "Public_Void_Int32_Int32_Int32_0");
+                    NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "LoadMap", "Public_Void_Int32_String_String_0");
+                    NativeMethodInfoPtr_MLCfdQpksRDXXwUvKSedhIighuC_Private_Int32_Controller_String_List_1_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "MLCfdQpksRDXXwUvKSedhIighuC", "Private_Int32_Controller_String_List_1_ControllerMap_0");
+                    NativeMethodInfoPtr_RnzidekCpKaWxFPAhFaQSJujcrNd_Private_IList_1_ControllerMap_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "RnzidekCpKaWxFPAhFaQSJujcrNd", "Private_IList_1_ControllerMap_Controller_0");
+                    NativeMethodInfoPtr_RtgPIcDvAbPKEYNygylQZXWAqOW_Private_Void_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "RtgPIcDvAbPKEYNygylQZXWAqOW", "Private_Void_Controller_String_String_0");
+                    NativeMethodInfoPtr_STuWcKwRCeblQVcWQxdXuxqxQpZ_Private_ControllerMap_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "STuWcKwRCeblQVcWQxdXuxqxQpZ", "Private_ControllerMap_Controller_String_String_0");
+                    NativeMethodInfoPtr_ZbvJUGFolFDhSJpHieyelBfeDpaQ_Private_Void_Controller_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "ZbvJUGFolFDhSJpHieyelBfeDpaQ", "Private_Void_Controller_ControllerMap_0");
+                    NativeMethodInfoPtr_ZbvJUGFolFDhSJpHieyelBfeDpaQ_Private_Void_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "ZbvJUGFolFDhSJpHieyelBfeDpaQ", "Private_Void_Controller_String_String_0");
+                    NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_StartingMapInfoSet_LayoutManagerSettings_EnablerSettings_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "_ctor", "Internal_Void_Player_ControllerHelper_StartingMapInfoSet_LayoutManagerSettings_EnablerSettings_0");
+                    NativeMethodInfoPtr_fbTqkIOuSdCINLAdUaYZCZwxxpiR_Private_Il2CppArrayBase_1_T_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "fbTqkIOuSdCINLAdUaYZCZwxxpiR", "Private_Il2CppArrayBase_1_T_Boolean_0");
+                    NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "get_InputBehaviors", "Public_get_IList_1_InputBehavior_0");
+                    NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "get_layoutManager", "Public_get_ControllerMapLayoutManager_0");
+                    NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "get_mapEnabler", "Public_get_ControllerMapEnabler_0");
+                    NativeMethodInfoPtr_pZoQVaXjWpxKnkHUeJUpyVawiKT_Internal_Void_Controller_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "pZoQVaXjWpxKnkHUeJUpyVawiKT", "Internal_Void_Controller_ControllerMap_0");
+                    NativeMethodInfoPtr_rCkdzKFneFABMqDGBVfETnPmjgiC_Private_Void_Controller_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "rCkdzKFneFABMqDGBVfETnPmjgiC", "Private_Void_Controller_String_String_0");
+                    NativeMethodInfoPtr_vvUkhOSQagAmFCXxcfFmVdZCjar_Private_IEnumerable_1_T_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "vvUkhOSQagAmFCXxcfFmVdZCjar", "Private_IEnumerable_1_T_Int32_Int32_0");
+                    nativeControllerHelperFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "nativeControllerHelperFieldPtr");
+                    nativeMapEnablerFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "nativeMapEnablerFieldPtr");
+                    nativeOwningPlayerFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "nativeOwningPlayerFieldPtr");
+                    nativeSlotFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "nativeSlotFieldPtr");
+                    NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "GetAllMaps", "Public_IEnumerable_1_T_0");
+                    NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "GetAllMaps", "Public_Int32_List_1_T_0");
+                    NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_T_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "GetAllMapsInCategory", "Public_IEnumerable_1_T_String_0");
+                    NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "GetAllMapsInCategory", "Public_Int32_String_List_1_T_0");
+                    NativeMethodInfoPtr_QpuGKyhbMqLpOCWyBxXCYjrGDgoA_Private_TcgwZMrluiiHTYCMfiipoqBfDbze_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "QpuGKyhbMqLpOCWyBxXCYjrGDgoA", "Private_TcgwZMrluiiHTYCMfiipoqBfDbze_0");
+                    NativeMethodInfoPtr_RnzidekCpKaWxFPAhFaQSJujcrNd_Private_IList_1_T_Controller_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, true, "RnzidekCpKaWxFPAhFaQSJujcrNd", "Private_IList_1_T_Controller_0");
+                    NativeMethodInfoPtr_Refresh_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, false, "Refresh", "Internal_Void_0");
+                }
+
+                internal static readonly System.IntPtr NativeFieldInfoPtr_NysJUmRocVwRlwWdrgFrTMBGcVG;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_xxmScMJByixDGsdiSGftcQMxZhG;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_AddMap_Public_Void_Controller_ControllerMap_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_BIPHEjYJlbRyERZGjsivGFYaNvU_Private_ControllerMap_Controller_String_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_InputMapCategory_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_ContainsMapInCategory_Public_Boolean_String_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_IEnumerable_1_ControllerMap_String_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_GetAllMapsInCategory_Public_Int32_String_List_1_ControllerMap_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_GetAllMaps_Public_IEnumerable_1_ControllerMap_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_GetAllMaps_Public_Int32_List_1_ControllerMap_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_GetFirstMapInCategory_Public_ControllerMap_Controller_String_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_GetInputBehavior_Public_InputBehavior_String_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_GetMap_Public_ControllerMap_Controller_String_String_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_GetMapsInCategory_Public_IEnumerable_1_ControllerMap_Controller_String_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_GetMapsInCategory_Public_Int32_Controller_String_List_1_ControllerMap_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_GetMaps_Public_IList_1_ControllerMap_Controller_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_Int32_Int32_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_LoadMap_Public_Void_Int32_String_String_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_MLCfdQpksRDXXwUvKSedhIighuC_Private_Int32_Controller_String_List_1_ControllerMap_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_Refresh_Internal_Void_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_RnzidekCpKaWxFPAhFaQSJujcrNd_Private_IList_1_ControllerMap_Controller_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_RtgPIcDvAbPKEYNygylQZXWAqOW_Private_Void_Controller_String_String_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_STuWcKwRCeblQVcWQxdXuxqxQpZ_Private_ControllerMap_Controller_String_String_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_ZbvJUGFolFDhSJpHieyelBfeDpaQ_Private_Void_Controller_ControllerMap_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_ZbvJUGFolFDhSJpHieyelBfeDpaQ_Private_Void_Controller_String_String_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_ControllerHelper_StartingMapInfoSet_LayoutManagerSettings_EnablerSettings_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_fbTqkIOuSdCINLAdUaYZCZwxxpiR_Private_Il2CppArrayBase_1_T_Boolean_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_get_InputBehaviors_Public_get_IList_1_InputBehavior_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_get_layoutManager_Public_get_ControllerMapLayoutManager_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_get_mapEnabler_Public_get_ControllerMapEnabler_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_pZoQVaXjWpxKnkHUeJUpyVawiKT_Internal_Void_Controller_ControllerMap_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_rCkdzKFneFABMqDGBVfETnPmjgiC_Private_Void_Controller_String_String_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_vvUkhOSQagAmFCXxcfFmVdZCjar_Private_IEnumerable_1_T_Int32_Int32_0;
+                internal static readonly System.IntPtr nativeControllerHelperFieldPtr;
+                internal static readonly System.IntPtr nativeMapEnablerFieldPtr;
+                internal static readonly System.IntPtr nativeOwningPlayerFieldPtr;
+                internal static readonly System.IntPtr nativeSlotFieldPtr;
                 public sealed partial class ActionElementMapEnumerator : Il2CppSystem.Object
                 {
+                    static ActionElementMapEnumerator()
+                    {
+                        Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, "AsmwnTUUhyRueHEVRDDQiPdVTUa");
+                        ControllerMapsFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "ControllerMapsFieldPtr");
+                        NativeFieldInfoPtr_AOopdyiFrOZEZUEkztiFGFKICho = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "AOopdyiFrOZEZUEkztiFGFKICho");
+                        NativeFieldInfoPtr_CountArgument = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "CountArgument");
+                        NativeFieldInfoPtr_CurrentElement = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "CurrentElement");
+                        NativeFieldInfoPtr_CurrentValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "CurrentValue");
+                        NativeFieldInfoPtr_FABKEHPRlPtRvEiumzHFohAiSkB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "FABKEHPRlPtRvEiumzHFohAiSkB");
+                        NativeFieldInfoPtr_KxGEwUEzfjLhIGMAhfPbeyudHdrH = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "KxGEwUEzfjLhIGMAhfPbeyudHdrH");
+                        NativeFieldInfoPtr_PlayerArgument = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "PlayerArgument");
+                        NativeFieldInfoPtr_SequenceArgument = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "SequenceArgument");
+                        NativeFieldInfoPtr_SettingsArgument = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "SettingsArgument");
+                        NativeFieldInfoPtr_TargetControllerType = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "TargetControllerType");
+                        NativeFieldInfoPtr_lcpSPyXEUiYisXGeTXPkmwPbqye = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "lcpSPyXEUiYisXGeTXPkmwPbqye");
+                        SettingsFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "SettingsFieldPtr");
+                        NativeFieldInfoPtr_ControllerKind = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "ControllerKind");
+                        NativeFieldInfoPtr_Count = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "Count");
+                        NativeFieldInfoPtr_ElementIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "ElementIndex");
+                        NativeFieldInfoPtr_ElementMaps = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "ElementMaps");
+                        NativeFieldInfoPtr_InitialThreadId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "InitialThreadId");
+                        NativeFieldInfoPtr_MapIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "MapIndex");
+                        NativeFieldInfoPtr_Owner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "Owner");
+                        NativeFieldInfoPtr_Player = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "Player");
+                        NativeFieldInfoPtr_Sequence = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, "Sequence");
+                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, false, "Cleanup", "Private_Void_0");
+                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, false, "MoveNext", "Private_Virtual_Final_New_Boolean_0");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator", "Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current", "Private_Virtual_Final_New_get_ActionElementMap_0");
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "Private_Virtual_Final_New_IEnumerator_0");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Private_Virtual_Final_New_Void_0");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Private_Virtual_Final_New_get_Object_0");
+                        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, false, "System_IDisposable_Dispose", "Private_Virtual_Final_New_Void_0");
+                        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator>.NativeClassPtr, false, "_ctor", "Public_Void_Int32_0");
+                    }
+
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_AOopdyiFrOZEZUEkztiFGFKICho;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_FABKEHPRlPtRvEiumzHFohAiSkB;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_KxGEwUEzfjLhIGMAhfPbeyudHdrH;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_lcpSPyXEUiYisXGeTXPkmwPbqye;
                     public unsafe Player.ControllerHelper.AssignmentMode Settings
                     {
                         get

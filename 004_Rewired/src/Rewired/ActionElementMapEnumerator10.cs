@@ -18,6 +18,27 @@ namespace Rewired
             {
                 public sealed partial class ActionElementMapEnumerator10 : Il2CppSystem.Object
                 {
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Index2;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_IsDisposed;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_IsDone;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Offset;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_State;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Version2;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_Finally_Private_Void_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                    internal static readonly System.IntPtr nativeFieldInfoPtrCount;
+                    internal static readonly System.IntPtr nativeFieldInfoPtrIndex;
+                    internal static readonly System.IntPtr nativeFieldInfoPtrItems;
+                    internal static readonly System.IntPtr nativeFieldInfoPtrOwner;
+                    internal static readonly System.IntPtr nativeFieldInfoPtrState;
                     static ActionElementMapEnumerator10()
                     {
                         Il2CppClassPointerStore<ActionElementMapEnumerator10>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "vIUynsbBzcBOyemmbXCFPOwOEihx");

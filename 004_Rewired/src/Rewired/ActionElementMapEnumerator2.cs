@@ -19,7 +19,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RarIufAmdOpTIzdAGaUiuRLfPWcQ));
+						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryGroup));
 						IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 						AssignmentMode result;
 						if (intPtr2 == IntPtr.Zero)
@@ -35,7 +35,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RarIufAmdOpTIzdAGaUiuRLfPWcQ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PrimaryGroup)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -43,12 +43,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rNxSNOtJvYskNbIoMOrbyfUGDot));
+						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority));
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rNxSNOtJvYskNbIoMOrbyfUGDot)) = value;
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
 					}
 				}
 
@@ -56,12 +56,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WswsFebCdRirzXqDoQbuoxvvSzE));
+						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight));
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_WswsFebCdRirzXqDoQbuoxvvSzE)) = value;
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Weight)) = value;
 					}
 				}
 
@@ -69,7 +69,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoSEJKUpwiXcMNjBaGAWTFLhHwS));
+						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionElementGroup));
 						IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 						global::ControllerMapList result;
 						if (intPtr2 == IntPtr.Zero)
@@ -85,7 +85,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoSEJKUpwiXcMNjBaGAWTFLhHwS)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionElementGroup)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -106,12 +106,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xwOdApEpCMHfRPDPzWeAObAloTe));
+						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sequence));
 						return *(int*)(void*)intPtr;
 					}
 					set
 					{
-						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xwOdApEpCMHfRPDPzWeAObAloTe)) = value;
+						*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sequence)) = value;
 					}
 				}
 
@@ -119,7 +119,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GWXApeDbFQBAQaLjlHoaSHCurrn));
+						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentControllerMap));
 						IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 						ControllerMap result;
 						if (intPtr2 == IntPtr.Zero)
@@ -135,7 +135,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GWXApeDbFQBAQaLjlHoaSHCurrn)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentControllerMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -143,7 +143,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rLBgrLKUaKahkIxXDGNfFBoiPjdV));
+						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentActionElementMap));
 						IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 						ActionElementMap result;
 						if (intPtr2 == IntPtr.Zero)
@@ -159,7 +159,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rLBgrLKUaKahkIxXDGNfFBoiPjdV)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentActionElementMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -167,7 +167,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CJgpBFeSDLoFuyPudyEFngmOCWWG));
+						IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionElementMapEnumerator));
 						IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 						Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;
 						if (intPtr2 == IntPtr.Zero)
@@ -183,7 +183,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CJgpBFeSDLoFuyPudyEFngmOCWWG)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActionElementMapEnumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

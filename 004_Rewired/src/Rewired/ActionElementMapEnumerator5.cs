@@ -13,6 +13,22 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class ActionElementMapEnumerator5 : Il2CppSystem.Object
 			{
+				internal static readonly System.IntPtr NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_JgrRRPnIJYeRFKDvcRjGruwTBfWB;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_NElZMoTGzKVXRBsAdORrPrHxAXE;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_NsLEWIBMBVGSwXePCZaULRETkiZ;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_PoRYjWSTZVKSzJwdUcISAtkPOXD;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_QUfShNQXeiXHjraPwlTISyHulHl;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_QqLdfsBGGoMLKzXMnVICRmVbbela;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_ZwkvDSiXVisRDTsekqIytAoUqOW;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_mhQlEejSjjDfqaOXUnHecgFgEtU;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_nLzdDJIvQCKPOrrnfJeNsrxGBBe;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_tAQBolvzFYykPSotojsIqemMVZR;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_tJYxtqqHblLQabIjughwqgRxOnT;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_umsxQdpcGmbioECtdIYYnGZlscIe;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_wNSJsQuOfbQPTCkuxzljZjIjmsi;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_wyeqhVSOiTRgBHuJITwwRXLvlwo;
+				internal static readonly System.IntPtr NativeMethodInfoPtr_JkceOeRBwEEVPMfeAcSOOsfhHSV_Private_Void_0;
 				static ActionElementMapEnumerator5()
 				{
 					Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "RXHHJMVvaJfGheAUBRFCGCOjHDw");
@@ -45,6 +61,22 @@ public sealed partial class Player : Il2CppSystem.Object
 					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5>.NativeClassPtr, 100672827);
 					NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5>.NativeClassPtr, 100672828);
 					NativeMethodInfoPtr_JkceOeRBwEEVPMfeAcSOOsfhHSV_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator5>.NativeClassPtr, 100672829);
+					enumeratorField02Ptr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "enumeratorField02Ptr");
+					enumeratorField03Ptr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "enumeratorField03Ptr");
+					enumeratorField04Ptr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "enumeratorField04Ptr");
+					enumeratorField06Ptr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "enumeratorField06Ptr");
+					enumeratorField07Ptr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "enumeratorField07Ptr");
+					enumeratorField08Ptr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "enumeratorField08Ptr");
+					enumeratorField09Ptr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "enumeratorField09Ptr");
+					enumeratorField11Ptr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "enumeratorField11Ptr");
+					enumeratorField12Ptr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "enumeratorField12Ptr");
+					enumeratorField14Ptr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "enumeratorField14Ptr");
+					enumeratorField15Ptr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "enumeratorField15Ptr");
+					enumeratorField16Ptr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "enumeratorField16Ptr");
+					enumeratorField17Ptr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "enumeratorField17Ptr");
+					enumeratorField18Ptr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "enumeratorField18Ptr");
+					enumeratorField19Ptr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "enumeratorField19Ptr");
+					NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, false, "ReleaseResources", "Private_Void_0");
 				}
 
 				public ActionElementMapEnumerator5(IntPtr pointer)

@@ -16,6 +16,21 @@ namespace Rewired
         {
             public partial class AssignmentMode : Il2CppObjectBase
             {
+                internal static readonly System.IntPtr NativeMethodInfoPtr_GMFpQqtyJcjzYToWCrZsZQAhPYh_Public_Abstract_Virtual_New_Void_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_JygcmTOiwweFPfyMvTRxJirFffS_Public_Abstract_Virtual_New_Void_WQWbJCElJYMFHmDPJJzrCSpAhMk_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_NGBEmoKuuvyLBCGsmDrBujQHBsG_Public_Abstract_Virtual_New_Void_Int32_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_RxkiVRWQqbkLiUtbKleEwYnMcQz_Public_Abstract_Virtual_New_WQWbJCElJYMFHmDPJJzrCSpAhMk_Controller_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_RxkiVRWQqbkLiUtbKleEwYnMcQz_Public_Abstract_Virtual_New_WQWbJCElJYMFHmDPJJzrCSpAhMk_Int32_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_UwxXdESqIHeWaHXuJVuBGruAFPGi_Public_Abstract_Virtual_New_Controller_Int32_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_get_Item_Public_Abstract_Virtual_New_get_WQWbJCElJYMFHmDPJJzrCSpAhMk_Int32_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_nKmjaNmAMOBmPglCqhHnfbRYfca_Public_Abstract_Virtual_New_Int32_String_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_oPIDRUWpGmmAwYAbYCcCbyWVWYT_Public_Abstract_Virtual_New_Controller_String_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_pqUmJgCiRbkfcUyrXIMmpKcRSDB_Public_Abstract_Virtual_New_Boolean_Controller_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_pqUmJgCiRbkfcUyrXIMmpKcRSDB_Public_Abstract_Virtual_New_Boolean_Int32_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_qqzQLlowGqAxIsGQagdnuPpJAPQI_Public_Abstract_Virtual_New_Void_Controller_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_qqzQLlowGqAxIsGQagdnuPpJAPQI_Public_Abstract_Virtual_New_Void_Int32_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_toLEPoWuMDQZlYmjvpYldRbMVym_Public_Abstract_Virtual_New_Int32_Controller_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_toLEPoWuMDQZlYmjvpYldRbMVym_Public_Abstract_Virtual_New_Int32_Int32_0;
                 public virtual unsafe void Add(Player.ControllerHelper.ConflictCheckList record)
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -47,6 +62,21 @@ namespace Rewired
                     AssignmentMode.NativeMethodInfoPtr_RxkiVRWQqbkLiUtbKleEwYnMcQz_Public_Abstract_Virtual_New_WQWbJCElJYMFHmDPJJzrCSpAhMk_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssignmentMode>.NativeClassPtr, 100672375);
                     AssignmentMode.NativeMethodInfoPtr_RxkiVRWQqbkLiUtbKleEwYnMcQz_Public_Abstract_Virtual_New_WQWbJCElJYMFHmDPJJzrCSpAhMk_Controller_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssignmentMode>.NativeClassPtr, 100672376);
                     AssignmentMode.NativeMethodInfoPtr_JygcmTOiwweFPfyMvTRxJirFffS_Public_Abstract_Virtual_New_Void_WQWbJCElJYMFHmDPJJzrCSpAhMk_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<AssignmentMode>.NativeClassPtr, 100672377);
+                    NativeMethodInfoPtr_Add_Public_Abstract_Virtual_New_Void_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentMode>.NativeClassPtr, false, "Add", "Public_Abstract_Virtual_New_Void_Controller_0");
+                    NativeMethodInfoPtr_Add_Public_Abstract_Virtual_New_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentMode>.NativeClassPtr, false, "Add", "Public_Abstract_Virtual_New_Void_Int32_0");
+                    NativeMethodInfoPtr_Clear_Public_Abstract_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentMode>.NativeClassPtr, false, "Clear", "Public_Abstract_Virtual_New_Void_0");
+                    NativeMethodInfoPtr_Contains_Public_Abstract_Virtual_New_Boolean_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentMode>.NativeClassPtr, false, "Contains", "Public_Abstract_Virtual_New_Boolean_Controller_0");
+                    NativeMethodInfoPtr_Contains_Public_Abstract_Virtual_New_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentMode>.NativeClassPtr, false, "Contains", "Public_Abstract_Virtual_New_Boolean_Int32_0");
+                    NativeMethodInfoPtr_FindByName_Public_Abstract_Virtual_New_Controller_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentMode>.NativeClassPtr, false, "FindByName", "Public_Abstract_Virtual_New_Controller_String_0");
+                    NativeMethodInfoPtr_FindConflicts_Public_Abstract_Virtual_New_ConflictCheckList_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentMode>.NativeClassPtr, false, "FindConflicts", "Public_Abstract_Virtual_New_ConflictCheckList_Controller_0");
+                    NativeMethodInfoPtr_FindConflicts_Public_Abstract_Virtual_New_ConflictCheckList_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentMode>.NativeClassPtr, false, "FindConflicts", "Public_Abstract_Virtual_New_ConflictCheckList_Int32_0");
+                    NativeMethodInfoPtr_GetController_Public_Abstract_Virtual_New_Controller_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentMode>.NativeClassPtr, false, "GetController", "Public_Abstract_Virtual_New_Controller_Int32_0");
+                    NativeMethodInfoPtr_IndexOfName_Public_Abstract_Virtual_New_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentMode>.NativeClassPtr, false, "IndexOfName", "Public_Abstract_Virtual_New_Int32_String_0");
+                    NativeMethodInfoPtr_IndexOf_Public_Abstract_Virtual_New_Int32_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentMode>.NativeClassPtr, false, "IndexOf", "Public_Abstract_Virtual_New_Int32_Controller_0");
+                    NativeMethodInfoPtr_IndexOf_Public_Abstract_Virtual_New_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentMode>.NativeClassPtr, false, "IndexOf", "Public_Abstract_Virtual_New_Int32_Int32_0");
+                    NativeMethodInfoPtr_Release_Public_Abstract_Virtual_New_Void_ConflictCheckList_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentMode>.NativeClassPtr, false, "Release", "Public_Abstract_Virtual_New_Void_ConflictCheckList_0");
+                    NativeMethodInfoPtr_RemoveAt_Public_Abstract_Virtual_New_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentMode>.NativeClassPtr, false, "RemoveAt", "Public_Abstract_Virtual_New_Void_Int32_0");
+                    NativeMethodInfoPtr_get_Item_Public_Abstract_Virtual_New_get_ConflictCheckList_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AssignmentMode>.NativeClassPtr, false, "get_Item", "Public_Abstract_Virtual_New_get_ConflictCheckList_Int32_0");
                 }
 
                 public AssignmentMode(IntPtr pointer) : base(pointer)

@@ -1,13 +1,10 @@
 using System;
 using UnityEngine;
-using UInput = UnityEngine.Input;
-using UIKeyCode = UnityEngine.KeyCode;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Rewired.Data;
 using Rewired.Utils;
 using Rewired.Utils.Interfaces;
-using Rewired.UI;
 using Rewired.Internal;
 
 namespace Rewired {

@@ -12,7 +12,7 @@ public partial class PlayerController
             get
             {
                 int value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_QhTVpQlvKMBPOhbuxWQwlipvbQl, &value);
+                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ConstantValue, &value);
                 return value;
             }
         }

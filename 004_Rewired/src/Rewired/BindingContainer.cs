@@ -15,6 +15,27 @@ public sealed partial class Player
     {
         public sealed partial class BindingContainer<TController, TMap> : Il2CppSystem.Object where TController : Controller where TMap : ControllerMap
         {
+            internal static readonly System.IntPtr containsController2Ptr;
+            internal static readonly System.IntPtr containsControllerPtr;
+            internal static readonly System.IntPtr containsIdPtr;
+            internal static readonly System.IntPtr findControllerPtr;
+            internal static readonly System.IntPtr getControllerAtPtr;
+            internal static readonly System.IntPtr getControllerPtr;
+            internal static readonly System.IntPtr getItemPtr;
+            internal static readonly System.IntPtr getSlotByIndexPtr;
+            internal static readonly System.IntPtr getSlotPtr;
+            internal static readonly System.IntPtr indexOfControllerPtr;
+            internal static readonly System.IntPtr indexOfIdPtr;
+            internal static readonly System.IntPtr indexOfStringPtr;
+            internal static readonly System.IntPtr indexOfTypedControllerPtr;
+            internal static readonly System.IntPtr interfaceGetItemPtr;
+            internal static readonly System.IntPtr nativeMapEntriesFieldPtr;
+            internal static readonly System.IntPtr pollPtr;
+            internal static readonly System.IntPtr removeAtPtr;
+            internal static readonly System.IntPtr removeByControllerPtr;
+            internal static readonly System.IntPtr removeByIndexPtr;
+            internal static readonly System.IntPtr removeController2Ptr;
+            internal static readonly System.IntPtr removeSlotPtr;
             static BindingContainer()
             {
                 Il2CppClassPointerStore<BindingContainer<TController, TMap>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(
@@ -64,6 +85,27 @@ public sealed partial class Player
                 containsController2Ptr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672405);
                 indexOfControllerPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672406);
                 findControllerPtr = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672407);
+                NativeFieldInfoPtr_yJYXnEfdkJNRmdgBKhiaglsvHpUg = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, "yJYXnEfdkJNRmdgBKhiaglsvHpUg");
+                NativeMethodInfoPtr_BQMJODrnqYHAKbZtIesKypzBbrH_Private_Virtual_Final_New_Boolean_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, false, "BQMJODrnqYHAKbZtIesKypzBbrH", "Private_Virtual_Final_New_Boolean_Controller_0");
+                NativeMethodInfoPtr_DWIYZwWoseFiRUoNfMNrsTDhxGJ_Private_Virtual_Final_New_Void_WQWbJCElJYMFHmDPJJzrCSpAhMk_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, false, "DWIYZwWoseFiRUoNfMNrsTDhxGJ", "Private_Virtual_Final_New_Void_WQWbJCElJYMFHmDPJJzrCSpAhMk_0");
+                NativeMethodInfoPtr_GMFpQqtyJcjzYToWCrZsZQAhPYh_Public_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, false, "GMFpQqtyJcjzYToWCrZsZQAhPYh", "Public_Virtual_Final_New_Void_0");
+                NativeMethodInfoPtr_NGBEmoKuuvyLBCGsmDrBujQHBsG_Public_Virtual_Final_New_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, false, "NGBEmoKuuvyLBCGsmDrBujQHBsG", "Public_Virtual_Final_New_Void_Int32_0");
+                NativeMethodInfoPtr_RFKUfyGhsBhvkRwZknuliaikBDBB_Private_Virtual_Final_New_WQWbJCElJYMFHmDPJJzrCSpAhMk_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, false, "RFKUfyGhsBhvkRwZknuliaikBDBB", "Private_Virtual_Final_New_WQWbJCElJYMFHmDPJJzrCSpAhMk_Controller_0");
+                NativeMethodInfoPtr_RFKUfyGhsBhvkRwZknuliaikBDBB_Private_Virtual_Final_New_WQWbJCElJYMFHmDPJJzrCSpAhMk_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, false, "RFKUfyGhsBhvkRwZknuliaikBDBB", "Private_Virtual_Final_New_WQWbJCElJYMFHmDPJJzrCSpAhMk_Int32_0");
+                NativeMethodInfoPtr_Rewired_Player_ControllerHelper_IControllerSet_get_Item_Private_Virtual_Final_New_get_WQWbJCElJYMFHmDPJJzrCSpAhMk_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, false, "Rewired_Player_ControllerHelper_IControllerSet_get_Item", "Private_Virtual_Final_New_get_WQWbJCElJYMFHmDPJJzrCSpAhMk_Int32_0");
+                NativeMethodInfoPtr_UwxXdESqIHeWaHXuJVuBGruAFPGi_Public_TController_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, false, "UwxXdESqIHeWaHXuJVuBGruAFPGi", "Public_TController_Int32_0");
+                NativeMethodInfoPtr_dDTGZDjHvcWCnoKXPRIRYyCEhlr_Private_Virtual_Final_New_Int32_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, false, "dDTGZDjHvcWCnoKXPRIRYyCEhlr", "Private_Virtual_Final_New_Int32_Controller_0");
+                NativeMethodInfoPtr_get_Item_Public_get_afqNjLcIwPNvjMZgaPnNdsEypQP_TController_TMap_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, false, "get_Item", "Public_get_afqNjLcIwPNvjMZgaPnNdsEypQP_TController_TMap_Int32_0");
+                NativeMethodInfoPtr_hDvyrRSCYdmbsmgpmHzZuzpUlMO_Private_Virtual_Final_New_Controller_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, false, "hDvyrRSCYdmbsmgpmHzZuzpUlMO", "Private_Virtual_Final_New_Controller_Int32_0");
+                NativeMethodInfoPtr_mnJDYlHmAyKQOWHmHJqiFEGKwMD_Private_Virtual_Final_New_Controller_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, false, "mnJDYlHmAyKQOWHmHJqiFEGKwMD", "Private_Virtual_Final_New_Controller_String_0");
+                NativeMethodInfoPtr_nKmjaNmAMOBmPglCqhHnfbRYfca_Public_Virtual_Final_New_Int32_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, false, "nKmjaNmAMOBmPglCqhHnfbRYfca", "Public_Virtual_Final_New_Int32_String_0");
+                NativeMethodInfoPtr_pqUmJgCiRbkfcUyrXIMmpKcRSDB_Public_Boolean_TController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, false, "pqUmJgCiRbkfcUyrXIMmpKcRSDB", "Public_Boolean_TController_0");
+                NativeMethodInfoPtr_pqUmJgCiRbkfcUyrXIMmpKcRSDB_Public_Virtual_Final_New_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, false, "pqUmJgCiRbkfcUyrXIMmpKcRSDB", "Public_Virtual_Final_New_Boolean_Int32_0");
+                NativeMethodInfoPtr_qqzQLlowGqAxIsGQagdnuPpJAPQI_Public_Virtual_Final_New_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, false, "qqzQLlowGqAxIsGQagdnuPpJAPQI", "Public_Virtual_Final_New_Void_Int32_0");
+                NativeMethodInfoPtr_qqzQLlowGqAxIsGQagdnuPpJAPQI_Public_Void_TController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, false, "qqzQLlowGqAxIsGQagdnuPpJAPQI", "Public_Void_TController_0");
+                NativeMethodInfoPtr_toLEPoWuMDQZlYmjvpYldRbMVym_Public_Int32_TController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, false, "toLEPoWuMDQZlYmjvpYldRbMVym", "Public_Int32_TController_0");
+                NativeMethodInfoPtr_toLEPoWuMDQZlYmjvpYldRbMVym_Public_Virtual_Final_New_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, false, "toLEPoWuMDQZlYmjvpYldRbMVym", "Public_Virtual_Final_New_Int32_Int32_0");
+                NativeMethodInfoPtr_yydIDgAIuiOYZSoErAXaAKklMSa_Private_Virtual_Final_New_Void_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BindingContainer<TController,TMap>>.NativeClassPtr, false, "yydIDgAIuiOYZSoErAXaAKklMSa", "Private_Virtual_Final_New_Void_Controller_0");
             }
 
             public BindingContainer(nint pointer) : base(pointer)

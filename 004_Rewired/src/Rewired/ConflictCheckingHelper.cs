@@ -19,11 +19,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JgrRRPnIJYeRFKDvcRjGruwTBfWB));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConflictSlotPtr11));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JgrRRPnIJYeRFKDvcRjGruwTBfWB)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConflictSlotPtr11)) = value;
 						}
 					}
 
@@ -31,11 +31,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QqLdfsBGGoMLKzXMnVICRmVbbela));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConflictSlotPtr12));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QqLdfsBGGoMLKzXMnVICRmVbbela)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConflictSlotPtr12)) = value;
 						}
 					}
 
@@ -43,11 +43,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bubYirStfeAehRkCVYptQaAFgYk));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConflictSlotPtr13));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bubYirStfeAehRkCVYptQaAFgYk)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConflictSlotPtr13)) = value;
 						}
 					}
 
@@ -55,11 +55,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MLBwCXheLhPLClzYicbuLFbivIX));
+							return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConflictSlotPtr14));
 						}
 						set
 						{
-							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MLBwCXheLhPLClzYicbuLFbivIX)) = value;
+							*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConflictSlotPtr14)) = value;
 						}
 					}
 
@@ -67,11 +67,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BnWiActbSIJyipCgUWmlhPeYfJR));
+							return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConflictSlotPtr15));
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BnWiActbSIJyipCgUWmlhPeYfJR)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConflictSlotPtr15)) = value;
 						}
 					}
 
@@ -102,11 +102,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qtxXKVyUSrpUnWjXWNCIJVHopEX));
+							return *(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConflictSlotPtr17));
 						}
 						set
 						{
-							*(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qtxXKVyUSrpUnWjXWNCIJVHopEX)) = value;
+							*(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ConflictSlotPtr17)) = value;
 						}
 					}
 

@@ -10,6 +10,37 @@ namespace Rewired {
             public sealed partial class ConflictCheckingHelper : Rewired.Utils.Classes.CodeHelper {
                 public sealed partial class ConflictInfoEnumerator : Il2CppSystem.Object
                 {
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ActionIndex;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_AlternateElementMap;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_AssignmentConflict;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_CheckingHelper;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ConflictInfo;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ConflictType;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ElementIndex;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ElementMap;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_IsAssignmentPending;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_IsAxisConflict;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_IsCompleted;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_IsConflictOverridden;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_IsReplaceAllowed;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_MapCategoryId;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_MapIndex;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_PrimaryMap;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Priority;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_SecondaryMap;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                    internal static readonly System.IntPtr conflictInfoCursorFieldInfoPtr;
+                    internal static readonly System.IntPtr isOverwritingFieldInfoPtr;
+                    internal static readonly System.IntPtr playersFieldInfoPtr;
                     static ConflictInfoEnumerator() {
                         Il2CppClassPointerStore<ConflictCheckingHelper.ConflictInfoEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "EiKggCVRqEZFNtFoGdAQeZZxTIYG");
                         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConflictCheckingHelper.ConflictInfoEnumerator>.NativeClassPtr);

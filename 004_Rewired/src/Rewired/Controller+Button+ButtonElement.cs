@@ -2,7 +2,6 @@ using System;
 using UnityEngine;
 using Rewired.Config;
 using Rewired.Data;
-using Rewired.InternalPlatformControllerExtensions;
 using Il2CppInterop.Runtime;
 
 namespace Rewired {
@@ -10,6 +9,11 @@ namespace Rewired {
         public sealed partial class Button : Controller.Element {
             public partial class ButtonElement : Controller.Element.ElementUpdateBase {
                 public partial class mWYSjXtdMEwzrnVjXVWMxJYMnO : Controller.Button.ButtonElement.ButtonElementBase {
+                    internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_RnrkiaExrAMASchzDNVWGHVqXiA;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ijueuZlHpstEuRKTAhgyHHPheks;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_jDuDLbhduyqRAnokNKSffDLOAphG_Public_Void_Single_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_vsfKIEzLYgmvYXdfRKJgdqwirYk_Public_Virtual_Void_0;
                     public unsafe mWYSjXtdMEwzrnVjXVWMxJYMnO()
                         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Controller.Button.ButtonElement.mWYSjXtdMEwzrnVjXVWMxJYMnO>.NativeClassPtr)) {
                         IntPtr exception = IntPtr.Zero;

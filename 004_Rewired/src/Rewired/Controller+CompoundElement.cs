@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Rewired.HardwareInfo;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 

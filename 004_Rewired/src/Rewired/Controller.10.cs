@@ -12,6 +12,20 @@ namespace Rewired
     {
         public sealed partial class Hat : Rewired.Controller.CompoundElement
         {
+            internal static readonly System.IntPtr NativeFieldInfoPtr_AHoQaCqgIOGogOpDnwRoZuWfUKU;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_AXOsOdKSPzxeoOGWhvVFBKKunnm;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_GTwweAutxkLSNlXHjdYrhPAPeWg;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_GuxtgegCZiWJDenlSEVuDZKGNKPu;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_KDGelYKKyRQwNtiULdbqOWwcDpW;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_bCnIdwtMnlRDGfFrrxrzizULGlv;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_dcEqVACdQBicgPRbrgsprkUIdiIk;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_fzBpBUjngPBzTSveoDVGlkPWlEi;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_nnertcJsGpZBTLeMmHpJFwhdMWy;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_sSOCwOiujaAiAzCqAeovmWAtkKX;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_tjFaQmecUqCdukeGXoQSwIdfswt;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_GhMrbkYufhVqjfNUBgEdRvaLvMw_Internal_Void_UpdateLoopType_ControllerDataUpdater_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_aoHGXFYTSBLsplaprRRnvaawtoj_Private_Void_Button_Int32_UpdateLoopType_ControllerDataUpdater_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_tEZZQFMFQyXzgFdVHANZtAoULQA_Private_Void_Button_Int32_Int32_Int32_UpdateLoopType_ControllerDataUpdater_0;
             static Hat()
             {
                 Il2CppClassPointerStore<Hat>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Rewired.Controller>.NativeClassPtr, "Hat");
@@ -47,6 +61,20 @@ namespace Rewired
                 NativeMethodInfoPtr_GhMrbkYufhVqjfNUBgEdRvaLvMw_Internal_Void_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665357);
                 NativeMethodInfoPtr_tEZZQFMFQyXzgFdVHANZtAoULQA_Private_Void_Button_Int32_Int32_Int32_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665358);
                 NativeMethodInfoPtr_aoHGXFYTSBLsplaprRRnvaawtoj_Private_Void_Button_Int32_UpdateLoopType_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Hat>.NativeClassPtr, 100665359);
+                NativeMethodInfoPtr_Refresh_Internal_Void_UpdateLoopType_ControllerDataUpdater_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hat>.NativeClassPtr, false, "Refresh", "Internal_Void_UpdateLoopType_ControllerDataUpdater_0");
+                NativeMethodInfoPtr_UpdateButton_Private_Void_Button_Int32_UpdateLoopType_ControllerDataUpdater_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hat>.NativeClassPtr, false, "UpdateButton", "Private_Void_Button_Int32_UpdateLoopType_ControllerDataUpdater_0");
+                NativeMethodInfoPtr_UpdateDiagonalButton_Private_Void_Button_Int32_Int32_Int32_UpdateLoopType_ControllerDataUpdater_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hat>.NativeClassPtr, false, "UpdateDiagonalButton", "Private_Void_Button_Int32_Int32_Int32_UpdateLoopType_ControllerDataUpdater_0");
+                nativeFieldInfoHatSlot10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hat>.NativeClassPtr, "nativeFieldInfoHatSlot10");
+                nativeFieldInfoHatSlot11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hat>.NativeClassPtr, "nativeFieldInfoHatSlot11");
+                nativeFieldInfoHatSlot12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hat>.NativeClassPtr, "nativeFieldInfoHatSlot12");
+                nativeFieldInfoHatSlot2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hat>.NativeClassPtr, "nativeFieldInfoHatSlot2");
+                nativeFieldInfoHatSlot3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hat>.NativeClassPtr, "nativeFieldInfoHatSlot3");
+                nativeFieldInfoHatSlot4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hat>.NativeClassPtr, "nativeFieldInfoHatSlot4");
+                nativeFieldInfoHatSlot5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hat>.NativeClassPtr, "nativeFieldInfoHatSlot5");
+                nativeFieldInfoHatSlot7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hat>.NativeClassPtr, "nativeFieldInfoHatSlot7");
+                nativeFieldInfoHatSlot8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hat>.NativeClassPtr, "nativeFieldInfoHatSlot8");
+                nativeFieldInfoHatSlot9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hat>.NativeClassPtr, "nativeFieldInfoHatSlot9");
+                nativeFieldInfoStaticValueOne = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Hat>.NativeClassPtr, "nativeFieldInfoStaticValueOne");
             }
             
             public Hat(IntPtr pointer) : base(pointer) {}

@@ -14,6 +14,10 @@ namespace Rewired
 	{
 		public sealed partial class PollingInfoEnumerator : Il2CppSystem.Object
 		{
+			internal static readonly System.IntPtr NativeFieldInfoPtr_Mode;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_Phase;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_Version;
 			static PollingInfoEnumerator()
 			{
 				Il2CppClassPointerStore<Controller.PollingInfoEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller>.NativeClassPtr, "DTgcZICwceHqACLGnmvOYCwiRbk");
@@ -32,6 +36,10 @@ namespace Rewired
 				Controller.PollingInfoEnumerator.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.PollingInfoEnumerator>.NativeClassPtr, 100665379);
 				Controller.PollingInfoEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.PollingInfoEnumerator>.NativeClassPtr, 100665380);
 				Controller.PollingInfoEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.PollingInfoEnumerator>.NativeClassPtr, 100665381);
+				NativeFieldInfoPtr_FirstSource = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "FirstSource");
+				NativeFieldInfoPtr_SecondSource = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "SecondSource");
+				NativeFieldInfoPtr_Controller = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "Controller");
+				NativeFieldInfoPtr_State = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "State");
 			}
 
 			public PollingInfoEnumerator(IntPtr pointer) : base(pointer)

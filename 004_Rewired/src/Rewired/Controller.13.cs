@@ -1,4 +1,3 @@
-using Cpp2IlInjected;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -22,7 +21,7 @@ public partial class Controller : Object
 		{
 			get
 			{
-				byte* fieldAddress = GetNativeFieldAddress(NativeFieldInfoPtr_NuVnrlTavvGYEgMZhwgjSLwilSSG);
+				byte* fieldAddress = GetNativeFieldAddress(NativeFieldInfoPtr_CurrentPollingInfo);
 				// The struct lives inline in this object, so its address is boxed with the
 				// struct's native class to get a managed value. There is no setter.
 				return new ControllerPollingInfo(Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, (nint)fieldAddress));
@@ -37,11 +36,11 @@ public partial class Controller : Object
 		{
 			get
 			{
-				return *(int*)GetNativeFieldAddress(NativeFieldInfoPtr_NsLEWIBMBVGSwXePCZaULRETkiZ);
+				return *(int*)GetNativeFieldAddress(NativeFieldInfoPtr_Index);
 			}
 			set
 			{
-				*(int*)GetNativeFieldAddress(NativeFieldInfoPtr_NsLEWIBMBVGSwXePCZaULRETkiZ) = value;
+				*(int*)GetNativeFieldAddress(NativeFieldInfoPtr_Index) = value;
 			}
 		}
 
@@ -49,11 +48,11 @@ public partial class Controller : Object
 		{
 			get
 			{
-				return *(int*)GetNativeFieldAddress(NativeFieldInfoPtr_wNSJsQuOfbQPTCkuxzljZjIjmsi);
+				return *(int*)GetNativeFieldAddress(NativeFieldInfoPtr_Phase);
 			}
 			set
 			{
-				*(int*)GetNativeFieldAddress(NativeFieldInfoPtr_wNSJsQuOfbQPTCkuxzljZjIjmsi) = value;
+				*(int*)GetNativeFieldAddress(NativeFieldInfoPtr_Phase) = value;
 			}
 		}
 
@@ -61,7 +60,7 @@ public partial class Controller : Object
 		{
 			get
 			{
-				nint controllerPtr = *(nint*)GetNativeFieldAddress(NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn);
+				nint controllerPtr = *(nint*)GetNativeFieldAddress(NativeFieldInfoPtr_Owner);
 				// A zero pointer means no controller is linked, so null is returned instead of a
 				// wrapper.
 				if (controllerPtr == 0)
@@ -73,7 +72,7 @@ public partial class Controller : Object
 			set
 			{
 				nint objectPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint fieldAddress = (nint)((byte*)objectPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn));
+				nint fieldAddress = (nint)((byte*)objectPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Owner));
 				// Reference fields must be stored through the write-barrier stub so the native
 				// garbage collector sees the new reference. A plain pointer store, as the int
 				// setters use, would skip it. A null value is stored as a zero pointer.
@@ -85,11 +84,11 @@ public partial class Controller : Object
 		{
 			get
 			{
-				return *(int*)GetNativeFieldAddress(NativeFieldInfoPtr_eNWNWwLKNoAPUQvvTfXqhTeZGcs);
+				return *(int*)GetNativeFieldAddress(NativeFieldInfoPtr_Mode);
 			}
 			set
 			{
-				*(int*)GetNativeFieldAddress(NativeFieldInfoPtr_eNWNWwLKNoAPUQvvTfXqhTeZGcs) = value;
+				*(int*)GetNativeFieldAddress(NativeFieldInfoPtr_Mode) = value;
 			}
 		}
 
@@ -97,11 +96,11 @@ public partial class Controller : Object
 		{
 			get
 			{
-				return *(int*)GetNativeFieldAddress(NativeFieldInfoPtr_SfbKmuOoCXnCAzweCwAHmNIXDiE);
+				return *(int*)GetNativeFieldAddress(NativeFieldInfoPtr_Version);
 			}
 			set
 			{
-				*(int*)GetNativeFieldAddress(NativeFieldInfoPtr_SfbKmuOoCXnCAzweCwAHmNIXDiE) = value;
+				*(int*)GetNativeFieldAddress(NativeFieldInfoPtr_Version) = value;
 			}
 		}
 

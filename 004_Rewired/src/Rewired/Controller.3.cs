@@ -9,6 +9,29 @@ namespace Rewired;
 
 public partial class Controller : Il2CppSystem.Object
 {
+    internal static readonly System.IntPtr NativeFieldInfoPtr_CustomExtension;
+    internal static readonly System.IntPtr NativeFieldInfoPtr_Elements2;
+    internal static readonly System.IntPtr NativeFieldInfoPtr_Flags;
+    internal static readonly System.IntPtr NativeFieldInfoPtr_GameMap;
+    internal static readonly System.IntPtr NativeFieldInfoPtr_GuidFilter;
+    internal static readonly System.IntPtr NativeFieldInfoPtr_InstanceGuid;
+    internal static readonly System.IntPtr NativeFieldInfoPtr_Mask;
+    internal static readonly System.IntPtr NativeFieldInfoPtr_ReadOnlyElements;
+    internal static readonly System.IntPtr NativeFieldInfoPtr_ReadOnlyTemplates;
+    internal static readonly System.IntPtr NativeFieldInfoPtr_Source;
+    internal static readonly System.IntPtr NativeFieldInfoPtr_Templates;
+    internal static readonly System.IntPtr NativeFieldInfoPtr_Timestamp;
+    internal static readonly System.IntPtr NativeFieldInfoPtr_TypeFilter;
+    internal static readonly System.IntPtr NativeFieldInfoPtr_TypeValidator;
+    internal static readonly System.IntPtr NativeMethodInfoPtr_ClearState_Internal_Virtual_New_Void_0;
+    internal static readonly System.IntPtr NativeMethodInfoPtr_InitializeExtension_Internal_Void_Extension_0;
+    internal static readonly System.IntPtr NativeMethodInfoPtr_InvokeVirtualVoid_Internal_Virtual_New_Void_0;
+    internal static readonly System.IntPtr NativeMethodInfoPtr_IsAnyElementActive_Internal_Virtual_New_Boolean_Boolean_0;
+    internal static readonly System.IntPtr NativeMethodInfoPtr_ProcessMap_Internal_Virtual_New_Void_ControllerMap_0;
+    internal static readonly System.IntPtr NativeMethodInfoPtr_TryGetButtonIndex_Private_Boolean_Int32_byref_Int32_0;
+    internal static readonly System.IntPtr NativeMethodInfoPtr_TryGetElementIndex_Private_Boolean_Int32_byref_Int32_0;
+    internal static readonly System.IntPtr NativeMethodInfoPtr_TryGetElementValue_Internal_Boolean_ActionElementMap_Int32_Boolean_byref_Single_0;
+    internal static readonly System.IntPtr NativeMethodInfoPtr_TryGetElementValue_Internal_Boolean_ActionElementMap_Int32_byref_Single_byref_Boolean_0;
 static Controller()
         {
               Il2CppClassPointerStore<Controller>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "Controller");
@@ -149,5 +172,28 @@ static Controller()
               NativeMethodInfoPtr_get_implementsTemplateDelegate_Type_Internal_Static_get_Func_3_Controller_Type_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller>.NativeClassPtr, 100665226);
               NativeMethodInfoPtr_ImplementsTemplateByGuid_Private_Static_Boolean_Controller_Guid_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller>.NativeClassPtr, 100665227);
               NativeMethodInfoPtr_ImplementsTemplateByType_Private_Static_Boolean_Controller_Type_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller>.NativeClassPtr, 100665228);
+            NativeFieldInfoPtr_buttonElementIdentifiers = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, "buttonElementIdentifiers");
+            NativeFieldInfoPtr_dataUpdater = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, "dataUpdater");
+            NativeFieldInfoPtr_elementIdentifiers = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, "elementIdentifiers");
+            NativeFieldInfoPtr_elementsReadOnly = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, "elementsReadOnly");
+            NativeFieldInfoPtr_enabledStateChanged = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, "enabledStateChanged");
+            NativeFieldInfoPtr_extension = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, "extension");
+            NativeFieldInfoPtr_game = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, "game");
+            NativeFieldInfoPtr_hardwareMap = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, "hardwareMap");
+            NativeFieldInfoPtr_hardwareTypeGuidValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, "hardwareTypeGuidValue");
+            NativeFieldInfoPtr_inputSource = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, "inputSource");
+            NativeFieldInfoPtr_pollingFrame = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, "pollingFrame");
+            NativeFieldInfoPtr_templates = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, "templates");
+            NativeFieldInfoPtr_templatesReadOnly = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, "templatesReadOnly");
+            NativeMethodInfoPtr_EvaluateActionElementMap_Internal_Boolean_ActionElementMap_Int32_Boolean_byref_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "EvaluateActionElementMap", "Internal_Boolean_ActionElementMap_Int32_Boolean_byref_Single_0");
+            NativeMethodInfoPtr_EvaluateActionElementMap_Internal_Boolean_ActionElementMap_Int32_byref_Single_byref_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "EvaluateActionElementMap", "Internal_Boolean_ActionElementMap_Int32_byref_Single_byref_Boolean_0");
+            NativeMethodInfoPtr_InvokeVirtualVoid_Internal_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "InvokeVirtualVoid", "Internal_Virtual_New_Void_0");
+            NativeMethodInfoPtr_ProcessControllerMap_Internal_Virtual_New_Void_ControllerMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "ProcessControllerMap", "Internal_Virtual_New_Void_ControllerMap_0");
+            NativeMethodInfoPtr_RemoveExtension_Internal_Void_Extension_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "RemoveExtension", "Internal_Void_Extension_0");
+            NativeMethodInfoPtr_SetEnabledState_Internal_Virtual_New_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "SetEnabledState", "Internal_Virtual_New_Boolean_Boolean_0");
+            NativeMethodInfoPtr_TryGetButtonIndexById_Private_Boolean_Int32_byref_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "TryGetButtonIndexById", "Private_Boolean_Int32_byref_Int32_0");
+            NativeMethodInfoPtr_TryGetElementIndexById_Private_Boolean_Int32_byref_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "TryGetElementIndexById", "Private_Boolean_Int32_byref_Int32_0");
+            NativeFieldInfoPtr_elements = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, "elements");
+            NativeMethodInfoPtr_Clear_Internal_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Controller>.NativeClassPtr, false, "Clear", "Internal_Virtual_New_Void_0");
         }
 }

@@ -261,12 +261,12 @@ public partial class Controller : Il2CppSystem.Object
 		get
 		{
 			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_msxgtQqXJSjoKXblriFyJsNhsaPS, &value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_GuidFilter, &value);
 			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Controller, Il2CppSystem.Guid, bool>>(value) : null;
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_msxgtQqXJSjoKXblriFyJsNhsaPS, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_GuidFilter, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 
@@ -275,12 +275,12 @@ public partial class Controller : Il2CppSystem.Object
 		get
 		{
 			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_rWFAQldkUxHoabEdJagoEbvjxEoM, &value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TypeFilter, &value);
 			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Controller, Il2CppSystem.Type, bool>>(value) : null;
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_rWFAQldkUxHoabEdJagoEbvjxEoM, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_TypeFilter, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 
@@ -303,12 +303,12 @@ public partial class Controller : Il2CppSystem.Object
 		get
 		{
 			IntPtr value = default(IntPtr);
-			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_gCuUadDmcMFLNzQinFNSXhAQJry, &value);
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_TypeValidator, &value);
 			return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Controller, Il2CppSystem.Type, bool>>(value) : null;
 		}
 		set
 		{
-			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_gCuUadDmcMFLNzQinFNSXhAQJry, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_TypeValidator, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 		}
 	}
 }

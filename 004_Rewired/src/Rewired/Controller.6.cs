@@ -19,7 +19,7 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Axis.NativeFieldInfoPtr_OgYRCieCJefyrdQarbNtAvtWEWi));
+					IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Controller.Axis.NativeFieldInfoPtr_AxisInfo));
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					Data.Mapping.HardwareAxisInfo result;
 					if (intPtr2 == IntPtr.Zero)
@@ -35,7 +35,7 @@ namespace Rewired
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Controller.Axis.NativeFieldInfoPtr_OgYRCieCJefyrdQarbNtAvtWEWi)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Controller.Axis.NativeFieldInfoPtr_AxisInfo)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -55,6 +55,14 @@ namespace Rewired
 
 				public partial class AxisValueAccessor : Controller.Element.ElementUpdateBase.ActivityTracker
 				{
+					internal static readonly System.IntPtr NativeFieldInfoPtr_JELYDyELjObtBFpOYOFlpihygDbE;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_NqoVkHBrOwpgvNjSVOgakopJuNX;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_PcUqjRDwSeQbTuBHEbQWlMgrlwF;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_TnEwkGRKVVAZJeonDqRGcjOaKjW;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_VCUygWeHaMiQdVsyhmIKRVIWVbs;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_myRFBpAXLGLsruoEWufemwZNTXy;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_qdMMOnhcDmogKeklpmZjElKNRAw;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_xaxRXmuLrHejOIGZEmjRUlAVGGDG;
 					private static readonly IntPtr NativeFieldInfoPtr_StaticFloatField;
 					private static readonly IntPtr floatFieldOnePtr;
 					private static readonly IntPtr floatFieldTwoPtr;
@@ -216,6 +224,14 @@ namespace Rewired
 						Controller.Axis.AxisValues.AxisValueAccessor.NativeMethodInfoPtr_ApplySingle_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis.AxisValues.AxisValueAccessor>.NativeClassPtr, 100665278);
 						Controller.Axis.AxisValues.AxisValueAccessor.NativeMethodInfoPtr_Process_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis.AxisValues.AxisValueAccessor>.NativeClassPtr, 100665279);
 						Controller.Axis.AxisValues.AxisValueAccessor.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis.AxisValues.AxisValueAccessor>.NativeClassPtr, 100665280);
+						NativeFieldInfoPtr_JELYDyELjObtBFpOYOFlpihygDbE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisValueAccessor>.NativeClassPtr, "JELYDyELjObtBFpOYOFlpihygDbE");
+						NativeFieldInfoPtr_NqoVkHBrOwpgvNjSVOgakopJuNX = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisValueAccessor>.NativeClassPtr, "NqoVkHBrOwpgvNjSVOgakopJuNX");
+						NativeFieldInfoPtr_PcUqjRDwSeQbTuBHEbQWlMgrlwF = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisValueAccessor>.NativeClassPtr, "PcUqjRDwSeQbTuBHEbQWlMgrlwF");
+						NativeFieldInfoPtr_TnEwkGRKVVAZJeonDqRGcjOaKjW = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisValueAccessor>.NativeClassPtr, "TnEwkGRKVVAZJeonDqRGcjOaKjW");
+						NativeFieldInfoPtr_VCUygWeHaMiQdVsyhmIKRVIWVbs = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisValueAccessor>.NativeClassPtr, "VCUygWeHaMiQdVsyhmIKRVIWVbs");
+						NativeFieldInfoPtr_myRFBpAXLGLsruoEWufemwZNTXy = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisValueAccessor>.NativeClassPtr, "myRFBpAXLGLsruoEWufemwZNTXy");
+						NativeFieldInfoPtr_qdMMOnhcDmogKeklpmZjElKNRAw = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisValueAccessor>.NativeClassPtr, "qdMMOnhcDmogKeklpmZjElKNRAw");
+						NativeFieldInfoPtr_xaxRXmuLrHejOIGZEmjRUlAVGGDG = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisValueAccessor>.NativeClassPtr, "xaxRXmuLrHejOIGZEmjRUlAVGGDG");
 					}
 
 					public unsafe AxisValueAccessor() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Controller.Axis.AxisValues.AxisValueAccessor>.NativeClassPtr))

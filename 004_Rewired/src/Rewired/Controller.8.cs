@@ -8,6 +8,10 @@ namespace Rewired
 	{
 		public sealed partial class Button : Controller.Element
 		{
+			internal static readonly System.IntPtr NativeFieldInfoPtr_IsEnabled;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_ClearData_Internal_Void_UpdateLoopType_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_ResetState_Internal_Void_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_UpdateData_Internal_Void_UpdateLoopType_Int32_ControllerDataUpdater_0;
 			static Button()
 			{
 				Il2CppClassPointerStore<Controller.Button>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Controller>.NativeClassPtr, "Button");
@@ -38,6 +42,10 @@ namespace Rewired
 				NativeMethodInfoPtr_UpdateData_Internal_Void_UpdateLoopType_Int32_ControllerDataUpdater_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100665301);
 				NativeMethodInfoPtr_ClearData_Internal_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100665302);
 				NativeMethodInfoPtr_ResetState_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100665303);
+				NativeFieldInfoPtr_pbTmHIwzBNFCngWudUCIldFdyXX = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Button>.NativeClassPtr, "pbTmHIwzBNFCngWudUCIldFdyXX");
+				NativeMethodInfoPtr_iQIkOXadIqbSxfYACywghOyFKcxa_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Button>.NativeClassPtr, false, "iQIkOXadIqbSxfYACywghOyFKcxa", "Internal_Void_0");
+				NativeMethodInfoPtr_jDuDLbhduyqRAnokNKSffDLOAphG_Internal_Void_UpdateLoopType_Int32_ControllerDataUpdater_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Button>.NativeClassPtr, false, "jDuDLbhduyqRAnokNKSffDLOAphG", "Internal_Void_UpdateLoopType_Int32_ControllerDataUpdater_0");
+				NativeMethodInfoPtr_qJEmVJDatZArCEGgigjUSmewLOpG_Internal_Void_UpdateLoopType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Button>.NativeClassPtr, false, "qJEmVJDatZArCEGgigjUSmewLOpG", "Internal_Void_UpdateLoopType_0");
 			}
 
 			public Button(nint pointer) : base(pointer)
@@ -216,6 +224,16 @@ namespace Rewired
 
 				public partial class PressureButtonElement : Controller.Button.ButtonElement.ButtonElementBase
 				{
+					static PressureButtonElement()
+					{
+						Il2CppInterop.Runtime.Il2CppClassPointerStore<PressureButtonElement>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ButtonElement>.NativeClassPtr, "PressureButtonElement");
+						NativeFieldInfoPtr_HadPressure = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PressureButtonElement>.NativeClassPtr, "HadPressure");
+						NativeFieldInfoPtr_HasPressure = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PressureButtonElement>.NativeClassPtr, "HasPressure");
+						NativeMethodInfoPtr_UpdateState_Public_Void_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PressureButtonElement>.NativeClassPtr, false, "UpdateState", "Public_Void_Single_0");
+						NativeMethodInfoPtr_Process_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PressureButtonElement>.NativeClassPtr, false, "Process", "Public_Virtual_Void_0");
+						NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PressureButtonElement>.NativeClassPtr, false, "_ctor", "Public_Void_0");
+					}
+
 					private static readonly nint NativeFieldInfoPtr_HasPressure;
 
 					private static readonly nint NativeFieldInfoPtr_HadPressure;

@@ -17,6 +17,13 @@ namespace Rewired
 			{
 				public sealed partial class ControllerPollingInfoEnumerator3 : Il2CppSystem.Object
 				{
+					internal static readonly System.IntPtr NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_NsLEWIBMBVGSwXePCZaULRETkiZ;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_XWXeQNuWqfoBEpwrnmBCFsYdYvH;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_aMrmlYtfWjgxheBTsqNHOwriXlsm;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_rcjANNDaywetkFcwDUigikFXzvOP;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_wNSJsQuOfbQPTCkuxzljZjIjmsi;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_NCFDtUcGDYRKTnofDOmFgRGJNLS_Private_Void_0;
 					static ControllerPollingInfoEnumerator3()
 					{
 						Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.ControllerPollingInfoEnumerator3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper>.NativeClassPtr, "nuLaGBbFTzhKTDargtqSgaBfBNlQ");
@@ -40,6 +47,13 @@ namespace Rewired
 						ControllerPollingInfoEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.ControllerPollingInfoEnumerator3>.NativeClassPtr, 100673053);
 						ControllerPollingInfoEnumerator3.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.ControllerPollingInfoEnumerator3>.NativeClassPtr, 100673054);
 						ControllerPollingInfoEnumerator3.NativeMethodInfoPtr_NCFDtUcGDYRKTnofDOmFgRGJNLS_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.ControllerPollingInfoEnumerator3>.NativeClassPtr, 100673055);
+						ControllerIndexFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, "ControllerIndexFieldPtr");
+						ControllersFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, "ControllersFieldPtr");
+						NextInfoFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, "NextInfoFieldPtr");
+						IndexFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, "IndexFieldPtr");
+						NativeMethodInfoPtr_CleanUp_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, false, "CleanUp", "Private_Void_0");
+						OwnerFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, "OwnerFieldPtr");
+						StateFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, "StateFieldPtr");
 					}
 
 					public ControllerPollingInfoEnumerator3(IntPtr pointer) : base(pointer)

@@ -19,6 +19,17 @@ namespace Rewired
             {
                 public sealed partial class PollingEnumerator : Il2CppSystem.Object
                 {
+                    internal static readonly System.IntPtr CurrentHelperFieldPtr;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ControllerIndex;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_CurrentPollingInfo;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_InnerEnumerator;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_JoystickIndex;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Joysticks5;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_PendingPollingInfo;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_PollIndex;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_PreviousPollingInfo;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_StepIndex;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_CleanUp_Private_Void_0;
                     public unsafe ControllerPollingInfo CurrentPollingInfo
                     {
                         get
@@ -197,6 +208,17 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, 100673044);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, 100673045);
                         NativeMethodInfoPtr_CleanUp_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, 100673046);
+                        NativeFieldInfoPtr_CurrentItem = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "CurrentItem");
+                        NativeFieldInfoPtr_Local1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "Local1");
+                        NativeFieldInfoPtr_Local2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "Local2");
+                        NativeFieldInfoPtr_Local3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "Local3");
+                        NativeFieldInfoPtr_Local4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "Local4");
+                        NativeFieldInfoPtr_Local5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "Local5");
+                        NativeFieldInfoPtr_Local6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "Local6");
+                        NativeMethodInfoPtr_ClearPollingState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, false, "ClearPollingState", "Private_Void_0");
+                        NativeFieldInfoPtr_InitialThreadId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "InitialThreadId");
+                        NativeFieldInfoPtr_Owner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "Owner");
+                        NativeFieldInfoPtr_State = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "State");
                     }
 
                     public PollingEnumerator(IntPtr pointer)

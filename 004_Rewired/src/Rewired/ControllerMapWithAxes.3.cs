@@ -1,16 +1,35 @@
 using System.Runtime.CompilerServices;
-using Rewired.ComponentControls.Data;
-using Rewired.ControllerExtensions;
 using Rewired.Data;
 using Rewired.Data.Mapping;
-using Rewired.UI.ControlMapper;
 using UnityEngine;
-using UnityEngine.Serialization;
 
 namespace Rewired
 {
     public partial class ControllerMapWithAxes : ControllerMap
     {
+        internal static readonly System.IntPtr NativeFieldInfoPtr_ReadOnlyActionElementMaps;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_AddElementMap_Internal_Virtual_Boolean_ActionElementMap_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_DCtffHijKLZaPrLAwgPZFXWxlNXc_Internal_Virtual_Boolean_ActionElementMap_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_DeleteElementMapsByElement_Internal_Virtual_Int32_Int32_Int32_ControllerElementType_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflictsIterator_Private_IEnumerable_1_ElementAssignmentConflictInfo_ActionElementMap_Boolean_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflictsIterator_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerMap_Boolean_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_ElementAssignmentConflictsIterator_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_GetAllElementMaps_Internal_Virtual_Int32_List_1_ActionElementMap_Boolean_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_GetElementAssignmentConflicts_Internal_Virtual_Int32_ActionElementMap_Boolean_List_1_ActionElementMap_Boolean_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_GetElementAssignmentConflicts_Internal_Virtual_Int32_ControllerMap_Boolean_List_1_ActionElementMap_Boolean_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_GetElementAssignmentConflicts_Internal_Virtual_Int32_ElementAssignmentConflictCheck_Boolean_List_1_ActionElementMap_Boolean_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_GetElementMapByElement_Internal_Virtual_ActionElementMap_Int32_Int32_ControllerElementType_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_GetElementMapMatches_Internal_Virtual_Int32_Predicate_1_ActionElementMap_Boolean_List_1_ActionElementMap_Boolean_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_GetElementMapsWithActionInternal_Internal_Virtual_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_GetElementMapsWithAction_Internal_Virtual_Int32_Int32_List_1_ActionElementMap_Boolean_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_GetFirstElementMapMatch_Internal_Virtual_ActionElementMap_Predicate_1_ActionElementMap_Boolean_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_IsAxisElementType_Private_Boolean_ControllerElementType_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_RemoveElementMap_Internal_Virtual_Boolean_ActionElementMap_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_UpdateAxisMap_Private_Void_Int32_Int32_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_ZtEARADKZGFfwQXAhIWnuGbWAJeB_Private_Void_ActionElementMap_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_bSFRctRNbUtpIPCEYIDqZnOAPwB_Internal_Virtual_Boolean_ActionElementMap_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_oNyGkjXkFDvVnHlPrDgpKRwoJAQ_Internal_Virtual_Void_SerializedObject_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_qMMTpeQwXdHPjVTnNgIqFdgetDa_Internal_Virtual_Boolean_SerializedObject_0;
 
         static ControllerMapWithAxes()
         {
@@ -98,6 +117,29 @@ namespace Rewired
             ControllerMapWithAxes.NativeMethodInfoPtr_ElementAssignmentConflictsIterator_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, 100671392);
             ControllerMapWithAxes.NativeMethodInfoPtr_ElementAssignmentConflictsIterator_Private_IEnumerable_1_ElementAssignmentConflictInfo_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, 100671393);
             ControllerMapWithAxes.NativeMethodInfoPtr_ElementAssignmentConflictsIterator_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, 100671394);
+            NativeFieldInfoPtr_axisMapWorkingList = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, "axisMapWorkingList");
+            NativeMethodInfoPtr_AddElementMapInternal_Internal_Virtual_Boolean_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "AddElementMapInternal", "Internal_Virtual_Boolean_ActionElementMap_0");
+            NativeMethodInfoPtr_CountElementMaps_Internal_Virtual_Int32_Int32_Int32_ControllerElementType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "CountElementMaps", "Internal_Virtual_Int32_Int32_Int32_ControllerElementType_0");
+            NativeMethodInfoPtr_DCtffHijKLZaPrLAwgPZFXWxlNXc_Internal_Virtual_Boolean_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "DCtffHijKLZaPrLAwgPZFXWxlNXc", "Internal_Virtual_Boolean_ActionElementMap_0");
+            NativeMethodInfoPtr_EnumerateConflictsForCheck_Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "EnumerateConflictsForCheck", "Private_IEnumerable_1_ElementAssignmentConflictInfo_ElementAssignmentConflictCheck_Boolean_0");
+            NativeMethodInfoPtr_EnumerateConflictsForElementMap_Private_IEnumerable_1_ElementAssignmentConflictInfo_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "EnumerateConflictsForElementMap", "Private_IEnumerable_1_ElementAssignmentConflictInfo_ActionElementMap_Boolean_0");
+            NativeMethodInfoPtr_EnumerateConflictsForMap_Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "EnumerateConflictsForMap", "Private_IEnumerable_1_ElementAssignmentConflictInfo_ControllerMap_Boolean_0");
+            NativeMethodInfoPtr_GetElementAssignmentConflictsInternal_Internal_Virtual_Int32_ActionElementMap_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetElementAssignmentConflictsInternal", "Internal_Virtual_Int32_ActionElementMap_Boolean_List_1_ActionElementMap_Boolean_0");
+            NativeMethodInfoPtr_GetElementAssignmentConflictsInternal_Internal_Virtual_Int32_ControllerMap_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetElementAssignmentConflictsInternal", "Internal_Virtual_Int32_ControllerMap_Boolean_List_1_ActionElementMap_Boolean_0");
+            NativeMethodInfoPtr_GetElementAssignmentConflictsInternal_Internal_Virtual_Int32_ElementAssignmentConflictCheck_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetElementAssignmentConflictsInternal", "Internal_Virtual_Int32_ElementAssignmentConflictCheck_Boolean_List_1_ActionElementMap_Boolean_0");
+            NativeMethodInfoPtr_GetElementMapForElement_Internal_Virtual_ActionElementMap_Int32_Int32_ControllerElementType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetElementMapForElement", "Internal_Virtual_ActionElementMap_Int32_Int32_ControllerElementType_0");
+            NativeMethodInfoPtr_GetElementMapMatchesInternal_Internal_Virtual_Int32_Predicate_1_ActionElementMap_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetElementMapMatchesInternal", "Internal_Virtual_Int32_Predicate_1_ActionElementMap_Boolean_List_1_ActionElementMap_Boolean_0");
+            NativeMethodInfoPtr_GetElementMapsInternal_Internal_Virtual_Int32_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetElementMapsInternal", "Internal_Virtual_Int32_List_1_ActionElementMap_Boolean_0");
+            NativeMethodInfoPtr_GetElementMapsWithActionIdInternal_Internal_Virtual_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetElementMapsWithActionIdInternal", "Internal_Virtual_Int32_Int32_Boolean_List_1_ActionElementMap_Boolean_0");
+            NativeMethodInfoPtr_GetElementMapsWithActionInternal_Internal_Virtual_Int32_Int32_List_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetElementMapsWithActionInternal", "Internal_Virtual_Int32_Int32_List_1_ActionElementMap_Boolean_0");
+            NativeMethodInfoPtr_GetFirstElementMapMatchInternal_Internal_Virtual_ActionElementMap_Predicate_1_ActionElementMap_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "GetFirstElementMapMatchInternal", "Internal_Virtual_ActionElementMap_Predicate_1_ActionElementMap_Boolean_0");
+            NativeMethodInfoPtr_IsElementTypeSupported_Private_Boolean_ControllerElementType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "IsElementTypeSupported", "Private_Boolean_ControllerElementType_0");
+            NativeMethodInfoPtr_MoveAxisMap_Private_Void_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "MoveAxisMap", "Private_Void_Int32_Int32_0");
+            NativeMethodInfoPtr_RemoveElementMapInternal_Internal_Virtual_Boolean_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "RemoveElementMapInternal", "Internal_Virtual_Boolean_ActionElementMap_0");
+            NativeMethodInfoPtr_ZtEARADKZGFfwQXAhIWnuGbWAJeB_Private_Void_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "ZtEARADKZGFfwQXAhIWnuGbWAJeB", "Private_Void_ActionElementMap_0");
+            NativeMethodInfoPtr_bSFRctRNbUtpIPCEYIDqZnOAPwB_Internal_Virtual_Boolean_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "bSFRctRNbUtpIPCEYIDqZnOAPwB", "Internal_Virtual_Boolean_ActionElementMap_0");
+            NativeMethodInfoPtr_oNyGkjXkFDvVnHlPrDgpKRwoJAQ_Internal_Virtual_Void_SerializedObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "oNyGkjXkFDvVnHlPrDgpKRwoJAQ", "Internal_Virtual_Void_SerializedObject_0");
+            NativeMethodInfoPtr_qMMTpeQwXdHPjVTnNgIqFdgetDa_Internal_Virtual_Boolean_SerializedObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapWithAxes>.NativeClassPtr, false, "qMMTpeQwXdHPjVTnNgIqFdgetDa", "Internal_Virtual_Boolean_SerializedObject_0");
         }
     }
 }

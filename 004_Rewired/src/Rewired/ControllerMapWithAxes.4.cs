@@ -33,14 +33,14 @@ namespace Rewired
 		{
 			get
 			{
-				IntPtr fieldPointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.NativeFieldInfoPtr_yHwTsVrrptIRSKZhjwagtrFHVp));
+				IntPtr fieldPointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.NativeFieldInfoPtr_ReadOnlyActionElementMaps));
 				IntPtr objectPointer = *(IntPtr*)(void*)fieldPointer;
 				return objectPointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReadOnlyCollection<ActionElementMap>>(objectPointer);
 			}
 			set
 			{
 				void* pointer = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub((IntPtr)pointer, (IntPtr)((void*)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.NativeFieldInfoPtr_yHwTsVrrptIRSKZhjwagtrFHVp))), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub((IntPtr)pointer, (IntPtr)((void*)((byte*)pointer + IL2CPP.il2cpp_field_get_offset(ControllerMapWithAxes.NativeFieldInfoPtr_ReadOnlyActionElementMaps))), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 

@@ -7,6 +7,32 @@ public partial class ControllerMapWithAxes : ControllerMap
 {
 	public sealed partial class ControllerMapState : Il2CppSystem.Object
 	{
+		internal static readonly System.IntPtr NativeFieldInfoPtr_Conflicts;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_ElementMapCount;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_ElementMaps;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_FirstFlag;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_Index;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_InitialThreadId;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_OtherMap;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_OtherMapArg;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_OtherMapWithAxes;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_PrimaryElement;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_QueryInfo;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_SecondFlag;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_SecondaryElement;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_State;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_Finally_Private_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		internal static readonly System.IntPtr conflictFieldPtr1;
+		internal static readonly System.IntPtr conflictFieldPtr15;
 		public unsafe ElementAssignmentConflictInfo Current
 		{
 			get

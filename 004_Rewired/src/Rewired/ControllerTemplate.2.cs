@@ -253,13 +253,13 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
         get
         {
             IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = *(IntPtr*)((long)num + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_egOPTGwnsPnUJWHsXfaRAFkRlvOu));
+            IntPtr intPtr = *(IntPtr*)((long)num + (long)IL2CPP.il2cpp_field_get_offset(nativeActiveControllerFieldPtr));
             return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Controller>(intPtr) : null;
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_egOPTGwnsPnUJWHsXfaRAFkRlvOu)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(nativeActiveControllerFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -268,13 +268,13 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
         get
         {
             IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = *(IntPtr*)((long)num + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PVQnoXxoKXnqhOHteCGYWHARGGj));
+            IntPtr intPtr = *(IntPtr*)((long)num + (long)IL2CPP.il2cpp_field_get_offset(nativeElementsByIdFieldPtr));
             return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<ADictionary<int, IControllerTemplateElement>>(intPtr) : null;
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PVQnoXxoKXnqhOHteCGYWHARGGj)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(nativeElementsByIdFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -283,13 +283,13 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
         get
         {
             IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = *(IntPtr*)((long)num + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hQnIoIGfywMJRYRoZeQbBBHCKOJ));
+            IntPtr intPtr = *(IntPtr*)((long)num + (long)IL2CPP.il2cpp_field_get_offset(nativeElementsByNameFieldPtr));
             return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<ADictionary<string, IControllerTemplateElement>>(intPtr) : null;
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hQnIoIGfywMJRYRoZeQbBBHCKOJ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(nativeElementsByNameFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -298,13 +298,13 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
         get
         {
             IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = *(IntPtr*)((long)num + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xQkGABJRsmzTPSmeXgqJmJTMBma));
+            IntPtr intPtr = *(IntPtr*)((long)num + (long)IL2CPP.il2cpp_field_get_offset(nativeElementArrayFieldPtr));
             return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppReferenceArray<IControllerTemplateElement>>(intPtr) : null;
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xQkGABJRsmzTPSmeXgqJmJTMBma)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(nativeElementArrayFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -313,13 +313,13 @@ public unsafe partial class ControllerTemplate : Il2CppSystem.Object
         get
         {
             IntPtr num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr intPtr = *(IntPtr*)((long)num + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FaxDYKiOiLbKbaDgSKQsyfLUaPD));
+            IntPtr intPtr = *(IntPtr*)((long)num + (long)IL2CPP.il2cpp_field_get_offset(nativeReadOnlyElementsFieldPtr));
             return (!(intPtr == IntPtr.Zero)) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<IControllerTemplateElement>>(intPtr) : null;
         }
         set
         {
             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_FaxDYKiOiLbKbaDgSKQsyfLUaPD)), IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((long)intPtr + (long)IL2CPP.il2cpp_field_get_offset(nativeReadOnlyElementsFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 

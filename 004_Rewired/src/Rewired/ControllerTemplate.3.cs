@@ -14,13 +14,13 @@ namespace Rewired
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dBMfgEzHekDWhMsmrRiTWJogtDs));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(nativeNameFieldPtr));
                     return IL2CPP.Il2CppStringToManaged(*(IntPtr*)intPtr.ToPointer());
                 }
                 set
                 {
                     IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dBMfgEzHekDWhMsmrRiTWJogtDs), IL2CPP.ManagedStringToIl2Cpp(value));
+                    IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeNameFieldPtr), IL2CPP.ManagedStringToIl2Cpp(value));
                 }
             }
 
@@ -28,12 +28,12 @@ namespace Rewired
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HLmDmUQWoPLmPsyHTHuhoXXcGIu));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(nativeElementKindFieldPtr));
                     return *(ControllerTemplateElementType*)intPtr.ToPointer();
                 }
                 set
                 {
-                    *(ControllerTemplateElementType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HLmDmUQWoPLmPsyHTHuhoXXcGIu)) = value;
+                    *(ControllerTemplateElementType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(nativeElementKindFieldPtr)) = value;
                 }
             }
 

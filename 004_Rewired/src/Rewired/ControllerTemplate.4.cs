@@ -24,6 +24,11 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 
 	public partial class ControllerTemplateElement : ControllerTemplateBase
 	{
+		internal static readonly System.IntPtr NativeFieldInfoPtr_DisplayName;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_Elements;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_TemplateKey;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_GetAxisSource_Private_Virtual_Final_New_String_AxisRange_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_IsSameTarget_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0;
 		public virtual unsafe float Pressure
 		{
 			get
@@ -155,6 +160,11 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			NativeMethodInfoPtr_get_AsAxis_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665874);
 			NativeMethodInfoPtr_get_AsButton_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665875);
 			NativeMethodInfoPtr_IsSameTarget_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665876);
+			NativeMethodInfoPtr_GetDescriptiveName_Private_Virtual_Final_New_String_AxisRange_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, false, "GetDescriptiveName", "Private_Virtual_Final_New_String_AxisRange_0");
+			NativeMethodInfoPtr_TryGetElementTarget_Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, false, "TryGetElementTarget", "Private_Static_Boolean_ControllerElementTarget_IControllerElementTarget_0");
+			nativeFirstFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, "nativeFirstFieldPtr");
+			nativeSecondFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, "nativeSecondFieldPtr");
+			nativeThirdFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateElement>.NativeClassPtr, "nativeThirdFieldPtr");
 		}
 
 		public ControllerTemplateElement(nint pointer) : base(pointer)

@@ -9,12 +9,16 @@ namespace Rewired {
 	public partial class ControllerTemplate : Il2CppSystem.Object {
 
         public sealed partial class ControllerTemplateAdapter : ControllerTemplateElement {
+            internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_IControllerTemplate_Int32_String_String_String_FTRbVIakQDtduAElaDZqEnVrNpq_IList_1_YaxBHmiEXToVwhxMaTvPbcyzTpz_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_vlHkkxaKIMBHKYWpINVenaDBhUm_Internal_Static_OPawqylOUKSSoTKmBZLjUVcWkAU_IControllerTemplate_0;
 
             static ControllerTemplateAdapter() {
                 Il2CppClassPointerStore<ControllerTemplateAdapter>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "OPawqylOUKSSoTKmBZLjUVcWkAU");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ControllerTemplateAdapter>.NativeClassPtr);
                 NativeMethodInfoPtr__ctor_Public_Void_IControllerTemplate_Int32_String_String_String_FTRbVIakQDtduAElaDZqEnVrNpq_IList_1_YaxBHmiEXToVwhxMaTvPbcyzTpz_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateAdapter>.NativeClassPtr, 100665877);
                 NativeMethodInfoPtr_vlHkkxaKIMBHKYWpINVenaDBhUm_Internal_Static_OPawqylOUKSSoTKmBZLjUVcWkAU_IControllerTemplate_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplateAdapter>.NativeClassPtr, 100665878);
+                NativeMethodInfoPtr_Wrap_Internal_Static_ControllerTemplateAdapter_IControllerTemplate_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateAdapter>.NativeClassPtr, false, "Wrap", "Internal_Static_ControllerTemplateAdapter_IControllerTemplate_0");
+                NativeMethodInfoPtr__ctor_Public_Void_IControllerTemplate_Int32_String_String_String_TemplateElementList_IList_1_ControllerMapping_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateAdapter>.NativeClassPtr, false, "_ctor", "Public_Void_IControllerTemplate_Int32_String_String_String_TemplateElementList_IList_1_ControllerMapping_0");
             }
 
             public ControllerTemplateAdapter(nint pointer) : base(pointer) {

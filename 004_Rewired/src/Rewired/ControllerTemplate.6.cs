@@ -348,6 +348,8 @@ namespace Rewired
 
         public sealed partial class DirectionalStick : ControllerTemplate.ControllerElement
         {
+            internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Int32_String_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_IControllerTemplate_Int32_String_Il2CppReferenceArray_1_hVndtURQiZvFqDAtSlIbDHuddloG_0;
             private static readonly nint configField1Ptr;
             private static readonly nint configField2Ptr;
             private static readonly nint configField3Ptr;
@@ -395,6 +397,8 @@ namespace Rewired
                 ControllerTemplate.DirectionalStick.NativeMethodInfoPtr_get_downLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, 100665958);
                 ControllerTemplate.DirectionalStick.NativeMethodInfoPtr_get_left_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, 100665959);
                 ControllerTemplate.DirectionalStick.NativeMethodInfoPtr_get_upLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, 100665960);
+                ControllerTemplate.DirectionalStick.NativeMethodInfoPtr__ctor_Private_Void_IControllerTemplate_Int32_String_Il2CppReferenceArray_1_hVndtURQiZvFqDAtSlIbDHuddloG_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, 100665930);
+                ControllerTemplate.DirectionalStick.NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Int32_String_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, 100665931);
             }
         }
     }

@@ -6,6 +6,9 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 {
 	public sealed partial class ControllerAxisPair : ControllerPairBase
 	{
+		internal static readonly System.IntPtr NativeFieldInfoPtr_ZsvFaffBiXnslZweBOxoUBiwGpn;
+		internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Int32_String_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_IControllerTemplate_Int32_String_Il2CppReferenceArray_1_hVndtURQiZvFqDAtSlIbDHuddloG_0;
 		public unsafe static int SharedIntThree
 		{
 			get
@@ -25,6 +28,9 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			ControllerAxisPair.NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Int32_String_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerAxisPair>.NativeClassPtr, 100665943);
 			ControllerAxisPair.NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerAxisPair>.NativeClassPtr, 100665944);
 			ControllerAxisPair.NativeMethodInfoPtr_get_pushPull_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerAxisPair>.NativeClassPtr, 100665945);
+			NativeMethodInfoPtr_CtorWithElements = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerAxisPair>.NativeClassPtr, false, "CtorWithElements", "");
+			NativeMethodInfoPtr_CtorWithGroups = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerAxisPair>.NativeClassPtr, false, "CtorWithGroups", "");
+			NativeFieldInfoPtr_SharedIntThree = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerAxisPair>.NativeClassPtr, "SharedIntThree");
 		}
 
 		public ControllerAxisPair(nint pointer)

@@ -13,7 +13,7 @@ namespace Rewired
             {
                 get
                 {
-                    nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerMapBinding.NativeFieldInfoPtr_QKvAbvGQCqsWmgnxkoolhIHttGup));
+                    nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerMapBinding.nativeFieldHardwareController));
                     nint valuePointer = *(nint*)fieldAddress;
                     // A zero pointer means the native field is unset. Any other value is wrapped
                     // through the object pool.
@@ -25,7 +25,7 @@ namespace Rewired
                     // The store goes through the write-barrier stub so the native garbage
                     // collector sees the new reference. Assigning null stores a zero pointer,
                     // which the getter reads back as null.
-                    IL2CPP.FieldWriteWbarrierStub(objectPointer, (nint)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerMapBinding.NativeFieldInfoPtr_QKvAbvGQCqsWmgnxkoolhIHttGup)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.FieldWriteWbarrierStub(objectPointer, (nint)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerMapBinding.nativeFieldHardwareController)), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -33,7 +33,7 @@ namespace Rewired
             {
                 get
                 {
-                    nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerMapBinding.NativeFieldInfoPtr_ZKBvyRyczTghHfmeomFemJvhBiS));
+                    nint fieldAddress = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerMapBinding.NativeFieldInfoPtr_TemplateMap));
                     nint valuePointer = *(nint*)fieldAddress;
                     return valuePointer == 0 ? null : Il2CppObjectPool.Get<Rewired.Data.Mapping.IHardwareControllerTemplateMap_Internal>(valuePointer);
                 }
@@ -42,7 +42,7 @@ namespace Rewired
                     nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     // The interface-typed value is cast to Il2CppObjectBase so its native pointer
                     // can be taken.
-                    IL2CPP.FieldWriteWbarrierStub(objectPointer, (nint)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerMapBinding.NativeFieldInfoPtr_ZKBvyRyczTghHfmeomFemJvhBiS)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    IL2CPP.FieldWriteWbarrierStub(objectPointer, (nint)((byte*)objectPointer + (int)IL2CPP.il2cpp_field_get_offset(ControllerTemplate.ControllerMapBinding.NativeFieldInfoPtr_TemplateMap)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
                 }
             }
         }

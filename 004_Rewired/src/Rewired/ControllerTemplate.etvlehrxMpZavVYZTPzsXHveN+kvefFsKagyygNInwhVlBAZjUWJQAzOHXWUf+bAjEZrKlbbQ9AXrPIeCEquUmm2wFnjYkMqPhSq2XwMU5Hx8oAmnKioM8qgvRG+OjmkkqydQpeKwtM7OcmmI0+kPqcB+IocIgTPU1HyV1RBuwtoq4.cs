@@ -12,6 +12,14 @@ namespace Rewired
 	{
 		public partial class ControllerTemplateTransform : ControllerTemplate.ControllerElement
 		{
+			internal static readonly System.IntPtr NativeFieldInfoPtr_FeUOpzlsIQriZqgcVxpirHrUJjw;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_NShmCQYMgUIrWULkCLgRDDLPhSB;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_ZQESpprDjomCOvuyWZwoFftKCbS;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_ZsvFaffBiXnslZweBOxoUBiwGpn;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_itIMRSXmsdSJboOJCHYxBjkGkxYW;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_mDyBQznGjHQvJPRhJFhIpVqRMiE;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_pwfQtxUaGvEJsiZhzDtzgPiomaG;
+			internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_Il2CppReferenceArray_1_hVndtURQiZvFqDAtSlIbDHuddloG_0;
 			public static unsafe int PositionId
 			{
 				get
@@ -104,6 +112,14 @@ namespace Rewired
 				ControllerTemplate.ControllerTemplateTransform.NativeMethodInfoPtr_get_rotationX_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateTransform>.NativeClassPtr, 100665906);
 				ControllerTemplate.ControllerTemplateTransform.NativeMethodInfoPtr_get_rotationY_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateTransform>.NativeClassPtr, 100665907);
 				ControllerTemplate.ControllerTemplateTransform.NativeMethodInfoPtr_get_rotationZ_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate.ControllerTemplateTransform>.NativeClassPtr, 100665908);
+				NativeFieldInfoPtr_ElementIdFive = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateTransform>.NativeClassPtr, "ElementIdFive");
+				NativeFieldInfoPtr_ElementIdFour = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateTransform>.NativeClassPtr, "ElementIdFour");
+				NativeFieldInfoPtr_ElementIdOne = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateTransform>.NativeClassPtr, "ElementIdOne");
+				NativeFieldInfoPtr_ElementIdSix = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateTransform>.NativeClassPtr, "ElementIdSix");
+				NativeFieldInfoPtr_ElementIdThree = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateTransform>.NativeClassPtr, "ElementIdThree");
+				NativeFieldInfoPtr_ElementIdTwo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateTransform>.NativeClassPtr, "ElementIdTwo");
+				NativeFieldInfoPtr_TypeId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateTransform>.NativeClassPtr, "TypeId");
+				NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_Il2CppReferenceArray_1_ControllerTemplateElementGroupBase_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateTransform>.NativeClassPtr, false, "_ctor", "Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_Il2CppReferenceArray_1_ControllerTemplateElementGroupBase_0");
 			}
 
 			public ControllerTemplateTransform(IntPtr pointer) : base(pointer)

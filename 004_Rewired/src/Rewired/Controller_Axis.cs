@@ -7,6 +7,14 @@ public partial class Controller : Il2CppSystem.Object
 {
 	public sealed partial class Axis : Controller.Element
 	{
+		internal static readonly System.IntPtr NativeFieldInfoPtr_AxisInfo;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_Range;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_CalculateValue_Internal_Single_UpdateLoopType_AxisCalibration_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_Poll_Internal_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_Refresh3_Internal_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_ResetCalibration_Internal_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_SetCalibration_Internal_Void_AxisCalibration_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_SetRawValue_Internal_Void_Single_0;
 		public unsafe float valueDelta
 		{
 			get
@@ -309,6 +317,14 @@ public partial class Controller : Il2CppSystem.Object
 			Axis.NativeMethodInfoPtr_Poll_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Axis>.NativeClassPtr, 100665269);
 			Axis.NativeMethodInfoPtr_SetRawValue_Internal_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Axis>.NativeClassPtr, 100665270);
 			Axis.NativeMethodInfoPtr_CalculateValue_Internal_Single_UpdateLoopType_AxisCalibration_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Axis>.NativeClassPtr, 100665271);
+			NativeFieldInfoPtr_RawValues = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, "RawValues");
+			NativeFieldInfoPtr_Values = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, "Values");
+			NativeMethodInfoPtr_ApplyValue_Internal_Void_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "ApplyValue", "Internal_Void_Single_0");
+			NativeMethodInfoPtr_Calibrate_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "Calibrate", "Internal_Void_0");
+			NativeMethodInfoPtr_Calibrate_Internal_Void_AxisCalibration_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "Calibrate", "Internal_Void_AxisCalibration_0");
+			NativeMethodInfoPtr_GetCalibratedValue_Internal_Single_UpdateLoopType_AxisCalibration_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "GetCalibratedValue", "Internal_Single_UpdateLoopType_AxisCalibration_0");
+			NativeMethodInfoPtr_Clear_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "Clear", "Internal_Void_0");
+			NativeMethodInfoPtr_Reset_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "Reset", "Internal_Void_0");
 		}
 
 		public Axis(IntPtr pointer) : base(pointer)

@@ -12,6 +12,13 @@ public partial class Controller
 	{
 		public partial class ElementUpdateBase : Il2CppSystem.Object
 		{
+			internal static readonly System.IntPtr NativeFieldInfoPtr_FdnRvmaTOwBrRhxTobULlZTUAPv;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_czPgrBYcuMpJrlqXpuRJAvvkFiI;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_dbbSwkArnKBFftKDiGfmukfGPWR;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_jtZTOBUiTDkSIlXnntPwHKTcYMp;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_ncgiEQQMzUzFFvMYBwcAVSwMZCy;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_get_Data_Public_get_IList_1_rHjtRNYnIdipfucnHOXblPwzKMj_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_vsfKIEzLYgmvYXdfRKJgdqwirYk_Public_Void_0;
 			public unsafe int Index
 			{
 				get
@@ -112,6 +119,13 @@ public partial class Controller
 				NativeMethodInfoPtr_set_updateLoop_Public_set_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665236);
 				NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopSetting_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665237);
 				NativeMethodInfoPtr_vsfKIEzLYgmvYXdfRKJgdqwirYk_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665238);
+				NativeMethodInfoPtr_get_Data_Public_get_IList_1_ActivityTracker_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElementUpdateBase>.NativeClassPtr, false, "get_Data", "Public_get_IList_1_ActivityTracker_0");
+				nativeField0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElementUpdateBase>.NativeClassPtr, "nativeField0");
+				nativeField1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElementUpdateBase>.NativeClassPtr, "nativeField1");
+				nativeField2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElementUpdateBase>.NativeClassPtr, "nativeField2");
+				nativeField4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElementUpdateBase>.NativeClassPtr, "nativeField4");
+				nativeField6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElementUpdateBase>.NativeClassPtr, "nativeField6");
+				NativeMethodInfoPtr_Update_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElementUpdateBase>.NativeClassPtr, false, "Update", "Public_Void_0");
 			}
 
 			public ElementUpdateBase(IntPtr pointer)

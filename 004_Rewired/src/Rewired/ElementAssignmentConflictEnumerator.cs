@@ -13,6 +13,28 @@ public partial class ControllerMapWithAxes : ControllerMap
 {
 	public sealed partial class ElementAssignmentConflictEnumerator : Il2CppSystem.Object
 	{
+		internal static readonly System.IntPtr NativeFieldInfoPtr_BhdeBECHQoCpoYmTnWakwqYVMjn;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_EYaDQQlximbrjEUMpBJVTssmNjP;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_IboaiSkevXOHhoadJbKODxLAGzyj;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_JgrRRPnIJYeRFKDvcRjGruwTBfWB;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_KqpUtWoMfhUFauvzJlUNkTvydyK;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_NsLEWIBMBVGSwXePCZaULRETkiZ;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_QqLdfsBGGoMLKzXMnVICRmVbbela;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_TEjsPiovmqqLiqdLHyQUHZFLIIk;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_nchCGqFEMusQvMhjRnVTVFDLovu;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_qcFVlOSntAKcYVOIjEClJOqzzgN;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_wNSJsQuOfbQPTCkuxzljZjIjmsi;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_qwEgByCNWRTwDisYCYccGLhthdz_Private_Void_0;
+		internal static readonly System.IntPtr conflictInfoFieldPtr;
 		public unsafe ElementAssignmentConflictInfo ConflictInfo
 		{
 			get

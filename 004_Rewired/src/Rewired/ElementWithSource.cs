@@ -1,12 +1,9 @@
 using System;
 using UnityEngine;
-using UInput = UnityEngine.Input;
-using UIKeyCode = UnityEngine.KeyCode;
 using Il2CppInterop.Runtime;
 using Rewired.Data;
 using Rewired.Utils;
 using Rewired.Utils.Interfaces;
-using Rewired.UI;
 using Rewired.Internal;
 
 namespace Rewired {
@@ -16,6 +13,7 @@ namespace Rewired {
         {
             public partial class Definition : Element.Definition
             {
+                internal static readonly System.IntPtr NativeFieldInfoPtr_HSNQHCcXgyznRFxfZdJonabrHRG;
                 static Definition()
                 {
                     IntPtr parentClass = Il2CppClassPointerStore<ElementWithSource>.NativeClassPtr;
@@ -28,6 +26,7 @@ namespace Rewired {
                     NativeMethodInfoPtr_set_actionId_Public_set_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(nativeClass, 100666254);
                     NativeMethodInfoPtr_get_actionName_Public_get_String_0 = IL2CPP.GetIl2CppMethodByToken(nativeClass, 100666255);
                     NativeMethodInfoPtr_set_actionName_Public_set_Void_String_0 = IL2CPP.GetIl2CppMethodByToken(nativeClass, 100666256);
+                    NativeFieldInfoPtr_SourceIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Definition>.NativeClassPtr, "SourceIndex");
                 }
 
                 public Definition(IntPtr pointer) : base(pointer) { }

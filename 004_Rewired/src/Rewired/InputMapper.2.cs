@@ -13,6 +13,17 @@ namespace Rewired;
 
 public sealed partial class InputMapper : Il2CppSystem.Object
 {
+    internal static readonly System.IntPtr NativeMethodInfoPtr_CanStartWithOptions_Private_Boolean_Context_Options_0;
+    internal static readonly System.IntPtr NativeMethodInfoPtr_DispatchError_Private_Static_Void_Exception_0;
+    internal static readonly System.IntPtr NativeMethodInfoPtr_GenerateId_Private_Static_Int32_0;
+    internal static readonly System.IntPtr NativeMethodInfoPtr_LogError_Private_Static_Void_Exception_0;
+    internal static readonly System.IntPtr NativeMethodInfoPtr_NotifyError_Private_Static_Void_Exception_0;
+    internal static readonly System.IntPtr NativeMethodInfoPtr_PublishError_Private_Static_Void_Exception_0;
+    internal static readonly System.IntPtr NativeMethodInfoPtr_RegisterListener_Internal_Void_Object_0;
+    internal static readonly System.IntPtr NativeMethodInfoPtr_ReportError_Private_Static_Void_Exception_0;
+    internal static readonly System.IntPtr NativeMethodInfoPtr_ResetNativeState_Internal_Void_0;
+    internal static readonly System.IntPtr NativeMethodInfoPtr_SignalError_Private_Static_Void_Exception_0;
+    internal static readonly System.IntPtr NativeMethodInfoPtr_TraceError_Private_Static_Void_Exception_0;
 	public unsafe void RemoveAllEventListeners()
 	{
 		nint value = 0;
@@ -191,6 +202,17 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 		NativeMethodInfoPtr_PublishError_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100671728);
 		NativeMethodInfoPtr_NotifyError_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100671729);
 		NativeMethodInfoPtr_SignalError_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<InputMapper>.NativeClassPtr, 100671730);
+		NativeMethodInfoPtr_GetStaticInt32_Private_Static_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "GetStaticInt32", "Private_Static_Int32_0");
+		NativeMethodInfoPtr_HandleException1_Private_Static_Void_Exception_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "HandleException1", "Private_Static_Void_Exception_0");
+		NativeMethodInfoPtr_HandleException2_Private_Static_Void_Exception_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "HandleException2", "Private_Static_Void_Exception_0");
+		NativeMethodInfoPtr_HandleException3_Private_Static_Void_Exception_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "HandleException3", "Private_Static_Void_Exception_0");
+		NativeMethodInfoPtr_HandleException4_Private_Static_Void_Exception_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "HandleException4", "Private_Static_Void_Exception_0");
+		NativeMethodInfoPtr_HandleException5_Private_Static_Void_Exception_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "HandleException5", "Private_Static_Void_Exception_0");
+		NativeMethodInfoPtr_HandleException6_Private_Static_Void_Exception_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "HandleException6", "Private_Static_Void_Exception_0");
+		NativeMethodInfoPtr_HandleException7_Private_Static_Void_Exception_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "HandleException7", "Private_Static_Void_Exception_0");
+		NativeMethodInfoPtr_InternalMethod_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "InternalMethod", "Internal_Void_0");
+		NativeMethodInfoPtr_InternalObjectMethod_Internal_Void_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "InternalObjectMethod", "Internal_Void_Object_0");
+		NativeMethodInfoPtr_StartWithOptions_Private_Boolean_Context_Options_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputMapper>.NativeClassPtr, false, "StartWithOptions", "Private_Boolean_Context_Options_0");
 	}
 
 	public InputMapper(nint pointer)

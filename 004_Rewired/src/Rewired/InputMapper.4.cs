@@ -9,6 +9,27 @@ namespace Rewired
 	{
 		public partial class Context : Il2CppSystem.Object
 		{
+			internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_HSNQHCcXgyznRFxfZdJonabrHRG;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_HaBpMivpFGWfqAaGrZNSCbNTtAj;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_LDFHfWEfteRTINCbhXDPuGWlFrsr;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_tDcSDkeHPPCfwfiDwsyGlaUhOOn;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_wQXdFKgaEVDIjgjfyWReFTcBhsTt;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_CGpKSujxwsfBkjBIMXlCAzjipXg_Internal_Void_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_Clone_Public_Context_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_Copy_Public_Static_Void_Context_Context_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_RAKumnNEYqctUAkbZwHVaYvnWpja_Private_Boolean_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_Context_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_get_actionElementMapToReplace_Public_get_ActionElementMap_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_get_actionId_Public_get_Int32_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_get_actionName_Public_get_String_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_get_actionRange_Public_get_AxisRange_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_get_controllerMap_Public_get_ControllerMap_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_set_actionElementMapToReplace_Public_set_Void_ActionElementMap_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_set_actionId_Public_set_Void_Int32_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_set_actionName_Public_set_Void_String_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_set_actionRange_Public_set_Void_AxisRange_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_set_controllerMap_Public_set_Void_ControllerMap_0;
 			// Constructors
 
 			static Context()

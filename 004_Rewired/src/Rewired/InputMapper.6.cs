@@ -36,31 +36,7 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 				private set;
 			}
 
-			public unsafe int ActionId
-			{
-				get;
-				private set;
-			}
-
-			public unsafe InputMapper.Context MappingContext
-			{
-				get;
-				private set;
-			}
-
 			public unsafe ControllerType ControllerKind
-			{
-				get;
-				private set;
-			}
-
-			public unsafe int ControllerId
-			{
-				get;
-				private set;
-			}
-
-			public unsafe ControllerPollingInfo PollingInfo
 			{
 				get;
 				private set;

@@ -9,6 +9,28 @@ public sealed partial class InputMapper : Il2CppSystem.Object
 	{
 		public partial class AssignmentInfo : Il2CppSystem.Object
 		{
+			internal static readonly System.IntPtr NativeFieldInfoPtr_HSNQHCcXgyznRFxfZdJonabrHRG;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_IfhnTjioRBhbGjEtsghiwZaIQGbU;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_LJLpeqIMXIWQRJmTMPOerYeeqPn;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_OVUMNuhgFVnKkcJEIFsqfSKjHROk;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_QpOsFxYXoouZASuhyCyewBWyCTg;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_YgpbSyKqzywxZrpQdLClhHDXnpw;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_jguJLhLQrutwBBlfOhjkXhNEEqm;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_GMFpQqtyJcjzYToWCrZsZQAhPYh_Public_Void_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_dwHOFmApnpWkXreTmwZYsRXRrow_Public_Void_Player_Context_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_get_actionId_Public_get_Int32_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_get_axisRange_Public_get_AxisRange_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_get_controllerId_Public_get_Int32_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_get_controllerType_Public_get_ControllerType_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_get_elementName_Public_get_String_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_get_mappingContext_Public_get_Context_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_get_modifierKeyFlags_Public_get_ModifierKeyFlags_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_get_player_Public_get_Player_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_get_pollingInfo_Public_get_ControllerPollingInfo_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_uwtqusBdUuePgtMazGSCicAXvohV_Public_ElementAssignment_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_uwtqusBdUuePgtMazGSCicAXvohV_Public_ElementAssignment_ControllerPollingInfo_0;
+			internal static readonly System.IntPtr NativeMethodInfoPtr_uwtqusBdUuePgtMazGSCicAXvohV_Public_ElementAssignment_ControllerPollingInfo_ModifierKeyFlags_0;
 			public AssignmentInfo(nint pointer) : base(pointer)
 			{
 			}

@@ -18,20 +18,20 @@ namespace Rewired
         {
             public bool AllowDuplicateBindings
             {
-                get => ReadValue<bool>(NativeFieldInfoPtr_kOZBbEeYmCNUzwihSyIhNeKJENW);
-                set => WriteValue(NativeFieldInfoPtr_kOZBbEeYmCNUzwihSyIhNeKJENW, value);
+                get => ReadValue<bool>(OptionFieldPtr8);
+                set => WriteValue(OptionFieldPtr8, value);
             }
 
             public bool IgnoreMouseXAxis
             {
-                get => ReadValue<bool>(NativeFieldInfoPtr_iPRUpogMqeiaAoyhLsmJluKtUHn);
-                set => WriteValue(NativeFieldInfoPtr_iPRUpogMqeiaAoyhLsmJluKtUHn, value);
+                get => ReadValue<bool>(OptionFieldPtr9);
+                set => WriteValue(OptionFieldPtr9, value);
             }
 
             public Il2CppStructArray<int> ExcludedKeyCodes
             {
-                get => ReadObject<Il2CppStructArray<int>>(NativeFieldInfoPtr_mNVKdsjImAzlviHtcwIxzVPyAUp);
-                set => WriteObject(NativeFieldInfoPtr_mNVKdsjImAzlviHtcwIxzVPyAUp, value);
+                get => ReadObject<Il2CppStructArray<int>>(OptionFieldPtr10);
+                set => WriteObject(OptionFieldPtr10, value);
             }
 
             public InputMapper.ConflictResponse DefaultConflictResponse
@@ -42,14 +42,14 @@ namespace Rewired
 
             public bool OptionFlag5
             {
-                get => ReadValue<bool>(NativeFieldInfoPtr_DexOldNlgABIzenDNBqHKEWKZPrs);
-                set => WriteValue(NativeFieldInfoPtr_DexOldNlgABIzenDNBqHKEWKZPrs, value);
+                get => ReadValue<bool>(OptionFieldPtr12);
+                set => WriteValue(OptionFieldPtr12, value);
             }
 
             public bool ShowModifierKeys
             {
-                get => ReadValue<bool>(NativeFieldInfoPtr_jgfZTRopHHISclgLLGxTcUqbFaID);
-                set => WriteValue(NativeFieldInfoPtr_jgfZTRopHHISclgLLGxTcUqbFaID, value);
+                get => ReadValue<bool>(OptionFieldPtr13);
+                set => WriteValue(OptionFieldPtr13, value);
             }
 
             public bool CaptureMouseButtons
@@ -72,8 +72,8 @@ namespace Rewired
 
             public Il2CppCollections.Dictionary<string, SafeDelegate> CustomCallbacks
             {
-                get => ReadObject<Il2CppCollections.Dictionary<string, SafeDelegate>>(NativeFieldInfoPtr_ECMOFvQBpoMhjGrdgIWKnWiXLNu);
-                set => WriteObject(NativeFieldInfoPtr_ECMOFvQBpoMhjGrdgIWKnWiXLNu, value);
+                get => ReadObject<Il2CppCollections.Dictionary<string, SafeDelegate>>(OptionFieldPtr17);
+                set => WriteObject(OptionFieldPtr17, value);
             }
 
             public static unsafe Il2CppSystem.Action<Il2CppSystem.Exception> ErrorHandler
@@ -81,12 +81,12 @@ namespace Rewired
                 get
                 {
                     nint ptr;
-                    IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_zuNGMHDJVmZxOQIvOINiGBrIRUq, &ptr);
+                    IL2CPP.il2cpp_field_static_get_value(OptionFieldPtr18, &ptr);
                     return ptr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Action<Il2CppSystem.Exception>>(ptr);
                 }
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_zuNGMHDJVmZxOQIvOINiGBrIRUq, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(OptionFieldPtr18, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 

@@ -12,7 +12,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.NativeFieldInfoPtr_QvgBKdEXgYeetgQjIVasHINUhxdx));
+                        nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.CachedFieldPointer10));
                         return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
                     }
                 }
@@ -21,12 +21,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.NativeFieldInfoPtr_JgrRRPnIJYeRFKDvcRjGruwTBfWB));
+                        nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.CachedFieldPointer11));
                         return *(bool*)intPtr;
                     }
                     set
                     {
-                        *(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.NativeFieldInfoPtr_JgrRRPnIJYeRFKDvcRjGruwTBfWB)) = value;
+                        *(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.CachedFieldPointer11)) = value;
                     }
                 }
 
@@ -34,12 +34,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.NativeFieldInfoPtr_QqLdfsBGGoMLKzXMnVICRmVbbela));
+                        nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.CachedFieldPointer12));
                         return *(bool*)intPtr;
                     }
                     set
                     {
-                        *(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.NativeFieldInfoPtr_QqLdfsBGGoMLKzXMnVICRmVbbela)) = value;
+                        *(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.CachedFieldPointer12)) = value;
                     }
                 }
 
@@ -47,12 +47,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.NativeFieldInfoPtr_bubYirStfeAehRkCVYptQaAFgYk));
+                        nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.CachedFieldPointer13));
                         return *(bool*)intPtr;
                     }
                     set
                     {
-                        *(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.NativeFieldInfoPtr_bubYirStfeAehRkCVYptQaAFgYk)) = value;
+                        *(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.CachedFieldPointer13)) = value;
                     }
                 }
 
@@ -60,12 +60,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.NativeFieldInfoPtr_MLBwCXheLhPLClzYicbuLFbivIX));
+                        nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.CachedFieldPointer14));
                         return *(bool*)intPtr;
                     }
                     set
                     {
-                        *(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.NativeFieldInfoPtr_MLBwCXheLhPLClzYicbuLFbivIX)) = value;
+                        *(bool*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.CachedFieldPointer14)) = value;
                     }
                 }
 
@@ -73,7 +73,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.NativeFieldInfoPtr_lZNlNIJxIXoPSEKuQRrHOFppVzW));
+                        nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.CachedFieldPointer15));
                         nint intPtr2 = *(nint*)intPtr;
                         ConflictEntryList<T> o;
                         if (intPtr2 == 0)
@@ -90,7 +90,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     set
                     {
                         nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-                        Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.NativeFieldInfoPtr_lZNlNIJxIXoPSEKuQRrHOFppVzW)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                        Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.CachedFieldPointer15)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
                     }
                 }
 
@@ -161,7 +161,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.NativeFieldInfoPtr_VYhHUVXPLQlUmWpxewzmGCaKEOv));
+                        nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.CachedFieldPointer19));
                         nint intPtr2 = *(nint*)intPtr;
                         ControllerMap o;
                         if (intPtr2 == 0)
@@ -178,7 +178,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     set
                     {
                         nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-                        Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.NativeFieldInfoPtr_VYhHUVXPLQlUmWpxewzmGCaKEOv)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                        Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.CachedFieldPointer19)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
                     }
                 }
 
@@ -186,12 +186,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.NativeFieldInfoPtr_WXCbeuArStLMGcfNrWrxSotfcll));
+                        nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.CachedFieldPointer20));
                         return *(ElementAssignmentConflictInfo*)intPtr;
                     }
                     set
                     {
-                        *(ElementAssignmentConflictInfo*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.NativeFieldInfoPtr_WXCbeuArStLMGcfNrWrxSotfcll)) = value;
+                        *(ElementAssignmentConflictInfo*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.CachedFieldPointer20)) = value;
                     }
                 }
 
@@ -199,12 +199,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.NativeFieldInfoPtr_asjaoWENniAZpauQlfeQiudHhwpF));
+                        nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.CachedFieldPointer21));
                         return *(ElementAssignmentConflictInfo*)intPtr;
                     }
                     set
                     {
-                        *(ElementAssignmentConflictInfo*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.NativeFieldInfoPtr_asjaoWENniAZpauQlfeQiudHhwpF)) = value;
+                        *(ElementAssignmentConflictInfo*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.CachedFieldPointer21)) = value;
                     }
                 }
 
@@ -212,7 +212,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.NativeFieldInfoPtr_RsoHMzIQdirqpedVhaPTICiXiYQ));
+                        nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.CachedFieldPointer22));
                         nint intPtr2 = *(nint*)intPtr;
                         Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> o;
                         if (intPtr2 == 0)
@@ -229,7 +229,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     set
                     {
                         nint intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
-                        Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.NativeFieldInfoPtr_RsoHMzIQdirqpedVhaPTICiXiYQ)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
+                        Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ConflictCheckingFields2<T>.CachedFieldPointer22)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
                     }
                 }
             }

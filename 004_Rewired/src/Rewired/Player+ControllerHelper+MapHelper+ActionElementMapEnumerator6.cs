@@ -18,6 +18,44 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class ActionElementMapEnumerator6 : Il2CppSystem.Object
 			{
+				static ActionElementMapEnumerator6()
+				{
+					Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ActionElementMapEnumerator6");
+					NativeFieldInfoPtr_ROBxcPdOUUDcsEUzqJMckDDpjeV = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "ROBxcPdOUUDcsEUzqJMckDDpjeV");
+					NativeFieldInfoPtr_XyNkxwIoysjPvPlTkehKXARGNTH = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "XyNkxwIoysjPvPlTkehKXARGNTH");
+					NativeFieldInfoPtr_vnHldzwNinJLsMNuslVRUugzcMg = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "vnHldzwNinJLsMNuslVRUugzcMg");
+					NativeFieldInfoPtr_wtOOMYINbsaZDBvOZLgLbOPeBqAf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "wtOOMYINbsaZDBvOZLgLbOPeBqAf");
+					NativeMethodInfoPtr_ReleaseNativeState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, false, "ReleaseNativeState", "Private_Void_0");
+					nativeFieldInfoPtr01 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "nativeFieldInfoPtr01");
+					nativeFieldInfoPtr02 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "nativeFieldInfoPtr02");
+					nativeFieldInfoPtr03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "nativeFieldInfoPtr03");
+					nativeFieldInfoPtr04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "nativeFieldInfoPtr04");
+					nativeFieldInfoPtr05 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "nativeFieldInfoPtr05");
+					nativeFieldInfoPtr06 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "nativeFieldInfoPtr06");
+					nativeFieldInfoPtr07 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "nativeFieldInfoPtr07");
+					nativeFieldInfoPtr08 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "nativeFieldInfoPtr08");
+					nativeFieldInfoPtr09 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "nativeFieldInfoPtr09");
+					nativeFieldInfoPtr12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "nativeFieldInfoPtr12");
+					nativeFieldInfoPtr14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "nativeFieldInfoPtr14");
+					nativeFieldInfoPtr15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "nativeFieldInfoPtr15");
+					nativeFieldInfoPtr16 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "nativeFieldInfoPtr16");
+					NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, false, "MoveNext", "Private_Virtual_Final_New_Boolean_0");
+					NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator", "Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0");
+					NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current", "Private_Virtual_Final_New_get_ActionElementMap_0");
+					NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "Private_Virtual_Final_New_IEnumerator_0");
+					NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Private_Virtual_Final_New_Void_0");
+					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Private_Virtual_Final_New_get_Object_0");
+					NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, false, "System_IDisposable_Dispose", "Private_Virtual_Final_New_Void_0");
+					NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, false, "_ctor", "Public_Void_Int32_0");
+					nativeFieldInfoPtr10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "nativeFieldInfoPtr10");
+					nativeFieldInfoPtr11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "nativeFieldInfoPtr11");
+					nativeFieldInfoPtr13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator6>.NativeClassPtr, "nativeFieldInfoPtr13");
+				}
+
+				internal static readonly System.IntPtr NativeFieldInfoPtr_ROBxcPdOUUDcsEUzqJMckDDpjeV;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_XyNkxwIoysjPvPlTkehKXARGNTH;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_vnHldzwNinJLsMNuslVRUugzcMg;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_wtOOMYINbsaZDBvOZLgLbOPeBqAf;
 				public unsafe Il2CppSystem.Collections.Generic.IList<global::Rewired.ControllerMap> ControllerMaps
 				{
 					get

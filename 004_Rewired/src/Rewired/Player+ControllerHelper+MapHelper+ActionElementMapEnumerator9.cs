@@ -13,6 +13,28 @@ namespace Rewired
             {
                 public sealed unsafe partial class ActionElementMapEnumerator9 : Il2CppSystem.Object
                 {
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ActiveController;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_AxisCount;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ButtonCount;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ControllerMaps;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_CurrentMap;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ElementCount;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ElementMapIterator;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_IsActive;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_IsDirty;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_IsDone;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_IsLoaded;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Limit;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_MapCount;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_PooledElementMaps;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_SecondaryTarget;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_SelectedElement;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Selection;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Target;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_PrivateStep1_Private_Void_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_PrivateStep2_Private_Void_0;
                     public ActionElementMap CurrentElementMap
                     {
                         get
@@ -185,6 +207,28 @@ namespace Rewired
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator9>.NativeClassPtr, 100672916);
                         NativeMethodInfoPtr_PrivateStep1_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator9>.NativeClassPtr, 100672917);
                         NativeMethodInfoPtr_PrivateStep2_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ActionElementMapEnumerator9>.NativeClassPtr, 100672918);
+                        EnumeratorFieldPtr10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr10");
+                        EnumeratorFieldPtr11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr11");
+                        EnumeratorFieldPtr12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr12");
+                        EnumeratorFieldPtr13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr13");
+                        EnumeratorFieldPtr14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr14");
+                        EnumeratorFieldPtr15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr15");
+                        EnumeratorFieldPtr18 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr18");
+                        EnumeratorFieldPtr19 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr19");
+                        EnumeratorFieldPtr2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr2");
+                        EnumeratorFieldPtr20 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr20");
+                        EnumeratorFieldPtr21 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr21");
+                        EnumeratorFieldPtr22 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr22");
+                        EnumeratorFieldPtr25 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr25");
+                        EnumeratorFieldPtr26 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr26");
+                        EnumeratorFieldPtr3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr3");
+                        EnumeratorFieldPtr4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr4");
+                        EnumeratorFieldPtr5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr5");
+                        EnumeratorFieldPtr6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr6");
+                        EnumeratorFieldPtr7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr7");
+                        EnumeratorFieldPtr8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr8");
+                        NativeMethodInfoPtr_ReleaseNativeState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "ReleaseNativeState", "Private_Void_0");
+                        NativeMethodInfoPtr_ResetNativeState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "ResetNativeState", "Private_Void_0");
                     }
 
                     public ActionElementMapEnumerator9(nint pointer) : base(pointer)

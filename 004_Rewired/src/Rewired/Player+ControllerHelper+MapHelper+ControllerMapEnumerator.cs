@@ -16,12 +16,12 @@ namespace Rewired
 					{
 						get
 						{
-							int* num = (int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZfABeDhwoMvZwQkchxWxErfBwtr));
+							int* num = (int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr13));
 							return *num;
 						}
 						set
 						{
-							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZfABeDhwoMvZwQkchxWxErfBwtr)) = value;
+							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr13)) = value;
 						}
 					}
 
@@ -29,12 +29,12 @@ namespace Rewired
 					{
 						get
 						{
-							int* num = (int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XOmGMMKseHIgBgubxSAHfjVemfz));
+							int* num = (int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr14));
 							return *num;
 						}
 						set
 						{
-							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XOmGMMKseHIgBgubxSAHfjVemfz)) = value;
+							*(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr14)) = value;
 						}
 					}
 
@@ -42,7 +42,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EeMvZxobKiOLFUzyzINCSuKpSc));
+							IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr15));
 							ControllerMap controllerMap;
 							if (intPtr ==  default(IntPtr))
 							{
@@ -57,7 +57,7 @@ namespace Rewired
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_EeMvZxobKiOLFUzyzINCSuKpSc)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)(void*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr15)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 				}

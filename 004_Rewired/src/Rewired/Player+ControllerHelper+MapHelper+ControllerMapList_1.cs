@@ -5,13 +5,11 @@ using Rewired.Data;
 using Rewired.Data.Mapping;
 using Rewired.Utils.Interfaces;
 using Rewired.ComponentControls;
-using Rewired.ComponentControls.Data;
 using Rewired.Interfaces;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Rewired.Internal;
 using Rewired.Config;
-using Rewired.Utils.Platforms.Windows;
 
 namespace Rewired {
     public sealed partial class Player {

@@ -30,7 +30,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KrUkATtOpWHiJVkouEaFbcoxoIG);
+						nint num = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingEnumerator);
 						nint num2 = *(IntPtr*)(void*)num;
 						if (num2 == IntPtr.Zero)
 						{
@@ -40,7 +40,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					}
 					set
 					{
-						IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KrUkATtOpWHiJVkouEaFbcoxoIG), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingEnumerator), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

@@ -15,6 +15,14 @@ public sealed partial class Player : Il2CppSystem.Object
         {
             public sealed partial class PollingEnumerator3 : Il2CppSystem.Object
             {
+                internal static readonly System.IntPtr NativeFieldInfoPtr_Helper;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_Joysticks;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_LastInfo;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_Mode;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_Phase;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_Step;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
                 static PollingEnumerator3()
                 {
                     Il2CppClassPointerStore<PollingEnumerator3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "ecCrRbwxqeCqYFiLQrzKDNkNsZi");
@@ -38,6 +46,14 @@ public sealed partial class Player : Il2CppSystem.Object
                     NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingEnumerator3>.NativeClassPtr, 100673080);
                     NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingEnumerator3>.NativeClassPtr, 100673081);
                     NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingEnumerator3>.NativeClassPtr, 100673082);
+                    NativeMethodInfoPtr_Release_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator3>.NativeClassPtr, false, "Release", "Private_Void_0");
+                    nativeFieldInfoPtrSlot2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator3>.NativeClassPtr, "nativeFieldInfoPtrSlot2");
+                    nativeFieldInfoPtrSlot3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator3>.NativeClassPtr, "nativeFieldInfoPtrSlot3");
+                    nativeFieldInfoPtrSlot4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator3>.NativeClassPtr, "nativeFieldInfoPtrSlot4");
+                    nativeFieldInfoPtrSlot5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator3>.NativeClassPtr, "nativeFieldInfoPtrSlot5");
+                    nativeFieldInfoPtrSlot6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator3>.NativeClassPtr, "nativeFieldInfoPtrSlot6");
+                    nativeFieldInfoPtrSlot7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator3>.NativeClassPtr, "nativeFieldInfoPtrSlot7");
+                    nativeFieldInfoPtrSlot8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator3>.NativeClassPtr, "nativeFieldInfoPtrSlot8");
                 }
 
                 public unsafe ControllerPollingInfo PollingInfo

@@ -42,12 +42,12 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_oSJDDRECBefcnhwgUhiqnkNBBZpV);
+				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsEnabled);
 				return *(bool*)intPtr;
 			}
 			set
 			{
-				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_oSJDDRECBefcnhwgUhiqnkNBBZpV);
+				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsEnabled);
 				*(bool*)intPtr = value;
 			}
 		}
@@ -56,12 +56,12 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_NHJBcZUfbPUhtRmpuZbIkIhIItl);
+				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsLocked);
 				return *(bool*)intPtr;
 			}
 			set
 			{
-				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_NHJBcZUfbPUhtRmpuZbIkIhIItl);
+				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsLocked);
 				*(bool*)intPtr = value;
 			}
 		}
@@ -70,12 +70,12 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ebYBFIeNPsEULJyBDBaaHXlKiWnQ);
+				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsPaused);
 				return *(bool*)intPtr;
 			}
 			set
 			{
-				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ebYBFIeNPsEULJyBDBaaHXlKiWnQ);
+				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_IsPaused);
 				*(bool*)intPtr = value;
 			}
 		}
@@ -84,12 +84,12 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_OMGMZcaJZrrSMkStaCjzXhznFhj);
+				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_PollInterval);
 				return *(double*)intPtr;
 			}
 			set
 			{
-				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_OMGMZcaJZrrSMkStaCjzXhznFhj);
+				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_PollInterval);
 				*(double*)intPtr = value;
 			}
 		}
@@ -98,12 +98,12 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_SPuHMpbSHeToejsLmjJFtqwECCRg);
+				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_Timeout);
 				return *(double*)intPtr;
 			}
 			set
 			{
-				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_SPuHMpbSHeToejsLmjJFtqwECCRg);
+				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_Timeout);
 				*(double*)intPtr = value;
 			}
 		}
@@ -112,7 +112,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_SDNEXIDYYxxmZJDEGsPXPvulNPfg);
+				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ControllerAssigned);
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				SafeAction<ControllerAssignmentChangedEventArgs> safeAction;
 				if (intPtr2 == 0)
@@ -128,7 +128,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			set
 			{
 				IntPtr intPtr = base.Pointer;
-				IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_SDNEXIDYYxxmZJDEGsPXPvulNPfg), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_ControllerAssigned), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -136,7 +136,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_XsbIFHzVxXAbeFEwnPrQuarMapE);
+				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_MapState);
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				SafeAction<ControllerAssignmentChangedEventArgs> safeAction;
 				if (intPtr2 == 0)
@@ -152,31 +152,31 @@ public sealed partial class Player : Il2CppSystem.Object
 			set
 			{
 				IntPtr intPtr = base.Pointer;
-				IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_XsbIFHzVxXAbeFEwnPrQuarMapE), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_MapState), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
-		public unsafe GLYsgKOmprvaiLFXEAVBDaOanCrI DeviceMap
+		public unsafe Player.ControllerHelper.JoystickMapAssigner DeviceMap
 		{
 			get
 			{
-				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_iMzsUxaYTPYpPsSFUuSxcKuRSqt);
+				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_DeviceMap);
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-				GLYsgKOmprvaiLFXEAVBDaOanCrI deviceMap;
+				Player.ControllerHelper.JoystickMapAssigner deviceMap;
 				if (intPtr2 == 0)
 				{
 					deviceMap = null;
 				}
 				else
 				{
-					deviceMap = Il2CppObjectPool.Get<GLYsgKOmprvaiLFXEAVBDaOanCrI>(intPtr2);
+					deviceMap = Il2CppObjectPool.Get<Player.ControllerHelper.JoystickMapAssigner>(intPtr2);
 				}
 				return deviceMap;
 			}
 			set
 			{
 				IntPtr intPtr = base.Pointer;
-				IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_iMzsUxaYTPYpPsSFUuSxcKuRSqt), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_DeviceMap), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -208,7 +208,7 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			get
 			{
-				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_kSldWOJhGOChuZAMZchLbRMpBcyR);
+				IntPtr intPtr = base.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_Configuration);
 				IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
 				ControllerConfig controllerConfig;
 				if (intPtr2 == 0)
@@ -224,7 +224,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			set
 			{
 				IntPtr intPtr = base.Pointer;
-				IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_kSldWOJhGOChuZAMZchLbRMpBcyR), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.NativeFieldInfoPtr_Configuration), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -319,7 +319,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(Player.ControllerHelper.NativeFieldInfoPtr_hRRCAvTXaohSDOjAwutEXPOoSLx, &intPtr);
+				IL2CPP.il2cpp_field_static_get_value(Player.ControllerHelper.NativeFieldInfoPtr_ErrorHandler, &intPtr);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Action<Il2CppSystem.Exception> action;
 				if (intPtr2 == 0)
@@ -334,7 +334,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(Player.ControllerHelper.NativeFieldInfoPtr_hRRCAvTXaohSDOjAwutEXPOoSLx, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(Player.ControllerHelper.NativeFieldInfoPtr_ErrorHandler, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -343,7 +343,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			get
 			{
 				IntPtr intPtr;
-				IL2CPP.il2cpp_field_static_get_value(Player.ControllerHelper.NativeFieldInfoPtr_tEACgqhfGVMOGsZGsKbKkSwPwskK, &intPtr);
+				IL2CPP.il2cpp_field_static_get_value(Player.ControllerHelper.NativeFieldInfoPtr_UnhandledHandler, &intPtr);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Action<Il2CppSystem.Exception> action;
 				if (intPtr2 == 0)
@@ -358,7 +358,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(Player.ControllerHelper.NativeFieldInfoPtr_tEACgqhfGVMOGsZGsKbKkSwPwskK, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(Player.ControllerHelper.NativeFieldInfoPtr_UnhandledHandler, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

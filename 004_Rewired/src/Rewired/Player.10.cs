@@ -17,7 +17,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_SvDJIosBbePpVfrgbUSyyKplIszf));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_ConflictingMap));
                             IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                             ActionElementMap result;
                             if (intPtr2 == (IntPtr)0)
@@ -33,7 +33,7 @@ namespace Rewired
                         set
                         {
                             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_SvDJIosBbePpVfrgbUSyyKplIszf)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_ConflictingMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -41,7 +41,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_EjFSDnkgIGTXlaOCLrveHMZyGfH));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_ReplacementMap));
                             IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                             ActionElementMap result;
                             if (intPtr2 == (IntPtr)0)
@@ -57,7 +57,7 @@ namespace Rewired
                         set
                         {
                             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_EjFSDnkgIGTXlaOCLrveHMZyGfH)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_ReplacementMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -65,13 +65,13 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_JgrRRPnIJYeRFKDvcRjGruwTBfWB));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_IsReplaceAllowed));
                             return *(bool*)((void*)intPtr);
                         }
                         set
                         {
                             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            *(bool*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_JgrRRPnIJYeRFKDvcRjGruwTBfWB)) = value;
+                            *(bool*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_IsReplaceAllowed)) = value;
                         }
                     }
 
@@ -79,13 +79,13 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_QqLdfsBGGoMLKzXMnVICRmVbbela));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_IsIgnoreConflicts));
                             return *(bool*)((void*)intPtr);
                         }
                         set
                         {
                             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            *(bool*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_QqLdfsBGGoMLKzXMnVICRmVbbela)) = value;
+                            *(bool*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_IsIgnoreConflicts)) = value;
                         }
                     }
 
@@ -93,13 +93,13 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_bubYirStfeAehRkCVYptQaAFgYk));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_IsConflictChecked));
                             return *(bool*)((void*)intPtr);
                         }
                         set
                         {
                             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            *(bool*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_bubYirStfeAehRkCVYptQaAFgYk)) = value;
+                            *(bool*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_IsConflictChecked)) = value;
                         }
                     }
 
@@ -107,13 +107,13 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_MLBwCXheLhPLClzYicbuLFbivIX));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_IsSwapPending));
                             return *(bool*)((void*)intPtr);
                         }
                         set
                         {
                             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            *(bool*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_MLBwCXheLhPLClzYicbuLFbivIX)) = value;
+                            *(bool*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_IsSwapPending)) = value;
                         }
                     }
 
@@ -121,13 +121,13 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_csfchxEFhvssdpsDiehLhfBZKbSv));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_ConflictCount));
                             return *(int*)((void*)intPtr);
                         }
                         set
                         {
                             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            *(int*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_csfchxEFhvssdpsDiehLhfBZKbSv)) = value;
+                            *(int*)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_ConflictCount)) = value;
                         }
                     }
 
@@ -135,7 +135,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_yfRjijeYChoyndeVFDOUJSDgYSSg));
+                            IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_ConflictingController));
                             IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
                             CustomController result;
                             if (intPtr2 == (IntPtr)0)
@@ -151,7 +151,7 @@ namespace Rewired
                         set
                         {
                             IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_yfRjijeYChoyndeVFDOUJSDgYSSg)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ConflictCheckingHelper.ConflictState.NativeFieldInfoPtr_ConflictingController)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 

@@ -14,6 +14,17 @@ namespace Rewired
 			{
 				public sealed partial class ConflictInfoEnumerator : Il2CppSystem.Object
 				{
+					internal static readonly System.IntPtr NativeFieldInfoPtr_ActionId;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_ConflictInfo;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_Controller;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_ControllerIndex;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_ElementIndex;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_Enumerator;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_Helper;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_LastConflictInfo;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_PrimaryCheck;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_SecondaryCheck;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
 					static ConflictInfoEnumerator()
 					{
 						Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "LrzIOsafkemYCvnjDRxAAmemPpF");
@@ -42,6 +53,17 @@ namespace Rewired
 						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672331);
 						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672332);
 						NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672333);
+						NativeFieldInfoPtr_Value11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "Value11");
+						NativeFieldInfoPtr_Value12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "Value12");
+						NativeFieldInfoPtr_Value13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "Value13");
+						NativeFieldInfoPtr_Value14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "Value14");
+						NativeFieldInfoPtr_Value5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "Value5");
+						NativeFieldInfoPtr_Value6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "Value6");
+						NativeMethodInfoPtr_ClearPending_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, false, "ClearPending", "Private_Void_0");
+						NativeFieldInfoPtr_Current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "Current");
+						NativeFieldInfoPtr_InitialThreadId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "InitialThreadId");
+						NativeFieldInfoPtr_Owner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "Owner");
+						NativeFieldInfoPtr_State = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "State");
 					}
 
 					public ConflictInfoEnumerator(IntPtr pointer) : base(pointer)

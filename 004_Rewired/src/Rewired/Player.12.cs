@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Rewired;
 using Rewired.Data;
-using Rewired.Integration.UnityUI;
 using Rewired.Internal;
 using Rewired.Platforms.Custom;
 using Rewired.Utils;
@@ -22,6 +21,37 @@ public sealed partial class Player : Il2CppSystem.Object
         {
             public sealed partial class ConflictCheckingFields2<T> : Il2CppSystem.Object where T : ControllerMap
             {
+                internal static readonly System.IntPtr CachedFieldPointer01;
+                internal static readonly System.IntPtr CachedFieldPointer02;
+                internal static readonly System.IntPtr CachedFieldPointer03;
+                internal static readonly System.IntPtr CachedFieldPointer04;
+                internal static readonly System.IntPtr CachedFieldPointer05;
+                internal static readonly System.IntPtr CachedFieldPointer06;
+                internal static readonly System.IntPtr CachedFieldPointer07;
+                internal static readonly System.IntPtr CachedFieldPointer08;
+                internal static readonly System.IntPtr CachedFieldPointer09;
+                internal static readonly System.IntPtr CachedFieldPointer10;
+                internal static readonly System.IntPtr CachedFieldPointer11;
+                internal static readonly System.IntPtr CachedFieldPointer12;
+                internal static readonly System.IntPtr CachedFieldPointer13;
+                internal static readonly System.IntPtr CachedFieldPointer14;
+                internal static readonly System.IntPtr CachedFieldPointer15;
+                internal static readonly System.IntPtr CachedFieldPointer16;
+                internal static readonly System.IntPtr CachedFieldPointer17;
+                internal static readonly System.IntPtr CachedFieldPointer18;
+                internal static readonly System.IntPtr CachedFieldPointer19;
+                internal static readonly System.IntPtr CachedFieldPointer20;
+                internal static readonly System.IntPtr CachedFieldPointer21;
+                internal static readonly System.IntPtr CachedFieldPointer22;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                 static ConflictCheckingFields2()
                 {
                     Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictCheckingFields2<T>>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "qmxzygatqVSkKNJKmBjVIMVRaHh"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]

@@ -277,7 +277,7 @@ namespace Rewired
 					}
 				}
 
-				public sealed class ConflictCheckingFields<T> : Il2CppSystem.Object where T : ControllerMap
+				public sealed partial class ConflictCheckingFields<T> : Il2CppSystem.Object where T : ControllerMap
 				{
 					private static readonly IntPtr StateFieldPtr;
 

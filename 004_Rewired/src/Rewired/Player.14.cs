@@ -10,7 +10,7 @@ namespace Rewired
                 {
                     get
                     {
-                        nint num = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerArrays.NativeFieldInfoPtr_RhdCTaoVMHLfVZCFAdkImvbJMik));
+                        nint num = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerArrays.nativeControllerTypesFieldPtr));
                         nint num2 = *(nint*)num;
                         Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<global::Rewired.ControllerType> result;
                         if (num2 == 0)
@@ -26,7 +26,7 @@ namespace Rewired
                     set
                     {
                         nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)(nint)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerArrays.NativeFieldInfoPtr_RhdCTaoVMHLfVZCFAdkImvbJMik)), value == null ? 0 : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                        Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)(nint)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(Player.ControllerHelper.ControllerArrays.nativeControllerTypesFieldPtr)), value == null ? 0 : Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 

@@ -18,6 +18,29 @@ namespace Rewired
             {
                 public sealed partial class ActionElementMapEnumerator8 : Il2CppSystem.Object
                 {
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_CategoryId;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ElementEnumerator;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ElementMap;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_InitialThreadId;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_IsEnabled;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_IsSelected;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Map;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_MapList;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Priority;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_State;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Total;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Version;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_Dispose;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_Finally;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_GetEnumerator;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_GetEnumeratorGeneric;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_MoveNext;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_Reset;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_ctor;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_get_Current;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_get_CurrentGeneric;
                     static ActionElementMapEnumerator8()
                     {
                         IntPtr classPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "ZUhgeuxLTXAahHmRDefbhdOImrW");
@@ -53,6 +76,29 @@ namespace Rewired
                         NativeMethodInfoPtr_get_Current = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672818);
                         NativeMethodInfoPtr_ctor = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672819);
                         NativeMethodInfoPtr_Finally = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672820);
+                        NativeMethodInfoPtr_RunNativeStep_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, false, "RunNativeStep", "Private_Void_0");
+                        nativeFieldInfoPtr12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "nativeFieldInfoPtr12");
+                        nativeFieldInfoPtr14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "nativeFieldInfoPtr14");
+                        nativeFieldInfoPtr15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "nativeFieldInfoPtr15");
+                        nativeFieldInfoPtr16 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "nativeFieldInfoPtr16");
+                        nativeFieldInfoPtr17 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "nativeFieldInfoPtr17");
+                        nativeFieldInfoPtr18 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "nativeFieldInfoPtr18");
+                        nativeFieldInfoPtr19 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "nativeFieldInfoPtr19");
+                        nativeFieldInfoPtr2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "nativeFieldInfoPtr2");
+                        nativeFieldInfoPtr3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "nativeFieldInfoPtr3");
+                        nativeFieldInfoPtr4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "nativeFieldInfoPtr4");
+                        nativeFieldInfoPtr6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "nativeFieldInfoPtr6");
+                        nativeFieldInfoPtr7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "nativeFieldInfoPtr7");
+                        nativeFieldInfoPtr8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "nativeFieldInfoPtr8");
+                        nativeFieldInfoPtr9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, "nativeFieldInfoPtr9");
+                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, false, "MoveNext", "Private_Virtual_Final_New_Boolean_0");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator", "Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current", "Private_Virtual_Final_New_get_ActionElementMap_0");
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "Private_Virtual_Final_New_IEnumerator_0");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Private_Virtual_Final_New_Void_0");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Private_Virtual_Final_New_get_Object_0");
+                        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, false, "System_IDisposable_Dispose", "Private_Virtual_Final_New_Void_0");
+                        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator8>.NativeClassPtr, false, "_ctor", "Public_Void_Int32_0");
                     }
 
                     public ActionElementMapEnumerator8(IntPtr pointer) : base(pointer)

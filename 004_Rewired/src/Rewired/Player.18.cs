@@ -15,13 +15,13 @@ namespace Rewired
                     {
                         get
                         {
-                            nint num = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_shOEKdZiVXBeUvECJWYDXPfAMKV));
+                            nint num = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_Priority));
                             return *(int*)num;
                         }
                         [param: In]
                         set
                         {
-                            *(int*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_shOEKdZiVXBeUvECJWYDXPfAMKV)) = value;
+                            *(int*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_Priority)) = value;
                         }
                     }
 
@@ -43,7 +43,7 @@ namespace Rewired
                     {
                         get
                         {
-                            nint num = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_tkdeMdTLBseHsJyaoJDbEYBPSaP));
+                            nint num = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_MapList));
                             nint num2 = *(nint*)num;
                             ActionElementMapGroup result;
                             if (num2 == 0)
@@ -60,7 +60,7 @@ namespace Rewired
                         set
                         {
                             nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)(void*)num + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_tkdeMdTLBseHsJyaoJDbEYBPSaP)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)(void*)num + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_MapList)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -68,13 +68,13 @@ namespace Rewired
                     {
                         get
                         {
-                            nint num = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_ouZkbOMVAnbLnxVDIsgIhInRsWt));
+                            nint num = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_Index));
                             return *(int*)num;
                         }
                         [param: In]
                         set
                         {
-                            *(int*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_ouZkbOMVAnbLnxVDIsgIhInRsWt)) = value;
+                            *(int*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_Index)) = value;
                         }
                     }
 
@@ -82,13 +82,13 @@ namespace Rewired
                     {
                         get
                         {
-                            nint num = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_WwnjfGVABqmtSUbIsvdaUlRArMi));
+                            nint num = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_Version));
                             return *(int*)num;
                         }
                         [param: In]
                         set
                         {
-                            *(int*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_WwnjfGVABqmtSUbIsvdaUlRArMi)) = value;
+                            *(int*)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_Version)) = value;
                         }
                     }
 
@@ -96,7 +96,7 @@ namespace Rewired
                     {
                         get
                         {
-                            nint num = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_ZSkelbohBCkMOaSoqQAkDonTDl));
+                            nint num = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_Map));
                             nint num2 = *(nint*)num;
                             ControllerMap result;
                             if (num2 == 0)
@@ -113,7 +113,7 @@ namespace Rewired
                         set
                         {
                             nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)(void*)num + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_ZSkelbohBCkMOaSoqQAkDonTDl)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)(void*)num + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_Map)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -121,7 +121,7 @@ namespace Rewired
                     {
                         get
                         {
-                            nint num = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_AFUaqhRrkvFFqRqfQUUzvaagrKi));
+                            nint num = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_ElementMap));
                             nint num2 = *(nint*)num;
                             ActionElementMap result;
                             if (num2 == 0)
@@ -138,7 +138,7 @@ namespace Rewired
                         set
                         {
                             nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)(void*)num + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_AFUaqhRrkvFFqRqfQUUzvaagrKi)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)(void*)num + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_ElementMap)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -146,7 +146,7 @@ namespace Rewired
                     {
                         get
                         {
-                            nint num = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_twviRVQlAtuvlvMDTRMftNKZLRg));
+                            nint num = (nint)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_ElementEnumerator));
                             nint num2 = *(nint*)num;
                             Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap> result;
                             if (num2 == 0)
@@ -163,7 +163,7 @@ namespace Rewired
                         set
                         {
                             nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)(void*)num + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_twviRVQlAtuvlvMDTRMftNKZLRg)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                            Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)(void*)num + (nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(ActionElementMapEnumerator8.NativeFieldInfoPtr_ElementEnumerator)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }

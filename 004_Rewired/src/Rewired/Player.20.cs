@@ -22,6 +22,21 @@ namespace Rewired
             {
                 public sealed partial class ActionElementMapEnumerator2 : Il2CppSystem.Object
                 {
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ActionElementGroup;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ActionElementMapEnumerator;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_CurrentActionElementMap;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_CurrentControllerMap;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_HasNext;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_IsDisposed;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_PrimaryGroup;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Priority;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Sequence;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_StartIndex;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Total;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Weight;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_Finally_Private_Void_0;
                     public unsafe ActionElementMap MapEntry
                     {
                         get
@@ -184,6 +199,21 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, 100672836);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, 100672837);
                         NativeMethodInfoPtr_Finally_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, 100672838);
+                        NativeMethodInfoPtr_InvokeNativeVoid_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, false, "InvokeNativeVoid", "Private_Void_0");
+                        nativeFieldPtr11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "nativeFieldPtr11");
+                        nativeFieldPtr12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "nativeFieldPtr12");
+                        nativeFieldPtr13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "nativeFieldPtr13");
+                        nativeFieldPtr14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "nativeFieldPtr14");
+                        nativeFieldPtr16 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "nativeFieldPtr16");
+                        nativeFieldPtr17 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "nativeFieldPtr17");
+                        nativeFieldPtr18 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "nativeFieldPtr18");
+                        nativeFieldPtr19 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "nativeFieldPtr19");
+                        nativeFieldPtr2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "nativeFieldPtr2");
+                        nativeFieldPtr3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "nativeFieldPtr3");
+                        nativeFieldPtr4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "nativeFieldPtr4");
+                        nativeFieldPtr6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "nativeFieldPtr6");
+                        nativeFieldPtr7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "nativeFieldPtr7");
+                        nativeFieldPtr8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator2>.NativeClassPtr, "nativeFieldPtr8");
                     }
 
                     public ActionElementMapEnumerator2(IntPtr pointer)

@@ -12,6 +12,15 @@ namespace Rewired
             {
                 public sealed partial class ControllerMapEnumerator4 : global::Il2CppSystem.Object
                 {
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_InitialThreadId;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Maps;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Mode;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Position;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Priority;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Rank;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_State;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Value;
                     static ControllerMapEnumerator4()
                     {
                         Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ehmdlWDavWeDiQotGFatgybHJjN");
@@ -38,6 +47,15 @@ namespace Rewired
                         NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, 100672844);
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, 100672845);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, 100672846);
+                        enumeratorSlot11FieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "enumeratorSlot11FieldInfo");
+                        enumeratorSlot12FieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "enumeratorSlot12FieldInfo");
+                        enumeratorSlot13FieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "enumeratorSlot13FieldInfo");
+                        enumeratorSlot14FieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "enumeratorSlot14FieldInfo");
+                        enumeratorSlot2FieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "enumeratorSlot2FieldInfo");
+                        enumeratorSlot3FieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "enumeratorSlot3FieldInfo");
+                        enumeratorSlot4FieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "enumeratorSlot4FieldInfo");
+                        enumeratorSlot8FieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "enumeratorSlot8FieldInfo");
+                        enumeratorSlot9FieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator4>.NativeClassPtr, "enumeratorSlot9FieldInfo");
                     }
 
                     public ControllerMapEnumerator4(global::System.IntPtr pointer)
@@ -119,29 +137,29 @@ namespace Rewired
                         }
                     }
 
-                    public unsafe global::Rewired.Data.ControllerType ControllerKind
+                    public unsafe global::Rewired.ControllerType ControllerKind
                     {
                         get
                         {
                             global::System.IntPtr intPtr = (IntPtr)((long)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(enumeratorStateFieldInfo));
-                            return *(global::Rewired.Data.ControllerType*)(void*)intPtr;
+                            return *(global::Rewired.ControllerType*)(void*)intPtr;
                         }
                         set
                         {
-                            *(global::Rewired.Data.ControllerType*)(void*)((IntPtr)((long)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(enumeratorStateFieldInfo))) = value;
+                            *(global::Rewired.ControllerType*)(void*)((IntPtr)((long)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(enumeratorStateFieldInfo))) = value;
                         }
                     }
 
-                    public unsafe global::Rewired.Data.ControllerType TargetControllerType
+                    public unsafe global::Rewired.ControllerType TargetControllerType
                     {
                         get
                         {
                             global::System.IntPtr intPtr = (IntPtr)((long)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(enumeratorCountFieldInfo));
-                            return *(global::Rewired.Data.ControllerType*)(void*)intPtr;
+                            return *(global::Rewired.ControllerType*)(void*)intPtr;
                         }
                         set
                         {
-                            *(global::Rewired.Data.ControllerType*)(void*)((IntPtr)((long)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(enumeratorCountFieldInfo))) = value;
+                            *(global::Rewired.ControllerType*)(void*)((IntPtr)((long)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (long)IL2CPP.il2cpp_field_get_offset(enumeratorCountFieldInfo))) = value;
                         }
                     }
 

@@ -12,6 +12,31 @@ namespace Rewired
       {
         public sealed partial class ActionElementMapEnumerator3 : Il2CppSystem.Object
         {
+            internal static readonly System.IntPtr fieldInfoPtr11;
+            internal static readonly System.IntPtr fieldInfoPtr16;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_Init_Private_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+            internal static readonly System.IntPtr fieldInfoPtr1;
+            internal static readonly System.IntPtr fieldInfoPtr10;
+            internal static readonly System.IntPtr fieldInfoPtr12;
+            internal static readonly System.IntPtr fieldInfoPtr13;
+            internal static readonly System.IntPtr fieldInfoPtr14;
+            internal static readonly System.IntPtr fieldInfoPtr15;
+            internal static readonly System.IntPtr fieldInfoPtr2;
+            internal static readonly System.IntPtr fieldInfoPtr3;
+            internal static readonly System.IntPtr fieldInfoPtr4;
+            internal static readonly System.IntPtr fieldInfoPtr5;
+            internal static readonly System.IntPtr fieldInfoPtr6;
+            internal static readonly System.IntPtr fieldInfoPtr7;
+            internal static readonly System.IntPtr fieldInfoPtr8;
+            internal static readonly System.IntPtr fieldInfoPtr9;
           private unsafe byte* FieldAddress(nint fieldInfo) => (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo);
 
           public unsafe ActionElementMap CurrentElement

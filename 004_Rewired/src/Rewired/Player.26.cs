@@ -279,11 +279,11 @@ namespace Rewired
 							// native garbage collector sees the new reference.
 							// Il2CppObjectBaseToPtr accepts null, so assigning null stores zero
 							// and clears the joystick.
-							IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_UuFAoQopxprLRGWJOvKIjlSJXMk)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_CurrentJoystick)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_UuFAoQopxprLRGWJOvKIjlSJXMk));
+							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_CurrentJoystick));
 							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							Joystick ret;
 							// Zero in the field means no joystick is set, and that is reported as
@@ -304,7 +304,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_lSprZDkOgfbixUsciIqoebEIpWw));
+							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_PollingInfo));
 							// Boxed copy of the inline field, as with StartPollingInfo, so it does
 							// not follow later changes.
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
@@ -315,7 +315,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_ABUsqRwTtJBeZMMTsZUXlEiHOSu));
+							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_LastPollingInfo));
 							// Also a boxed snapshot. Reading it does not tie it to the current
 							// polling result.
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, intPtr));
@@ -329,11 +329,11 @@ namespace Rewired
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 							// Same write-barrier rule as CurrentJoystick. Assigning null clears
 							// the stored enumerator.
-							IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_IOTFDbKGgWhtKveTwriyNdmnviwS)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_Enumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_IOTFDbKGgWhtKveTwriyNdmnviwS));
+							IntPtr intPtr = (IntPtr)((byte*)(IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(PollingHelper.PollingInfoEnumerator2.NativeFieldInfoPtr_Enumerator));
 							IntPtr intPtr2 = *(IntPtr*)intPtr;
 							Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> ret;
 							// Zero in the field means no enumerator is stored, and that is

@@ -16,14 +16,14 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn));
+                            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentHelper));
                             IntPtr valuePtr = *(IntPtr*)fieldPtr.ToPointer();
                             return (valuePtr != IntPtr.Zero) ? Il2CppObjectPool.Get<PollingHelper>(valuePtr) : null;
                         }
                         set
                         {
                             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentHelper)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -31,12 +31,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lsMdlOAUjMpeEJiVNaMPpkXLOgMu));
+                            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollCount));
                             return *(int*)fieldPtr.ToPointer();
                         }
                         set
                         {
-                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lsMdlOAUjMpeEJiVNaMPpkXLOgMu)) = value;
+                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollCount)) = value;
                         }
                     }
 
@@ -44,12 +44,12 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xZVfPySawDFiqcnOrMDTrzPmbjP));
+                            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority));
                             return *(int*)fieldPtr.ToPointer();
                         }
                         set
                         {
-                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_xZVfPySawDFiqcnOrMDTrzPmbjP)) = value;
+                            *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Priority)) = value;
                         }
                     }
 
@@ -72,7 +72,7 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_oKbaNWEjetJuFigSEavHCVMLLTne));
+                            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastPollingInfo));
                             return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, fieldPtr));
                         }
                     }
@@ -90,14 +90,14 @@ namespace Rewired
                     {
                         get
                         {
-                            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BLOeTUgNHQmMLPykdSWKBhMfqrz));
+                            IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingEnumeratorRef));
                             IntPtr valuePtr = *(IntPtr*)fieldPtr.ToPointer();
                             return (valuePtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(valuePtr) : null;
                         }
                         set
                         {
                             IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BLOeTUgNHQmMLPykdSWKBhMfqrz)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.FieldWriteWbarrierStub(thisPtr, (IntPtr)((byte*)thisPtr.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingEnumeratorRef)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }

@@ -18,12 +18,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr value = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfoEnumerator.NativeFieldInfoPtr_ZRdDrjhDMbQWetbLXZPVucImQLu));
+							IntPtr value = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfoEnumerator.NativeFieldInfoPtr_Index));
 							return *(int*)(void*)value;
 						}
 						set
 						{
-							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfoEnumerator.NativeFieldInfoPtr_ZRdDrjhDMbQWetbLXZPVucImQLu)) = value;
+							*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfoEnumerator.NativeFieldInfoPtr_Index)) = value;
 						}
 					}
 
@@ -31,7 +31,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr pointer = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfoEnumerator.NativeFieldInfoPtr_WvGEaCQaBnsWVBaVkvxRWreTbIE));
+							IntPtr pointer = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfoEnumerator.NativeFieldInfoPtr_LastInfo));
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, pointer));
 						}
 					}
@@ -40,7 +40,7 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr pointer = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfoEnumerator.NativeFieldInfoPtr_WKdyJWhvAzkOdtLnExFTeKNmcuU));
+							IntPtr pointer = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfoEnumerator.NativeFieldInfoPtr_FirstInfo));
 							return new ControllerPollingInfo(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ControllerPollingInfo>.NativeClassPtr, pointer));
 						}
 					}
@@ -49,14 +49,14 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr value = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfoEnumerator.NativeFieldInfoPtr_ITmCAsDTCuUqtRVvGeQmtfchgNhd));
+							IntPtr value = (IntPtr)(void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfoEnumerator.NativeFieldInfoPtr_Enumerator));
 							IntPtr intPtr = *(IntPtr*)(void*)value;
 							return (intPtr == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(intPtr);
 						}
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfoEnumerator.NativeFieldInfoPtr_ITmCAsDTCuUqtRVvGeQmtfchgNhd)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(ControllerPollingInfoEnumerator.NativeFieldInfoPtr_Enumerator)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 				}
@@ -191,6 +191,10 @@ namespace Rewired
 						PollingHelper.PollingInfoEnumerator4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, 100673071);
 						PollingHelper.PollingInfoEnumerator4.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, 100673072);
 						PollingHelper.PollingInfoEnumerator4.NativeMethodInfoPtr_Finally_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelper.PollingInfoEnumerator4>.NativeClassPtr, 100673073);
+						nativeActiveHelperPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "nativeActiveHelperPtr");
+						nativeJoysticksPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "nativeJoysticksPtr");
+						nativePollingInfoEnumeratorPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "nativePollingInfoEnumeratorPtr");
+						nativePrimaryPollingInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator4>.NativeClassPtr, "nativePrimaryPollingInfoPtr");
 					}
 
 					public PollingInfoEnumerator4(IntPtr pointer) : base(pointer)
@@ -242,13 +246,7 @@ namespace Rewired
 
 					private static readonly IntPtr NativeFieldInfoPtr_Joysticks;
 
-					private static readonly IntPtr nativeSampleCountPtr;
-
-					private static readonly IntPtr nativeBufferSizePtr;
-
 					private static readonly IntPtr NativeFieldInfoPtr_PrimaryPollingInfo;
-
-					private static readonly IntPtr nativeSecondaryPollingInfoPtr;
 
 					private static readonly IntPtr NativeFieldInfoPtr_PollingInfoEnumerator;
 

@@ -66,16 +66,6 @@ namespace Rewired
                         Il2CppException.RaiseExceptionIfNecessary(ex);
                     }
 
-                    private static readonly IntPtr nativeFieldPtrPollingInfo;
-
-                    private static readonly IntPtr NativeFieldInfoPtr_Index;
-
-                    private static readonly IntPtr NativeFieldInfoPtr_Version;
-
-                    private static readonly IntPtr NativeFieldInfoPtr_ParentHelper;
-
-                    private static readonly IntPtr nativeFieldPtrSpare1;
-
                     private static readonly IntPtr NativeFieldInfoPtr_SecondaryIndex;
 
                     private static readonly IntPtr NativeFieldInfoPtr_ActiveController;
@@ -85,22 +75,6 @@ namespace Rewired
                     private static readonly IntPtr NativeFieldInfoPtr_PendingPollingInfo;
 
                     private static readonly IntPtr NativeFieldInfoPtr_Enumerator;
-
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
-
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-
-                    private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
-
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-
-                    private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-
-                    private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-
-                    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
                     private static readonly IntPtr NativeMethodInfoPtr_ExecuteNative_Private_Void_0;
 
@@ -127,6 +101,12 @@ namespace Rewired
                         ControllerHelper.PollingHelper.PollingEnumerable.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.PollingHelper.PollingEnumerable>.NativeClassPtr, 100673089);
                         ControllerHelper.PollingHelper.PollingEnumerable.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.PollingHelper.PollingEnumerable>.NativeClassPtr, 100673090);
                         ControllerHelper.PollingHelper.PollingEnumerable.NativeMethodInfoPtr_ExecuteNative_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHelper.PollingHelper.PollingEnumerable>.NativeClassPtr, 100673091);
+                        nativeFieldPtrSpare2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, "nativeFieldPtrSpare2");
+                        nativeFieldPtrSpare3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, "nativeFieldPtrSpare3");
+                        nativeFieldPtrSpare4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, "nativeFieldPtrSpare4");
+                        nativeFieldPtrSpare5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, "nativeFieldPtrSpare5");
+                        nativeFieldPtrSpare6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, "nativeFieldPtrSpare6");
+                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, false, "Cleanup", "Private_Void_0");
                     }
 
                     public PollingEnumerable(IntPtr pointer) : base(pointer)

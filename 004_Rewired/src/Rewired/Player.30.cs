@@ -14,6 +14,25 @@ public sealed partial class Player : Il2CppSystem.Object
         {
             public sealed partial class PollingHelperFields2 : Il2CppSystem.Object
             {
+                static PollingHelperFields2()
+                {
+                    Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperFields2>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingHelperFields2");
+                    NativeFieldInfoPtr_AJZitEUNCKteXZfOltjlpeHmFrT = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperFields2>.NativeClassPtr, "AJZitEUNCKteXZfOltjlpeHmFrT");
+                    NativeFieldInfoPtr_HAMRnlWGqOZmeXIIFtRPMMxApfO = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperFields2>.NativeClassPtr, "HAMRnlWGqOZmeXIIFtRPMMxApfO");
+                    NativeFieldInfoPtr_vNhMoVHuchpdztpBocCLPIMZhJUJ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperFields2>.NativeClassPtr, "vNhMoVHuchpdztpBocCLPIMZhJUJ");
+                    pollStateFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperFields2>.NativeClassPtr, "pollStateFieldPtr");
+                    pollingEnumeratorFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperFields2>.NativeClassPtr, "pollingEnumeratorFieldPtr");
+                    NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperFields2>.NativeClassPtr, "HbFBVXVdulMdGSmvVCgeOcAyoyn");
+                    NativeFieldInfoPtr_yiKyiTcojOutTivoahETbsZibFk = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperFields2>.NativeClassPtr, "yiKyiTcojOutTivoahETbsZibFk");
+                }
+
+                internal static readonly System.IntPtr NativeFieldInfoPtr_AJZitEUNCKteXZfOltjlpeHmFrT;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_HAMRnlWGqOZmeXIIFtRPMMxApfO;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_vNhMoVHuchpdztpBocCLPIMZhJUJ;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_yiKyiTcojOutTivoahETbsZibFk;
+                internal static readonly System.IntPtr pollStateFieldPtr;
+                internal static readonly System.IntPtr pollingEnumeratorFieldPtr;
                 public unsafe Player.ControllerHelper.PollingHelper LinkedHelper
                 {
                     get

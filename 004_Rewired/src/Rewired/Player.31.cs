@@ -16,6 +16,17 @@ namespace Rewired
             {
                 public sealed partial class PollingInfoEnumerable : Il2CppSystem.Object
                 {
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_BLkMOfyQaeENmEovujUTjsaApic;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_EfEJicrCrARDSGjmRBmuhOMHaaBK;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_FaTMmJUUYfeLZxGZnMWoeqZFUVI;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_NsLEWIBMBVGSwXePCZaULRETkiZ;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_NuVnrlTavvGYEgMZhwgjSLwilSSG;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_gPuMFOecQnPPaFPjyJjfTdeZtgq;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_rMusHbhfVfSsBCeobKlruOcTCbR;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_wNSJsQuOfbQPTCkuxzljZjIjmsi;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_yiKyiTcojOutTivoahETbsZibFk;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_BoIeWcBcGxfZOfLWWDRnIGuwvSB_Private_Void_0;
                     public unsafe Rewired.ControllerPollingInfo Current
                     {
                         get
@@ -97,6 +108,17 @@ namespace Rewired
                         Player.ControllerHelper.PollingHelper.PollingInfoEnumerable.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerable>.NativeClassPtr, 100673125);
                         Player.ControllerHelper.PollingHelper.PollingInfoEnumerable.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerable>.NativeClassPtr, 100673126);
                         Player.ControllerHelper.PollingHelper.PollingInfoEnumerable.NativeMethodInfoPtr_BoIeWcBcGxfZOfLWWDRnIGuwvSB_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper.PollingInfoEnumerable>.NativeClassPtr, 100673127);
+                        NativeFieldInfoPtr_Local0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "Local0");
+                        NativeFieldInfoPtr_Local1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "Local1");
+                        NativeFieldInfoPtr_Local2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "Local2");
+                        NativeFieldInfoPtr_Local3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "Local3");
+                        NativeFieldInfoPtr_Index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "Index");
+                        NativeFieldInfoPtr_Owner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "Owner");
+                        NativeFieldInfoPtr_PollingInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "PollingInfo");
+                        NativeFieldInfoPtr_Position = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "Position");
+                        NativeFieldInfoPtr_State = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "State");
+                        NativeFieldInfoPtr_Step = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "Step");
+                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, false, "Cleanup", "Private_Void_0");
                     }
 
                     public PollingInfoEnumerable(IntPtr pointer) : base(pointer)

@@ -14,7 +14,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
+		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(actionName);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisRawCoordinateMode_Public_AxisCoordinateMode_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(AxisCoordinateMode*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -25,7 +25,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
+		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(actionName);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisCoordinateModePrev_Public_AxisCoordinateMode_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(AxisCoordinateMode*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -36,7 +36,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
+		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(actionName);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAxisRawCoordinateModePrev_Public_AxisCoordinateMode_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(AxisCoordinateMode*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -47,7 +47,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
+		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(actionName);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentInputSources_Public_IList_1_InputActionSourceData_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		IntPtr intPtr3 = intPtr2;
@@ -68,8 +68,8 @@ public sealed partial class Player : global::Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[2];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(controller);
+		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(actionName);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(controller);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsCurrentInputSource_Public_Boolean_String_Controller_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -80,7 +80,7 @@ public sealed partial class Player : global::Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveInputEventDelegate_Public_Void_Action_1_InputActionEventData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -90,8 +90,8 @@ public sealed partial class Player : global::Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
-		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(actionName);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
+		ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(actionName);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveInputEventDelegate_Public_Void_Action_1_InputActionEventData_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

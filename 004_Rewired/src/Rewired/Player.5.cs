@@ -10,6 +10,18 @@ namespace Rewired
 {
     public sealed partial class Player : Il2CppSystem.Object
     {
+        internal static readonly System.IntPtr NativeFieldInfoPtr_Description;
+        internal static readonly System.IntPtr NativeFieldInfoPtr_DisplayName;
+        internal static readonly System.IntPtr NativeFieldInfoPtr_Id;
+        internal static readonly System.IntPtr NativeFieldInfoPtr_InputState;
+        internal static readonly System.IntPtr NativeFieldInfoPtr_IsActive;
+        internal static readonly System.IntPtr NativeFieldInfoPtr_IsEnabled;
+        internal static readonly System.IntPtr NativeFieldInfoPtr_Priority;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_InternalUpdate_Internal_Void_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_PrivateUpdate_Private_Void_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Internal_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_dwHOFmApnpWkXreTmwZYsRXRrow_Private_Void_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_vsfKIEzLYgmvYXdfRKJgdqwirYk_Internal_Void_0;
         static Player()
         {
             Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "Player");
@@ -222,6 +234,18 @@ namespace Rewired
             Player.NativeMethodInfoPtr_StopVibration_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, 100672103);
             Player.NativeMethodInfoPtr_InternalUpdate_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, 100672104);
             Player.NativeMethodInfoPtr_PrivateUpdate_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, 100672105);
+            NativeFieldInfoPtr_Field1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, "Field1");
+            NativeFieldInfoPtr_Field2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, "Field2");
+            NativeFieldInfoPtr_Field3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, "Field3");
+            NativeFieldInfoPtr_Field4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, "Field4");
+            NativeFieldInfoPtr_Field5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, "Field5");
+            NativeFieldInfoPtr_Field6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, "Field6");
+            NativeFieldInfoPtr_Field7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, "Field7");
+            NativeMethodInfoPtr_InternalVoidMethod_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "InternalVoidMethod", "Internal_Void_0");
+            NativeMethodInfoPtr_PrivateVoidMethod_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "PrivateVoidMethod", "Private_Void_0");
+            NativeMethodInfoPtr__ctor_Internal_Void_Boolean_Int32_String_String_Helpers_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "_ctor", "Internal_Void_Boolean_Int32_String_String_Helpers_0");
+            NativeMethodInfoPtr_dwHOFmApnpWkXreTmwZYsRXRrow_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "dwHOFmApnpWkXreTmwZYsRXRrow", "Private_Void_0");
+            NativeMethodInfoPtr_vsfKIEzLYgmvYXdfRKJgdqwirYk_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "vsfKIEzLYgmvYXdfRKJgdqwirYk", "Internal_Void_0");
         }
     }
 }

@@ -15,78 +15,78 @@ namespace Rewired
         {
             get
             {
-                IntPtr valuePtr = *(IntPtr*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_tricSyoXOyZvXAXZYGxjjTSbKsj));
+                IntPtr valuePtr = *(IntPtr*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_InputState));
                 return valuePtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ControllerHolder>(valuePtr);
             }
             set
             {
-                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(this.Pointer, (IntPtr)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_tricSyoXOyZvXAXZYGxjjTSbKsj)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(this.Pointer, (IntPtr)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_InputState)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
             }
         }
         public unsafe bool IsActive
         {
             get
             {
-                return *(bool*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_ZNYkGeWaQSaCJedQgqiVeRsZeGF));
+                return *(bool*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_IsActive));
             }
             set
             {
-                *(bool*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_ZNYkGeWaQSaCJedQgqiVeRsZeGF)) = value;
+                *(bool*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_IsActive)) = value;
             }
         }
         public unsafe int Priority
         {
             get
             {
-                return *(int*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_CbRqAjZxgMVAIemGtzhaFTknHqR));
+                return *(int*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_Priority));
             }
             set
             {
-                *(int*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_CbRqAjZxgMVAIemGtzhaFTknHqR)) = value;
+                *(int*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_Priority)) = value;
             }
         }
         public unsafe string DisplayName
         {
             get
             {
-                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_dBMfgEzHekDWhMsmrRiTWJogtDs)));
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_DisplayName)));
             }
             set
             {
-                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(this.Pointer, (IntPtr)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_dBMfgEzHekDWhMsmrRiTWJogtDs)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(this.Pointer, (IntPtr)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_DisplayName)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         public unsafe string Description
         {
             get
             {
-                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_OMuYRnajIYMcLQcSilVKxXnwWjf)));
+                return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(*(IntPtr*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_Description)));
             }
             set
             {
-                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(this.Pointer, (IntPtr)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_OMuYRnajIYMcLQcSilVKxXnwWjf)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
+                Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(this.Pointer, (IntPtr)((long)this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_Description)), Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
         public unsafe bool IsEnabled
         {
             get
             {
-                return *(bool*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_gyXKQQpEwoWYKHrScjuOwdYhrai));
+                return *(bool*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_IsEnabled));
             }
             set
             {
-                *(bool*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_gyXKQQpEwoWYKHrScjuOwdYhrai)) = value;
+                *(bool*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_IsEnabled)) = value;
             }
         }
         public unsafe int Id
         {
             get
             {
-                return *(int*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_SBmxkshsppDFZPZvftqYxbMuemu));
+                return *(int*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_Id));
             }
             set
             {
-                *(int*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_SBmxkshsppDFZPZvftqYxbMuemu)) = value;
+                *(int*)((long)(this.Pointer) + (int)IL2CPP.il2cpp_field_get_offset(Player.NativeFieldInfoPtr_Id)) = value;
             }
         }
         public unsafe Player.ControllerHelper controllers

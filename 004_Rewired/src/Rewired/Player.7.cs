@@ -9,49 +9,37 @@ namespace Rewired
 	{
 		public sealed partial class ControllerHelper : Il2CppSystem.Object
 		{
-			public unsafe event Il2CppSystem.Action<ControllerAssignmentChangedEventArgs> ControllerAddedEvent
+			public unsafe void remove_ControllerAddedEvent(Il2CppSystem.Action<ControllerAssignmentChangedEventArgs> value)
 			{
-				add
-				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-					IntPtr intPtr = IntPtr.Zero;
-					IntPtr intPtr2;
-					intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_add_ControllerAddedEvent_Public_add_Void_Action_1_ControllerAssignmentChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)(&intPtr2), ref intPtr);
-					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				}
-				remove
-				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-					IntPtr intPtr = IntPtr.Zero;
-					IntPtr intPtr2;
-					intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_remove_ControllerAddedEvent_Public_rem_Void_Action_1_ControllerAssignmentChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)(&intPtr2), ref intPtr);
-					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				}
+				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IntPtr intPtr = IntPtr.Zero;
+				IntPtr intPtr2;
+				intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_remove_ControllerAddedEvent_Public_rem_Void_Action_1_ControllerAssignmentChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)(&intPtr2), ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
-			public unsafe event Il2CppSystem.Action<ControllerAssignmentChangedEventArgs> ControllerRemovedEvent
+
+			public unsafe void add_ControllerRemovedEvent(Il2CppSystem.Action<ControllerAssignmentChangedEventArgs> value)
 			{
-				add
-				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-					IntPtr intPtr = IntPtr.Zero;
-					IntPtr intPtr2;
-					intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_add_ControllerRemovedEvent_Public_add_Void_Action_1_ControllerAssignmentChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)(&intPtr2), ref intPtr);
-					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				}
-				remove
-				{
-					IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-					IntPtr intPtr = IntPtr.Zero;
-					IntPtr intPtr2;
-					intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_remove_ControllerRemovedEvent_Public_rem_Void_Action_1_ControllerAssignmentChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)(&intPtr2), ref intPtr);
-					Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				}
+				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IntPtr intPtr = IntPtr.Zero;
+				IntPtr intPtr2;
+				intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_add_ControllerRemovedEvent_Public_add_Void_Action_1_ControllerAssignmentChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)(&intPtr2), ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
+
+			public unsafe void remove_ControllerRemovedEvent(Il2CppSystem.Action<ControllerAssignmentChangedEventArgs> value)
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IntPtr intPtr = IntPtr.Zero;
+				IntPtr intPtr2;
+				intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(Player.ControllerHelper.NativeMethodInfoPtr_remove_ControllerRemovedEvent_Public_rem_Void_Action_1_ControllerAssignmentChangedEventArgs_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)(&intPtr2), ref intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+
 
 			public unsafe bool hasMouse
 			{

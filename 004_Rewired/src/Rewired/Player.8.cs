@@ -15,6 +15,23 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class ConflictInfoEnumerator2 : Il2CppSystem.Object
 			{
+				internal static readonly System.IntPtr NativeFieldInfoPtr_ActiveJoystick;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_ConflictCount;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_ConflictInfo;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_Conflicts;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_CurrentConflict;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_ElementCount;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_ElementIndex;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_IsBlocked;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_IsConflicting;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_IsRemovable;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_IsRequired;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_PrimaryJoystickMap;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_SecondaryJoystickMap;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_SourceIndex;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_TargetIndex;
+				internal static readonly System.IntPtr NativeMethodInfoPtr_SDGJSMEtjxCuwmzKCnoJDptkNFw_Private_Void_0;
 				
 				public unsafe ElementAssignmentConflictInfo ConflictInfo
 				{
@@ -226,6 +243,23 @@ public sealed partial class Player : Il2CppSystem.Object
 					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr, 100672286);
 					NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr, 100672287);
 					NativeMethodInfoPtr_SDGJSMEtjxCuwmzKCnoJDptkNFw_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr, 100672288);
+					NativeFieldInfoPtr_Candidates = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "Candidates");
+					NativeFieldInfoPtr_Field02 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "Field02");
+					NativeFieldInfoPtr_Field03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "Field03");
+					NativeFieldInfoPtr_Field04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "Field04");
+					NativeFieldInfoPtr_Field05 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "Field05");
+					NativeFieldInfoPtr_Field06 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "Field06");
+					NativeFieldInfoPtr_Field07 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "Field07");
+					NativeFieldInfoPtr_Field08 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "Field08");
+					NativeFieldInfoPtr_Field09 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "Field09");
+					NativeFieldInfoPtr_Field10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "Field10");
+					NativeFieldInfoPtr_Field11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "Field11");
+					NativeFieldInfoPtr_Reason = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "Reason");
+					NativeFieldInfoPtr_Resolved = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "Resolved");
+					NativeFieldInfoPtr_Strength = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "Strength");
+					NativeMethodInfoPtr_ClearConflictState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, false, "ClearConflictState", "Private_Void_0");
+					NativeFieldInfoPtr_Priority = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "Priority");
+					fieldInfoPtr01 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "fieldInfoPtr01");
 				}
 			}
 		}

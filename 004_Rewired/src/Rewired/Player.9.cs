@@ -5,6 +5,33 @@ namespace Rewired {
 		public sealed partial class ControllerHelper : Il2CppSystem.Object {
 			public sealed partial class ConflictCheckingHelper : CodeHelper {
 				public sealed partial class ConflictState : Il2CppSystem.Object {
+					internal static readonly System.IntPtr NativeFieldInfoPtr_ConflictCount;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_ConflictInfo2;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_ConflictingController;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_ConflictingMap;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_EndIndex;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_IsConflictChecked;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_IsIgnoreConflicts;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_IsReplaceAllowed;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_IsSwapPending;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_OwnerHelper;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_Position;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_ReplacementMap;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_SourceMap;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_StartIndex;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_TargetMap;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_Version;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_ClearState_Private_Void_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+					internal static readonly System.IntPtr nativeFieldInfoPtrConflictEnumerator;
+					internal static readonly System.IntPtr nativeFieldInfoPtrConflictInfo;
 					public ConflictState(IntPtr pointer) : base(pointer) {
 					}
 

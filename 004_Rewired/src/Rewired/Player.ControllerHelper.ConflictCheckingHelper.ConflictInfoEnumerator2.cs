@@ -17,12 +17,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MLBwCXheLhPLClzYicbuLFbivIX));
+						nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflicting));
 						return *(bool*)num;
 					}
 					set
 					{
-						*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MLBwCXheLhPLClzYicbuLFbivIX)) = value;
+						*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflicting)) = value;
 					}
 				}
 
@@ -30,12 +30,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IfthZDdKWicSABgSrhpvYDfuKcLj));
+						nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount));
 						return *(int*)num;
 					}
 					set
 					{
-						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IfthZDdKWicSABgSrhpvYDfuKcLj)) = value;
+						*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount)) = value;
 					}
 				}
 
@@ -43,7 +43,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mgffOnquDTSnmYAMDvdwJggKrAe));
+						nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveJoystick));
 						IntPtr intPtr = *(IntPtr*)num;
 						Joystick result;
 						if (intPtr == IntPtr.Zero)
@@ -59,7 +59,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mgffOnquDTSnmYAMDvdwJggKrAe)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveJoystick)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -67,12 +67,12 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OyWgfjCcDfyrmdVbEPdykIvJCGEa));
+						nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentConflict));
 						return *(ElementAssignmentConflictInfo*)num;
 					}
 					set
 					{
-						*(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OyWgfjCcDfyrmdVbEPdykIvJCGEa)) = value;
+						*(ElementAssignmentConflictInfo*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentConflict)) = value;
 					}
 				}
 
@@ -80,7 +80,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LsEjAeRbXZCarXFiosFsIlyEJEg));
+						nint num = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conflicts));
 						IntPtr intPtr = *(IntPtr*)num;
 						Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> result;
 						if (intPtr == IntPtr.Zero)
@@ -96,7 +96,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LsEjAeRbXZCarXFiosFsIlyEJEg)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.FieldWriteWbarrierStub(num, (nint)((byte*)num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conflicts)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

@@ -17,7 +17,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn);
+						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerHelper);
 						var intPtr = *(IntPtr*)num;
 						Player.ControllerHelper.ConflictCheckingHelper conflictCheckingHelper;
 						if (intPtr == IntPtr.Zero)
@@ -34,7 +34,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerHelper), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -43,13 +43,13 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(ElementAssignmentConflictCheck*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TEjsPiovmqqLiqdLHyQUHZFLIIk));
+						return *(ElementAssignmentConflictCheck*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentCheck));
 					}
 
 					set
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(ElementAssignmentConflictCheck*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_TEjsPiovmqqLiqdLHyQUHZFLIIk)) = value;
+						*(ElementAssignmentConflictCheck*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentCheck)) = value;
 					}
 				}
 
@@ -58,13 +58,13 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(ElementAssignmentConflictCheck*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IboaiSkevXOHhoadJbKODxLAGzyj));
+						return *(ElementAssignmentConflictCheck*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingCheck));
 					}
 
 					set
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(ElementAssignmentConflictCheck*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IboaiSkevXOHhoadJbKODxLAGzyj)) = value;
+						*(ElementAssignmentConflictCheck*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PendingCheck)) = value;
 					}
 				}
 
@@ -73,13 +73,13 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(bool*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JgrRRPnIJYeRFKDvcRjGruwTBfWB));
+						return *(bool*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsChecking));
 					}
 
 					set
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(bool*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JgrRRPnIJYeRFKDvcRjGruwTBfWB)) = value;
+						*(bool*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsChecking)) = value;
 					}
 				}
 
@@ -88,13 +88,13 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(bool*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QqLdfsBGGoMLKzXMnVICRmVbbela));
+						return *(bool*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsResolved));
 					}
 
 					set
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(bool*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QqLdfsBGGoMLKzXMnVICRmVbbela)) = value;
+						*(bool*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsResolved)) = value;
 					}
 				}
 
@@ -103,13 +103,13 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(bool*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bubYirStfeAehRkCVYptQaAFgYk));
+						return *(bool*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled));
 					}
 
 					set
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(bool*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bubYirStfeAehRkCVYptQaAFgYk)) = value;
+						*(bool*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsEnabled)) = value;
 					}
 				}
 
@@ -118,13 +118,13 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(bool*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MLBwCXheLhPLClzYicbuLFbivIX));
+						return *(bool*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsSuppressed));
 					}
 
 					set
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(bool*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MLBwCXheLhPLClzYicbuLFbivIX)) = value;
+						*(bool*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsSuppressed)) = value;
 					}
 				}
 
@@ -132,7 +132,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lZNlNIJxIXoPSEKuQRrHOFppVzW);
+						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conflicts);
 						var intPtr = *(IntPtr*)num;
 						ConflictEntryList<T> entryList;
 						if (intPtr == IntPtr.Zero)
@@ -149,7 +149,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_lZNlNIJxIXoPSEKuQRrHOFppVzW), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conflicts), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -182,7 +182,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isilOgoRqxupWPpWKspAoCMuFqw);
+						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActivePlayer);
 						var intPtr = *(IntPtr*)num;
 						Player player;
 						if (intPtr == IntPtr.Zero)
@@ -199,7 +199,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_isilOgoRqxupWPpWKspAoCMuFqw), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActivePlayer), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -207,7 +207,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoCArtvrkIqWUOfsXdigehauUnX);
+						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Map);
 						var intPtr = *(IntPtr*)num;
 						ControllerMap controllerMap;
 						if (intPtr == IntPtr.Zero)
@@ -224,7 +224,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoCArtvrkIqWUOfsXdigehauUnX), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Map), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -232,7 +232,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SMmfvrTsLfaoOCsgHXXLpYsHbEX);
+						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category);
 						var intPtr = *(IntPtr*)num;
 						InputMapCategory category;
 						if (intPtr == IntPtr.Zero)
@@ -249,7 +249,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SMmfvrTsLfaoOCsgHXXLpYsHbEX), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Category), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -258,13 +258,13 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(int*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qyQCEWeReAwvuHHvVmmKfElkmhIo));
+						return *(int*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount));
 					}
 
 					set
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(int*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qyQCEWeReAwvuHHvVmmKfElkmhIo)) = value;
+						*(int*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictCount)) = value;
 					}
 				}
 
@@ -272,7 +272,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qbgpwQXwUBfzItxwuRCOiRoGdSD);
+						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceMap);
 						var intPtr = *(IntPtr*)num;
 						ControllerMap controllerMap;
 						if (intPtr == IntPtr.Zero)
@@ -289,7 +289,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qbgpwQXwUBfzItxwuRCOiRoGdSD), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SourceMap), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -298,13 +298,13 @@ public sealed partial class Player : Il2CppSystem.Object
 					get
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						return *(ElementAssignmentConflictInfo*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bUAKywmbsLNtBVvSrgGMiKAfGsl));
+						return *(ElementAssignmentConflictInfo*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictInfo2));
 					}
 
 					set
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						*(ElementAssignmentConflictInfo*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bUAKywmbsLNtBVvSrgGMiKAfGsl)) = value;
+						*(ElementAssignmentConflictInfo*)(num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictInfo2)) = value;
 					}
 				}
 
@@ -327,7 +327,7 @@ public sealed partial class Player : Il2CppSystem.Object
 				{
 					get
 					{
-						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qyqJtTpRlBlZELjfKNTmWDrabjWf);
+						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator);
 						var intPtr = *(IntPtr*)num;
 						Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo> enumerator;
 						if (intPtr == IntPtr.Zero)
@@ -344,7 +344,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					set
 					{
 						var num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_qyqJtTpRlBlZELjfKNTmWDrabjWf), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.FieldWriteWbarrierStub(num, num + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ConflictEnumerator), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

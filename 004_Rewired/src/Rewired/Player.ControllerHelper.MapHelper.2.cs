@@ -147,14 +147,14 @@ namespace Rewired
                     {
                         get
                         {
-                            var value = *(nint*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mtRQcltQrBGZIsfYbHnTSWnfWde));
+                            var value = *(nint*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr13));
                             return (value == 0) ? ((global::Il2CppSystem.Collections.Generic.IList<global::Rewired.ControllerMap>)null) : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IList<global::Rewired.ControllerMap>>(value);
                         }
 
                         set
                         {
                             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.FieldWriteWbarrierStub(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mtRQcltQrBGZIsfYbHnTSWnfWde)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.FieldWriteWbarrierStub(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr13)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -162,12 +162,12 @@ namespace Rewired
                     {
                         get
                         {
-                            return *(int*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wVbCuzKdNQUigtbjLCujIHTMaYC));
+                            return *(int*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr14));
                         }
 
                         set
                         {
-                            *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wVbCuzKdNQUigtbjLCujIHTMaYC)) = value;
+                            *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr14)) = value;
                         }
                     }
 
@@ -175,14 +175,14 @@ namespace Rewired
                     {
                         get
                         {
-                            var value = *(nint*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_STEjqWsMaIeFZdzSfeIsNsVEDHP));
+                            var value = *(nint*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr15));
                             return (value == 0) ? ((global::Rewired.ActionElementMap)null) : Il2CppObjectPool.Get<global::Rewired.ActionElementMap>(value);
                         }
 
                         set
                         {
                             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.FieldWriteWbarrierStub(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_STEjqWsMaIeFZdzSfeIsNsVEDHP)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.FieldWriteWbarrierStub(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr15)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
@@ -190,14 +190,14 @@ namespace Rewired
                     {
                         get
                         {
-                            var value = *(nint*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GEHlsKRaxHfIpxwWmDvcpvvekNa));
+                            var value = *(nint*)(nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr16));
                             return (value == 0) ? ((global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ActionElementMap>)null) : Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<global::Rewired.ActionElementMap>>(value);
                         }
 
                         set
                         {
                             nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.FieldWriteWbarrierStub(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_GEHlsKRaxHfIpxwWmDvcpvvekNa)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.FieldWriteWbarrierStub(objectPtr, (nint)((byte*)objectPtr + (int)IL2CPP.il2cpp_field_get_offset(enumeratorFieldPtr16)), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }

@@ -34,13 +34,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hoKgGDExwWUPQyQPYLIoZBDgcZf);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive);
                         return *(bool*)fieldPtr;
                     }
 
                     set
                     {
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_hoKgGDExwWUPQyQPYLIoZBDgcZf);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive);
                         *(bool*)fieldPtr = value;
                     }
                 }
@@ -64,13 +64,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nLzdDJIvQCKPOrrnfJeNsrxGBBe);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapCount);
                         return *(int*)fieldPtr;
                     }
 
                     set
                     {
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_nLzdDJIvQCKPOrrnfJeNsrxGBBe);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MapCount);
                         *(int*)fieldPtr = value;
                     }
                 }
@@ -79,13 +79,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JgrRRPnIJYeRFKDvcRjGruwTBfWB);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty);
                         return *(bool*)fieldPtr;
                     }
 
                     set
                     {
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JgrRRPnIJYeRFKDvcRjGruwTBfWB);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsDirty);
                         *(bool*)fieldPtr = value;
                     }
                 }
@@ -94,13 +94,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QqLdfsBGGoMLKzXMnVICRmVbbela);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLoaded);
                         return *(bool*)fieldPtr;
                     }
 
                     set
                     {
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QqLdfsBGGoMLKzXMnVICRmVbbela);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsLoaded);
                         *(bool*)fieldPtr = value;
                     }
                 }
@@ -109,7 +109,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_THCexuhdrCXhOQINyogYpYgmGRCg);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveController);
                         IntPtr objectPtr = *(IntPtr*)fieldPtr;
                         return objectPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Controller>(objectPtr);
                     }
@@ -117,7 +117,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     set
                     {
                         IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.FieldWriteWbarrierStub(fieldPtr, fieldPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_THCexuhdrCXhOQINyogYpYgmGRCg), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.FieldWriteWbarrierStub(fieldPtr, fieldPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ActiveController), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -125,7 +125,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YwRpdyHBrUDpVjlOZUsrlbetiPXA);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Selection);
                         IntPtr objectPtr = *(IntPtr*)fieldPtr;
                         return objectPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Player.ControllerHelper.AssignmentMode>(objectPtr);
                     }
@@ -133,7 +133,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     set
                     {
                         IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.FieldWriteWbarrierStub(fieldPtr, fieldPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_YwRpdyHBrUDpVjlOZUsrlbetiPXA), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.FieldWriteWbarrierStub(fieldPtr, fieldPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Selection), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -141,13 +141,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PenaGNWDyzegaQLhqhxfpbjowve);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCount);
                         return *(int*)fieldPtr;
                     }
 
                     set
                     {
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PenaGNWDyzegaQLhqhxfpbjowve);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementCount);
                         *(int*)fieldPtr = value;
                     }
                 }
@@ -187,7 +187,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XezUjnZoXIzYTKSIeJHgvevKIut);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps);
                         IntPtr objectPtr = *(IntPtr*)fieldPtr;
                         return objectPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<ControllerMap>>(objectPtr);
                     }
@@ -195,7 +195,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     set
                     {
                         IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.FieldWriteWbarrierStub(fieldPtr, fieldPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_XezUjnZoXIzYTKSIeJHgvevKIut), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.FieldWriteWbarrierStub(fieldPtr, fieldPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ControllerMaps), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -203,13 +203,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZUCEjNqjKaRTgpgAlyByVUsNvTk);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonCount);
                         return *(int*)fieldPtr;
                     }
 
                     set
                     {
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ZUCEjNqjKaRTgpgAlyByVUsNvTk);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ButtonCount);
                         *(int*)fieldPtr = value;
                     }
                 }
@@ -218,13 +218,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DDBLGQrBSqiGiOErtmuwtDYHMAY);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisCount);
                         return *(int*)fieldPtr;
                     }
 
                     set
                     {
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DDBLGQrBSqiGiOErtmuwtDYHMAY);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AxisCount);
                         *(int*)fieldPtr = value;
                     }
                 }
@@ -233,7 +233,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itPScnBkAagQXoFwnJsbfhKXCly);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentMap);
                         IntPtr objectPtr = *(IntPtr*)fieldPtr;
                         return objectPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ControllerMap>(objectPtr);
                     }
@@ -241,7 +241,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     set
                     {
                         IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.FieldWriteWbarrierStub(fieldPtr, fieldPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_itPScnBkAagQXoFwnJsbfhKXCly), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.FieldWriteWbarrierStub(fieldPtr, fieldPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_CurrentMap), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -249,7 +249,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     { 
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kxfiKOhqQWNPNHlTUkerkEcncNJ);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PooledElementMaps);
                         IntPtr objectPtr = *(IntPtr*)fieldPtr;
                         return objectPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Rewired.Utils.TempListPool.TList<ActionElementMap>>(objectPtr);
                     }
@@ -257,7 +257,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     set
                     {
                         IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.FieldWriteWbarrierStub(fieldPtr, fieldPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_kxfiKOhqQWNPNHlTUkerkEcncNJ), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.FieldWriteWbarrierStub(fieldPtr, fieldPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PooledElementMaps), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -296,7 +296,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tcithChwOJYpTcbvoTKgclNxpcl);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedElement);
                         IntPtr objectPtr = *(IntPtr*)fieldPtr;
                         return objectPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<ActionElementMap>(objectPtr);
                     }
@@ -304,7 +304,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     set
                     {
                         IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.FieldWriteWbarrierStub(fieldPtr, fieldPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_tcithChwOJYpTcbvoTKgclNxpcl), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.FieldWriteWbarrierStub(fieldPtr, fieldPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_SelectedElement), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -312,7 +312,7 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NZloSyPonZCvOiojNzbjYtMJVYC);
+                        IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementMapIterator);
                         IntPtr objectPtr = *(IntPtr*)fieldPtr;
                         return objectPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ActionElementMap>.Enumerator>(objectPtr);
                     }
@@ -320,7 +320,7 @@ public sealed partial class Player : Il2CppSystem.Object
                     set
                     {
                         IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.FieldWriteWbarrierStub(fieldPtr, fieldPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NZloSyPonZCvOiojNzbjYtMJVYC), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.FieldWriteWbarrierStub(fieldPtr, fieldPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementMapIterator), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }

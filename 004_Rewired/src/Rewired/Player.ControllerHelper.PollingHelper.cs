@@ -4,12 +4,9 @@ using Rewired;
 using System.Collections;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
-using Rewired.ComponentControls.Data;
 using Rewired.Interfaces;
 using Rewired.Data;
 using Rewired.Platforms;
-using Rewired.UI.ControlMapper;
-using Rewired.Components;
 using Rewired.Internal;
 namespace Rewired
 {
@@ -21,6 +18,13 @@ namespace Rewired
             {
                 public sealed partial class PollingInfoEnumerator : Il2CppSystem.Object
                 {
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Helper;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_LastInfo;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Mode;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_PollCount;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_PollIndex;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_PollingEnumerator;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_DisposeNative_Private_Void_0;
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator()
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -131,6 +135,13 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, 100673134);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, 100673135);
                         NativeMethodInfoPtr_DisposeNative_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, 100673136);
+                        NativeMethodInfoPtr_Release_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, false, "Release", "Private_Void_0");
+                        nativeFieldHelper = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "nativeFieldHelper");
+                        nativeFieldPollCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "nativeFieldPollCount");
+                        nativeFieldPollIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "nativeFieldPollIndex");
+                        nativeFieldSlotB = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "nativeFieldSlotB");
+                        nativeFieldSlotD = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "nativeFieldSlotD");
+                        nativeFieldSlotE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator>.NativeClassPtr, "nativeFieldSlotE");
                     }
 
                     public PollingInfoEnumerator(IntPtr pointer) : base(pointer)

@@ -13,6 +13,25 @@ namespace Rewired
             {
                 public sealed unsafe partial class PollingInfoEnumerator5 : Il2CppSystem.Object
                 {
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_FXJWbjLFcOJOfYzKSBOuKLLPhav;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_NsLEWIBMBVGSwXePCZaULRETkiZ;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_edYPpFMDajIXyfXIJHIOuZvkVTW;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_fjzZCcOgdWRKJpLwdCspJaHrcpfX;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_lsMdlOAUjMpeEJiVNaMPpkXLOgMu;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_uiknNfbubrzoPgNGUVJAioqYTJa;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_wNSJsQuOfbQPTCkuxzljZjIjmsi;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_xZVfPySawDFiqcnOrMDTrzPmbjP;
+                    internal static readonly System.IntPtr InfoValueFieldInfoPtr;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_wlBfQGjkcRAqDXRATQLQOxMwyNqK_Private_Void_0;
                     static unsafe PollingInfoEnumerator5()
                     {
                         Il2CppClassPointerStore<PollingInfoEnumerator5>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "rnpgNOkcuKAJIaRXwDhVbJDVYqTn");

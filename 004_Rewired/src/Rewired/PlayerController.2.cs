@@ -13,6 +13,7 @@ namespace Rewired
 {
 	public partial class PlayerController : Il2CppSystem.Object
 	{
+		internal static readonly System.IntPtr NativeMethodInfoPtr_DqDqXlkoRPQMtBOZPgBoRoCwpGa_Internal_Static_Int32_IList_1_T_Predicate_1_T_Int32_0;
 		static PlayerController()
 		{
 			Il2CppClassPointerStore<PlayerController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "PlayerController");
@@ -63,6 +64,20 @@ namespace Rewired
 			NativeMethodInfoPtr_AddElement_Internal_Void_Element_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, 100666223);
 			NativeMethodInfoPtr_AddElement_Private_Void_Element_List_1_Element_List_1_Element_List_1_Button_List_1_Axis_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, 100666224);
 			NativeMethodInfoPtr_FindIndex_Internal_Static_Int32_IList_1_T_Predicate_1_T_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerController>.NativeClassPtr, 100666225);
+			NativeFieldInfoPtr03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "NativeFieldInfoPtr03");
+			NativeFieldInfoPtr04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "NativeFieldInfoPtr04");
+			NativeFieldInfoPtr05 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "NativeFieldInfoPtr05");
+			NativeFieldInfoPtr06 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "NativeFieldInfoPtr06");
+			NativeFieldInfoPtr07 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "NativeFieldInfoPtr07");
+			NativeFieldInfoPtr08 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "NativeFieldInfoPtr08");
+			NativeFieldInfoPtr09 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "NativeFieldInfoPtr09");
+			NativeFieldInfoPtr10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "NativeFieldInfoPtr10");
+			NativeFieldInfoPtr11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "NativeFieldInfoPtr11");
+			NativeFieldInfoPtr12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, "NativeFieldInfoPtr12");
+			NativeMethodInfoPtr_DqDqXlkoRPQMtBOZPgBoRoCwpGa_Internal_Static_Int32_IList_1_T_Predicate_1_T_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, false, "DqDqXlkoRPQMtBOZPgBoRoCwpGa", "Internal_Static_Int32_IList_1_T_Predicate_1_T_Int32_0");
+			NativeMethodInfoPtr_RunUpdate_Private_Void_UpdateLoopType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, false, "RunUpdate", "Private_Void_UpdateLoopType_0");
+			NativeMethodInfoPtr_SyncElementCollections_Private_Void_Element_List_1_Element_List_1_Element_List_1_Button_List_1_Axis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, false, "SyncElementCollections", "Private_Void_Element_List_1_Element_List_1_Element_List_1_Button_List_1_Axis_0");
+			NativeMethodInfoPtr_SyncElementState_Internal_Void_Element_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerController>.NativeClassPtr, false, "SyncElementState", "Internal_Void_Element_0");
 		}
 
 		public PlayerController(IntPtr pointer) : base(pointer)

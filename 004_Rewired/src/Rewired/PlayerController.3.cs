@@ -5,10 +5,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppSystem.Runtime.InteropServices;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Rendering;
 
 namespace Rewired
 {
@@ -18,7 +16,7 @@ namespace Rewired
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fHnXBfObWlBGpqVccHzXEetSqkB));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPlayerStateChanged));
                 IntPtr handler = *(IntPtr*)fieldAddress;
                 if (handler == IntPtr.Zero)
                 {
@@ -29,7 +27,7 @@ namespace Rewired
             set
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr fieldAddress = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_fHnXBfObWlBGpqVccHzXEetSqkB));
+                IntPtr fieldAddress = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPlayerStateChanged));
                 IL2CPP.FieldWriteWbarrierStub(self, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
@@ -38,7 +36,7 @@ namespace Rewired
         {
             get
             {
-                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QPwyUMnDblgZagiNvxJIlyjVaauW));
+                IntPtr fieldAddress = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPlayerValueChanged));
                 IntPtr handler = *(IntPtr*)fieldAddress;
                 if (handler == IntPtr.Zero)
                 {
@@ -49,7 +47,7 @@ namespace Rewired
             set
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr fieldAddress = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QPwyUMnDblgZagiNvxJIlyjVaauW));
+                IntPtr fieldAddress = (IntPtr)((byte*)self + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnPlayerValueChanged));
                 IL2CPP.FieldWriteWbarrierStub(self, fieldAddress, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }

@@ -14,14 +14,14 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mcZTbbPGwEArYoSxgzyGmeIyAph);
+					IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller);
 					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 					return (intPtr2 != IntPtr.Zero) ? Il2CppObjectPool.Get<PlayerController>(intPtr2) : null;
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mcZTbbPGwEArYoSxgzyGmeIyAph)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Controller)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -29,12 +29,12 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RsWSUMsvryjIITGEKdtRyoCPWDZ);
+					IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive);
 					return *(bool*)(void*)intPtr;
 				}
 				set
 				{
-					IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_RsWSUMsvryjIITGEKdtRyoCPWDZ);
+					IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsActive);
 					*(bool*)(void*)intPtr = value;
 				}
 			}
@@ -57,13 +57,13 @@ namespace Rewired
 			{
 				get
 				{
-					IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dBMfgEzHekDWhMsmrRiTWJogtDs);
+					IntPtr intPtr = (IntPtr)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label);
 					return IL2CPP.Il2CppStringToManaged(*(IntPtr*)(void*)intPtr);
 				}
 				set
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dBMfgEzHekDWhMsmrRiTWJogtDs)), IL2CPP.ManagedStringToIl2Cpp(value));
+					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Label)), IL2CPP.ManagedStringToIl2Cpp(value));
 				}
 			}
 
@@ -72,12 +72,12 @@ namespace Rewired
 				get
 				{
 					IntPtr value;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_aCwJbrGgPCcLHjBshrOTSlnllbJ, &value);
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_IdTable, &value);
 					return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppStructArray<int>>(value) : null;
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_aCwJbrGgPCcLHjBshrOTSlnllbJ, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_IdTable, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 
@@ -86,12 +86,12 @@ namespace Rewired
 				get
 				{
 					IntPtr value;
-					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_iPsqmEvQtBqmixAgQbSZqigDekiK, &value);
+					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_ElementIndexes, &value);
 					return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppStructArray<int>>(value) : null;
 				}
 				set
 				{
-					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_iPsqmEvQtBqmixAgQbSZqigDekiK, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ElementIndexes, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

@@ -255,75 +255,11 @@ namespace Rewired
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Definition_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Public_Virtual_Final_New_get_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_enabled_Public_Virtual_Final_New_set_Void_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_playerId_Public_Virtual_Final_New_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_set_playerId_Public_Virtual_Final_New_set_Void_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_buttons_Public_Virtual_Final_New_get_IList_1_Button_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_axes_Public_Virtual_Final_New_get_IList_1_Axis_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_elements_Public_Virtual_Final_New_get_IList_1_Element_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_buttonCount_Public_Virtual_Final_New_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_axisCount_Public_Virtual_Final_New_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_elementCount_Public_Virtual_Final_New_get_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_add_ButtonStateChangedEvent_Public_Virtual_Final_New_add_Void_Action_2_Int32_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_remove_ButtonStateChangedEvent_Public_Virtual_Final_New_rem_Void_Action_2_Int32_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_add_AxisValueChangedEvent_Public_Virtual_Final_New_add_Void_Action_2_Int32_Single_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_remove_AxisValueChangedEvent_Public_Virtual_Final_New_rem_Void_Action_2_Int32_Single_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_add_EnabledStateChangedEvent_Public_Virtual_Final_New_add_Void_Action_1_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_remove_EnabledStateChangedEvent_Public_Virtual_Final_New_rem_Void_Action_1_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetButton_Public_Virtual_Final_New_Boolean_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetButtonDown_Public_Virtual_Final_New_Boolean_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetButtonUp_Public_Virtual_Final_New_Boolean_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetAxis_Public_Virtual_Final_New_Single_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetAxisRaw_Public_Virtual_Final_New_Single_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetElement_Public_Virtual_Final_New_Element_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_GetElement_Public_Virtual_Final_New_T_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_get_player_Internal_get_Player_0;
-
 		private static readonly IntPtr NativeMethodInfoPtr_RunUpdate_Private_Void_UpdateLoopType_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_Update_Protected_Virtual_New_Boolean_UpdateLoopType_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_UpdateFinished_Protected_Virtual_New_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_ClearVars_Protected_Virtual_New_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_SyncElementState_Internal_Void_Element_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_SyncElementCollections_Private_Void_Element_List_1_Element_List_1_Element_List_1_Button_List_1_Axis_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_FindIndex_Internal_Static_Int32_IList_1_T_Predicate_1_T_Int32_0;
-
-		private static readonly IntPtr NativeFieldInfoPtr01;
-
-		private static readonly IntPtr NativeFieldInfoPtr02;
 
 		private static readonly IntPtr NativeFieldInfoPtr03;
 
@@ -345,6 +281,5 @@ namespace Rewired
 
 		private static readonly IntPtr NativeFieldInfoPtr12;
 
-		private static readonly IntPtr NativeFieldInfoPtr13;
 	}
 }

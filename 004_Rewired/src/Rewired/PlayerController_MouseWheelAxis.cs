@@ -12,6 +12,11 @@ public partial class PlayerController : Il2CppSystem.Object
 {
 	public sealed partial class MouseWheelAxis : PlayerController.Axis
 	{
+		internal static readonly System.IntPtr NativeFieldInfoPtr_UNppbocqpRHpTngWpWethmnerik;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_slwuLExHjUcxGdFdhbyiKVNqleI;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_GMFpQqtyJcjzYToWCrZsZQAhPYh_Private_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_spUaYvcJpRpTkOCIhaKdUarKjca_Private_Single_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_xozDTcGUrsCTUDmjINWIvPSceAOJ_Internal_Virtual_Void_0;
 		public class Definition : PlayerController.Axis.Definition
 		{
 			private static readonly nint NativeFieldInfoPtr_repeatRate;
@@ -195,6 +200,11 @@ public partial class PlayerController : Il2CppSystem.Object
 			PlayerController.MouseWheelAxis.NativeMethodInfoPtr_EnabledStateChanged_Protected_Virtual_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerController.MouseWheelAxis>.NativeClassPtr, 100666317);
 			PlayerController.MouseWheelAxis.NativeMethodInfoPtr_spUaYvcJpRpTkOCIhaKdUarKjca_Private_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerController.MouseWheelAxis>.NativeClassPtr, 100666318);
 			PlayerController.MouseWheelAxis.NativeMethodInfoPtr_GMFpQqtyJcjzYToWCrZsZQAhPYh_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerController.MouseWheelAxis>.NativeClassPtr, 100666319);
+			NativeFieldInfoPtr_CurrentValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, "CurrentValue");
+			NativeFieldInfoPtr_NextRepeatTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, "NextRepeatTime");
+			NativeMethodInfoPtr_ClearValue_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, false, "ClearValue", "Private_Void_0");
+			NativeMethodInfoPtr_ReadWheelValue_Private_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, false, "ReadWheelValue", "Private_Single_0");
+			NativeMethodInfoPtr_UpdateValue_Internal_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, false, "UpdateValue", "Internal_Virtual_Void_0");
 		}
 
 		public MouseWheelAxis(IntPtr pointer)

@@ -13,6 +13,35 @@ namespace Rewired
                 public sealed partial class ConflictCheckData<T> : Il2CppSystem.Object
                     where T : global::Rewired.ControllerMap
                 {
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ActionIndex;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ActionMapEntry;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_CategoryOfConflict;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ConflictCount;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ConflictingActionMap;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ConflictingMap;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Owner;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_PrimaryConflictInfo;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_SecondaryConflictInfo;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_TargetType;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_TypedValue;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Version;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_Dispose_Private_Void_0;
+                    internal static readonly System.IntPtr actionIndexFieldInfoPtr;
+                    internal static readonly System.IntPtr actionMapEntryFieldInfoPtr;
+                    internal static readonly System.IntPtr categoryOfConflictFieldInfoPtr;
+                    internal static readonly System.IntPtr conflictCountFieldInfoPtr;
+                    internal static readonly System.IntPtr conflictingActionMapFieldInfoPtr;
+                    internal static readonly System.IntPtr conflictingMapFieldInfoPtr;
+                    internal static readonly System.IntPtr isAssignedFieldInfoPtr;
+                    internal static readonly System.IntPtr isConflictResolvedFieldInfoPtr;
+                    internal static readonly System.IntPtr isRemovedFieldInfoPtr;
+                    internal static readonly System.IntPtr isReplacedFieldInfoPtr;
+                    internal static readonly System.IntPtr primaryConflictInfoFieldInfoPtr;
+                    internal static readonly System.IntPtr primaryEntryListFieldInfoPtr;
+                    internal static readonly System.IntPtr secondaryConflictInfoFieldInfoPtr;
+                    internal static readonly System.IntPtr secondaryValueFieldInfoPtr;
+                    internal static readonly System.IntPtr typedValueFieldInfoPtr;
                     public unsafe Il2CppSystem.Object CurrentObject
                     {
                         get
@@ -79,6 +108,34 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672349);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672350);
                         NativeMethodInfoPtr_Dispose_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672351);
+                        NativeFieldInfoPtr_Slot02 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "Slot02");
+                        NativeFieldInfoPtr_Slot03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "Slot03");
+                        NativeFieldInfoPtr_Slot04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "Slot04");
+                        NativeFieldInfoPtr_Slot06 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "Slot06");
+                        NativeFieldInfoPtr_Slot07 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "Slot07");
+                        NativeFieldInfoPtr_Slot09 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "Slot09");
+                        NativeFieldInfoPtr_Slot11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "Slot11");
+                        NativeFieldInfoPtr_Slot12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "Slot12");
+                        NativeFieldInfoPtr_Slot19 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "Slot19");
+                        NativeFieldInfoPtr_Slot20 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "Slot20");
+                        NativeFieldInfoPtr_Slot21 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "Slot21");
+                        NativeFieldInfoPtr_Slot22 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "Slot22");
+                        NativeFieldInfoPtr_Slot23 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "Slot23");
+                        actionIndexFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "actionIndexFieldInfoPtr");
+                        actionMapEntryFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "actionMapEntryFieldInfoPtr");
+                        categoryOfConflictFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "categoryOfConflictFieldInfoPtr");
+                        conflictCountFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "conflictCountFieldInfoPtr");
+                        conflictingActionMapFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "conflictingActionMapFieldInfoPtr");
+                        conflictingMapFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "conflictingMapFieldInfoPtr");
+                        isAssignedFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "isAssignedFieldInfoPtr");
+                        isConflictResolvedFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "isConflictResolvedFieldInfoPtr");
+                        isRemovedFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "isRemovedFieldInfoPtr");
+                        isReplacedFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "isReplacedFieldInfoPtr");
+                        primaryConflictInfoFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "primaryConflictInfoFieldInfoPtr");
+                        primaryEntryListFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "primaryEntryListFieldInfoPtr");
+                        secondaryConflictInfoFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "secondaryConflictInfoFieldInfoPtr");
+                        secondaryValueFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "secondaryValueFieldInfoPtr");
+                        typedValueFieldInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData<T>>.NativeClassPtr, "typedValueFieldInfoPtr");
                     }
 
                     public ConflictCheckData(nint pointer) : base(pointer) { }

@@ -9,7 +9,6 @@ using Rewired.Interfaces;
 using Rewired.Utils.Classes;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Scripting;
 using Il2CppSystem.Collections.Generic;
 
 namespace Rewired
@@ -22,6 +21,14 @@ namespace Rewired
             {
                 public sealed partial class ControllerPollingEnumerator4 : Il2CppSystem.Object
                 {
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_GtHUavYdyVAJDsrNWiIUIquUdykf;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_NsLEWIBMBVGSwXePCZaULRETkiZ;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_RiSonKLGFWpjYlymuhOCLJglxdp;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_UdzRfylLQUynoqOjbeKfkERtHkgc;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_wNSJsQuOfbQPTCkuxzljZjIjmsi;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_yiKyiTcojOutTivoahETbsZibFk;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_YxlgjnWhYBdiuLNTQUZkqXMpNht_Private_Void_0;
                     static ControllerPollingEnumerator4()
                     {
                         Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player.ControllerHelper.PollingHelper>.NativeClassPtr, "wVdOiWBNArsRsnENcjHZYaVjQqp");
@@ -45,6 +52,14 @@ namespace Rewired
                         ControllerPollingEnumerator4.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, 100673116);
                         ControllerPollingEnumerator4.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, 100673117);
                         ControllerPollingEnumerator4.NativeMethodInfoPtr_YxlgjnWhYBdiuLNTQUZkqXMpNht_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, 100673118);
+                        NativeFieldInfoPtr_Parent = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "Parent");
+                        NativeFieldInfoPtr_Slot10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "Slot10");
+                        NativeFieldInfoPtr_Slot8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "Slot8");
+                        NativeFieldInfoPtr_Slot9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "Slot9");
+                        NativeFieldInfoPtr_InitialThreadId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "InitialThreadId");
+                        NativeFieldInfoPtr_Slot2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "Slot2");
+                        NativeFieldInfoPtr_Slot3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "Slot3");
+                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "Cleanup", "Private_Void_0");
                     }
 
                     public ControllerPollingEnumerator4(nint pointer) : base(pointer)

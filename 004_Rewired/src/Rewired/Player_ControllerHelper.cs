@@ -11,6 +11,43 @@ public sealed partial class Player : Il2CppSystem.Object
 {
 	public sealed partial class ControllerHelper : Il2CppSystem.Object
 	{
+		internal static readonly System.IntPtr NativeMethodInfoPtr_GetLastActiveController_Public_Controller_1;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_Configuration;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_ControllerAssigned;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_DeviceMap;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_ErrorHandler;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_IsEnabled;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_IsLocked;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_IsPaused;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_MapState;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_PollInterval;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_Timeout;
+		internal static readonly System.IntPtr NativeFieldInfoPtr_UnhandledHandler;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_AmpLnbABDqwXFQYQBUhySHxeasqB_Internal_Void_Action_3_Boolean_Int32_Int32_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_HandleError_Private_Static_Void_Exception_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_HandleUnhandledException_Private_Static_Void_Exception_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_INeSoLUJWFDoTUtbhkwwNjvgNuB_Internal_Void_Action_3_Boolean_Int32_Int32_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_IsHatButtonActive_Private_Boolean_HatButtons_Int32_MapHolder_TMap_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_IsHatButtonMapped_Private_Boolean_HatButtons_Int32_MapHolder_TMap_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_OUjQkTqHdKDKTdWxkgBYSsdbWWhi_Private_Static_Void_Exception_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_ProcessControllersOfType_Private_Void_ControllerType_Action_3_Boolean_Int32_Int32_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_ProcessCustomControllers_Internal_Void_Action_3_Boolean_Int32_Int32_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_ProcessJoysticks_Internal_Void_Action_3_Boolean_Int32_Int32_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_ProcessKeyboard_Internal_Void_Keyboard_KeyboardState_Action_3_Boolean_Int32_Int32_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_ProcessMouse_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_QRCLiZTfzHeVQjbCBSIuFyshpmS_Private_Static_Void_Exception_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_Refresh_Internal_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_TryGetAxisValue_Private_Boolean_ControllerWithAxes_Int32_Int32_ActionElementMap_MapHolder_TMap_Int32_byref_Single_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_UkAtyzMCaredYaLMOpeGuRNkMlQd_Internal_Void_Joystick_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_VvXHWJMKYMCKHLyFQNoZtAOhzVP_Internal_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Internal_Void_Player_PlayerSettings_ControllerManager_MapManager_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_dwHOFmApnpWkXreTmwZYsRXRrow_Internal_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_get_keyboardMapSet_Private_get_MapHolder_KeyboardMap_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_get_mouseMapSet_Private_get_MapHolder_MouseMap_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_islIOhKfDaHwHQYaClKYzuPfifg_Internal_Void_CustomController_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_oIMSYdJmtUTFDrSKLUPFReDpdlN_Internal_Void_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_qtqEkUYrFfBgAAgcGiUDGkwBZfWu_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0;
+		internal static readonly System.IntPtr NativeMethodInfoPtr_zGUFVDCSbTuekJXgvFGByhSFDcOO_Internal_Void_Keyboard_WOJZxAYcxyhUycQwuNJyCgNLwPK_Action_3_Boolean_Int32_Int32_0;
 		static ControllerHelper()
 		{
 			NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player>.NativeClassPtr, "ControllerHelper");
@@ -73,7 +110,7 @@ public sealed partial class Player : Il2CppSystem.Object
 			NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100672144);
 			NativeMethodInfoPtr_GetLastActiveController_Public_Controller_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100672145);
 			NativeMethodInfoPtr_FindLastActiveController_Private_Void_ControllerType_byref_Controller_byref_Double_0 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100672146);
-			NativeMethodInfoPtr_GetLastActiveController_Public_Controller_0 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100672147);
+			NativeMethodInfoPtr_GetLastActiveController_Public_Controller_1 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100672147);
 			NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_0 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100672148);
 			NativeMethodInfoPtr_AddLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100672149);
 			NativeMethodInfoPtr_RemoveLastActiveControllerChangedDelegate_Public_Void_PlayerActiveControllerChangedDelegate_0 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100672150);
@@ -108,6 +145,43 @@ public sealed partial class Player : Il2CppSystem.Object
 			NativeMethodInfoPtr_IsHatButtonActive_Private_Boolean_HatButtons_Int32_MapHolder_TMap_0 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100672179);
 			NativeMethodInfoPtr_HandleError_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100672180);
 			NativeMethodInfoPtr_HandleUnhandledException_Private_Static_Void_Exception_0 = IL2CPP.GetIl2CppMethodByToken(NativeClassPtr, 100672181);
+			NativeMethodInfoPtr_AmpLnbABDqwXFQYQBUhySHxeasqB_Internal_Void_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "AmpLnbABDqwXFQYQBUhySHxeasqB", "Internal_Void_Action_3_Boolean_Int32_Int32_0");
+			NativeMethodInfoPtr_GetAxisValue_Private_Boolean_ControllerWithAxes_Int32_Int32_ActionElementMap_MapSet_TMap_Int32_byref_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "GetAxisValue", "Private_Boolean_ControllerWithAxes_Int32_Int32_ActionElementMap_MapSet_TMap_Int32_byref_Single_0");
+			NativeMethodInfoPtr_INeSoLUJWFDoTUtbhkwwNjvgNuB_Internal_Void_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "INeSoLUJWFDoTUtbhkwwNjvgNuB", "Internal_Void_Action_3_Boolean_Int32_Int32_0");
+			NativeMethodInfoPtr_IsHatButtonActive_Private_Boolean_HatButtons_Int32_MapSet_TMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "IsHatButtonActive", "Private_Boolean_HatButtons_Int32_MapSet_TMap_0");
+			NativeMethodInfoPtr_IsHatButtonMapped_Private_Boolean_HatButtons_Int32_MapSet_TMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "IsHatButtonMapped", "Private_Boolean_HatButtons_Int32_MapSet_TMap_0");
+			NativeMethodInfoPtr_LogException_Private_Static_Void_Exception_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "LogException", "Private_Static_Void_Exception_0");
+			NativeMethodInfoPtr_LogWarningException_Private_Static_Void_Exception_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "LogWarningException", "Private_Static_Void_Exception_0");
+			NativeMethodInfoPtr_OUjQkTqHdKDKTdWxkgBYSsdbWWhi_Private_Static_Void_Exception_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "OUjQkTqHdKDKTdWxkgBYSsdbWWhi", "Private_Static_Void_Exception_0");
+			NativeMethodInfoPtr_QRCLiZTfzHeVQjbCBSIuFyshpmS_Private_Static_Void_Exception_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "QRCLiZTfzHeVQjbCBSIuFyshpmS", "Private_Static_Void_Exception_0");
+			NativeMethodInfoPtr_UkAtyzMCaredYaLMOpeGuRNkMlQd_Internal_Void_Joystick_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "UkAtyzMCaredYaLMOpeGuRNkMlQd", "Internal_Void_Joystick_0");
+			NativeMethodInfoPtr_UpdateControllersOfType_Private_Void_ControllerType_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "UpdateControllersOfType", "Private_Void_ControllerType_Action_3_Boolean_Int32_Int32_0");
+			NativeMethodInfoPtr_UpdateCustomControllers_Internal_Void_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "UpdateCustomControllers", "Internal_Void_Action_3_Boolean_Int32_Int32_0");
+			NativeMethodInfoPtr_UpdateJoysticks_Internal_Void_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "UpdateJoysticks", "Internal_Void_Action_3_Boolean_Int32_Int32_0");
+			NativeMethodInfoPtr_UpdateKeyboard_Internal_Void_Keyboard_KeyboardData_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "UpdateKeyboard", "Internal_Void_Keyboard_KeyboardData_Action_3_Boolean_Int32_Int32_0");
+			NativeMethodInfoPtr_UpdateMouse_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "UpdateMouse", "Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0");
+			NativeMethodInfoPtr_VvXHWJMKYMCKHLyFQNoZtAOhzVP_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "VvXHWJMKYMCKHLyFQNoZtAOhzVP", "Internal_Void_0");
+			NativeMethodInfoPtr__ctor_Internal_Void_Player_StartingMapInfoSet_LayoutManagerSettings_EnablerSettings_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "_ctor", "Internal_Void_Player_StartingMapInfoSet_LayoutManagerSettings_EnablerSettings_0");
+			NativeMethodInfoPtr_dwHOFmApnpWkXreTmwZYsRXRrow_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "dwHOFmApnpWkXreTmwZYsRXRrow", "Internal_Void_0");
+			NativeMethodInfoPtr_get_keyboardMapSet_Private_get_MapSet_KeyboardMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "get_keyboardMapSet", "Private_get_MapSet_KeyboardMap_0");
+			NativeMethodInfoPtr_get_mouseMapSet_Private_get_MapSet_MouseMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "get_mouseMapSet", "Private_get_MapSet_MouseMap_0");
+			NativeMethodInfoPtr_islIOhKfDaHwHQYaClKYzuPfifg_Internal_Void_CustomController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "islIOhKfDaHwHQYaClKYzuPfifg", "Internal_Void_CustomController_0");
+			NativeMethodInfoPtr_oIMSYdJmtUTFDrSKLUPFReDpdlN_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "oIMSYdJmtUTFDrSKLUPFReDpdlN", "Internal_Void_0");
+			NativeMethodInfoPtr_qtqEkUYrFfBgAAgcGiUDGkwBZfWu_Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "qtqEkUYrFfBgAAgcGiUDGkwBZfWu", "Internal_Void_Mouse_Action_3_Boolean_Int32_Int32_0");
+			NativeMethodInfoPtr_zGUFVDCSbTuekJXgvFGByhSFDcOO_Internal_Void_Keyboard_WOJZxAYcxyhUycQwuNJyCgNLwPK_Action_3_Boolean_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "zGUFVDCSbTuekJXgvFGByhSFDcOO", "Internal_Void_Keyboard_WOJZxAYcxyhUycQwuNJyCgNLwPK_Action_3_Boolean_Int32_Int32_0");
+			lastActiveControllerMethodInfoPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "lastActiveControllerMethodInfoPtr");
+			NativeMethodInfoPtr_Reset_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, false, "Reset", "Internal_Void_0");
+			fieldInfoPtr02 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "fieldInfoPtr02");
+			fieldInfoPtr03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "fieldInfoPtr03");
+			fieldInfoPtr04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "fieldInfoPtr04");
+			fieldInfoPtr05 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "fieldInfoPtr05");
+			fieldInfoPtr06 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "fieldInfoPtr06");
+			fieldInfoPtr07 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "fieldInfoPtr07");
+			fieldInfoPtr08 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "fieldInfoPtr08");
+			fieldInfoPtr09 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "fieldInfoPtr09");
+			fieldInfoPtr11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "fieldInfoPtr11");
+			fieldInfoPtr16 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "fieldInfoPtr16");
+			fieldInfoPtr17 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "fieldInfoPtr17");
 		}
 	}
 }

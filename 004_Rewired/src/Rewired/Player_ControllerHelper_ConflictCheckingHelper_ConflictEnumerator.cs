@@ -16,6 +16,14 @@ namespace Rewired
             {
                 public sealed partial class ConflictEnumerator : Il2CppSystem.Object
                 {
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ConflictEnumerator2;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_CurrentCheck;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_InitialThreadId;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_OwnerHelper;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_PendingCheck;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_State;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Step;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
                     static ConflictEnumerator()
                     {
                         Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "ljAeTuuasSFNfDdLwychkZyHXWZ");
@@ -43,6 +51,14 @@ namespace Rewired
                         ConflictEnumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, 100672304);
                         ConflictEnumerator.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, 100672305);
                         ConflictEnumerator.NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, 100672306);
+                        NativeMethodInfoPtr_ClearEnumeration_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, false, "ClearEnumeration", "Private_Void_0");
+                        nativeFieldInfoPtrSlotFive = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "nativeFieldInfoPtrSlotFive");
+                        nativeFieldInfoPtrSlotFour = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "nativeFieldInfoPtrSlotFour");
+                        nativeFieldInfoPtrSlotSeven = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "nativeFieldInfoPtrSlotSeven");
+                        nativeFieldInfoPtrSlotSix = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "nativeFieldInfoPtrSlotSix");
+                        nativeFieldInfoPtrSlotTen = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "nativeFieldInfoPtrSlotTen");
+                        nativeFieldInfoPtrSlotThree = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "nativeFieldInfoPtrSlotThree");
+                        nativeFieldInfoPtrSlotTwo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictEnumerator>.NativeClassPtr, "nativeFieldInfoPtrSlotTwo");
                     }
 
                     public ConflictEnumerator(IntPtr pointer) : base(pointer)

@@ -10,6 +10,29 @@ namespace Rewired
         {
             public sealed partial class ControllerEnumerator : Il2CppSystem.Object
             {
+                static ControllerEnumerator()
+                {
+                    Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "ControllerEnumerator");
+                    CurrentControllerPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "CurrentControllerPtr");
+                    FieldPtr5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "FieldPtr5");
+                    FieldPtr6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "FieldPtr6");
+                    FieldPtr7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "FieldPtr7");
+                    FieldPtr8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "FieldPtr8");
+                    IndexPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "IndexPtr");
+                    NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Controller__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_Controller__GetEnumerator", "Private_Virtual_Final_New_IEnumerator_1_Controller_0");
+                    NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_Controller__get_Current_Private_Virtual_Final_New_get_Controller_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_Controller__get_Current", "Private_Virtual_Final_New_get_Controller_0");
+                    PositionPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "PositionPtr");
+                    NativeFieldInfoPtr_Count = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "Count");
+                    NativeFieldInfoPtr_Owner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "Owner");
+                    NativeFieldInfoPtr_Version = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, "Version");
+                    NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, false, "MoveNext", "Private_Virtual_Final_New_Boolean_0");
+                    NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "Private_Virtual_Final_New_IEnumerator_0");
+                    NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Private_Virtual_Final_New_Void_0");
+                    NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Private_Virtual_Final_New_get_Object_0");
+                    NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, false, "System_IDisposable_Dispose", "Private_Virtual_Final_New_Void_0");
+                    NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerEnumerator>.NativeClassPtr, false, "_ctor", "Public_Void_Int32_0");
+                }
+
                 private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_Controller__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Controller_0;
 
                 private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;

@@ -16,51 +16,6 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class ControllerMapEnumerator : Il2CppSystem.Object
 			{
-				protected unsafe static nint fieldInfoPtr01;
-
-				protected unsafe static nint fieldInfoPtr02;
-
-				protected unsafe static nint fieldInfoPtr03;
-
-				protected unsafe static nint fieldInfoPtr04;
-
-				protected unsafe static nint fieldInfoPtr05;
-
-				protected unsafe static nint fieldInfoPtr06;
-
-				protected unsafe static nint fieldInfoPtr07;
-
-				protected unsafe static nint fieldInfoPtr08;
-
-				protected unsafe static nint fieldInfoPtr09;
-
-				protected unsafe static nint fieldInfoPtr10;
-
-				protected unsafe static nint fieldInfoPtr11;
-
-				protected unsafe static nint fieldInfoPtr12;
-
-				protected unsafe static nint fieldInfoPtr13;
-
-				protected unsafe static nint fieldInfoPtr14;
-
-				protected unsafe static nint fieldInfoPtr15;
-
-				protected unsafe static nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerMap_0;
-
-				protected unsafe static nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-
-				protected unsafe static nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-
-				protected unsafe static nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerMap__get_Current_Private_Virtual_Final_New_get_ControllerMap_0;
-
-				protected unsafe static nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-
-				protected unsafe static nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-
-				protected unsafe static nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-
-				protected unsafe static nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
 				public unsafe ControllerMap? CurrentControllerMap
 				{

@@ -23,7 +23,6 @@ public sealed partial class Player : Il2CppSystem.Object
 		{
 			public sealed partial class ActionElementMapEnumerator7 : Il2CppSystem.Object
 			{
-				private static readonly IntPtr nativeFieldInfoPtrSlot01;
 
 				private static readonly IntPtr nativeFieldInfoPtrIndex;
 
@@ -31,15 +30,7 @@ public sealed partial class Player : Il2CppSystem.Object
 
 				private static readonly IntPtr nativeFieldInfoPtrOwner;
 
-				private static readonly IntPtr nativeFieldInfoPtrSlot05;
-
-				private static readonly IntPtr nativeFieldInfoPtrSlot06;
-
-				private static readonly IntPtr nativeFieldInfoPtrSlot07;
-
 				private static readonly IntPtr nativeFieldInfoPtrState;
-
-				private static readonly IntPtr nativeFieldInfoPtrSlot09;
 
 				private static readonly IntPtr nativeFieldInfoPtrDepth;
 
@@ -51,29 +42,9 @@ public sealed partial class Player : Il2CppSystem.Object
 
 				private static readonly IntPtr nativeFieldInfoPtrPriority;
 
-				private static readonly IntPtr nativeFieldInfoPtrMaps;
-
 				private static readonly IntPtr nativeFieldInfoPtrIndex2;
 
 				private static readonly IntPtr nativeFieldInfoPtrActionElement;
-
-				private static readonly IntPtr nativeFieldInfoPtrElementEnumerator;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ActionElementMap__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ActionElementMap_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ActionElementMap__get_Current_Private_Virtual_Final_New_get_ActionElementMap_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-
-				private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
 				private static readonly IntPtr NativeMethodInfoPtr_CleanUp_Private_Void_0;
 
@@ -298,6 +269,18 @@ public sealed partial class Player : Il2CppSystem.Object
 					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, 100672888);
 					NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, 100672889);
 					NativeMethodInfoPtr_CleanUp_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, 100672890);
+					NativeMethodInfoPtr_Release_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, false, "Release", "Private_Void_0");
+					nativeFieldInfoPtrSlot02 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "nativeFieldInfoPtrSlot02");
+					nativeFieldInfoPtrSlot03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "nativeFieldInfoPtrSlot03");
+					nativeFieldInfoPtrSlot04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "nativeFieldInfoPtrSlot04");
+					nativeFieldInfoPtrSlot08 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "nativeFieldInfoPtrSlot08");
+					nativeFieldInfoPtrSlot11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "nativeFieldInfoPtrSlot11");
+					nativeFieldInfoPtrSlot12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "nativeFieldInfoPtrSlot12");
+					nativeFieldInfoPtrSlot13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "nativeFieldInfoPtrSlot13");
+					nativeFieldInfoPtrSlot14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "nativeFieldInfoPtrSlot14");
+					nativeFieldInfoPtrSlot16 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "nativeFieldInfoPtrSlot16");
+					nativeFieldInfoPtrSlot17 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "nativeFieldInfoPtrSlot17");
+					nativeFieldInfoPtrSlot10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "nativeFieldInfoPtrSlot10");
 				}
 
 				public ActionElementMapEnumerator7(IntPtr pointer)

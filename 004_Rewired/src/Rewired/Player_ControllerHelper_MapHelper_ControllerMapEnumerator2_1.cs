@@ -17,6 +17,44 @@ namespace Rewired
             {
                 public sealed partial class ControllerMapEnumerator2<T> : Il2CppSystem.Object where T : ControllerMap
                 {
+                    static ControllerMapEnumerator2()
+                    {
+                        Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator2<T>>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<MapHelper>.NativeClassPtr, "ControllerMapEnumerator2");
+                        NativeFieldInfoPtr_BRubhuMHvAgSdBanfquCezxychK = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator2<T>>.NativeClassPtr, "BRubhuMHvAgSdBanfquCezxychK");
+                        NativeFieldInfoPtr_BxkeVyMluuIIhbJqUCGXXzCPAbd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator2<T>>.NativeClassPtr, "BxkeVyMluuIIhbJqUCGXXzCPAbd");
+                        NativeFieldInfoPtr_COeWSycvLkZcWSaQpmovIUyHrFT = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator2<T>>.NativeClassPtr, "COeWSycvLkZcWSaQpmovIUyHrFT");
+                        NativeFieldInfoPtr_HjkskKmUMBYeWmMwcldJAfILyph = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator2<T>>.NativeClassPtr, "HjkskKmUMBYeWmMwcldJAfILyph");
+                        NativeFieldInfoPtr_LnctjXdWeemCqhvYvYgAHdJoPwA = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator2<T>>.NativeClassPtr, "LnctjXdWeemCqhvYvYgAHdJoPwA");
+                        NativeFieldInfoPtr_LqWfqhFujNKVzWTzXlxnhnjJXhit = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator2<T>>.NativeClassPtr, "LqWfqhFujNKVzWTzXlxnhnjJXhit");
+                        NativeFieldInfoPtr_MyTSQJquEOkwCGCSUEEYImtmwiaW = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator2<T>>.NativeClassPtr, "MyTSQJquEOkwCGCSUEEYImtmwiaW");
+                        NativeFieldInfoPtr_PESbUXyVftDyOsTGSGWeLLiMiVH = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator2<T>>.NativeClassPtr, "PESbUXyVftDyOsTGSGWeLLiMiVH");
+                        NativeFieldInfoPtr_WvAQTKOzdjBlhhifPiyKfnYUZDG = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator2<T>>.NativeClassPtr, "WvAQTKOzdjBlhhifPiyKfnYUZDG");
+                        NativeFieldInfoPtr_bbFXvJNMFWhQGDSYfLqRhFrUjHQD = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator2<T>>.NativeClassPtr, "bbFXvJNMFWhQGDSYfLqRhFrUjHQD");
+                        NativeFieldInfoPtr_cCpJtTRjCxcmwBSVIcYFOAwxGPc = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator2<T>>.NativeClassPtr, "cCpJtTRjCxcmwBSVIcYFOAwxGPc");
+                        NativeFieldInfoPtr_ckRkkmXjSZcxURhoFuxPoxaFiBf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator2<T>>.NativeClassPtr, "ckRkkmXjSZcxURhoFuxPoxaFiBf");
+                        NativeFieldInfoPtr_dCuwcnRvaaePzgrlDCBwSmkrfes = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator2<T>>.NativeClassPtr, "dCuwcnRvaaePzgrlDCBwSmkrfes");
+                        NativeFieldInfoPtr_gJNJzHiaqikAYwNuIccEgQUQxFlK = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator2<T>>.NativeClassPtr, "gJNJzHiaqikAYwNuIccEgQUQxFlK");
+                        NativeFieldInfoPtr_mBJqCYMwOiEZDRlEVNMKaNfmvuk = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator2<T>>.NativeClassPtr, "mBJqCYMwOiEZDRlEVNMKaNfmvuk");
+                        NativeFieldInfoPtr_ytNeEotcsYAjbECkynoMOSOSIkrp = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator2<T>>.NativeClassPtr, "ytNeEotcsYAjbECkynoMOSOSIkrp");
+                    }
+
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_BRubhuMHvAgSdBanfquCezxychK;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_BxkeVyMluuIIhbJqUCGXXzCPAbd;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_COeWSycvLkZcWSaQpmovIUyHrFT;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_HjkskKmUMBYeWmMwcldJAfILyph;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_LnctjXdWeemCqhvYvYgAHdJoPwA;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_LqWfqhFujNKVzWTzXlxnhnjJXhit;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_MyTSQJquEOkwCGCSUEEYImtmwiaW;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_PESbUXyVftDyOsTGSGWeLLiMiVH;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_WvAQTKOzdjBlhhifPiyKfnYUZDG;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_bbFXvJNMFWhQGDSYfLqRhFrUjHQD;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_cCpJtTRjCxcmwBSVIcYFOAwxGPc;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ckRkkmXjSZcxURhoFuxPoxaFiBf;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_dCuwcnRvaaePzgrlDCBwSmkrfes;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_gJNJzHiaqikAYwNuIccEgQUQxFlK;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_mBJqCYMwOiEZDRlEVNMKaNfmvuk;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ytNeEotcsYAjbECkynoMOSOSIkrp;
                     public unsafe Player.ControllerHelper.MapHelper LinkedHelper
                     {
                         get {

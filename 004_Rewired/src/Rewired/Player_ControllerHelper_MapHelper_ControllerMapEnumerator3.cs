@@ -13,6 +13,12 @@ namespace Rewired
             {
                 public sealed partial class ControllerMapEnumerator3 : Il2CppSystem.Object
                 {
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Category;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Flags;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Order;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ParentHelper;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Version;
                     public unsafe void System_Collections_IEnumerator_Reset()
                     {
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -81,6 +87,12 @@ namespace Rewired
                         ControllerMapEnumerator3.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator3>.NativeClassPtr, 100672785);
                         ControllerMapEnumerator3.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator3>.NativeClassPtr, 100672786);
                         ControllerMapEnumerator3.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator3>.NativeClassPtr, 100672787);
+                        NativeFieldPtrBravo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "NativeFieldPtrBravo");
+                        NativeFieldPtrCharlie = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "NativeFieldPtrCharlie");
+                        NativeFieldPtrGolf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "NativeFieldPtrGolf");
+                        NativeFieldPtrHotel = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "NativeFieldPtrHotel");
+                        NativeFieldPtrIndia = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "NativeFieldPtrIndia");
+                        NativeFieldPtrParentHelper = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator3>.NativeClassPtr, "NativeFieldPtrParentHelper");
                     }
 
                     public ControllerMapEnumerator3(IntPtr pointer) : base(pointer)

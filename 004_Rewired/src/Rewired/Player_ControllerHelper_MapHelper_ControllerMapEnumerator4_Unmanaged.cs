@@ -21,13 +21,13 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BJIBLhyMBCNCcvCnPMDSefiFaC));
+                        IntPtr num = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value));
                         int num2 = *(int*)num;
                         return num2;
                     }
                     set
                     {
-                        IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BJIBLhyMBCNCcvCnPMDSefiFaC));
+                        IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Value));
                         *(int*)ptr = value;
                     }
                 }

@@ -13,6 +13,33 @@ namespace Rewired
             {
                 public sealed partial class ControllerMapInfo : Il2CppSystem.Object
                 {
+                    static ControllerMapInfo()
+                    {
+                        Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapInfo>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Core.dll", "", "ZgRDTijhtRlqiGNmMEbDYFdnvgEO");
+                        NativeFieldInfoPtr_KUKcasQBiqUSNJAcwoMVjrbRzJm = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapInfo>.NativeClassPtr, "KUKcasQBiqUSNJAcwoMVjrbRzJm");
+                        NativeFieldInfoPtr_LThSGwDMMqUhwrQtRNtvGDVGgPs = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapInfo>.NativeClassPtr, "LThSGwDMMqUhwrQtRNtvGDVGgPs");
+                        NativeFieldInfoPtr_MInhDhPGcXADzWcrYbkaKkJYEPOz = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapInfo>.NativeClassPtr, "MInhDhPGcXADzWcrYbkaKkJYEPOz");
+                        NativeFieldInfoPtr_WEsTgJobhAzFHvaPwApjlACGCiz = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapInfo>.NativeClassPtr, "WEsTgJobhAzFHvaPwApjlACGCiz");
+                        NativeFieldInfoPtr_WtKogyzNFtjMkGKfdovkRTpoLR = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapInfo>.NativeClassPtr, "WtKogyzNFtjMkGKfdovkRTpoLR");
+                        NativeFieldInfoPtr_ZrtsHWneTRftoDETvKOJwfugcXd = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapInfo>.NativeClassPtr, "ZrtsHWneTRftoDETvKOJwfugcXd");
+                        NativeFieldInfoPtr_fnbqNslQlBLNOWRerIJQPacqoJm = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapInfo>.NativeClassPtr, "fnbqNslQlBLNOWRerIJQPacqoJm");
+                        NativeFieldInfoPtr_xqYxCJYEXVyRnUYQHSlwXlOCaPQ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapInfo>.NativeClassPtr, "xqYxCJYEXVyRnUYQHSlwXlOCaPQ");
+                        CategoryFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapInfo>.NativeClassPtr, "CategoryFieldPtr");
+                        FlagsFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapInfo>.NativeClassPtr, "FlagsFieldPtr");
+                        ModeFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapInfo>.NativeClassPtr, "ModeFieldPtr");
+                    }
+
+                    internal static readonly System.IntPtr CategoryFieldPtr;
+                    internal static readonly System.IntPtr FlagsFieldPtr;
+                    internal static readonly System.IntPtr ModeFieldPtr;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_KUKcasQBiqUSNJAcwoMVjrbRzJm;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_LThSGwDMMqUhwrQtRNtvGDVGgPs;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_MInhDhPGcXADzWcrYbkaKkJYEPOz;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_WEsTgJobhAzFHvaPwApjlACGCiz;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_WtKogyzNFtjMkGKfdovkRTpoLR;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ZrtsHWneTRftoDETvKOJwfugcXd;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_fnbqNslQlBLNOWRerIJQPacqoJm;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_xqYxCJYEXVyRnUYQHSlwXlOCaPQ;
                     public unsafe int Priority
                     {
                         get

@@ -12,6 +12,14 @@ namespace Rewired
 			{
 				public sealed partial class ControllerMapEnumerator5 : Il2CppSystem.Object
 				{
+					internal static readonly System.IntPtr NativeFieldInfoPtr_FXyVzDWKIJlZTMAZxSiZBAPXIDI;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_IFDFDCKVPleRMyOXrlWdGvqcxEWV;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_MMeRsVgjJSeOSBeyWzceKADzWxd;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_NsLEWIBMBVGSwXePCZaULRETkiZ;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_nyuLDcLWQIEEHayVgPDkzNDhdYIB;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_vNdqKjDUsDDFBoASKzeTXCiFEdmk;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_wNSJsQuOfbQPTCkuxzljZjIjmsi;
 					static ControllerMapEnumerator5()
 					{
 						Il2CppClassPointerStore<Player.ControllerHelper.MapHelper.ControllerMapEnumerator5>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Player.ControllerHelper.MapHelper>.NativeClassPtr, "qrRwuqazpZsRmdQmIBlcRpPnuVI");
@@ -37,6 +45,14 @@ namespace Rewired
 						ControllerMapEnumerator5.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672769);
 						ControllerMapEnumerator5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672770);
 						ControllerMapEnumerator5.NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672771);
+						nativeFieldPtr11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "nativeFieldPtr11");
+						nativeFieldPtr12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "nativeFieldPtr12");
+						nativeFieldPtr2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "nativeFieldPtr2");
+						nativeFieldPtr3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "nativeFieldPtr3");
+						nativeFieldPtr4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "nativeFieldPtr4");
+						nativeFieldPtr6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "nativeFieldPtr6");
+						nativeFieldPtr10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "nativeFieldPtr10");
+						nativeFieldPtr9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMapEnumerator5>.NativeClassPtr, "nativeFieldPtr9");
 					}
 
 					public ControllerMapEnumerator5(IntPtr pointer) : base(pointer)

@@ -15,6 +15,25 @@ namespace Rewired
             {
                 public sealed partial class ControllerPollingInfoEnumerator2 : Il2CppSystem.Object
                 {
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_OwnerHelper;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_PendingPollingInfo;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_PollCount;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_PollIndex;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_PollingEnumerator;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_PreviousPollingInfo;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_RetryCount;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_StepCount;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_RunPollingStep_Private_Void_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+                    internal static readonly System.IntPtr nativeFieldInfoPtrCurrentInfo;
+                    internal static readonly System.IntPtr nativeFieldInfoPtrUnknownA;
                     static ControllerPollingInfoEnumerator2()
                     {
                         Il2CppClassPointerStore<ControllerPollingInfoEnumerator2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<global::Rewired.Player.ControllerHelper.PollingHelper>.NativeClassPtr, "YlGmsWQleijJBaBjsNXGieYrvly");

@@ -19,6 +19,30 @@ namespace Rewired
             {
                 public unsafe sealed partial class PollingEnumerator2 : Il2CppSystem.Object
                 {
+                    static PollingEnumerator2()
+                    {
+                        Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator2>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingEnumerator2");
+                        NativeFieldInfoPtr_TJtxOlGWqMNbXGmStljeTgoxfYy = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator2>.NativeClassPtr, "TJtxOlGWqMNbXGmStljeTgoxfYy");
+                        NativeFieldInfoPtr_WLZdxRGvgQzJZpGuWIjTRUvxEpr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator2>.NativeClassPtr, "WLZdxRGvgQzJZpGuWIjTRUvxEpr");
+                        NativeFieldInfoPtr_irRPffDhpKKUGsKWRnsWJmSGAZl = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator2>.NativeClassPtr, "irRPffDhpKKUGsKWRnsWJmSGAZl");
+                        NativeFieldInfoPtr_zQmoDtncEYCyyVSZnTdnpORvdRI = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator2>.NativeClassPtr, "zQmoDtncEYCyyVSZnTdnpORvdRI");
+                        NativeMethodInfoPtr_hwixIMlCTGkXnZDGtvAyysFnVAz_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator2>.NativeClassPtr, false, "hwixIMlCTGkXnZDGtvAyysFnVAz", "Private_Void_0");
+                        NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator2>.NativeClassPtr, "HbFBVXVdulMdGSmvVCgeOcAyoyn");
+                        NativeFieldInfoPtr_NsLEWIBMBVGSwXePCZaULRETkiZ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator2>.NativeClassPtr, "NsLEWIBMBVGSwXePCZaULRETkiZ");
+                        NativeFieldInfoPtr_NuVnrlTavvGYEgMZhwgjSLwilSSG = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator2>.NativeClassPtr, "NuVnrlTavvGYEgMZhwgjSLwilSSG");
+                        NativeFieldInfoPtr_lsMdlOAUjMpeEJiVNaMPpkXLOgMu = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator2>.NativeClassPtr, "lsMdlOAUjMpeEJiVNaMPpkXLOgMu");
+                        NativeFieldInfoPtr_wNSJsQuOfbQPTCkuxzljZjIjmsi = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator2>.NativeClassPtr, "wNSJsQuOfbQPTCkuxzljZjIjmsi");
+                        NativeFieldInfoPtr_xZVfPySawDFiqcnOrMDTrzPmbjP = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator2>.NativeClassPtr, "xZVfPySawDFiqcnOrMDTrzPmbjP");
+                        NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator2>.NativeClassPtr, false, "MoveNext", "Private_Virtual_Final_New_Boolean_0");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator2>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator", "Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0");
+                        NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator2>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current", "Private_Virtual_Final_New_get_ControllerPollingInfo_0");
+                        NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator2>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "Private_Virtual_Final_New_IEnumerator_0");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator2>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Private_Virtual_Final_New_Void_0");
+                        NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator2>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Private_Virtual_Final_New_get_Object_0");
+                        NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator2>.NativeClassPtr, false, "System_IDisposable_Dispose", "Private_Virtual_Final_New_Void_0");
+                        NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator2>.NativeClassPtr, false, "_ctor", "Public_Void_Int32_0");
+                    }
+
                     // Fields
                     private static readonly IntPtr NativeFieldInfoPtr_NuVnrlTavvGYEgMZhwgjSLwilSSG;
                     private static readonly IntPtr NativeFieldInfoPtr_NsLEWIBMBVGSwXePCZaULRETkiZ;

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
 using Il2CppSystem;
-using Il2CppSystem.Runtime.InteropServices;
 
 namespace Rewired
 {

@@ -18,12 +18,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr stored = *(IntPtr*)this.GetFieldAddress(NativeFieldInfoPtr_pYhMixdVeUEvNHOCVRuBbhRkLuc);
+							IntPtr stored = *(IntPtr*)this.GetFieldAddress(NativeFieldInfoPtr_Players8);
 							return stored == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IList<Player>>(stored);
 						}
 						set
 						{
-							this.WriteReference(NativeFieldInfoPtr_pYhMixdVeUEvNHOCVRuBbhRkLuc, value);
+							this.WriteReference(NativeFieldInfoPtr_Players8, value);
 						}
 					}
 
@@ -31,11 +31,11 @@ namespace Rewired
 					{
 						get
 						{
-							return *(int*)this.GetFieldAddress(NativeFieldInfoPtr_TSOkNezwpcjQtfEdxbcJfeBdZgH);
+							return *(int*)this.GetFieldAddress(NativeFieldInfoPtr_ConflictCount);
 						}
 						set
 						{
-							*(int*)this.GetFieldAddress(NativeFieldInfoPtr_TSOkNezwpcjQtfEdxbcJfeBdZgH) = value;
+							*(int*)this.GetFieldAddress(NativeFieldInfoPtr_ConflictCount) = value;
 						}
 					}
 
@@ -55,12 +55,12 @@ namespace Rewired
 					{
 						get
 						{
-							IntPtr stored = *(IntPtr*)this.GetFieldAddress(NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn);
+							IntPtr stored = *(IntPtr*)this.GetFieldAddress(NativeFieldInfoPtr_ParentHelper);
 							return stored == IntPtr.Zero ? null : Il2CppObjectPool.Get<ReInput.ControllerHelper.ConflictCheckingHelper>(stored);
 						}
 						set
 						{
-							this.WriteReference(NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn, value);
+							this.WriteReference(NativeFieldInfoPtr_ParentHelper, value);
 						}
 					}
 
@@ -92,6 +92,40 @@ namespace Rewired
 
 				public sealed partial class ConflictCheckState : Il2CppSystem.Object
 				{
+					static ConflictCheckState()
+					{
+						Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConflictCheckingHelper>.NativeClassPtr, "NTmWYvkyUOSCMMrBwhGzlzsSloi");
+						NativeMethodInfoPtr_ClearConflicts_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, false, "ClearConflicts", "Private_Void_0");
+						enumFieldPtr01 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "enumFieldPtr01");
+						enumFieldPtr02 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "enumFieldPtr02");
+						enumFieldPtr03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "enumFieldPtr03");
+						enumFieldPtr04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "enumFieldPtr04");
+						enumFieldPtr05 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "enumFieldPtr05");
+						enumFieldPtr06 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "enumFieldPtr06");
+						enumFieldPtr07 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "enumFieldPtr07");
+						enumFieldPtr08 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "enumFieldPtr08");
+						enumFieldPtr09 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "enumFieldPtr09");
+						enumFieldPtr10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "enumFieldPtr10");
+						enumFieldPtr11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "enumFieldPtr11");
+						enumFieldPtr12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "enumFieldPtr12");
+						enumFieldPtr13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "enumFieldPtr13");
+						enumFieldPtr14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "enumFieldPtr14");
+						enumFieldPtr15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "enumFieldPtr15");
+						enumFieldPtr16 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "enumFieldPtr16");
+						enumFieldPtr17 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "enumFieldPtr17");
+						enumFieldPtr18 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "enumFieldPtr18");
+						enumFieldPtr19 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "enumFieldPtr19");
+						enumFieldPtr20 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, "enumFieldPtr20");
+						NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, false, "MoveNext", "Private_Virtual_Final_New_Boolean_0");
+						NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator", "Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0");
+						NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current", "Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0");
+						NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "Private_Virtual_Final_New_IEnumerator_0");
+						NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Private_Virtual_Final_New_Void_0");
+						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Private_Virtual_Final_New_get_Object_0");
+						NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, false, "System_IDisposable_Dispose", "Private_Virtual_Final_New_Void_0");
+						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckState>.NativeClassPtr, false, "_ctor", "Public_Void_Int32_0");
+					}
+
 					private static readonly IntPtr enumFieldPtr01;
 
 					private static readonly IntPtr enumFieldPtr02;

@@ -6,15 +6,9 @@ using System.Diagnostics.Tracing;
 using System.Diagnostics.Contracts;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.Scripting;
-using UnityEngine.Rendering;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 using UnityEngine.Assertions;
-using UnityEngine.Internal;
-using UnityEngine.Serialization;
-using UnityEngine.EventSystems;
-using UnityEngine.Profiling;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -32,6 +26,14 @@ public abstract partial class ReInput : Il2CppSystem.Object
         {
             public sealed partial class ConflictCheckData : Il2CppSystem.Object
             {
+                internal static readonly System.IntPtr NativeFieldInfoPtr_Conflict;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_ElementIndex;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_Players3;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_PrimaryCheck;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_RowIndex;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_SecondaryCheck;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_Finally_Private_Void_0;
             static ConflictCheckData()
             {
                 Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "MTtJAboOpDHgbJClepdDcfYlurlF");
@@ -61,6 +63,14 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr, 100674050);
                 NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr, 100674051);
                 NativeMethodInfoPtr_Finally_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReInput.ControllerHelper.ConflictCheckingHelper.ConflictCheckData>.NativeClassPtr, 100674052);
+                NativeFieldInfoPtr_Data1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "Data1");
+                NativeFieldInfoPtr_Data2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "Data2");
+                NativeFieldInfoPtr_Data3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "Data3");
+                NativeFieldInfoPtr_Data4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "Data4");
+                NativeFieldInfoPtr_Data5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "Data5");
+                NativeFieldInfoPtr_Data6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "Data6");
+                NativeFieldInfoPtr_Data7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "Data7");
+                NativeMethodInfoPtr_ResetState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, false, "ResetState", "Private_Void_0");
             }
 
             public unsafe ConflictCheckData(IntPtr pointer) : base(pointer) {}

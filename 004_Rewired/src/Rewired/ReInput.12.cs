@@ -11,6 +11,13 @@ namespace Rewired
 			{
 				public sealed partial class PollingHelperState : Il2CppSystem.Object
 				{
+					internal static readonly System.IntPtr NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_NsLEWIBMBVGSwXePCZaULRETkiZ;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_WxbzVYIgfimPHeLiubdvGCoRFbZA;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_dvvmbfUymtSaGXZlmeptHhdxcgp;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_wNSJsQuOfbQPTCkuxzljZjIjmsi;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_yiHgyMHSyoIndHLoImUGoInbEhfH;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_ofiYLakeRRbDWIIRQrjXCVsMmHue_Private_Void_0;
 					static PollingHelperState()
 					{
 						Il2CppClassPointerStore<PollingHelperState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "ZZIIsicXRWMUTVDaSGxzHggGAgW");
@@ -35,6 +42,13 @@ namespace Rewired
 						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673872);
 						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673873);
 						NativeMethodInfoPtr_ofiYLakeRRbDWIIRQrjXCVsMmHue_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673874);
+						NativeMethodInfoPtr_AdvanceState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperState>.NativeClassPtr, false, "AdvanceState", "Private_Void_0");
+						NativeFieldInfoPtr_Enumerator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperState>.NativeClassPtr, "Enumerator");
+						NativeFieldInfoPtr_Helper = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperState>.NativeClassPtr, "Helper");
+						NativeFieldInfoPtr_Index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperState>.NativeClassPtr, "Index");
+						NativeFieldInfoPtr_LastPollingInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperState>.NativeClassPtr, "LastPollingInfo");
+						NativeFieldInfoPtr_PollCount = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperState>.NativeClassPtr, "PollCount");
+						NativeFieldInfoPtr_PollIndex = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperState>.NativeClassPtr, "PollIndex");
 					}
 
 					public PollingHelperState(nint pointer) : base(pointer)

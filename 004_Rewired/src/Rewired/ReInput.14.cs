@@ -15,14 +15,14 @@ namespace Rewired
                     {
                         get
                         {
-                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_goTyxrfjqHPaRZacouAjbbLEvgl);
+                            nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator);
                             nint objectPointer = *(nint*)fieldAddress;
                             return objectPointer == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(objectPointer);
                         }
                         set
                         {
                             nint instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.FieldWriteWbarrierStub(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_goTyxrfjqHPaRZacouAjbbLEvgl), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.FieldWriteWbarrierStub(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Enumerator), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }

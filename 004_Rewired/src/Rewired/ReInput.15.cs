@@ -13,24 +13,24 @@ namespace Rewired {
                     public unsafe PollingHelper OwnerHelper {
                         get {
                             nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint storedPtr = *(nint*)(thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn));
+                            nint storedPtr = *(nint*)(thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerHelper));
                             return storedPtr == 0 ? null : Il2CppObjectPool.Get<PollingHelper>(storedPtr);
                         }
                         set {
                             nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.FieldWriteWbarrierStub(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.FieldWriteWbarrierStub(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OwnerHelper), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
 
                     public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> PollingInfos {
                         get {
                             nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            nint storedPtr = *(nint*)(thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JnnUrmLnEjsKCuKQofaByPNLlcm));
+                            nint storedPtr = *(nint*)(thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfos));
                             return storedPtr == 0 ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo>>(storedPtr);
                         }
                         set {
                             nint thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                            IL2CPP.FieldWriteWbarrierStub(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JnnUrmLnEjsKCuKQofaByPNLlcm), IL2CPP.Il2CppObjectBaseToPtr(value));
+                            IL2CPP.FieldWriteWbarrierStub(thisPtr, thisPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PollingInfos), IL2CPP.Il2CppObjectBaseToPtr(value));
                         }
                     }
                 }

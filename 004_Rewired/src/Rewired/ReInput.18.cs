@@ -12,6 +12,14 @@ namespace Rewired
             {
                 public sealed partial class ConflictCheckingState2 : Il2CppSystem.Object
                 {
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ConflictCount;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ConflictInfo;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_CurrentCheck;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Players8;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_SourceCheck;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Version;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_Validate_Private_Void_0;
                     public unsafe void Validate()
                     {
                         IntPtr exception = default;
@@ -191,6 +199,14 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingState2>.NativeClassPtr, 100674014);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingState2>.NativeClassPtr, 100674015);
                         NativeMethodInfoPtr_Validate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ConflictCheckingState2>.NativeClassPtr, 100674016);
+                        NativeFieldInfoPtr_Slot01 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingState2>.NativeClassPtr, "Slot01");
+                        NativeFieldInfoPtr_Slot02 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingState2>.NativeClassPtr, "Slot02");
+                        NativeFieldInfoPtr_Slot03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingState2>.NativeClassPtr, "Slot03");
+                        NativeFieldInfoPtr_Slot04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingState2>.NativeClassPtr, "Slot04");
+                        NativeFieldInfoPtr_Slot05 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingState2>.NativeClassPtr, "Slot05");
+                        NativeFieldInfoPtr_Slot12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingState2>.NativeClassPtr, "Slot12");
+                        NativeFieldInfoPtr_Slot13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingState2>.NativeClassPtr, "Slot13");
+                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingState2>.NativeClassPtr, false, "Cleanup", "Private_Void_0");
                     }
 
                     public ConflictCheckingState2(IntPtr pointer) : base(pointer)

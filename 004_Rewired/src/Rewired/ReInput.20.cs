@@ -7,6 +7,35 @@ namespace Rewired {
             {
 				public sealed partial class ConflictCheckState3 : Il2CppSystem.Object
 				{
+					internal static readonly System.IntPtr NativeFieldInfoPtr_AllowReplace;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_ConflictCount;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_ConflictInfo;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_Conflicts;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_CurrentActionMap;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_CurrentMouseMap;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_Helper;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_Index;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_InitialThreadId;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_IsChecking;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_IsCompleted;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_IsConflictFree;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_IsDirty;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_IsSuppressed;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_LastConflict;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_Players7;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_Position;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_PreviousActionMap;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_PreviousMouseMap;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_State;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_Finally_Private_Void_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 					public ConflictCheckState3(System.IntPtr pointer) : base(pointer)
 					{
 						

@@ -8,6 +8,31 @@ namespace Rewired
 			{
 				public sealed partial class ConflictCheckState2 : Il2CppSystem.Object
 				{
+					internal static readonly System.IntPtr NativeFieldInfoPtr_Check;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_CheckArgument;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_ConflictInfo;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_InitialThreadId;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_IsAssignmentPending;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_IsAxisConflict;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_IsCompleted;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_IsConflictOverridden;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_IsReplaceAllowed;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_NextHelper;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_Players5;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_Priority;
+					internal static readonly System.IntPtr NativeFieldInfoPtr_State;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_Finish_Private_Void_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+					internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+					internal static readonly System.IntPtr conflictEnumeratorFieldPointer;
+					internal static readonly System.IntPtr cursorStateAFieldInfoPtr;
+					internal static readonly System.IntPtr isOverwritingFieldInfoPtr;
 					static ConflictCheckState2()
 					{
 						nint classPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "TbPxafaOtfSWVTcFFKIieNzRngD");

@@ -9,6 +9,14 @@ namespace Rewired {
 
     public abstract partial class ReInput : Il2CppSystem.Object {
         public partial class ActionHelper : Il2CppSystem.Object {
+            internal static readonly System.IntPtr NativeFieldInfoPtr_KLDBXxHmFTPEPoRBaFiALXJvHHGe;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_OvvcppjJpgkWkmxmGkneEIbUBSy;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_kaNWJqSZYMkAYVdkugCZMbSsYOB;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_pPWNMdeXpflyqWXzueybfLwhngG;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_tBozfNqLpeBdzOnVEjFuNQXOlZx;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_dxbghKHJhnUfHtAlfSBupgcFCSV_Public_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_vsfKIEzLYgmvYXdfRKJgdqwirYk_Public_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_xozDTcGUrsCTUDmjINWIvPSceAOJ_Public_Void_UpdateLoopType_0;
             public unsafe double UnscaledTime {
                 get { 
                     return *(double*)IL2CPP.il2cpp_object_unbox(InvokeNative(NativeMethodInfoPtr_get_unscaledTime_Public_get_Double_0)); 
@@ -98,6 +106,14 @@ namespace Rewired {
                 NativeMethodInfoPtr_dxbghKHJhnUfHtAlfSBupgcFCSV_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674206);
                 NativeMethodInfoPtr_vsfKIEzLYgmvYXdfRKJgdqwirYk_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674207);
                 NativeMethodInfoPtr_xozDTcGUrsCTUDmjINWIvPSceAOJ_Public_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674208);
+                NativeFieldInfoPtr_TimeSlot1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionHelper>.NativeClassPtr, "TimeSlot1");
+                NativeFieldInfoPtr_TimeSlot2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionHelper>.NativeClassPtr, "TimeSlot2");
+                NativeFieldInfoPtr_TimeSlot3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionHelper>.NativeClassPtr, "TimeSlot3");
+                NativeFieldInfoPtr_TimeSlot4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionHelper>.NativeClassPtr, "TimeSlot4");
+                NativeFieldInfoPtr_TimeSlot5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionHelper>.NativeClassPtr, "TimeSlot5");
+                NativeMethodInfoPtr_BeginFrame_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionHelper>.NativeClassPtr, false, "BeginFrame", "Public_Void_0");
+                NativeMethodInfoPtr_EndFrame_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionHelper>.NativeClassPtr, false, "EndFrame", "Public_Void_0");
+                NativeMethodInfoPtr_Update_Public_Void_UpdateLoopType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionHelper>.NativeClassPtr, false, "Update", "Public_Void_UpdateLoopType_0");
             }
 
             public unsafe StopwatchBase Stopwatch { 

@@ -15,6 +15,13 @@ namespace Rewired
 			/// </summary>
 			public partial class TimeSnapshot : Il2CppSystem.Object
 			{
+				internal static readonly System.IntPtr NativeFieldInfoPtr_AsNbRFNwmedVDPnGHrTLEmkLOrD;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_FPBRgLeJNoXhkDuntjddvyEfjxt;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_HZJovWHGFKceSJNyEWbAssekJPH;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_LlWlFOHUtjTtaJRRvfnnayfCggK;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_QfkqdaBmOJmjkKqlUNuSzXYDubM;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_fndRRbIwUEdENWJgRdxBvgUqaVz;
+				internal static readonly System.IntPtr NativeMethodInfoPtr_xozDTcGUrsCTUDmjINWIvPSceAOJ_Public_Void_0;
 
 				#region Constructors
 
@@ -43,6 +50,13 @@ namespace Rewired
 					NativeMethodInfoPtr_get_unityUnscaledDeltaTimePrev_Public_get_Single_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674215);
 					NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674216);
 					NativeMethodInfoPtr_xozDTcGUrsCTUDmjINWIvPSceAOJ_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674217);
+					frameFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TimeSnapshot>.NativeClassPtr, "frameFieldInfo");
+					framePrevFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TimeSnapshot>.NativeClassPtr, "framePrevFieldInfo");
+					previousElapsedFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TimeSnapshot>.NativeClassPtr, "previousElapsedFieldInfo");
+					unityDeltaTimeFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TimeSnapshot>.NativeClassPtr, "unityDeltaTimeFieldInfo");
+					unscaledDeltaTimeFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TimeSnapshot>.NativeClassPtr, "unscaledDeltaTimeFieldInfo");
+					unscaledTimePrevFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TimeSnapshot>.NativeClassPtr, "unscaledTimePrevFieldInfo");
+					NativeMethodInfoPtr_Update_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<TimeSnapshot>.NativeClassPtr, false, "Update", "Public_Void_0");
 				}
 
 				public TimeSnapshot(nint pointer) : base(pointer)

@@ -27,6 +27,29 @@ namespace Rewired
     {
         public partial class DelegateStore : Il2CppSystem.Object
         {
+            internal static readonly System.IntPtr NativeFieldInfoPtr_IntProvider;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_StringProvider;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_FirstAction_Public_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_GetFirstFlag_Private_Static_Boolean_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_GetFloatValue_Private_Static_Single_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_GetIntValue_Private_Static_Int32_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_GetSecondFlag_Private_Static_Boolean_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_GetStringValue_Private_Static_String_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_GetThirdFlag_Private_Static_Boolean_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_SecondAction_Public_Void_0;
+            internal static readonly System.IntPtr firstBoolCheckFieldInfo;
+            internal static readonly System.IntPtr firstFlagWatcherFieldInfo;
+            internal static readonly System.IntPtr floatWatcherFieldInfo;
+            internal static readonly System.IntPtr fourthFlagWatcherFieldInfo;
+            internal static readonly System.IntPtr frameCountFieldInfo;
+            internal static readonly System.IntPtr intProviderFieldInfo;
+            internal static readonly System.IntPtr intWatcherFieldInfo;
+            internal static readonly System.IntPtr secondBoolCheckFieldInfo;
+            internal static readonly System.IntPtr secondFlagWatcherFieldInfo;
+            internal static readonly System.IntPtr stringProviderFieldInfo;
+            internal static readonly System.IntPtr stringWatcherFieldInfo;
+            internal static readonly System.IntPtr thirdFlagWatcherFieldInfo;
+            internal static readonly System.IntPtr watchersFieldInfo;
             public DelegateStore(nint pointer) : base(pointer) { }
 
             private nint FieldAddress(nint fieldInfo) => IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfo);
@@ -101,6 +124,29 @@ namespace Rewired
                 NativeMethodInfoPtr_GetFloatValue_Private_Static_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, 100674237);
                 NativeMethodInfoPtr_GetThirdFlag_Private_Static_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, 100674238);
                 NativeMethodInfoPtr_GetStringValue_Private_Static_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, 100674239);
+                FirstFlagWatcherField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "FirstFlagWatcherField");
+                FrameCountField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "FrameCountField");
+                NativeFieldInfoPtr_IntProvider = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "IntProvider");
+                NativeFieldInfoPtr_StringProvider = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "StringProvider");
+                NativeMethodInfoPtr_GetFrameCount_Private_Static_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "GetFrameCount", "Private_Static_Int32_0");
+                NativeMethodInfoPtr_GetFrameTime_Private_Static_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "GetFrameTime", "Private_Static_Single_0");
+                NativeMethodInfoPtr_GetStatusText_Private_Static_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "GetStatusText", "Private_Static_String_0");
+                NativeMethodInfoPtr_HasFrameAdvanced_Private_Static_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "HasFrameAdvanced", "Private_Static_Boolean_0");
+                NativeMethodInfoPtr_IsFrameReady_Private_Static_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "IsFrameReady", "Private_Static_Boolean_0");
+                NativeMethodInfoPtr_IsRunning_Private_Static_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "IsRunning", "Private_Static_Boolean_0");
+                NativeMethodInfoPtr_Reset2_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "Reset2", "Public_Void_0");
+                StateField01 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "StateField01");
+                StateField03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "StateField03");
+                StateField04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "StateField04");
+                StateField06 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "StateField06");
+                StateField08 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "StateField08");
+                StateField09 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "StateField09");
+                StateField10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "StateField10");
+                StateField11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "StateField11");
+                StateField14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "StateField14");
+                StringWatcherField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "StringWatcherField");
+                ThirdFlagWatcherField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "ThirdFlagWatcherField");
+                NativeMethodInfoPtr_Update_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "Update", "Public_Void_0");
             }
         }
     }

@@ -14,6 +14,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 {
 	public sealed partial class ConfigHelper : CodeHelper
 	{
+
 		private static readonly IntPtr NativeMethodInfoPtr_get_Instance_Internal_Static_get_ConfigHelper_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_0;

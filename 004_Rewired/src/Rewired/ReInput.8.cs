@@ -7,6 +7,8 @@ namespace Rewired
 	{
 		public sealed partial class ConfigHelper : CodeHelper
 		{
+			internal static readonly System.IntPtr NativeFieldInfoPtr_XyqokkixUDriKluQAnhJmFAptV;
+			internal static readonly System.IntPtr NativeFieldInfoPtr_dZUZLPviezAJfmNMuWWfHTwpmtH;
 		
 			static unsafe ConfigHelper()
 			{
@@ -84,6 +86,8 @@ namespace Rewired
 				NativeMethodInfoPtr_set_reassignJoystickToPreviousOwnerOnReconnect_Public_set_Void_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, 100673623);
 				NativeMethodInfoPtr_get_logLevel_Public_get_LogLevelFlags_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, 100673624);
 				NativeMethodInfoPtr_set_logLevel_Public_set_Void_LogLevelFlags_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, 100673625);
+				NativeFieldInfoPtr_FirstField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, "FirstField");
+				NativeFieldInfoPtr_SecondField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConfigHelper>.NativeClassPtr, "SecondField");
 			}
 			
 			public ConfigHelper(IntPtr pointer) : base(pointer)

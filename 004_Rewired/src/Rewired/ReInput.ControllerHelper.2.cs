@@ -12,6 +12,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 {
 	public sealed partial class ControllerHelper : CodeHelper
 	{
+		internal static readonly System.IntPtr NativeFieldInfoPtr_Instance2;
 		public static unsafe ControllerHelper Instance2
 		{
 			get
@@ -165,6 +166,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 			NativeMethodInfoPtr_GetAnyButtonPrev_Public_Boolean_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(num, 100673696);
 			NativeMethodInfoPtr_AutoAssignJoystick_Public_Boolean_Joystick_0 = IL2CPP.GetIl2CppMethodByToken(num, 100673697);
 			NativeMethodInfoPtr_AutoAssignJoysticks_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(num, 100673698);
+			NativeFieldInfoPtr_instance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerHelper>.NativeClassPtr, "instance");
 		}
 
 		public ControllerHelper(IntPtr pointer)

@@ -85,8 +85,6 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 				}
 				
-                private static readonly nint SlotOneFieldPtr;
-                
                 private static readonly nint NativeFieldInfoPtr_Index;
                 
                 private static readonly nint NativeFieldInfoPtr_Position;
@@ -100,22 +98,6 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 private static readonly nint NativeFieldInfoPtr_Owner;
                 
                 private static readonly nint NativeFieldInfoPtr_Enumerator;
-                
-                private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ControllerPollingInfo_0;
-                
-                private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-                
-                private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-                
-                private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ControllerPollingInfo__get_Current_Private_Virtual_Final_New_get_ControllerPollingInfo_0;
-                
-                private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-                
-                private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-                
-                private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-                
-                private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
                 
                 private static readonly nint NativeMethodInfoPtr_RunPendingUpdate_Private_Void_0;
                 
@@ -140,6 +122,14 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, 100673881);
                     NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, 100673882);
                     NativeMethodInfoPtr_RunPendingUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, 100673883);
+                    NativeFieldInfoPtr_JFgrsWTRyuQrxCSWRMtrJqLkebRF = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "JFgrsWTRyuQrxCSWRMtrJqLkebRF");
+                    NativeFieldInfoPtr_UhVgvnLmxbCcvyrOIEboaGsdDed = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "UhVgvnLmxbCcvyrOIEboaGsdDed");
+                    NativeFieldInfoPtr_fugiYopANIBxNfqPPShZHfrrOsJ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "fugiYopANIBxNfqPPShZHfrrOsJ");
+                    NativeFieldInfoPtr_hrDEJLyvsjCjKermdonBmnmWunHU = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "hrDEJLyvsjCjKermdonBmnmWunHU");
+                    NativeMethodInfoPtr_KUywnddITnIMbJKQIEdplcGqHhXk_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, false, "KUywnddITnIMbJKQIEdplcGqHhXk", "Private_Void_0");
+                    NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "HbFBVXVdulMdGSmvVCgeOcAyoyn");
+                    NativeFieldInfoPtr_NsLEWIBMBVGSwXePCZaULRETkiZ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "NsLEWIBMBVGSwXePCZaULRETkiZ");
+                    NativeFieldInfoPtr_wNSJsQuOfbQPTCkuxzljZjIjmsi = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable2>.NativeClassPtr, "wNSJsQuOfbQPTCkuxzljZjIjmsi");
                 }
 
                 public PollingInfoEnumerable2(IntPtr pointer) : base(pointer)

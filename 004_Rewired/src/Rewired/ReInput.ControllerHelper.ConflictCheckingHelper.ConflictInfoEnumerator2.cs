@@ -21,7 +21,7 @@ namespace Rewired
 					public unsafe ActionElementMap SourceElementMap {
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_SvDJIosBbePpVfrgbUSyyKplIszf));
+							IntPtr intPtr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_SourceElementMap));
 							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 							ActionElementMap result;
 							if (intPtr2 == IntPtr.Zero)
@@ -37,14 +37,14 @@ namespace Rewired
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_SvDJIosBbePpVfrgbUSyyKplIszf)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_SourceElementMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
 					public unsafe ActionElementMap TargetElementMap {
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_EjFSDnkgIGTXlaOCLrveHMZyGfH));
+							IntPtr intPtr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_TargetElementMap));
 							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 							ActionElementMap result;
 							if (intPtr2 == IntPtr.Zero)
@@ -60,62 +60,62 @@ namespace Rewired
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_EjFSDnkgIGTXlaOCLrveHMZyGfH)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_TargetElementMap)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
 					public unsafe bool HasConflict {
 						get
 						{
-							return *(bool*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_JgrRRPnIJYeRFKDvcRjGruwTBfWB));
+							return *(bool*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_HasConflict));
 						}
 						set
 						{
-							*(bool*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_JgrRRPnIJYeRFKDvcRjGruwTBfWB)) = value;
+							*(bool*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_HasConflict)) = value;
 						}
 					}
 
 					public unsafe bool IsAssigned {
 						get
 						{
-							return *(bool*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_QqLdfsBGGoMLKzXMnVICRmVbbela));
+							return *(bool*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_IsAssigned));
 						}
 						set
 						{
-							*(bool*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_QqLdfsBGGoMLKzXMnVICRmVbbela)) = value;
+							*(bool*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_IsAssigned)) = value;
 						}
 					}
 
 					public unsafe bool IsRemovable {
 						get
 						{
-							return *(bool*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_bubYirStfeAehRkCVYptQaAFgYk));
+							return *(bool*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_IsRemovable));
 						}
 						set
 						{
-							*(bool*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_bubYirStfeAehRkCVYptQaAFgYk)) = value;
+							*(bool*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_IsRemovable)) = value;
 						}
 					}
 
 					public unsafe bool IsFixed {
 						get
 						{
-							return *(bool*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_MLBwCXheLhPLClzYicbuLFbivIX));
+							return *(bool*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_IsFixed));
 						}
 						set
 						{
-							*(bool*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_MLBwCXheLhPLClzYicbuLFbivIX)) = value;
+							*(bool*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_IsFixed)) = value;
 						}
 					}
 
 					public unsafe bool IsCompleted {
 						get
 						{
-							return *(bool*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_JFXJlUHlaYKxPuDpnAwDIOkwfMa));
+							return *(bool*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_IsCompleted));
 						}
 						set
 						{
-							*(bool*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_JFXJlUHlaYKxPuDpnAwDIOkwfMa)) = value;
+							*(bool*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_IsCompleted)) = value;
 						}
 					}
 
@@ -133,7 +133,7 @@ namespace Rewired
 					public unsafe IList<Player> Players4 {
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_fzeUKrQwKWJKmOgeTHczFxBUHNNa));
+							IntPtr intPtr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_Players4));
 							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 							IList<Player> result;
 							if (intPtr2 == IntPtr.Zero)
@@ -149,36 +149,36 @@ namespace Rewired
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_fzeUKrQwKWJKmOgeTHczFxBUHNNa)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_Players4)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 
 					public unsafe int ConflictCount {
 						get
 						{
-							return *(int*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_gIullovfZobXPNLsBbyfdobsAdYt));
+							return *(int*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_ConflictCount));
 						}
 						set
 						{
-							*(int*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_gIullovfZobXPNLsBbyfdobsAdYt)) = value;
+							*(int*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_ConflictCount)) = value;
 						}
 					}
 
 					public unsafe ElementAssignmentConflictInfo ConflictInfo2 {
 						get
 						{
-							return *(ElementAssignmentConflictInfo*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_jNJomYMAHkCskUQgSaHbAGRRHjpC));
+							return *(ElementAssignmentConflictInfo*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_ConflictInfo2));
 						}
 						set
 						{
-							*(ElementAssignmentConflictInfo*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_jNJomYMAHkCskUQgSaHbAGRRHjpC)) = value;
+							*(ElementAssignmentConflictInfo*)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_ConflictInfo2)) = value;
 						}
 					}
 
 					public unsafe ReInput.ControllerHelper.ConflictCheckingHelper NestedHelper {
 						get
 						{
-							IntPtr intPtr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn));
+							IntPtr intPtr = (IntPtr)((byte*)(long)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_NestedHelper));
 							IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
 							ReInput.ControllerHelper.ConflictCheckingHelper result;
 							if (intPtr2 == IntPtr.Zero)
@@ -194,7 +194,7 @@ namespace Rewired
 						set
 						{
 							IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-							IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn)), IL2CPP.Il2CppObjectBaseToPtr(value));
+							IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)intPtr + IL2CPP.il2cpp_field_get_offset(ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2.NativeFieldInfoPtr_NestedHelper)), IL2CPP.Il2CppObjectBaseToPtr(value));
 						}
 					}
 

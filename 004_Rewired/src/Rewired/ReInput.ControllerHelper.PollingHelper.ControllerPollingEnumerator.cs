@@ -22,6 +22,31 @@ public abstract partial class ReInput : Il2CppSystem.Object
         {
             public sealed partial class ControllerPollingEnumerator : Il2CppSystem.Object
             {
+                static ControllerPollingEnumerator()
+                {
+                    Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.Player.ControllerHelper.PollingHelper>.NativeClassPtr, "QmMbbeBOyIliAYgguukymwFRbprO");
+                    NativeFieldInfoPtr_AQLqvtuobvlvEQlGOdOLIwejFrMn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "AQLqvtuobvlvEQlGOdOLIwejFrMn");
+                    NativeFieldInfoPtr_PqmIfyipDsGuULDCfDFMlXwpsPP = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "PqmIfyipDsGuULDCfDFMlXwpsPP");
+                    NativeFieldInfoPtr_bpKNHeWbcOMCmdklIHdAjSLUdZa = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "bpKNHeWbcOMCmdklIHdAjSLUdZa");
+                    NativeFieldInfoPtr_eDzrkbgQqKUnHiOvCYZZcfoamvU = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "eDzrkbgQqKUnHiOvCYZZcfoamvU");
+                    NativeFieldInfoPtr_eWTHsIGQSnQneNunbngQbFPTelI = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "eWTHsIGQSnQneNunbngQbFPTelI");
+                    NativeFieldInfoPtr_fJpUfRzzBasqowUEAUjruSobIrU = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "fJpUfRzzBasqowUEAUjruSobIrU");
+                    NativeFieldInfoPtr_lXkVpRzXMDBrenIVzydmUKDELDp = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "lXkVpRzXMDBrenIVzydmUKDELDp");
+                    NativeFieldInfoPtr_sykgMKbHKauacZwogPTFqVIQDyX = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "sykgMKbHKauacZwogPTFqVIQDyX");
+                    NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "HbFBVXVdulMdGSmvVCgeOcAyoyn");
+                    NativeFieldInfoPtr_wNSJsQuOfbQPTCkuxzljZjIjmsi = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator>.NativeClassPtr, "wNSJsQuOfbQPTCkuxzljZjIjmsi");
+                }
+
+                internal static readonly System.IntPtr NativeFieldInfoPtr_AQLqvtuobvlvEQlGOdOLIwejFrMn;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_PqmIfyipDsGuULDCfDFMlXwpsPP;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_bpKNHeWbcOMCmdklIHdAjSLUdZa;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_eDzrkbgQqKUnHiOvCYZZcfoamvU;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_eWTHsIGQSnQneNunbngQbFPTelI;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_fJpUfRzzBasqowUEAUjruSobIrU;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_lXkVpRzXMDBrenIVzydmUKDELDp;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_sykgMKbHKauacZwogPTFqVIQDyX;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_wNSJsQuOfbQPTCkuxzljZjIjmsi;
                 public unsafe int Index
                 {
                     get

@@ -14,6 +14,10 @@ namespace Rewired {
         public sealed partial class ControllerHelper : Rewired.Utils.Classes.CodeHelper {
             public sealed partial class PollingHelper : Rewired.Utils.Classes.CodeHelper {
                 public sealed partial class PollingInfoEnumerable : Il2CppSystem.Object {
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Controllers10;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Enumerator;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_State;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_ReleaseHandle_Private_Void_0;
                     public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator() {
                         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                         IntPtr exc = default;
@@ -100,6 +104,10 @@ namespace Rewired {
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.PollingHelper.PollingInfoEnumerable>.NativeClassPtr, 100673890);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.PollingHelper.PollingInfoEnumerable>.NativeClassPtr, 100673891);
                         NativeMethodInfoPtr_ReleaseHandle_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.ReInput.ControllerHelper.PollingHelper.PollingInfoEnumerable>.NativeClassPtr, 100673892);
+                        NativeFieldInfoPtr_SourceArgument = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "SourceArgument");
+                        NativeFieldInfoPtr_InnerEnumerator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "InnerEnumerator");
+                        NativeFieldInfoPtr_Source = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "Source");
+                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, false, "Cleanup", "Private_Void_0");
                     }
 
                     public PollingInfoEnumerable(IntPtr pointer) : base(pointer) {

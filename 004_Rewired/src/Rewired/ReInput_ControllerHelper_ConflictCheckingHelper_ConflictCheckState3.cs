@@ -17,11 +17,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JgrRRPnIJYeRFKDvcRjGruwTBfWB));
+						return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsChecking));
 					}
 					set
 					{
-						*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JgrRRPnIJYeRFKDvcRjGruwTBfWB)) = value;
+						*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsChecking)) = value;
 					}
 				}
 
@@ -29,11 +29,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QqLdfsBGGoMLKzXMnVICRmVbbela));
+						return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflictFree));
 					}
 					set
 					{
-						*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_QqLdfsBGGoMLKzXMnVICRmVbbela)) = value;
+						*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsConflictFree)) = value;
 					}
 				}
 
@@ -41,11 +41,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bubYirStfeAehRkCVYptQaAFgYk));
+						return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowReplace));
 					}
 					set
 					{
-						*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bubYirStfeAehRkCVYptQaAFgYk)) = value;
+						*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_AllowReplace)) = value;
 					}
 				}
 
@@ -53,11 +53,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MLBwCXheLhPLClzYicbuLFbivIX));
+						return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsCompleted));
 					}
 					set
 					{
-						*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MLBwCXheLhPLClzYicbuLFbivIX)) = value;
+						*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsCompleted)) = value;
 					}
 				}
 
@@ -65,11 +65,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JFXJlUHlaYKxPuDpnAwDIOkwfMa));
+						return *(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsSuppressed));
 					}
 					set
 					{
-						*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_JFXJlUHlaYKxPuDpnAwDIOkwfMa)) = value;
+						*(bool*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_IsSuppressed)) = value;
 					}
 				}
 
@@ -89,13 +89,13 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DyHAknmUMWvKfkExtrMqHBMSEYG));
+						nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Players7));
 						return (num != 0) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IList<Player>>(num) : null;
 					}
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_DyHAknmUMWvKfkExtrMqHBMSEYG)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Players7)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -115,11 +115,11 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						return *(ElementAssignmentConflictInfo*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zwitWXKAbvOFHOAqrvgoZwdmtan));
+						return *(ElementAssignmentConflictInfo*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastConflict));
 					}
 					set
 					{
-						*(ElementAssignmentConflictInfo*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zwitWXKAbvOFHOAqrvgoZwdmtan)) = value;
+						*(ElementAssignmentConflictInfo*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LastConflict)) = value;
 					}
 				}
 
@@ -127,13 +127,13 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn));
+						nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper));
 						return (num != 0) ? Il2CppObjectPool.Get<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper>(num) : null;
 					}
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Helper)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 
@@ -141,13 +141,13 @@ public abstract partial class ReInput : Il2CppSystem.Object
 				{
 					get
 					{
-						nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wJdUfbIavImeUvRJvmrQxbEYgwR));
+						nint num = *(nint*)((nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conflicts));
 						return (num != 0) ? Il2CppObjectPool.Get<global::Il2CppSystem.Collections.Generic.IEnumerator<ElementAssignmentConflictInfo>>(num) : null;
 					}
 					set
 					{
 						IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-						IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wJdUfbIavImeUvRJvmrQxbEYgwR)), IL2CPP.Il2CppObjectBaseToPtr(value));
+						IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Conflicts)), IL2CPP.Il2CppObjectBaseToPtr(value));
 					}
 				}
 			}

@@ -4,13 +4,8 @@ using System;
 using System.Runtime;
 using Rewired.Utils.Interfaces;
 using Rewired.Utils;
-using Rewired.Utils.Classes.UI;
-using Rewired.Utils.Libraries.TinyJson;
-using Rewired.Utils.Platforms.Windows;
 using Rewired.Interfaces;
 using UnityEngine;
-using Rewired.Utils.Attributes;
-using Rewired.UI.ControlMapper;
 using Rewired.Data;
 using Rewired.Config;
 using System.Runtime.CompilerServices;
@@ -26,6 +21,25 @@ namespace Rewired
             {
                 public sealed partial class ConflictInfoEnumerator2 : global::Il2CppSystem.Object
                 {
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ActiveJoystickMap;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ConflictCount;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_ConflictInfo2;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Count;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Cursor;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_HasConflict;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_IsAssigned;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_IsCompleted;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_IsFixed;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_IsRemovable;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_NestedHelper;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Players4;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_PreviousJoystickMap;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_SourceElementMap;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_TargetElementMap;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Total;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_Version;
+                    internal static readonly System.IntPtr NativeMethodInfoPtr_ReleaseResources_Private_Void_0;
                     static ConflictInfoEnumerator2()
                     {
                         global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper>.NativeClassPtr, "NvsCZfujLNaeYAiFrxhcJYbaikRJ");
@@ -61,6 +75,25 @@ namespace Rewired
                         NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr, 100674005);
                         NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr, 100674006);
                         NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Rewired.ReInput.ControllerHelper.ConflictCheckingHelper.ConflictInfoEnumerator2>.NativeClassPtr, 100674007);
+                        fieldInfoPtr18 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "fieldInfoPtr18");
+                        fieldInfoPtr19 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "fieldInfoPtr19");
+                        fieldInfoPtr20 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "fieldInfoPtr20");
+                        fieldInfoPtr21 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "fieldInfoPtr21");
+                        NativeMethodInfoPtr_ClearState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, false, "ClearState", "Private_Void_0");
+                        fieldInfoPtr10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "fieldInfoPtr10");
+                        fieldInfoPtr11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "fieldInfoPtr11");
+                        fieldInfoPtr12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "fieldInfoPtr12");
+                        fieldInfoPtr13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "fieldInfoPtr13");
+                        fieldInfoPtr14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "fieldInfoPtr14");
+                        fieldInfoPtr15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "fieldInfoPtr15");
+                        fieldInfoPtr16 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "fieldInfoPtr16");
+                        fieldInfoPtr2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "fieldInfoPtr2");
+                        fieldInfoPtr3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "fieldInfoPtr3");
+                        fieldInfoPtr4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "fieldInfoPtr4");
+                        fieldInfoPtr5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "fieldInfoPtr5");
+                        fieldInfoPtr7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "fieldInfoPtr7");
+                        fieldInfoPtr8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "fieldInfoPtr8");
+                        fieldInfoPtr9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "fieldInfoPtr9");
                     }
 
                     public ConflictInfoEnumerator2(global::System.IntPtr pointer) : base(pointer)

@@ -12,6 +12,16 @@ public abstract partial class ReInput : Il2CppSystem.Object
         {
             public sealed partial class PollingInfoEnumerator2 : Il2CppSystem.Object
             {
+                internal static readonly System.IntPtr NativeFieldInfoPtr_HeldInfo;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_Index;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_InfoEnumerator;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_LastInfo;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_ReleasedInfo;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_ShadowEnumerator;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_Finally1_Private_Void_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_Finally2_Private_Void_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_Finally3_Private_Void_0;
+                internal static readonly System.IntPtr NativeMethodInfoPtr_Finally4_Private_Void_0;
                 public PollingInfoEnumerator2(nint pointer) : base(pointer)
                 {
                 }
@@ -217,6 +227,16 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     NativeMethodInfoPtr_Finally2_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, 100673825);
                     NativeMethodInfoPtr_Finally3_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, 100673826);
                     NativeMethodInfoPtr_Finally4_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, 100673827);
+                    NativeFieldInfoPtr_Field10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "Field10");
+                    NativeFieldInfoPtr_Field2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "Field2");
+                    NativeFieldInfoPtr_Field5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "Field5");
+                    NativeFieldInfoPtr_Field7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "Field7");
+                    NativeFieldInfoPtr_Field8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "Field8");
+                    NativeFieldInfoPtr_Field9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "Field9");
+                    NativeMethodInfoPtr_AdvanceState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "AdvanceState", "Private_Void_0");
+                    NativeMethodInfoPtr_ClearBuffers_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "ClearBuffers", "Private_Void_0");
+                    NativeMethodInfoPtr_ValidateState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "ValidateState", "Private_Void_0");
+                    NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "ReleaseResources", "Private_Void_0");
                 }
             }
         }

@@ -14,6 +14,25 @@ public abstract partial class ReInput
         {
             public sealed partial class PollingInfoEnumerator3 : Il2CppSystem.Object
             {
+                static PollingInfoEnumerator3()
+                {
+                    Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "PollingInfoEnumerator3");
+                    NativeFieldInfoPtr_GxRDanUGDjGJUNroifGIBKZfGVcK = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "GxRDanUGDjGJUNroifGIBKZfGVcK");
+                    NativeFieldInfoPtr_RABFfrenrXZLDIZFwQnkKWWbOIf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "RABFfrenrXZLDIZFwQnkKWWbOIf");
+                    NativeFieldInfoPtr_fCLeoDNLXLtWrUiqGEeHoYKOquz = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "fCLeoDNLXLtWrUiqGEeHoYKOquz");
+                    nativeFieldInfoPtrPollingInfoEnumerator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "nativeFieldInfoPtrPollingInfoEnumerator");
+                    NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "HbFBVXVdulMdGSmvVCgeOcAyoyn");
+                    NativeFieldInfoPtr_NsLEWIBMBVGSwXePCZaULRETkiZ = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "NsLEWIBMBVGSwXePCZaULRETkiZ");
+                    NativeFieldInfoPtr_wNSJsQuOfbQPTCkuxzljZjIjmsi = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator3>.NativeClassPtr, "wNSJsQuOfbQPTCkuxzljZjIjmsi");
+                }
+
+                internal static readonly System.IntPtr NativeFieldInfoPtr_GxRDanUGDjGJUNroifGIBKZfGVcK;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_NsLEWIBMBVGSwXePCZaULRETkiZ;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_RABFfrenrXZLDIZFwQnkKWWbOIf;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_fCLeoDNLXLtWrUiqGEeHoYKOquz;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_wNSJsQuOfbQPTCkuxzljZjIjmsi;
+                internal static readonly System.IntPtr nativeFieldInfoPtrPollingInfoEnumerator;
                 public unsafe System.Int32 PollingIndex
                 {
                     get

@@ -17,6 +17,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 		{
 			public sealed partial class PollingHelperNativePointers : Il2CppSystem.Object
 			{
+				internal static readonly System.IntPtr NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_MYgQymcvgDKBQKrWyaSEvCLBSow;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_NsLEWIBMBVGSwXePCZaULRETkiZ;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_aFcLohhyReUBPNZhFGldADjuhCca;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_wNSJsQuOfbQPTCkuxzljZjIjmsi;
+				internal static readonly System.IntPtr NativeMethodInfoPtr_yBiSwEjCmjcJbpEIQjimSUFPMvN_Private_Void_0;
 				public unsafe Il2CppSystem.Collections.Generic.IEnumerator<ControllerPollingInfo> System_Collections_Generic_IEnumerable_Rewired_ControllerPollingInfo__GetEnumerator()
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -121,6 +127,12 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelperNativePointers>.NativeClassPtr, 100673899);
 					NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelperNativePointers>.NativeClassPtr, 100673900);
 					NativeMethodInfoPtr_yBiSwEjCmjcJbpEIQjimSUFPMvN_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PollingHelperNativePointers>.NativeClassPtr, 100673901);
+					NativeFieldInfoPtr_ChildHelper = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperNativePointers>.NativeClassPtr, "ChildHelper");
+					NativeFieldInfoPtr_Enumerator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperNativePointers>.NativeClassPtr, "Enumerator");
+					NativeFieldInfoPtr_Index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperNativePointers>.NativeClassPtr, "Index");
+					NativeFieldInfoPtr_Slot = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperNativePointers>.NativeClassPtr, "Slot");
+					NativeFieldInfoPtr_Value = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperNativePointers>.NativeClassPtr, "Value");
+					NativeMethodInfoPtr_Cleanup_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperNativePointers>.NativeClassPtr, false, "Cleanup", "Private_Void_0");
 				}
 
 				public PollingHelperNativePointers(IntPtr pointer)

@@ -6,21 +6,21 @@ namespace Rewired {
 			public static unsafe int ConfigValue1 {
 				get {
 					int num;
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.DirectionalStick.NativeFieldInfoPtr_JNsVRJuidmGGptuYkyrLeOPrUGf, (void*)(&num));
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.DirectionalStick.configField1Ptr, (void*)(&num));
 					return num;
 				}
 			}
 			public static unsafe int ConfigValue2 {
 				get {
 					int num;
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.DirectionalStick.NativeFieldInfoPtr_biKCdqierIucdcjcoJVrOKcRSKBy, (void*)(&num));
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.DirectionalStick.configField2Ptr, (void*)(&num));
 					return num;
 				}
 			}
 			public static unsafe int ConfigValue3 {
 				get {
 					int num;
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.DirectionalStick.NativeFieldInfoPtr_UHyMaPGHANrtUdATGcsnpQWjZPv, (void*)(&num));
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.DirectionalStick.configField3Ptr, (void*)(&num));
 					return num;
 				}
 			}
@@ -34,35 +34,35 @@ namespace Rewired {
 			public static unsafe int ConfigValue5 {
 				get {
 					int num;
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.DirectionalStick.NativeFieldInfoPtr_gEiUUxkYNQnyLvuoOuqdqUdENWS, (void*)(&num));
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.DirectionalStick.configField5Ptr, (void*)(&num));
 					return num;
 				}
 			}
 			public static unsafe int ConfigValue6 {
 				get {
 					int num;
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.DirectionalStick.NativeFieldInfoPtr_OaKfENjhpabxyxorYXrINuygBGOR, (void*)(&num));
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.DirectionalStick.configField6Ptr, (void*)(&num));
 					return num;
 				}
 			}
 			public static unsafe int ConfigValue7 {
 				get {
 					int num;
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.DirectionalStick.NativeFieldInfoPtr_KUWYKKpGaQgLJjiAIGXXGiJKoIs, (void*)(&num));
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.DirectionalStick.configField7Ptr, (void*)(&num));
 					return num;
 				}
 			}
 			public static unsafe int ConfigValue8 {
 				get {
 					int num;
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.DirectionalStick.NativeFieldInfoPtr_dBrylCzFChPHdRUpMcEclCrSvnE, (void*)(&num));
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.DirectionalStick.configField8Ptr, (void*)(&num));
 					return num;
 				}
 			}
 			public static unsafe int ConfigValue9 {
 				get {
 					int num;
-					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.DirectionalStick.NativeFieldInfoPtr_ZsvFaffBiXnslZweBOxoUBiwGpn, (void*)(&num));
+					Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(ControllerTemplate.DirectionalStick.configField9Ptr, (void*)(&num));
 					return num;
 				}
 			}
@@ -245,32 +245,6 @@ namespace Rewired {
 					}
 					return result;
 				}
-			}
-			static DirectionalStick()
-			{
-				Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, "WfDnastyfqOYBLSmHgygvsAtNBc");
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr);
-				ControllerTemplate.DirectionalStick.NativeFieldInfoPtr_JNsVRJuidmGGptuYkyrLeOPrUGf = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, "JNsVRJuidmGGptuYkyrLeOPrUGf");
-				ControllerTemplate.DirectionalStick.NativeFieldInfoPtr_biKCdqierIucdcjcoJVrOKcRSKBy = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, "biKCdqierIucdcjcoJVrOKcRSKBy");
-				ControllerTemplate.DirectionalStick.NativeFieldInfoPtr_UHyMaPGHANrtUdATGcsnpQWjZPv = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, "UHyMaPGHANrtUdATGcsnpQWjZPv");
-				ControllerTemplate.DirectionalStick.configField4Ptr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, "YPILNLfSEGqCwUHsVkdCkWTjwgU");
-				ControllerTemplate.DirectionalStick.NativeFieldInfoPtr_gEiUUxkYNQnyLvuoOuqdqUdENWS = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, "gEiUUxkYNQnyLvuoOuqdqUdENWS");
-				ControllerTemplate.DirectionalStick.NativeFieldInfoPtr_OaKfENjhpabxyxorYXrINuygBGOR = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, "OaKfENjhpabxyxorYXrINuygBGOR");
-				ControllerTemplate.DirectionalStick.NativeFieldInfoPtr_KUWYKKpGaQgLJjiAIGXXGiJKoIs = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, "KUWYKKpGaQgLJjiAIGXXGiJKoIs");
-				ControllerTemplate.DirectionalStick.NativeFieldInfoPtr_dBrylCzFChPHdRUpMcEclCrSvnE = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, "dBrylCzFChPHdRUpMcEclCrSvnE");
-				ControllerTemplate.DirectionalStick.NativeFieldInfoPtr_ZsvFaffBiXnslZweBOxoUBiwGpn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, "ZsvFaffBiXnslZweBOxoUBiwGpn");
-				ControllerTemplate.DirectionalStick.NativeMethodInfoPtr__ctor_Private_Void_IControllerTemplate_Int32_String_Il2CppReferenceArray_1_hVndtURQiZvFqDAtSlIbDHuddloG_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, 100665930);
-				ControllerTemplate.DirectionalStick.NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Int32_String_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, 100665931);
-				ControllerTemplate.DirectionalStick.NativeMethodInfoPtr_get_value_Public_Virtual_Final_New_get_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, 100665932);
-				ControllerTemplate.DirectionalStick.NativeMethodInfoPtr_get_valuePrev_Public_Virtual_Final_New_get_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, 100665933);
-				ControllerTemplate.DirectionalStick.NativeMethodInfoPtr_get_up_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, 100665934);
-				ControllerTemplate.DirectionalStick.NativeMethodInfoPtr_get_upRight_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, 100665935);
-				ControllerTemplate.DirectionalStick.NativeMethodInfoPtr_get_right_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, 100665936);
-				ControllerTemplate.DirectionalStick.NativeMethodInfoPtr_get_downRight_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, 100665937);
-				ControllerTemplate.DirectionalStick.NativeMethodInfoPtr_get_down_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, 100665938);
-				ControllerTemplate.DirectionalStick.NativeMethodInfoPtr_get_downLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, 100665939);
-				ControllerTemplate.DirectionalStick.NativeMethodInfoPtr_get_left_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, 100665940);
-				ControllerTemplate.DirectionalStick.NativeMethodInfoPtr_get_upLeft_Public_Virtual_Final_New_get_IControllerTemplateButton_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate.DirectionalStick>.NativeClassPtr, 100665941);
 			}
 			public DirectionalStick(IntPtr pointer) : base(pointer)
 			{

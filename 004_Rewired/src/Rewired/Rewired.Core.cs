@@ -10,6 +10,10 @@ public partial class Controller : Il2CppSystem.Object
 {
     public sealed partial class Axis2D : Controller.CompoundElement
     {
+        internal static readonly System.IntPtr NativeFieldInfoPtr_fzBpBUjngPBzTSveoDVGlkPWlEi;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_DGppKHsTiqAmOiZWovHGhkfLqma_Private_Vector2_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_GhMrbkYufhVqjfNUBgEdRvaLvMw_Internal_Void_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_VPGVraaDwWOPmYdRzUXaMcMXTpB_Private_Vector2_0;
         /// <summary>Gets the value of the Axis2D.</summary>
         public unsafe UnityEngine.Vector2 value
         {
@@ -112,6 +116,10 @@ public partial class Controller : Il2CppSystem.Object
             Controller.Axis2D.NativeMethodInfoPtr_GhMrbkYufhVqjfNUBgEdRvaLvMw_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665340);
             Controller.Axis2D.NativeMethodInfoPtr_VPGVraaDwWOPmYdRzUXaMcMXTpB_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665341);
             Controller.Axis2D.NativeMethodInfoPtr_DGppKHsTiqAmOiZWovHGhkfLqma_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665342);
+            NativeFieldInfoPtr_Axes = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis2D>.NativeClassPtr, "Axes");
+            NativeMethodInfoPtr_ComputeValueRaw_Private_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis2D>.NativeClassPtr, false, "ComputeValueRaw", "Private_Vector2_0");
+            NativeMethodInfoPtr_ComputeValue_Private_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis2D>.NativeClassPtr, false, "ComputeValue", "Private_Vector2_0");
+            NativeMethodInfoPtr_Refresh_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis2D>.NativeClassPtr, false, "Refresh", "Internal_Void_0");
         }
 
         public Axis2D(IntPtr pointer) : base(pointer)

@@ -38,12 +38,12 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        var intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KoaBctgIYajUddSScOJSWaDwHESd));
+                        var intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr14));
                         return *(int*)(void*)intPtr;
                     }
                     set
                     {
-                        *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_KoaBctgIYajUddSScOJSWaDwHESd)) = value;
+                        *(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr14)) = value;
                     }
                 }
 
@@ -51,14 +51,14 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        var intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jYCJZeHIRLgqPPetAJhOWShsbnP));
+                        var intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr15));
                         var intPtr2 = *(nint*)intPtr;
                         return (intPtr2 == 0) ? null : (Il2CppObjectPool.Get<ActionElementMap>(intPtr2));
                     }
                     set
                     {
                         var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jYCJZeHIRLgqPPetAJhOWShsbnP)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr15)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
 
@@ -66,14 +66,14 @@ public sealed partial class Player : Il2CppSystem.Object
                 {
                     get
                     {
-                        var intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jCNrFFgzylyzFAILmydyfDbMYwG));
+                        var intPtr = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr16));
                         var intPtr2 = *(nint*)intPtr;
                         return (intPtr2 == 0) ? null : (Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.IEnumerator<ActionElementMap>>(intPtr2));
                     }
                     set
                     {
                         var intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_jCNrFFgzylyzFAILmydyfDbMYwG)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(fieldInfoPtr16)), IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }

@@ -14,24 +14,6 @@ namespace Rewired
 				public sealed partial class ConflictCheckState : Il2CppSystem.Object
 				{
 					#region Fields/Property
-					private static readonly IntPtr ConflictSlotPtr1;
-					private static readonly IntPtr ConflictSlotPtr2;
-					private static readonly IntPtr ConflictSlotPtr3;
-					private static readonly IntPtr ConflictSlotPtr4;
-					private static readonly IntPtr ConflictSlotPtr5;
-					private static readonly IntPtr ConflictSlotPtr6;
-					private static readonly IntPtr ConflictSlotPtr7;
-					private static readonly IntPtr ConflictSlotPtr8;
-					private static readonly IntPtr ConflictSlotPtr9;
-					private static readonly IntPtr ConflictSlotPtr10;
-					private static readonly IntPtr ConflictSlotPtr11;
-					private static readonly IntPtr ConflictSlotPtr12;
-					private static readonly IntPtr ConflictSlotPtr13;
-					private static readonly IntPtr ConflictSlotPtr14;
-					private static readonly IntPtr ConflictSlotPtr15;
-					private static readonly IntPtr ConflictSlotPtr16;
-					private static readonly IntPtr ConflictSlotPtr17;
-					private static readonly IntPtr ConflictSlotPtr18;
 					public unsafe ElementAssignmentConflictInfo CurrentInfo
 					{
 						get
@@ -210,15 +192,6 @@ namespace Rewired
 					#endregion
 
 					#region Methods
-					private static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Rewired_ElementAssignmentConflictInfo__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ElementAssignmentConflictInfo_0;
-					private static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
-					private static IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-					private static IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Rewired_ElementAssignmentConflictInfo__get_Current_Private_Virtual_Final_New_get_ElementAssignmentConflictInfo_0;
-					private static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-					private static IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-					private static IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-					private static IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-					private static IntPtr NativeMethodInfoPtr_Cleanup_Private_Void_0;
 					#endregion
 
 					static ConflictCheckState()

@@ -80,6 +80,13 @@ namespace Rewired
 
                 public sealed unsafe partial class PollingHelperFields : Il2CppSystem.Object
                 {
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_MstUCPtylvTgWeUOCMyEynOZmsR;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_UQiyRqeQECuucINHzeKirfJAPDF;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_iDpEmeBleEJGEczXhUcyixGexqNM;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_lsMdlOAUjMpeEJiVNaMPpkXLOgMu;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_wiNCDjkupEQrygZUeYDEIPHHDIp;
+                    internal static readonly System.IntPtr NativeFieldInfoPtr_xZVfPySawDFiqcnOrMDTrzPmbjP;
                     public PollingHelperFields(IntPtr pointer) : base(pointer)
                     {
                     }
@@ -320,6 +327,13 @@ namespace Rewired
                         NativeMethodInfoPtr_InvokeNativeAction_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(
                             Il2CppClassPointerStore<ControllerHelper.PollingHelper.PollingHelperFields>
                                 .NativeClassPtr, 100673001);
+                        NativeFieldInfoPtr_MstUCPtylvTgWeUOCMyEynOZmsR = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperFields>.NativeClassPtr, "MstUCPtylvTgWeUOCMyEynOZmsR");
+                        NativeFieldInfoPtr_UQiyRqeQECuucINHzeKirfJAPDF = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperFields>.NativeClassPtr, "UQiyRqeQECuucINHzeKirfJAPDF");
+                        NativeFieldInfoPtr_iDpEmeBleEJGEczXhUcyixGexqNM = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperFields>.NativeClassPtr, "iDpEmeBleEJGEczXhUcyixGexqNM");
+                        NativeFieldInfoPtr_wiNCDjkupEQrygZUeYDEIPHHDIp = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperFields>.NativeClassPtr, "wiNCDjkupEQrygZUeYDEIPHHDIp");
+                        NativeFieldInfoPtr_HbFBVXVdulMdGSmvVCgeOcAyoyn = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperFields>.NativeClassPtr, "HbFBVXVdulMdGSmvVCgeOcAyoyn");
+                        NativeFieldInfoPtr_lsMdlOAUjMpeEJiVNaMPpkXLOgMu = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperFields>.NativeClassPtr, "lsMdlOAUjMpeEJiVNaMPpkXLOgMu");
+                        NativeFieldInfoPtr_xZVfPySawDFiqcnOrMDTrzPmbjP = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperFields>.NativeClassPtr, "xZVfPySawDFiqcnOrMDTrzPmbjP");
                     }
 
                     private static readonly IntPtr nativePollingInfoFieldPtr;

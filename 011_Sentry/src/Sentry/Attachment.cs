@@ -92,6 +92,19 @@ public class Attachment : Il2CppSystem.Object
 	{
 	}
 
+	public unsafe Attachment(AttachmentType type, IAttachmentContent content, string fileName, string contentType)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Attachment>.NativeClassPtr))
+	{
+		IntPtr* args = stackalloc IntPtr[4];
+		args[0] = (IntPtr)(&type);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(content);
+		args[2] = IL2CPP.ManagedStringToIl2Cpp(fileName);
+		args[3] = IL2CPP.ManagedStringToIl2Cpp(contentType);
+		nint exc = default(nint);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_AttachmentType_IAttachmentContent_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	public unsafe AttachmentType _Type_k__BackingField
 	{
 		get

@@ -77,5 +77,13 @@ namespace Sentry
             Il2CppException.RaiseExceptionIfNecessary(ptr4);
             return result == IntPtr.Zero ? null : Il2CppObjectPool.Get<DynamicSamplingContext>(result);
         }
+        static DynamicSamplingContextExtensions()
+        {
+            nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "DynamicSamplingContextExtensions");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_CreateDynamicSamplingContext_Public_Static_DynamicSamplingContext_BaggageHeader_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "CreateDynamicSamplingContext", "Public_Static_DynamicSamplingContext_BaggageHeader");
+            NativeMethodInfoPtr_CreateDynamicSamplingContext_Public_Static_DynamicSamplingContext_SentryPropagationContext_SentryOptions_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "CreateDynamicSamplingContext", "Public_Static_DynamicSamplingContext_SentryPropagationContext_SentryOptions");
+            NativeMethodInfoPtr_CreateDynamicSamplingContext_Public_Static_DynamicSamplingContext_TransactionTracer_SentryOptions_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "CreateDynamicSamplingContext", "Public_Static_DynamicSamplingContext_TransactionTracer_SentryOptions");
+        }
     }
 }

@@ -25,5 +25,11 @@ namespace Sentry
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(result);
         }
+        static HttpHeadersExtensions()
+        {
+            nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "HttpHeadersExtensions");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_GetCookies_Internal_Static_String_HttpHeaders_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetCookies", "Internal_Static_String_HttpHeaders");
+        }
     }
 }

@@ -266,5 +266,8 @@ namespace Sentry {
         }
         public IEventLike(nint pointer) : base(pointer) {
         }
+        // For the managed event types (Transaction): a native object of their own class.
+        protected IEventLike() {
+        }
     }
 }

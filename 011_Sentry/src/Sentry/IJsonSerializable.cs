@@ -23,6 +23,21 @@ public class IJsonSerializable : Il2CppObjectBase
     }
 
     /// <summary>
+    /// For the managed types that implement it (User, Device, Response ...): a native object of their own class.
+    /// </summary>
+    protected IJsonSerializable()
+    {
+    }
+
+    /// <summary>
+    /// The same contract for managed types, which write themselves with the managed JSON writer.
+    /// </summary>
+    public interface Managed
+    {
+        void WriteTo(System.Text.Json.Utf8JsonWriter writer, IDiagnosticLogger? logger);
+    }
+
+    /// <summary>
     /// Writes the instance to JSON using the provided <see cref="Il2CppSystem.Text.Json.Utf8JsonWriter"/>.
     /// </summary>
     public virtual unsafe void WriteTo(Il2CppSystem.Text.Json.Utf8JsonWriter writer, IDiagnosticLogger? logger)

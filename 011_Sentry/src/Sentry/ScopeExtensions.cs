@@ -173,4 +173,24 @@ public static partial class ScopeExtensions
 		}
 		return Il2CppObjectPool.Get<ISpan>(result);
 	}
+	static ScopeExtensions()
+	{
+		nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "ScopeExtensions");
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_AddAttachment_Public_Static_Void_Scope_Il2CppStructArray_1_Byte_String_AttachmentType_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AddAttachment", "Public_Static_Void_Scope_Il2CppStructArray_1_Byte_String_AttachmentType_String");
+		NativeMethodInfoPtr_AddAttachment_Public_Static_Void_Scope_Stream_String_AttachmentType_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AddAttachment", "Public_Static_Void_Scope_Stream_String_AttachmentType_String");
+		NativeMethodInfoPtr_AddAttachment_Public_Static_Void_Scope_String_AttachmentType_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AddAttachment", "Public_Static_Void_Scope_String_AttachmentType_String");
+		NativeMethodInfoPtr_AddEventProcessor_Public_Static_Void_Scope_Func_2_SentryEvent_SentryEvent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AddEventProcessor", "Public_Static_Void_Scope_Func_2_SentryEvent_SentryEvent");
+		NativeMethodInfoPtr_AddEventProcessor_Public_Static_Void_Scope_ISentryEventProcessor_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AddEventProcessor", "Public_Static_Void_Scope_ISentryEventProcessor");
+		NativeMethodInfoPtr_AddEventProcessors_Public_Static_Void_Scope_IEnumerable_1_ISentryEventProcessor_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AddEventProcessors", "Public_Static_Void_Scope_IEnumerable_1_ISentryEventProcessor");
+		NativeMethodInfoPtr_AddExceptionProcessor_Public_Static_Void_Scope_ISentryEventExceptionProcessor_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AddExceptionProcessor", "Public_Static_Void_Scope_ISentryEventExceptionProcessor");
+		NativeMethodInfoPtr_AddExceptionProcessors_Public_Static_Void_Scope_IEnumerable_1_ISentryEventExceptionProcessor_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AddExceptionProcessors", "Public_Static_Void_Scope_IEnumerable_1_ISentryEventExceptionProcessor");
+		NativeMethodInfoPtr_AddTransactionProcessor_Public_Static_Void_Scope_Func_2_Transaction_Transaction_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AddTransactionProcessor", "Public_Static_Void_Scope_Func_2_Transaction_Transaction");
+		NativeMethodInfoPtr_AddTransactionProcessor_Public_Static_Void_Scope_ISentryTransactionProcessor_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AddTransactionProcessor", "Public_Static_Void_Scope_ISentryTransactionProcessor");
+		NativeMethodInfoPtr_AddTransactionProcessors_Public_Static_Void_Scope_IEnumerable_1_ISentryTransactionProcessor_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AddTransactionProcessors", "Public_Static_Void_Scope_IEnumerable_1_ISentryTransactionProcessor");
+		NativeMethodInfoPtr_GetAllEventProcessors_Public_Static_IEnumerable_1_ISentryEventProcessor_Scope_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetAllEventProcessors", "Public_Static_IEnumerable_1_ISentryEventProcessor_Scope");
+		NativeMethodInfoPtr_GetAllExceptionProcessors_Public_Static_IEnumerable_1_ISentryEventExceptionProcessor_Scope_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetAllExceptionProcessors", "Public_Static_IEnumerable_1_ISentryEventExceptionProcessor_Scope");
+		NativeMethodInfoPtr_GetAllTransactionProcessors_Public_Static_IEnumerable_1_ISentryTransactionProcessor_Scope_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetAllTransactionProcessors", "Public_Static_IEnumerable_1_ISentryTransactionProcessor_Scope");
+		NativeMethodInfoPtr_LastCreatedSpan_Internal_Static_ISpan_Scope_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "LastCreatedSpan", "Internal_Static_ISpan_Scope");
+	}
 }

@@ -23,6 +23,33 @@ public readonly partial struct SentryId : IEquatable<SentryId>
     public static readonly SentryId Empty = default;
 
     /// <summary>
+    /// Creates a new instance of a Sentry Id.
+    /// </summary>
+    public SentryId(Guid guid) => _guid = guid;
+
+    /// <inheritdoc />
+    public override string ToString() => _guid.ToString("n");
+
+    /// <inheritdoc />
+    public bool Equals(SentryId other) => _guid.Equals(other._guid);
+
+    /// <inheritdoc />
+    public override bool Equals(object? obj) => obj is SentryId other && Equals(other);
+
+    /// <inheritdoc />
+    public override int GetHashCode() => _guid.GetHashCode();
+
+    /// <summary>
+    /// Equality operator.
+    /// </summary>
+    public static bool operator ==(SentryId left, SentryId right) => left.Equals(right);
+
+    /// <summary>
+    /// Inequality operator.
+    /// </summary>
+    public static bool operator !=(SentryId left, SentryId right) => !left.Equals(right);
+
+    /// <summary>
     /// Creates a new <see cref="SentryId"/>.
     /// </summary>
     public static SentryId Create() =>

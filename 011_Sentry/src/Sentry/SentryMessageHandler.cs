@@ -9,6 +9,7 @@ using Il2CppSystem.Threading;
 using Il2CppSystem.Threading.Tasks;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
+using ObfuscatedNameAttribute = Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
@@ -506,7 +507,7 @@ public class SentryMessageHandler : DelegatingHandler
 		nint exc;
 		void** ptr = stackalloc void*[2];
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(request);
-		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
 		nint result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SendAsync_Protected_Virtual_Task_1_HttpResponseMessage_HttpRequestMessage_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return result == 0 ? null : Il2CppObjectPool.Get<Task<HttpResponseMessage>>(result);
@@ -549,7 +550,7 @@ public class SentryMessageHandler : DelegatingHandler
 		nint exc;
 		void** ptr = stackalloc void*[2];
 		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(request);
-		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
 		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___n__0_Private_Task_1_HttpResponseMessage_HttpRequestMessage_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return result == 0 ? null : Il2CppObjectPool.Get<Task<HttpResponseMessage>>(result);

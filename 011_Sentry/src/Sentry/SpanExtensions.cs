@@ -188,6 +188,18 @@ namespace Sentry
 			private static readonly IntPtr NativeMethodInfoPtr__GetDbParentSpan_b__3_0_Internal_DateTimeOffset_ISpan_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr__GetDbParentSpan_b__3_1_Internal_Boolean_ISpan_0;
+			static __c()
+			{
+				global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SpanExtensions.__c>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "SpanExtensions"), "<>c");
+				nint classPtr = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SpanExtensions.__c>.NativeClassPtr;
+				global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+				NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "__9");
+				NativeFieldInfoPtr___9__3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>9__3_0");
+				NativeFieldInfoPtr___9__3_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>9__3_1");
+				NativeMethodInfoPtr__GetDbParentSpan_b__3_0_Internal_DateTimeOffset_ISpan_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "_GetDbParentSpan_b__3_0", "Internal_DateTimeOffset_ISpan");
+				NativeMethodInfoPtr__GetDbParentSpan_b__3_1_Internal_Boolean_ISpan_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "_GetDbParentSpan_b__3_1", "Internal_Boolean_ISpan");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "Public_Void");
+			}
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr_StartChild_Public_Static_ISpan_ISpan_String_String_0;
@@ -197,5 +209,14 @@ namespace Sentry
 		private static readonly IntPtr NativeMethodInfoPtr_GetTransaction_Public_Static_ITransaction_ISpan_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_GetDbParentSpan_Internal_Static_ISpan_ISpan_0;
+		static SpanExtensions()
+		{
+			nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "SpanExtensions");
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeMethodInfoPtr_GetDbParentSpan_Internal_Static_ISpan_ISpan_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetDbParentSpan", "Internal_Static_ISpan_ISpan");
+			NativeMethodInfoPtr_GetTransaction_Public_Static_ITransaction_ISpan_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetTransaction", "Public_Static_ITransaction_ISpan");
+			NativeMethodInfoPtr_StartChild_Internal_Static_ISpan_ISpan_SpanContext_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "StartChild", "Internal_Static_ISpan_ISpan_SpanContext");
+			NativeMethodInfoPtr_StartChild_Public_Static_ISpan_ISpan_String_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "StartChild", "Public_Static_ISpan_ISpan_String_String");
+		}
 	}
 }

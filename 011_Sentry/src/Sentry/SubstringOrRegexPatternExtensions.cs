@@ -67,6 +67,10 @@ public static class SubstringOrRegexPatternExtensions
 	private sealed class MethodInfoStoreGeneric_SetWithConfigBinding_Public_Static_IList_1_T_IList_1_T_0<T>
 	{
 		internal static IntPtr Pointer;
+		static MethodInfoStoreGeneric_SetWithConfigBinding_Public_Static_IList_1_T_IList_1_T_0()
+		{
+			Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.SubstringOrRegexPatternExtensions.NativeMethodInfoPtr_SetWithConfigBinding_Public_Static_IList_1_T_IList_1_T_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(T)) });
+		}
 	}
 
 	[Serializable]
@@ -143,6 +147,16 @@ public static class SubstringOrRegexPatternExtensions
 		public __c__1(IntPtr pointer) : base(pointer)
 		{
 		}
+		static __c__1()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SubstringOrRegexPatternExtensions.__c__1<T>>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericClass(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "SubstringOrRegexPatternExtensions"), "<>c__1`1"), new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(T)) });
+			nint classPtr = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SubstringOrRegexPatternExtensions.__c__1<T>>.NativeClassPtr;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "__9");
+			NativeFieldInfoPtr___9__1_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>9__1_0");
+			NativeMethodInfoPtr__SetWithConfigBinding_b__1_0_Internal_Boolean_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "_SetWithConfigBinding_b__1_0", "Internal_Boolean_T");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "Public_Void");
+		}
 	}
 
 	[ObfuscatedName("Sentry.SubstringOrRegexPatternExtensions/<>c__DisplayClass0_0")]
@@ -194,5 +208,21 @@ public static class SubstringOrRegexPatternExtensions
 		public __c__DisplayClass0_0(IntPtr pointer) : base(pointer)
 		{
 		}
+		static __c__DisplayClass0_0()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SubstringOrRegexPatternExtensions.__c__DisplayClass0_0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "SubstringOrRegexPatternExtensions"), "<>c__DisplayClass0_0");
+			nint classPtr = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SubstringOrRegexPatternExtensions.__c__DisplayClass0_0>.NativeClassPtr;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeFieldInfoPtr_str = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "str");
+			NativeMethodInfoPtr__ContainsMatch_b__0_Internal_Boolean_SubstringOrRegexPattern_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "_ContainsMatch_b__0", "Internal_Boolean_SubstringOrRegexPattern");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "Public_Void");
+		}
+	}
+	static SubstringOrRegexPatternExtensions()
+	{
+		nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "SubstringOrRegexPatternExtensions");
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeMethodInfoPtr_ContainsMatch_Public_Static_Boolean_IEnumerable_1_SubstringOrRegexPattern_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ContainsMatch", "Public_Static_Boolean_IEnumerable_1_SubstringOrRegexPattern_String");
+		NativeMethodInfoPtr_SetWithConfigBinding_Public_Static_IList_1_T_IList_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "SetWithConfigBinding", "Public_Static_IList_1_T_IList_1_T");
 	}
 }

@@ -13,8 +13,17 @@ namespace Sentry;
 /// <summary>
 /// Transaction.
 /// </summary>
-public class Transaction : IEventLike, ITransactionData, IJsonSerializable
+public class Transaction : IEventLike, ITransactionData, IJsonSerializable.Managed
 {
+    static Transaction() => Il2CppInterop.Runtime.Il2CppClassPointerStore<Transaction>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "Transaction");
+
+    /// <summary>
+    /// Wraps a native transaction that native code hands over; the managed data lives in this object only.
+    /// </summary>
+    public Transaction(nint pointer) : base(pointer)
+    {
+    }
+
     private Request? _request;
     private Contexts _contexts = new();
     private User? _user;
@@ -38,8 +47,8 @@ public class Transaction : IEventLike, ITransactionData, IJsonSerializable
     /// <inheritdoc />
     public virtual SpanId? ParentSpanId
     {
-        get => Contexts.Trace.ParentSpanId;
-        private set => Contexts.Trace.ParentSpanId = value;
+        get => Contexts.Trace.ParentSpanId.ToManaged();
+        private set => Contexts.Trace.ParentSpanId = value.ToIl2Cpp();
     }
 
     /// <inheritdoc />
@@ -87,15 +96,15 @@ public class Transaction : IEventLike, ITransactionData, IJsonSerializable
     /// <inheritdoc />
     public virtual SpanStatus? Status
     {
-        get => Contexts.Trace.Status;
-        private set => Contexts.Trace.Status = value;
+        get => Contexts.Trace.Status.ToManaged();
+        private set => Contexts.Trace.Status = value.ToIl2Cpp();
     }
 
     /// <inheritdoc />
     public virtual bool? IsSampled
     {
-        get => Contexts.Trace.IsSampled;
-        internal set => Contexts.Trace.IsSampled = value;
+        get => Contexts.Trace.IsSampled.ToManaged();
+        internal set => Contexts.Trace.IsSampled = value.ToIl2Cpp();
     }
 
     /// <inheritdoc cref="IEventLike.SampleRate"/>
@@ -131,7 +140,7 @@ public class Transaction : IEventLike, ITransactionData, IJsonSerializable
     /// <inheritdoc />
     public virtual bool? IsParentSampled { get; set; }
 
-    string? IEventLike.TransactionName
+    public override string? TransactionName
     {
         get => Name;
         set => Name = value ?? throw new ArgumentNullException();

@@ -14,4 +14,10 @@ public static class TransactionNameSourceExtensions
     /// Native pointer for IsHighQuality, taking a TransactionNameSource and returning bool.
     /// </summary>
     private static readonly nint NativeMethodInfoPtr_IsHighQuality_Public_Static_Boolean_TransactionNameSource_0;
+    static TransactionNameSourceExtensions()
+    {
+        nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "TransactionNameSourceExtensions");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_IsHighQuality_Public_Static_Boolean_TransactionNameSource_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "IsHighQuality", "Public_Static_Boolean_TransactionNameSource");
+    }
 }

@@ -12,8 +12,24 @@ namespace Sentry;
 /// <remarks>
 /// Please see the documentation on identifying users for more information.
 /// </remarks>
-public sealed class User : IJsonSerializable
+public sealed class User : IJsonSerializable, IJsonSerializable.Managed
 {
+    static User() => Il2CppInterop.Runtime.Il2CppClassPointerStore<User>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "User");
+
+    /// <summary>
+    /// Wraps a native user that native code hands over; the managed data lives in this object only.
+    /// </summary>
+    public User(nint pointer) : base(pointer)
+    {
+    }
+
+    /// <summary>
+    /// Creates a user as a native object of its own class.
+    /// </summary>
+    public User()
+    {
+    }
+
     private string _id;
     private string _username;
     private string _email;

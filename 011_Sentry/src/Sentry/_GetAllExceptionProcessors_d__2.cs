@@ -258,5 +258,27 @@ public static partial class ScopeExtensions
 			: base(pointer)
 		{
 		}
+		static _GetAllExceptionProcessors_d__2()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ScopeExtensions._GetAllExceptionProcessors_d__2>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "ScopeExtensions"), "<GetAllExceptionProcessors>d__2");
+			nint classPtr = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ScopeExtensions._GetAllExceptionProcessors_d__2>.NativeClassPtr;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>2__current");
+			NativeFieldInfoPtr___3__scope = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>3__scope");
+			NativeFieldInfoPtr___7__wrap1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>7__wrap1");
+			NativeFieldInfoPtr___l__initialThreadId = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>l__initialThreadId");
+			NativeFieldInfoPtr_scope = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "scope");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "Private_Virtual_Final_New_Boolean");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Sentry_Extensibility_ISentryEventExceptionProcessor__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ISentryEventExceptionProcessor_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System_Collections_Generic_IEnumerable_Sentry_Extensibility_ISentryEventExceptionProcessor__GetEnumerator", "Private_Virtual_Final_New_IEnumerator_1_ISentryEventExceptionProcessor");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Sentry_Extensibility_ISentryEventExceptionProcessor__get_Current_Private_Virtual_Final_New_get_ISentryEventExceptionProcessor_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System_Collections_Generic_IEnumerator_Sentry_Extensibility_ISentryEventExceptionProcessor__get_Current", "Private_Virtual_Final_New_get_ISentryEventExceptionProcessor");
+			NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System_Collections_IEnumerable_GetEnumerator", "Private_Virtual_Final_New_IEnumerator");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System_Collections_IEnumerator_Reset", "Private_Virtual_Final_New_Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System_Collections_IEnumerator_get_Current", "Private_Virtual_Final_New_get_Object");
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System_IDisposable_Dispose", "Private_Virtual_Final_New_Void");
+			NativeMethodInfoPtr___m__Finally1_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "__m__Finally1", "Private_Void");
+			NativeMethodInfoPtr___m__Finally2_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "__m__Finally2", "Private_Void");
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "Public_Void_Int32");
+		}
 	}
 }

@@ -80,5 +80,15 @@ public static partial class ScopeExtensions
 			: base(pointer)
 		{
 		}
+		static __c()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ScopeExtensions.__c>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "ScopeExtensions"), "<>c");
+			nint classPtr = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ScopeExtensions.__c>.NativeClassPtr;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "__9");
+			NativeFieldInfoPtr___9__14_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>9__14_0");
+			NativeMethodInfoPtr__LastCreatedSpan_b__14_0_Internal_Boolean_ISpan_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "_LastCreatedSpan_b__14_0", "Internal_Boolean_ISpan");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "Public_Void");
+		}
 	}
 }

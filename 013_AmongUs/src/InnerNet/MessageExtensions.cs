@@ -13,6 +13,14 @@ public static class MessageExtensions
 
 	private static readonly IntPtr NativeMethodInfoPtr_ReadNetObject_Public_Static_T_MessageReader_0;
 
+	static MessageExtensions()
+	{
+		IntPtr c = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "InnerNet", "MessageExtensions");
+		IL2CPP.il2cpp_runtime_class_init(c);
+		NativeMethodInfoPtr_WriteNetObject_Public_Static_Void_MessageWriter_InnerNetObject_0 = IL2CPP.GetIl2CppMethod(c, false, "WriteNetObject", "System.Void", "Hazel.MessageWriter", "InnerNet.InnerNetObject");
+		NativeMethodInfoPtr_ReadNetObject_Public_Static_T_MessageReader_0 = IL2CPP.GetIl2CppMethod(c, true, "ReadNetObject", "T", "Hazel.MessageReader");
+	}
+
 	public static unsafe void WriteNetObject(this MessageWriter self, InnerNetObject obj)
 	{
 		IntPtr* param = stackalloc IntPtr[2];
@@ -36,5 +44,10 @@ public static class MessageExtensions
 	private sealed class MethodInfoStoreGeneric_ReadNetObject_Public_Static_T_MessageReader_0<T>
 	{
 		internal static IntPtr Pointer;
+
+		static MethodInfoStoreGeneric_ReadNetObject_Public_Static_T_MessageReader_0()
+		{
+			Pointer = IL2CPP.MakeGenericMethod(NativeMethodInfoPtr_ReadNetObject_Public_Static_T_MessageReader_0, new[] { IL2CPP.ClassPointerOf(typeof(T)) });
+		}
 	}
 }

@@ -28,12 +28,12 @@ public class DependencyTreeSortFailedException : Il2CppSystem.Exception
     public unsafe DependencyTreeSortFailedException(DependencyTree tree, Il2CppSystem.Collections.Generic.ICollection<int> target, Il2CppSystem.Exception inner)
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DependencyTreeSortFailedException>.NativeClassPtr))
     {
-        IL2CPP.il2cpp_runtime_invoke(pMethod: DependencyTreeSortFailedException.NativeMethodInfoPtr__ctor_Public_Void_DependencyTree_ICollection_1_Int32_Exception_0, obj: IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args: (void**)stackalloc nint[(int)3]
+        IL2CPP.il2cpp_runtime_invoke(pMethod: DependencyTreeSortFailedException.NativeMethodInfoPtr__ctor_Public_Void_DependencyTree_ICollection_1_Int32_Exception_0, obj: IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args: (void**)System.Runtime.CompilerServices.Unsafe.AsPointer(ref System.Runtime.InteropServices.MemoryMarshal.GetReference(stackalloc nint[(int)3]
         {
             IL2CPP.Il2CppObjectBaseToPtr(tree),
             IL2CPP.Il2CppObjectBaseToPtr(target),
             IL2CPP.Il2CppObjectBaseToPtr(inner)
-        }, exc: out var exc);
+        })), exc: out var exc);
         // A failure in the native constructor is rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -42,12 +42,12 @@ public class DependencyTreeSortFailedException : Il2CppSystem.Exception
     {
         // Static, so no instance pointer is passed. The three argument slots must keep the native
         // parameter order: tree, target, inner.
-        var ret = IL2CPP.il2cpp_runtime_invoke(pMethod: DependencyTreeSortFailedException.NativeMethodInfoPtr_CreateExceptionMessage_Private_Static_String_DependencyTree_ICollection_1_Int32_Exception_0, obj: IntPtr.Zero, args: (void**)stackalloc nint[(int)3]
+        var ret = IL2CPP.il2cpp_runtime_invoke(pMethod: DependencyTreeSortFailedException.NativeMethodInfoPtr_CreateExceptionMessage_Private_Static_String_DependencyTree_ICollection_1_Int32_Exception_0, obj: IntPtr.Zero, args: (void**)System.Runtime.CompilerServices.Unsafe.AsPointer(ref System.Runtime.InteropServices.MemoryMarshal.GetReference(stackalloc nint[(int)3]
         {
             IL2CPP.Il2CppObjectBaseToPtr(tree),
             IL2CPP.Il2CppObjectBaseToPtr(target),
             IL2CPP.Il2CppObjectBaseToPtr(inner)
-        }, exc: out var exc);
+        })), exc: out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.Il2CppStringToManaged(ret);
     }

@@ -8,6 +8,12 @@ namespace Il2CppSystem.Reflection
     {
         private static readonly IntPtr NativeMethodInfoPtr_GetTypeInfo_Public_Static_TypeInfo_Type_0;
 
+        static TypeExtensions()
+        {
+            IntPtr classPtr = IL2CPP.GetIl2CppClass("CsvHelper.dll", "System.Reflection", "TypeExtensions");
+            NativeMethodInfoPtr_GetTypeInfo_Public_Static_TypeInfo_Type_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "GetTypeInfo", "System.Reflection.TypeInfo", "System.Type");
+        }
+
         public static unsafe Il2CppSystem.Reflection.TypeInfo GetTypeInfo(this Il2CppSystem.Type type)
         {
             IntPtr intPtr;

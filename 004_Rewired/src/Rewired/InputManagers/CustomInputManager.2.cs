@@ -5,13 +5,60 @@ using Rewired.Data.Mapping;
 using Rewired.Utils.Interfaces;
 using Rewired.Utils;
 using Rewired.Config;
-using Rewired.Utils.Platforms.Custom;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
 namespace Rewired.InputManagers {
     public partial class CustomInputManager : PlatformInputManager {
+        static CustomInputManager()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.InputManagers", "CustomInputManager");
+            NativeMethodInfoPtr__ctor_Public_Void_CustomInputSource_UpdateLoopSetting_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, false, "_ctor", "Public_Void_CustomInputSource_UpdateLoopSetting_Func_2_BridgedControllerHWInfo_HardwareJoystickMap_InputManager_Func_1_Int32_0");
+            nativeAddRecordPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeAddRecordPtr");
+            nativeAnyJoystickActivePtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeAnyJoystickActivePtr");
+            nativeClearDeviceStatePtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeClearDeviceStatePtr");
+            nativeContainsRecordPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeContainsRecordPtr");
+            nativeCopyRecordPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeCopyRecordPtr");
+            nativeCountControllersPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeCountControllersPtr");
+            nativeFieldInfoPtr2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeFieldInfoPtr2");
+            nativeFieldInfoPtr3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeFieldInfoPtr3");
+            nativeFieldInfoPtr4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeFieldInfoPtr4");
+            nativeFieldInfoPtr6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeFieldInfoPtr6");
+            nativeFieldInfoPtr7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeFieldInfoPtr7");
+            nativeFieldInfoPtr8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeFieldInfoPtr8");
+            nativeFieldInfoPtr9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeFieldInfoPtr9");
+            nativeHasRecordPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeHasRecordPtr");
+            nativePollDevicesPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativePollDevicesPtr");
+            nativeRefreshJoysticksPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeRefreshJoysticksPtr");
+            nativeSetRecordActivePtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeSetRecordActivePtr");
+            nativeSetRecordFlagPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeSetRecordFlagPtr");
+            nativeSyncRecordsPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeSyncRecordsPtr");
+            nativeTransferRecordsPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeTransferRecordsPtr");
+            nativeUpdateRecordPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeUpdateRecordPtr");
+            NativeMethodInfoPtr_GetInputDataUpdateDelegate_Public_Virtual_Action_2_Int32_ControllerDataUpdater_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, false, "GetInputDataUpdateDelegate", "Public_Virtual_Action_2_Int32_ControllerDataUpdater_0");
+            NativeMethodInfoPtr_GetUnifiedKeyboardSource_Public_Virtual_IUnifiedKeyboardSource_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, false, "GetUnifiedKeyboardSource", "Public_Virtual_IUnifiedKeyboardSource_0");
+            NativeMethodInfoPtr_GetUnifiedMouseSource_Public_Virtual_IUnifiedMouseSource_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, false, "GetUnifiedMouseSource", "Public_Virtual_IUnifiedMouseSource_0");
+            NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, false, "Initialize", "Public_Virtual_Void_0");
+            NativeMethodInfoPtr_OnDestroy_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, false, "OnDestroy", "Public_Virtual_Void_0");
+            NativeMethodInfoPtr_SetUnityJoystickId_Public_Virtual_Void_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, false, "SetUnityJoystickId", "Public_Virtual_Void_Int32_Int32_0");
+            NativeMethodInfoPtr_SystemDeviceConnected_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, false, "SystemDeviceConnected", "Public_Virtual_Void_0");
+            NativeMethodInfoPtr_SystemDeviceDisconnected_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, false, "SystemDeviceDisconnected", "Public_Virtual_Void_0");
+            NativeMethodInfoPtr_UpdateControllerData_Public_Virtual_Void_Int32_ControllerDataUpdater_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, false, "UpdateControllerData", "Public_Virtual_Void_Int32_ControllerDataUpdater_0");
+            NativeMethodInfoPtr_Update_Public_Virtual_Void_UpdateLoopType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, false, "Update", "Public_Virtual_Void_UpdateLoopType_0");
+            NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, false, "get_deviceCount", "Public_Virtual_get_Int32_0");
+            NativeMethodInfoPtr_get_inputSourceType_Public_Virtual_get_InputSource_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, false, "get_inputSourceType", "Public_Virtual_get_InputSource_0");
+            NativeMethodInfoPtr_get_inputSource_Public_Virtual_get_IInputSource_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, false, "get_inputSource", "Public_Virtual_get_IInputSource_0");
+            NativeMethodInfoPtr_get_primaryInputManager_Public_Virtual_get_PlatformInputManager_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, false, "get_primaryInputManager", "Public_Virtual_get_PlatformInputManager_0");
+            nativeFieldInfoPtr1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeFieldInfoPtr1");
+            nativeFieldInfoPtr10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeFieldInfoPtr10");
+            nativeFieldInfoPtr5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "nativeFieldInfoPtr5");
+        }
+
+        public CustomInputManager(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
 
         public partial class BridgedInputState : Il2CppSystem.Object {
 
@@ -135,7 +182,7 @@ namespace Rewired.InputManagers {
                 }
             }
 
-            public virtual void StopVibration()
+            public virtual unsafe void StopVibration()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
@@ -151,7 +198,7 @@ namespace Rewired.InputManagers {
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
-            public virtual void Update()
+            public virtual unsafe void Update()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
@@ -165,7 +212,7 @@ namespace Rewired.InputManagers {
                 IntPtr intPtr = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_CompareTo_Public_Int32_BridgedInputState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void*)ptr, ref intPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_CompareTo_Public_Int32_BridgedInputState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(obj);
             }
@@ -176,7 +223,7 @@ namespace Rewired.InputManagers {
                 IntPtr intPtr = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(hardwareInfo);
-                IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void*)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedControllerHWInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -186,7 +233,7 @@ namespace Rewired.InputManagers {
                 IntPtr intPtr = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(controller);
-                IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_ApplyBridgedController_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void*)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_ApplyBridgedController_Private_Void_BridgedController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -196,7 +243,7 @@ namespace Rewired.InputManagers {
                 IntPtr intPtr = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(dataUpdater);
-                IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void*)ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_FillData_Public_Virtual_Final_New_Void_ControllerDataUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -249,7 +296,7 @@ namespace Rewired.InputManagers {
                 IntPtr intPtr = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(button);
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_IsButtonSupported_Private_Boolean_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void*)ptr, ref intPtr);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(CustomInputManager.BridgedInputState.NativeMethodInfoPtr_IsButtonSupported_Private_Boolean_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
             }

@@ -7,6 +7,42 @@ namespace Rewired.InputManagers {
     public partial class CustomInputManager : PlatformInputManager {
 
         public partial class BridgedInputState : Il2CppSystem.Object {
+            internal static readonly System.IntPtr NativeFieldInfoPtr_ActiveExtension;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_ActiveJoystick;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_AxisCount;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_AxisValues;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_ButtonCount;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_ButtonStates;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_CustomSource;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_DeviceGuid;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_DeviceName;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_DisplayName;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_Flags;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_HardwareMapper;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_IsConnected;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_JoystickMap;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_PollCount;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_SlotIndex;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_Source;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_Timestamp;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_ApplyHardwareInfo_Private_Void_BridgedController_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_BuildDisplayName_Private_String_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_CfbXJvTwTDCGpDyvhutZklklBeuE_Private_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_ClearValues_Private_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_CompareAlternate_Public_Static_Int32_BridgedInputState_BridgedInputState_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_Compare_Public_Static_Int32_BridgedInputState_BridgedInputState_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Button_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_GetButtonValue_Private_Boolean_Int32_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_InitializeAxes_Private_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_InitializeButtons_Private_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_Initialize_Public_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_JpSubverIoQGOzqJJrfnnJIlmSh_Public_Static_Int32_KiqJQMbxOBuxPvYVtxIuneAPeNT_KiqJQMbxOBuxPvYVtxIuneAPeNT_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_UpdateValues_Private_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_ValuesDiffer_Private_Boolean_Single_Single_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_cDxLVOxKafYQBWeXXmcNpOCwNoW_Private_String_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_eQADvpcGTIbGLYfwFzEyJBrRYKF_Public_Static_Int32_KiqJQMbxOBuxPvYVtxIuneAPeNT_KiqJQMbxOBuxPvYVtxIuneAPeNT_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_xoaCMtlomZHQljcaODELNvyPMyxM_Private_Single_Axis_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_yTgniHEdrsAvSWhkDJlxBFPFDUV_Private_Void_0;
             static BridgedInputState() {
                 Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "KiqJQMbxOBuxPvYVtxIuneAPeNT");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr);
@@ -66,6 +102,42 @@ namespace Rewired.InputManagers {
                 NativeMethodInfoPtr_BuildDisplayName_Private_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670455);
                 NativeMethodInfoPtr_Compare_Public_Static_Int32_BridgedInputState_BridgedInputState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670456);
                 NativeMethodInfoPtr_CompareAlternate_Public_Static_Int32_BridgedInputState_BridgedInputState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, 100670457);
+                NativeFieldInfoPtr_Field00 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "Field00");
+                NativeFieldInfoPtr_Field01 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "Field01");
+                NativeFieldInfoPtr_Field02 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "Field02");
+                NativeFieldInfoPtr_Field03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "Field03");
+                NativeFieldInfoPtr_Field04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "Field04");
+                NativeFieldInfoPtr_Field05 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "Field05");
+                NativeFieldInfoPtr_Field06 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "Field06");
+                NativeFieldInfoPtr_Field07 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "Field07");
+                NativeFieldInfoPtr_Field08 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "Field08");
+                NativeFieldInfoPtr_Field09 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "Field09");
+                NativeFieldInfoPtr_Field10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "Field10");
+                NativeFieldInfoPtr_Field11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "Field11");
+                NativeFieldInfoPtr_Field12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "Field12");
+                NativeFieldInfoPtr_Field13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "Field13");
+                NativeFieldInfoPtr_Field14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "Field14");
+                NativeFieldInfoPtr_Field15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "Field15");
+                NativeFieldInfoPtr_Field16 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "Field16");
+                NativeFieldInfoPtr_Field17 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, "Field17");
+                NativeMethodInfoPtr_ApplyBridgedController_Private_Void_BridgedController_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, false, "ApplyBridgedController", "Private_Void_BridgedController_0");
+                NativeMethodInfoPtr_CfbXJvTwTDCGpDyvhutZklklBeuE_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, false, "CfbXJvTwTDCGpDyvhutZklklBeuE", "Private_Void_0");
+                NativeMethodInfoPtr_CompareAxisValues_Private_Boolean_Single_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, false, "CompareAxisValues", "Private_Boolean_Single_Single_0");
+                NativeMethodInfoPtr_CompareStatesAlternate_Public_Static_Int32_BridgedInputState_BridgedInputState_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, false, "CompareStatesAlternate", "Public_Static_Int32_BridgedInputState_BridgedInputState_0");
+                NativeMethodInfoPtr_CompareStates_Public_Static_Int32_BridgedInputState_BridgedInputState_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, false, "CompareStates", "Public_Static_Int32_BridgedInputState_BridgedInputState_0");
+                NativeMethodInfoPtr_GetDescription_Private_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, false, "GetDescription", "Private_String_0");
+                NativeMethodInfoPtr_HandleDisconnect_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, false, "HandleDisconnect", "Private_Void_0");
+                NativeMethodInfoPtr_IsButtonSupported_Private_Boolean_Button_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, false, "IsButtonSupported", "Private_Boolean_Button_0");
+                NativeMethodInfoPtr_IsButtonSupported_Private_Boolean_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, false, "IsButtonSupported", "Private_Boolean_Int32_0");
+                NativeMethodInfoPtr_JpSubverIoQGOzqJJrfnnJIlmSh_Public_Static_Int32_KiqJQMbxOBuxPvYVtxIuneAPeNT_KiqJQMbxOBuxPvYVtxIuneAPeNT_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, false, "JpSubverIoQGOzqJJrfnnJIlmSh", "Public_Static_Int32_KiqJQMbxOBuxPvYVtxIuneAPeNT_KiqJQMbxOBuxPvYVtxIuneAPeNT_0");
+                NativeMethodInfoPtr_ResetElements_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, false, "ResetElements", "Private_Void_0");
+                NativeMethodInfoPtr_UpdateElements_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, false, "UpdateElements", "Private_Void_0");
+                NativeMethodInfoPtr_cDxLVOxKafYQBWeXXmcNpOCwNoW_Private_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, false, "cDxLVOxKafYQBWeXXmcNpOCwNoW", "Private_String_0");
+                NativeMethodInfoPtr_eQADvpcGTIbGLYfwFzEyJBrRYKF_Public_Static_Int32_KiqJQMbxOBuxPvYVtxIuneAPeNT_KiqJQMbxOBuxPvYVtxIuneAPeNT_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, false, "eQADvpcGTIbGLYfwFzEyJBrRYKF", "Public_Static_Int32_KiqJQMbxOBuxPvYVtxIuneAPeNT_KiqJQMbxOBuxPvYVtxIuneAPeNT_0");
+                NativeMethodInfoPtr_xoaCMtlomZHQljcaODELNvyPMyxM_Private_Single_Axis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, false, "xoaCMtlomZHQljcaODELNvyPMyxM", "Private_Single_Axis_0");
+                NativeMethodInfoPtr_yTgniHEdrsAvSWhkDJlxBFPFDUV_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, false, "yTgniHEdrsAvSWhkDJlxBFPFDUV", "Private_Void_0");
+                NativeMethodInfoPtr_ClearState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, false, "ClearState", "Private_Void_0");
+                NativeMethodInfoPtr_Refresh_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputState>.NativeClassPtr, false, "Refresh", "Public_Void_0");
             }
 
             public BridgedInputState(IntPtr pointer) : base(pointer) { }

@@ -23,85 +23,85 @@ namespace Rewired.InputManagers {
             }
 
             public Controller.Extension ActiveExtension {
-                get { return GetObjectField<Controller.Extension>(NativeFieldInfoPtr_sZKOvZaohDAzdPVObwABOvwFgQN); }
-                set { SetObjectField(NativeFieldInfoPtr_sZKOvZaohDAzdPVObwABOvwFgQN, IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                get { return GetObjectField<Controller.Extension>(NativeFieldInfoPtr_ActiveExtension); }
+                set { SetObjectField(NativeFieldInfoPtr_ActiveExtension, IL2CPP.Il2CppObjectBaseToPtr(value)); }
             }
 
             public unsafe int SlotIndex {
-                get { return *(int*)FieldAddress(NativeFieldInfoPtr_crvdwvKXoXisViNJVdYkAthcLjLI); }
-                set { *(int*)FieldAddress(NativeFieldInfoPtr_crvdwvKXoXisViNJVdYkAthcLjLI) = value; }
+                get { return *(int*)FieldAddress(NativeFieldInfoPtr_SlotIndex); }
+                set { *(int*)FieldAddress(NativeFieldInfoPtr_SlotIndex) = value; }
             }
 
             public unsafe int PollCount {
-                get { return *(int*)FieldAddress(NativeFieldInfoPtr_pZWfHBsUrEAGDEjTkfpYhyBeTnjl); }
-                set { *(int*)FieldAddress(NativeFieldInfoPtr_pZWfHBsUrEAGDEjTkfpYhyBeTnjl) = value; }
+                get { return *(int*)FieldAddress(NativeFieldInfoPtr_PollCount); }
+                set { *(int*)FieldAddress(NativeFieldInfoPtr_PollCount) = value; }
             }
 
             public unsafe Il2CppSystem.Nullable<long> Timestamp {
                 get {
-                    nint address = (nint)FieldAddress(NativeFieldInfoPtr_gvXnpGAuHOwyyLxuGQastVwuaHQ);
+                    nint address = (nint)FieldAddress(NativeFieldInfoPtr_Timestamp);
                     return new Il2CppSystem.Nullable<long>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Nullable<long>>.NativeClassPtr, address));
                 }
             }
 
             public unsafe int Flags {
-                get { return *(int*)FieldAddress(NativeFieldInfoPtr_pqTtSCngKtHengXqufyfMylPsXx); }
-                set { *(int*)FieldAddress(NativeFieldInfoPtr_pqTtSCngKtHengXqufyfMylPsXx) = value; }
+                get { return *(int*)FieldAddress(NativeFieldInfoPtr_Flags); }
+                set { *(int*)FieldAddress(NativeFieldInfoPtr_Flags) = value; }
             }
 
             public unsafe Il2CppSystem.Guid DeviceGuid {
-                get { return *(Il2CppSystem.Guid*)FieldAddress(NativeFieldInfoPtr_mseEbqKiQaLIYtAxXbJUlqWUGxJX); }
-                set { *(Il2CppSystem.Guid*)FieldAddress(NativeFieldInfoPtr_mseEbqKiQaLIYtAxXbJUlqWUGxJX) = value; }
+                get { return *(Il2CppSystem.Guid*)FieldAddress(NativeFieldInfoPtr_DeviceGuid); }
+                set { *(Il2CppSystem.Guid*)FieldAddress(NativeFieldInfoPtr_DeviceGuid) = value; }
             }
 
             public unsafe string DeviceName {
-                get { return IL2CPP.Il2CppStringToManaged(*(nint*)FieldAddress(NativeFieldInfoPtr_sISrYvnWommyRozqFjxbdKzpeHh)); }
-                set { SetObjectField(NativeFieldInfoPtr_sISrYvnWommyRozqFjxbdKzpeHh, IL2CPP.ManagedStringToIl2Cpp(value)); }
+                get { return IL2CPP.Il2CppStringToManaged(*(nint*)FieldAddress(NativeFieldInfoPtr_DeviceName)); }
+                set { SetObjectField(NativeFieldInfoPtr_DeviceName, IL2CPP.ManagedStringToIl2Cpp(value)); }
             }
 
             public unsafe string DisplayName {
-                get { return IL2CPP.Il2CppStringToManaged(*(nint*)FieldAddress(NativeFieldInfoPtr_SoPbgUcviXTbvEAGDncQljncILZ)); }
-                set { SetObjectField(NativeFieldInfoPtr_SoPbgUcviXTbvEAGDncQljncILZ, IL2CPP.ManagedStringToIl2Cpp(value)); }
+                get { return IL2CPP.Il2CppStringToManaged(*(nint*)FieldAddress(NativeFieldInfoPtr_DisplayName)); }
+                set { SetObjectField(NativeFieldInfoPtr_DisplayName, IL2CPP.ManagedStringToIl2Cpp(value)); }
             }
 
             public unsafe int ButtonCount {
-                get { return *(int*)FieldAddress(NativeFieldInfoPtr_yHQIcUwPwDJrWehFwcGOARwxPjqk); }
-                set { *(int*)FieldAddress(NativeFieldInfoPtr_yHQIcUwPwDJrWehFwcGOARwxPjqk) = value; }
+                get { return *(int*)FieldAddress(NativeFieldInfoPtr_ButtonCount); }
+                set { *(int*)FieldAddress(NativeFieldInfoPtr_ButtonCount) = value; }
             }
 
             public unsafe int AxisCount {
-                get { return *(int*)FieldAddress(NativeFieldInfoPtr_fSxjFgmrrcJImiPcAahGHVTZRLqI); }
-                set { *(int*)FieldAddress(NativeFieldInfoPtr_fSxjFgmrrcJImiPcAahGHVTZRLqI) = value; }
+                get { return *(int*)FieldAddress(NativeFieldInfoPtr_AxisCount); }
+                set { *(int*)FieldAddress(NativeFieldInfoPtr_AxisCount) = value; }
             }
 
             public Il2CppStructArray<float> AxisValues {
-                get { return GetObjectField<Il2CppStructArray<float>>(NativeFieldInfoPtr_cPjEJkrEhDhuJdcyzrFQgPXblWVD); }
-                set { SetObjectField(NativeFieldInfoPtr_cPjEJkrEhDhuJdcyzrFQgPXblWVD, IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                get { return GetObjectField<Il2CppStructArray<float>>(NativeFieldInfoPtr_AxisValues); }
+                set { SetObjectField(NativeFieldInfoPtr_AxisValues, IL2CPP.Il2CppObjectBaseToPtr(value)); }
             }
 
             public Il2CppStructArray<bool> ButtonStates {
-                get { return GetObjectField<Il2CppStructArray<bool>>(NativeFieldInfoPtr_SoTQrZQCFIhWMAdvVQDKOQzBDyH); }
-                set { SetObjectField(NativeFieldInfoPtr_SoTQrZQCFIhWMAdvVQDKOQzBDyH, IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                get { return GetObjectField<Il2CppStructArray<bool>>(NativeFieldInfoPtr_ButtonStates); }
+                set { SetObjectField(NativeFieldInfoPtr_ButtonStates, IL2CPP.Il2CppObjectBaseToPtr(value)); }
             }
 
             public HardwareJoystickMap_InputManager JoystickMap {
-                get { return GetObjectField<HardwareJoystickMap_InputManager>(NativeFieldInfoPtr_iNsxDqPHPTqhYqUYyDyQzTlxlTE); }
-                set { SetObjectField(NativeFieldInfoPtr_iNsxDqPHPTqhYqUYyDyQzTlxlTE, IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                get { return GetObjectField<HardwareJoystickMap_InputManager>(NativeFieldInfoPtr_JoystickMap); }
+                set { SetObjectField(NativeFieldInfoPtr_JoystickMap, IL2CPP.Il2CppObjectBaseToPtr(value)); }
             }
 
             public Custom.CustomInputSource.Joystick ActiveJoystick {
-                get { return GetObjectField<Custom.CustomInputSource.Joystick>(NativeFieldInfoPtr_BWlTpNqHTVLoRoCLeGfURlMHoTq); }
-                set { SetObjectField(NativeFieldInfoPtr_BWlTpNqHTVLoRoCLeGfURlMHoTq, IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                get { return GetObjectField<Custom.CustomInputSource.Joystick>(NativeFieldInfoPtr_ActiveJoystick); }
+                set { SetObjectField(NativeFieldInfoPtr_ActiveJoystick, IL2CPP.Il2CppObjectBaseToPtr(value)); }
             }
 
             public unsafe bool IsConnected {
-                get { return *(bool*)FieldAddress(NativeFieldInfoPtr_qgsitxtkbBVwoGBdsBDloWoQJaF); }
-                set { *(bool*)FieldAddress(NativeFieldInfoPtr_qgsitxtkbBVwoGBdsBDloWoQJaF) = value; }
+                get { return *(bool*)FieldAddress(NativeFieldInfoPtr_IsConnected); }
+                set { *(bool*)FieldAddress(NativeFieldInfoPtr_IsConnected) = value; }
             }
 
             public Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager> HardwareMapper {
-                get { return GetObjectField<Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager>>(NativeFieldInfoPtr_KBBgQNqLExsQOICFAVdFQGIYFoT); }
-                set { SetObjectField(NativeFieldInfoPtr_KBBgQNqLExsQOICFAVdFQGIYFoT, IL2CPP.Il2CppObjectBaseToPtr(value)); }
+                get { return GetObjectField<Il2CppSystem.Func<BridgedControllerHWInfo, HardwareJoystickMap_InputManager>>(NativeFieldInfoPtr_HardwareMapper); }
+                set { SetObjectField(NativeFieldInfoPtr_HardwareMapper, IL2CPP.Il2CppObjectBaseToPtr(value)); }
             }
         }
 

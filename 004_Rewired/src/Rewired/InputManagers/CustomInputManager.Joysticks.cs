@@ -9,6 +9,11 @@ namespace Rewired.InputManagers
     {
         public partial class BridgedInputList : Il2CppSystem.Object
         {
+            internal static readonly System.IntPtr NativeMethodInfoPtr_FeJBcyYKxArwGpuqyYzBzZQRSWe_Public_IEnumerable_1_uNXeXLZTbCCZJrBvwrJREILquhh_KiqJQMbxOBuxPvYVtxIuneAPeNT_JADRmMJRwbnagDacdeQTpUezKjv_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_SSHSpllgEbFKZAcfnxanCbQQINM_Public_Void_KiqJQMbxOBuxPvYVtxIuneAPeNT_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_erDFdKTfvESgSWsLwnpAGpsuuYq_Private_Void_Int32_Int32_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_pqUmJgCiRbkfcUyrXIMmpKcRSDB_Public_Boolean_KiqJQMbxOBuxPvYVtxIuneAPeNT_JADRmMJRwbnagDacdeQTpUezKjv_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_toLEPoWuMDQZlYmjvpYldRbMVym_Public_Int32_uNXeXLZTbCCZJrBvwrJREILquhh_0;
             static BridgedInputList()
             {
                 Il2CppClassPointerStore<BridgedInputList>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CustomInputManager>.NativeClassPtr, "curFhilNzVaJcbOqCbXkGzRDgqVC");
@@ -22,6 +27,11 @@ namespace Rewired.InputManagers
                 NativeMethodInfoPtr_FeJBcyYKxArwGpuqyYzBzZQRSWe_Public_IEnumerable_1_uNXeXLZTbCCZJrBvwrJREILquhh_KiqJQMbxOBuxPvYVtxIuneAPeNT_JADRmMJRwbnagDacdeQTpUezKjv_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670462);
                 NativeMethodInfoPtr_toLEPoWuMDQZlYmjvpYldRbMVym_Public_Int32_uNXeXLZTbCCZJrBvwrJREILquhh_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670463);
                 NativeMethodInfoPtr_erDFdKTfvESgSWsLwnpAGpsuuYq_Private_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100670464);
+                NativeMethodInfoPtr_Add_Public_Void_BridgedInputState_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputList>.NativeClassPtr, false, "Add", "Public_Void_BridgedInputState_0");
+                NativeMethodInfoPtr_FindAll_Public_IEnumerable_1_JoystickRecord_BridgedInputState_RecordInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputList>.NativeClassPtr, false, "FindAll", "Public_IEnumerable_1_JoystickRecord_BridgedInputState_RecordInfo_0");
+                NativeMethodInfoPtr_IndexOf_Public_Int32_JoystickRecord_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputList>.NativeClassPtr, false, "IndexOf", "Public_Int32_JoystickRecord_0");
+                NativeMethodInfoPtr_Swap_Private_Void_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputList>.NativeClassPtr, false, "Swap", "Private_Void_Int32_Int32_0");
+                NativeMethodInfoPtr_TryFind_Public_Boolean_BridgedInputState_RecordInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputList>.NativeClassPtr, false, "TryFind", "Public_Boolean_BridgedInputState_RecordInfo_0");
             }
 
             public unsafe Il2CppSystem.Collections.Generic.List<BridgedInputList.JoystickRecord> Records

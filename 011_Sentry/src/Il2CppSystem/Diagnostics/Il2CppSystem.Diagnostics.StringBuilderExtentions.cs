@@ -38,5 +38,12 @@ namespace Il2CppSystem.Diagnostics
             IL2CPP.il2cpp_runtime_invoke(StringBuilderExtentions.NativeMethodInfoPtr_AppendInnerException_Private_Static_Void_StringBuilder_Exception_0, global::System.IntPtr.Zero, (void**)args, out var exception2);
             Il2CppException.RaiseExceptionIfNecessary(exception2);
         }
+        static StringBuilderExtentions()
+        {
+            nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "System.Diagnostics", "StringBuilderExtentions");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_AppendDemystified_Public_Static_StringBuilder_StringBuilder_Exception_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AppendDemystified", "Public_Static_StringBuilder_StringBuilder_Exception");
+            NativeMethodInfoPtr_AppendInnerException_Private_Static_Void_StringBuilder_Exception_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AppendInnerException", "Private_Static_Void_StringBuilder_Exception");
+        }
     }
 }

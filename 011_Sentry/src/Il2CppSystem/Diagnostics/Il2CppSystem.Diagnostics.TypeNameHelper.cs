@@ -91,5 +91,18 @@ namespace Il2CppSystem.Diagnostics
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
+        static TypeNameHelper()
+        {
+            nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "System.Diagnostics", "TypeNameHelper");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeFieldInfoPtr_BuiltInTypeNames = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "BuiltInTypeNames");
+            NativeFieldInfoPtr_FSharpTypeNames = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "FSharpTypeNames");
+            NativeMethodInfoPtr_AppendTypeDisplayName_Public_Static_StringBuilder_StringBuilder_Type_Boolean_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AppendTypeDisplayName", "Public_Static_StringBuilder_StringBuilder_Type_Boolean_Boolean");
+            NativeMethodInfoPtr_GetTypeDisplayName_Public_Static_String_Type_Boolean_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetTypeDisplayName", "Public_Static_String_Type_Boolean_Boolean");
+            NativeMethodInfoPtr_GetTypeNameForGenericType_Public_Static_String_Type_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetTypeNameForGenericType", "Public_Static_String_Type");
+            NativeMethodInfoPtr_ProcessArrayType_Private_Static_Void_StringBuilder_Type_DisplayNameOptions_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ProcessArrayType", "Private_Static_Void_StringBuilder_Type_DisplayNameOptions");
+            NativeMethodInfoPtr_ProcessGenericType_Private_Static_Void_StringBuilder_Type_Il2CppReferenceArray_1_Type_Int32_DisplayNameOptions_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ProcessGenericType", "Private_Static_Void_StringBuilder_Type_Il2CppReferenceArray_1_Type_Int32_DisplayNameOptions");
+            NativeMethodInfoPtr_ProcessType_Private_Static_Void_StringBuilder_Type_DisplayNameOptions_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ProcessType", "Private_Static_Void_StringBuilder_Type_DisplayNameOptions");
+        }
     }
 }

@@ -164,153 +164,334 @@ public static partial class DiagnosticLoggerExtensions
         Il2CppException.RaiseExceptionIfNecessary(exception1);
     }
 
+    public static unsafe void Log(SentryOptions? options, SentryLevel logLevel, string message, Il2CppSystem.Exception? exception,
+        Il2CppReferenceArray<Il2CppSystem.Object> args)
+    {
+        var __arg1 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)options);
+        var __arg3 = IL2CPP.ManagedStringToIl2Cpp(message);
+        var __arg4 = IL2CPP.Il2CppObjectBaseToPtr(exception);
+        var __arg5 = IL2CPP.Il2CppObjectBaseToPtr(args);
+        IntPtr* __args = stackalloc IntPtr[5] { __arg1, (IntPtr)(&logLevel), __arg3, __arg4, __arg5 };
+        IntPtr exception1 = default;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Internal_Static_Void_SentryOptions_SentryLevel_String_Exception_Il2CppReferenceArray_1_Object_0, IntPtr.Zero, (void**)__args, out exception1);
+        Il2CppException.RaiseExceptionIfNecessary(exception1);
+    }
+
     private sealed class MethodInfoStoreGeneric_LogDebug_Public_Static_Void_IDiagnosticLogger_String_TArg_0<TArg>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogDebug_Public_Static_Void_IDiagnosticLogger_String_TArg_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogDebug_Public_Static_Void_IDiagnosticLogger_String_TArg_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogDebug_Internal_Static_Void_SentryOptions_String_TArg_0<TArg>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogDebug_Internal_Static_Void_SentryOptions_String_TArg_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogDebug_Internal_Static_Void_SentryOptions_String_TArg_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogDebug_Public_Static_Void_IDiagnosticLogger_String_TArg_TArg2_0<TArg, TArg2>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogDebug_Public_Static_Void_IDiagnosticLogger_String_TArg_TArg2_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogDebug_Public_Static_Void_IDiagnosticLogger_String_TArg_TArg2_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg2)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogDebug_Internal_Static_Void_SentryOptions_String_TArg_TArg2_0<TArg, TArg2>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogDebug_Internal_Static_Void_SentryOptions_String_TArg_TArg2_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogDebug_Internal_Static_Void_SentryOptions_String_TArg_TArg2_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg2)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogInfo_Public_Static_Void_IDiagnosticLogger_String_TArg_0<TArg>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogInfo_Public_Static_Void_IDiagnosticLogger_String_TArg_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogInfo_Public_Static_Void_IDiagnosticLogger_String_TArg_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogInfo_Internal_Static_Void_SentryOptions_String_TArg_0<TArg>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogInfo_Internal_Static_Void_SentryOptions_String_TArg_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogInfo_Internal_Static_Void_SentryOptions_String_TArg_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogInfo_Public_Static_Void_IDiagnosticLogger_String_TArg_TArg2_0<TArg, TArg2>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogInfo_Public_Static_Void_IDiagnosticLogger_String_TArg_TArg2_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogInfo_Public_Static_Void_IDiagnosticLogger_String_TArg_TArg2_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg2)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogInfo_Internal_Static_Void_SentryOptions_String_TArg_TArg2_0<TArg, TArg2>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogInfo_Internal_Static_Void_SentryOptions_String_TArg_TArg2_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogInfo_Internal_Static_Void_SentryOptions_String_TArg_TArg2_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg2)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogInfo_Public_Static_Void_IDiagnosticLogger_String_TArg_TArg2_TArg3_0<TArg, TArg2, TArg3>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogInfo_Public_Static_Void_IDiagnosticLogger_String_TArg_TArg2_TArg3_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogInfo_Public_Static_Void_IDiagnosticLogger_String_TArg_TArg2_TArg3_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg2)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg3)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogInfo_Internal_Static_Void_SentryOptions_String_TArg_TArg2_TArg3_0<TArg, TArg2, TArg3>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogInfo_Internal_Static_Void_SentryOptions_String_TArg_TArg2_TArg3_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogInfo_Internal_Static_Void_SentryOptions_String_TArg_TArg2_TArg3_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg2)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg3)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogWarning_Public_Static_Void_IDiagnosticLogger_String_TArg_0<TArg>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogWarning_Public_Static_Void_IDiagnosticLogger_String_TArg_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogWarning_Public_Static_Void_IDiagnosticLogger_String_TArg_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogWarning_Internal_Static_Void_SentryOptions_String_TArg_0<TArg>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogWarning_Internal_Static_Void_SentryOptions_String_TArg_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogWarning_Internal_Static_Void_SentryOptions_String_TArg_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogWarning_Public_Static_Void_IDiagnosticLogger_String_TArg_TArg2_0<TArg, TArg2>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogWarning_Public_Static_Void_IDiagnosticLogger_String_TArg_TArg2_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogWarning_Public_Static_Void_IDiagnosticLogger_String_TArg_TArg2_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg2)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogWarning_Internal_Static_Void_SentryOptions_String_TArg_TArg2_0<TArg, TArg2>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogWarning_Internal_Static_Void_SentryOptions_String_TArg_TArg2_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogWarning_Internal_Static_Void_SentryOptions_String_TArg_TArg2_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg2)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogError_Public_Static_Void_IDiagnosticLogger_String_Exception_TArg_0<TArg>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogError_Public_Static_Void_IDiagnosticLogger_String_Exception_TArg_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogError_Public_Static_Void_IDiagnosticLogger_String_Exception_TArg_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogError_Internal_Static_Void_SentryOptions_String_Exception_TArg_0<TArg>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogError_Internal_Static_Void_SentryOptions_String_Exception_TArg_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogError_Internal_Static_Void_SentryOptions_String_Exception_TArg_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogError_Public_Static_Void_IDiagnosticLogger_String_Exception_TArg_TArg2_0<TArg, TArg2>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogError_Public_Static_Void_IDiagnosticLogger_String_Exception_TArg_TArg2_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogError_Public_Static_Void_IDiagnosticLogger_String_Exception_TArg_TArg2_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg2)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogError_Internal_Static_Void_SentryOptions_String_Exception_TArg_TArg2_0<TArg, TArg2>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogError_Internal_Static_Void_SentryOptions_String_Exception_TArg_TArg2_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogError_Internal_Static_Void_SentryOptions_String_Exception_TArg_TArg2_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg2)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogError_Public_Static_Void_IDiagnosticLogger_String_Exception_TArg_TArg2_TArg3_TArg4_0<TArg, TArg2, TArg3, TArg4>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogError_Public_Static_Void_IDiagnosticLogger_String_Exception_TArg_TArg2_TArg3_TArg4_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogError_Public_Static_Void_IDiagnosticLogger_String_Exception_TArg_TArg2_TArg3_TArg4_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg2)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg3)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg4)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogError_Internal_Static_Void_SentryOptions_String_Exception_TArg_TArg2_TArg3_TArg4_0<TArg, TArg2, TArg3, TArg4>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogError_Internal_Static_Void_SentryOptions_String_Exception_TArg_TArg2_TArg3_TArg4_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogError_Internal_Static_Void_SentryOptions_String_Exception_TArg_TArg2_TArg3_TArg4_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg2)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg3)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg4)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogError_Public_Static_Void_IDiagnosticLogger_Exception_String_TArg_TArg2_TArg3_0<TArg, TArg2, TArg3>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogError_Public_Static_Void_IDiagnosticLogger_Exception_String_TArg_TArg2_TArg3_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogError_Public_Static_Void_IDiagnosticLogger_Exception_String_TArg_TArg2_TArg3_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg2)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg3)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogError_Internal_Static_Void_SentryOptions_Exception_String_TArg_TArg2_TArg3_0<TArg, TArg2, TArg3>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogError_Internal_Static_Void_SentryOptions_Exception_String_TArg_TArg2_TArg3_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogError_Internal_Static_Void_SentryOptions_Exception_String_TArg_TArg2_TArg3_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg2)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg3)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogIfEnabled_Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_TArg_0<TArg>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogIfEnabled_Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_TArg_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogIfEnabled_Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_TArg_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogIfEnabled_Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg_0<TArg>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogIfEnabled_Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogIfEnabled_Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogIfEnabled_Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_TArg_TArg2_0<TArg, TArg2>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogIfEnabled_Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_TArg_TArg2_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogIfEnabled_Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_TArg_TArg2_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg2)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogIfEnabled_Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg_TArg2_0<TArg, TArg2>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogIfEnabled_Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg_TArg2_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogIfEnabled_Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg_TArg2_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg2)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogIfEnabled_Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_TArg_TArg2_TArg3_0<TArg, TArg2, TArg3>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogIfEnabled_Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_TArg_TArg2_TArg3_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogIfEnabled_Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_TArg_TArg2_TArg3_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg2)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg3)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogIfEnabled_Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg_TArg2_TArg3_0<TArg, TArg2, TArg3>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogIfEnabled_Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg_TArg2_TArg3_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogIfEnabled_Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg_TArg2_TArg3_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg2)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg3)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogIfEnabled_Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_TArg_TArg2_TArg3_TArg4_0<TArg, TArg2, TArg3, TArg4>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogIfEnabled_Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_TArg_TArg2_TArg3_TArg4_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogIfEnabled_Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_TArg_TArg2_TArg3_TArg4_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg2)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg3)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg4)) });
+        }
     }
 
     private sealed class MethodInfoStoreGeneric_LogIfEnabled_Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg_TArg2_TArg3_TArg4_0<TArg, TArg2, TArg3, TArg4>
     {
         internal static IntPtr Pointer;
+        static MethodInfoStoreGeneric_LogIfEnabled_Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg_TArg2_TArg3_TArg4_0()
+        {
+            Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Extensibility.DiagnosticLoggerExtensions.NativeMethodInfoPtr_LogIfEnabled_Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg_TArg2_TArg3_TArg4_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg2)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg3)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TArg4)) });
+        }
+    }
+    static DiagnosticLoggerExtensions()
+    {
+        nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Extensibility", "DiagnosticLoggerExtensions");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_LogDebug_Internal_Static_Void_SentryOptions_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "LogDebug", "Internal_Static_Void_SentryOptions_String");
+        NativeMethodInfoPtr_LogDebug_Internal_Static_Void_SentryOptions_String_TArg_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogDebug", "Internal_Static_Void_SentryOptions_String_TArg");
+        NativeMethodInfoPtr_LogDebug_Internal_Static_Void_SentryOptions_String_TArg_TArg2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogDebug", "Internal_Static_Void_SentryOptions_String_TArg_TArg2");
+        NativeMethodInfoPtr_LogDebug_Public_Static_Void_IDiagnosticLogger_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "LogDebug", "Public_Static_Void_IDiagnosticLogger_String");
+        NativeMethodInfoPtr_LogDebug_Public_Static_Void_IDiagnosticLogger_String_TArg_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogDebug", "Public_Static_Void_IDiagnosticLogger_String_TArg");
+        NativeMethodInfoPtr_LogDebug_Public_Static_Void_IDiagnosticLogger_String_TArg_TArg2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogDebug", "Public_Static_Void_IDiagnosticLogger_String_TArg_TArg2");
+        NativeMethodInfoPtr_LogError_Internal_Static_Void_SentryOptions_Exception_String_TArg_TArg2_TArg3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogError", "Internal_Static_Void_SentryOptions_Exception_String_TArg_TArg2_TArg3");
+        NativeMethodInfoPtr_LogError_Internal_Static_Void_SentryOptions_String_Exception_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "LogError", "Internal_Static_Void_SentryOptions_String_Exception");
+        NativeMethodInfoPtr_LogError_Internal_Static_Void_SentryOptions_String_Exception_TArg_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogError", "Internal_Static_Void_SentryOptions_String_Exception_TArg");
+        NativeMethodInfoPtr_LogError_Internal_Static_Void_SentryOptions_String_Exception_TArg_TArg2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogError", "Internal_Static_Void_SentryOptions_String_Exception_TArg_TArg2");
+        NativeMethodInfoPtr_LogError_Internal_Static_Void_SentryOptions_String_Exception_TArg_TArg2_TArg3_TArg4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogError", "Internal_Static_Void_SentryOptions_String_Exception_TArg_TArg2_TArg3_TArg4");
+        NativeMethodInfoPtr_LogError_Public_Static_Void_IDiagnosticLogger_Exception_String_TArg_TArg2_TArg3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogError", "Public_Static_Void_IDiagnosticLogger_Exception_String_TArg_TArg2_TArg3");
+        NativeMethodInfoPtr_LogError_Public_Static_Void_IDiagnosticLogger_String_Exception_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "LogError", "Public_Static_Void_IDiagnosticLogger_String_Exception");
+        NativeMethodInfoPtr_LogError_Public_Static_Void_IDiagnosticLogger_String_Exception_TArg_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogError", "Public_Static_Void_IDiagnosticLogger_String_Exception_TArg");
+        NativeMethodInfoPtr_LogError_Public_Static_Void_IDiagnosticLogger_String_Exception_TArg_TArg2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogError", "Public_Static_Void_IDiagnosticLogger_String_Exception_TArg_TArg2");
+        NativeMethodInfoPtr_LogError_Public_Static_Void_IDiagnosticLogger_String_Exception_TArg_TArg2_TArg3_TArg4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogError", "Public_Static_Void_IDiagnosticLogger_String_Exception_TArg_TArg2_TArg3_TArg4");
+        NativeMethodInfoPtr_LogFatal_Internal_Static_Void_SentryOptions_String_Exception_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "LogFatal", "Internal_Static_Void_SentryOptions_String_Exception");
+        NativeMethodInfoPtr_LogFatal_Public_Static_Void_IDiagnosticLogger_String_Exception_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "LogFatal", "Public_Static_Void_IDiagnosticLogger_String_Exception");
+        NativeMethodInfoPtr_LogIfEnabled_Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "LogIfEnabled", "Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String");
+        NativeMethodInfoPtr_LogIfEnabled_Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_TArg_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogIfEnabled", "Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_TArg");
+        NativeMethodInfoPtr_LogIfEnabled_Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_TArg_TArg2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogIfEnabled", "Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_TArg_TArg2");
+        NativeMethodInfoPtr_LogIfEnabled_Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_TArg_TArg2_TArg3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogIfEnabled", "Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_TArg_TArg2_TArg3");
+        NativeMethodInfoPtr_LogIfEnabled_Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_TArg_TArg2_TArg3_TArg4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogIfEnabled", "Internal_Static_Void_IDiagnosticLogger_SentryLevel_Exception_String_TArg_TArg2_TArg3_TArg4");
+        NativeMethodInfoPtr_LogIfEnabled_Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "LogIfEnabled", "Internal_Static_Void_SentryOptions_SentryLevel_Exception_String");
+        NativeMethodInfoPtr_LogIfEnabled_Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogIfEnabled", "Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg");
+        NativeMethodInfoPtr_LogIfEnabled_Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg_TArg2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogIfEnabled", "Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg_TArg2");
+        NativeMethodInfoPtr_LogIfEnabled_Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg_TArg2_TArg3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogIfEnabled", "Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg_TArg2_TArg3");
+        NativeMethodInfoPtr_LogIfEnabled_Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg_TArg2_TArg3_TArg4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogIfEnabled", "Internal_Static_Void_SentryOptions_SentryLevel_Exception_String_TArg_TArg2_TArg3_TArg4");
+        NativeMethodInfoPtr_LogInfo_Internal_Static_Void_SentryOptions_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "LogInfo", "Internal_Static_Void_SentryOptions_String");
+        NativeMethodInfoPtr_LogInfo_Internal_Static_Void_SentryOptions_String_TArg_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogInfo", "Internal_Static_Void_SentryOptions_String_TArg");
+        NativeMethodInfoPtr_LogInfo_Internal_Static_Void_SentryOptions_String_TArg_TArg2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogInfo", "Internal_Static_Void_SentryOptions_String_TArg_TArg2");
+        NativeMethodInfoPtr_LogInfo_Internal_Static_Void_SentryOptions_String_TArg_TArg2_TArg3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogInfo", "Internal_Static_Void_SentryOptions_String_TArg_TArg2_TArg3");
+        NativeMethodInfoPtr_LogInfo_Public_Static_Void_IDiagnosticLogger_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "LogInfo", "Public_Static_Void_IDiagnosticLogger_String");
+        NativeMethodInfoPtr_LogInfo_Public_Static_Void_IDiagnosticLogger_String_TArg_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogInfo", "Public_Static_Void_IDiagnosticLogger_String_TArg");
+        NativeMethodInfoPtr_LogInfo_Public_Static_Void_IDiagnosticLogger_String_TArg_TArg2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogInfo", "Public_Static_Void_IDiagnosticLogger_String_TArg_TArg2");
+        NativeMethodInfoPtr_LogInfo_Public_Static_Void_IDiagnosticLogger_String_TArg_TArg2_TArg3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogInfo", "Public_Static_Void_IDiagnosticLogger_String_TArg_TArg2_TArg3");
+        NativeMethodInfoPtr_LogWarning_Internal_Static_Void_SentryOptions_String_Exception_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "LogWarning", "Internal_Static_Void_SentryOptions_String_Exception");
+        NativeMethodInfoPtr_LogWarning_Internal_Static_Void_SentryOptions_String_TArg_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogWarning", "Internal_Static_Void_SentryOptions_String_TArg");
+        NativeMethodInfoPtr_LogWarning_Internal_Static_Void_SentryOptions_String_TArg_TArg2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogWarning", "Internal_Static_Void_SentryOptions_String_TArg_TArg2");
+        NativeMethodInfoPtr_LogWarning_Public_Static_Void_IDiagnosticLogger_String_Exception_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "LogWarning", "Public_Static_Void_IDiagnosticLogger_String_Exception");
+        NativeMethodInfoPtr_LogWarning_Public_Static_Void_IDiagnosticLogger_String_TArg_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogWarning", "Public_Static_Void_IDiagnosticLogger_String_TArg");
+        NativeMethodInfoPtr_LogWarning_Public_Static_Void_IDiagnosticLogger_String_TArg_TArg2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "LogWarning", "Public_Static_Void_IDiagnosticLogger_String_TArg_TArg2");
+        NativeMethodInfoPtr_Log_Internal_Static_Void_SentryOptions_SentryLevel_String_Exception_Il2CppReferenceArray_1_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "Log", "Internal_Static_Void_SentryOptions_SentryLevel_String_Exception_Il2CppReferenceArray_1_Object");
     }
 }

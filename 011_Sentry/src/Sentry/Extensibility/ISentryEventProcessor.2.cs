@@ -27,6 +27,12 @@ public static class ISentryEventProcessorExtensions
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return returnVal == IntPtr.Zero ? null : Il2CppObjectPool.Get<SentryEvent>(returnVal);
     }
+    static ISentryEventProcessorExtensions()
+    {
+        nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Extensibility", "ISentryEventProcessorExtensions");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_DoProcessEvent_Internal_Static_SentryEvent_ISentryEventProcessor_SentryEvent_Hint_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "DoProcessEvent", "Internal_Static_SentryEvent_ISentryEventProcessor_SentryEvent_Hint");
+    }
 }
 /// <summary>
 /// Wraps a native event processor that also receives a hint. The constructor adopts an existing

@@ -26,4 +26,10 @@ public static class ISentryTransactionProcessorExtensions
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return returnVal == IntPtr.Zero ? null : Il2CppObjectPool.Get<Transaction>(returnVal);
     }
+    static ISentryTransactionProcessorExtensions()
+    {
+        nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Extensibility", "ISentryTransactionProcessorExtensions");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_DoProcessTransaction_Internal_Static_Transaction_ISentryTransactionProcessor_Transaction_Hint_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "DoProcessTransaction", "Internal_Static_Transaction_ISentryTransactionProcessor_Transaction_Hint");
+    }
 }

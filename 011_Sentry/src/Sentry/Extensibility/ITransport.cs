@@ -30,7 +30,7 @@ public class ITransport : Il2CppObjectBase
         // gets a pointer to its unboxed data, not the boxed object.
         IntPtr* args = stackalloc IntPtr[] {
                 IL2CPP.Il2CppObjectBaseToPtr(envelope),
-                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken))};
+                IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken))};
         var returnVal = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SendEnvelopeAsync_Public_Abstract_Virtual_New_Task_Envelope_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The result is the native task, not awaited here. A zero pointer becomes null instead of

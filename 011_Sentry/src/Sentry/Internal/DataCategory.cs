@@ -140,6 +140,12 @@ public sealed class DataCategory : Il2CppSystem.ValueType
 
 	public unsafe static DataCategory Attachment
 	{
+		get
+		{
+			byte* data = stackalloc byte[IL2CPP.SizeOf(typeof(DataCategory)).size];
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Attachment, data);
+			return new DataCategory(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<DataCategory>.NativeClassPtr, (IntPtr)data));
+		}
 		set
 		{
 			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Attachment,
@@ -158,6 +164,12 @@ public sealed class DataCategory : Il2CppSystem.ValueType
 
 	public unsafe static DataCategory Error
 	{
+		get
+		{
+			byte* data = stackalloc byte[IL2CPP.SizeOf(typeof(DataCategory)).size];
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Error, data);
+			return new DataCategory(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<DataCategory>.NativeClassPtr, (IntPtr)data));
+		}
 		set
 		{
 			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Error,
@@ -194,6 +206,12 @@ public sealed class DataCategory : Il2CppSystem.ValueType
 
 	public unsafe static DataCategory Transaction
 	{
+		get
+		{
+			byte* data = stackalloc byte[IL2CPP.SizeOf(typeof(DataCategory)).size];
+			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Transaction, data);
+			return new DataCategory(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<DataCategory>.NativeClassPtr, (IntPtr)data));
+		}
 		set
 		{
 			IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Transaction,

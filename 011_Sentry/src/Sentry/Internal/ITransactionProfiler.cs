@@ -12,7 +12,7 @@ public class ITransactionProfiler : Il2CppObjectBase
 {
 	private static readonly IntPtr NativeMethodInfoPtr_Finish_Public_Abstract_Virtual_New_Void_0;
 
-	public virtual void Finish()
+	public virtual unsafe void Finish()
 	{
 		// Throws before any native call if this wrapper holds no native object.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

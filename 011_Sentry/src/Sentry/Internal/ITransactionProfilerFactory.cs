@@ -20,7 +20,7 @@ public class ITransactionProfilerFactory : Il2CppObjectBase
         args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)transaction);
         // The token is a value type, so the native call takes a pointer to its unboxed data, not
         // the boxed object; a null token throws here.
-        args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)cancellationToken));
+        args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)cancellationToken));
         // Start is abstract, so the method is resolved against the object's runtime class to reach
         // the concrete implementation.
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(

@@ -33,4 +33,12 @@ public class IUpdatable : Il2CppObjectBase
 		: base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// The same contract for managed types, which update their own data in managed code.
+	/// </summary>
+	public interface Managed
+	{
+		void UpdateFrom(object source);
+	}
 }

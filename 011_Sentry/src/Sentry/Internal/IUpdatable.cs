@@ -27,4 +27,12 @@ public class IUpdatable<T> : Il2CppObjectBase
 		: base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// The same contract for managed types, which update their own data in managed code.
+	/// </summary>
+	public interface Managed : IUpdatable.Managed
+	{
+		void UpdateFrom(T source);
+	}
 }

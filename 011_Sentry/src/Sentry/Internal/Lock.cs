@@ -61,7 +61,7 @@ namespace Sentry.Internal
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             IntPtr ptr = default (IntPtr);
-            System.IntPtr* ptrCancellationToken = stackalloc IntPtr[(int)1]{IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)cancellationToken))};
+            System.IntPtr* ptrCancellationToken = stackalloc IntPtr[(int)1]{IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)cancellationToken))};
 
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Sentry.Internal.Lock.NativeMethodInfoPtr_AcquireAsync_Public_Task_1_IDisposable_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptrCancellationToken, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);

@@ -48,5 +48,13 @@ namespace Sentry.Internal
       : base(pointer)
     {
     }
+
+    /// <summary>
+    /// The same contract for managed types, which keep their own data and clone it in managed code.
+    /// </summary>
+    public interface Managed
+    {
+      T Clone();
+    }
   }
 }

@@ -43,7 +43,7 @@ public static class SerializableExtensions
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(clock);
         // The token is a struct on the native side, so the boxed value is unboxed and a pointer to
         // its raw data goes in the slot, not a pointer to the boxed object.
-        ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
         // The method is static, so no instance pointer is passed.
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializeToStringAsync_Public_Static_Task_1_String_ISerializable_IDiagnosticLogger_ISystemClock_CancellationToken_0, IntPtr.Zero, (void**)ptr, out exception);
         // A native exception is rethrown as a managed one before the returned pointer is used.
@@ -377,5 +377,31 @@ public static class SerializableExtensions
                 IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(nint)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+        static _SerializeToStringAsync_d__0()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SerializableExtensions._SerializeToStringAsync_d__0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal", "SerializableExtensions"), "<SerializeToStringAsync>d__0");
+            nint classPtr = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SerializableExtensions._SerializeToStringAsync_d__0>.NativeClassPtr;
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>1__state");
+            NativeFieldInfoPtr___7__wrap2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>7__wrap2");
+            NativeFieldInfoPtr___t__builder = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>t__builder");
+            NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>u__1");
+            NativeFieldInfoPtr___u__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>u__2");
+            NativeFieldInfoPtr__reader_5__4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<reader>5__4");
+            NativeFieldInfoPtr__stream_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<stream>5__2");
+            NativeFieldInfoPtr_cancellationToken = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "cancellationToken");
+            NativeFieldInfoPtr_clock = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "clock");
+            NativeFieldInfoPtr_logger = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "logger");
+            NativeFieldInfoPtr_serializable = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "serializable");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "Private_Virtual_Final_New_Void");
+            NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetStateMachine", "Private_Virtual_Final_New_Void_IAsyncStateMachine");
+        }
+    }
+    static SerializableExtensions()
+    {
+        nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal", "SerializableExtensions");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_SerializeToStringAsync_Public_Static_Task_1_String_ISerializable_IDiagnosticLogger_ISystemClock_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SerializeToStringAsync", "Public_Static_Task_1_String_ISerializable_IDiagnosticLogger_ISystemClock_CancellationToken");
+        NativeMethodInfoPtr_SerializeToString_Public_Static_String_ISerializable_IDiagnosticLogger_ISystemClock_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SerializeToString", "Public_Static_String_ISerializable_IDiagnosticLogger_ISystemClock");
     }
 }

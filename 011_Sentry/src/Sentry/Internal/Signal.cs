@@ -89,7 +89,7 @@ public class Signal : Il2CppSystem.Object
         IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception;
         IntPtr* param = stackalloc IntPtr[1];
-        *param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        *param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WaitAsync_Public_Task_CancellationToken_0, value, (void**)param, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero result maps to null.

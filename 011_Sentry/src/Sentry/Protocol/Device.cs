@@ -13,8 +13,24 @@ namespace Sentry.Protocol;
 /// Describes the device.
 /// <see href="https://develop.sentry.dev/sdk/event-payloads/contexts/#device-context"/>
 /// </remarks>
-public sealed class Device : IJsonSerializable, ICloneable<Device>, IUpdatable<Device>
+public sealed class Device : IJsonSerializable, IJsonSerializable.Managed, ICloneable<Device>.Managed, IUpdatable<Device>.Managed
 {
+    static Device() => Il2CppInterop.Runtime.Il2CppClassPointerStore<Device>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Protocol", "Device");
+
+    /// <summary>
+    /// Wraps a native device that native code hands over; the managed data lives in this object only.
+    /// </summary>
+    public Device(nint pointer) : base(pointer)
+    {
+    }
+
+    /// <summary>
+    /// Creates a device as a native object of its own class.
+    /// </summary>
+    public Device()
+    {
+    }
+
     /// <summary>
     /// The context type identifier.
     /// </summary>
@@ -216,10 +232,10 @@ public sealed class Device : IJsonSerializable, ICloneable<Device>, IUpdatable<D
     /// <summary>
     /// Clones this instance.
     /// </summary>
-    internal Device Clone() => ((ICloneable<Device>)this).Clone();
+    internal Device Clone() => ((ICloneable<Device>.Managed)this).Clone();
 
     /// <inheritdoc />
-    Device ICloneable<Device>.
+    Device ICloneable<Device>.Managed.
         Clone()
     {
         var clone = new Device
@@ -269,14 +285,14 @@ public sealed class Device : IJsonSerializable, ICloneable<Device>, IUpdatable<D
     /// Updates this instance with data from the properties in the <paramref name="source"/>,
     /// unless there is already a value in the existing property.
     /// </summary>
-    internal void UpdateFrom(Device source) => ((IUpdatable<Device>)this).UpdateFrom(source);
+    internal void UpdateFrom(Device source) => ((IUpdatable<Device>.Managed)this).UpdateFrom(source);
 
     /// <inheritdoc />
-    void IUpdatable.
+    void IUpdatable.Managed.
         UpdateFrom(object source) => UpdateFrom((Device)source);
 
     /// <inheritdoc />
-    void IUpdatable<Device>.
+    void IUpdatable<Device>.Managed.
         UpdateFrom(Device source)
     {
         Timezone ??= source.Timezone;

@@ -17,8 +17,24 @@ namespace Sentry.Protocol;
 /// <a href="https://develop.sentry.dev/sdk/event-payloads/exception/#mechanism"/>
 /// </para>
 /// </remarks>
-public sealed class Mechanism
+public sealed class Mechanism : IJsonSerializable, IJsonSerializable.Managed
 {
+    static Mechanism() => Il2CppInterop.Runtime.Il2CppClassPointerStore<Mechanism>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Protocol", "Mechanism");
+
+    /// <summary>
+    /// Wraps a native mechanism that native code hands over; the managed data lives in this object only.
+    /// </summary>
+    public Mechanism(nint pointer) : base(pointer)
+    {
+    }
+
+    /// <summary>
+    /// Creates a mechanism as a native object of its own class.
+    /// </summary>
+    public Mechanism()
+    {
+    }
+
     internal static readonly string HandledKey = "handled";
     internal static readonly string MechanismKey = "mechanism";
     internal static readonly string DescriptionKey = "description";

@@ -116,6 +116,16 @@ public class Trace : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(SpanId*)(void*)IL2CPP.il2cpp_object_unbox(result);
         }
+
+        set
+        {
+            var methodPtr = NativeMethodInfoPtr_set_SpanId_Public_set_Void_SpanId_0;
+            var exception = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&value);
+            IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
 
     public virtual unsafe Il2CppSystem.Nullable<SpanId> ParentSpanId
@@ -152,6 +162,16 @@ public class Trace : Il2CppSystem.Object
             var result = IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(SentryId*)(void*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        set
+        {
+            var methodPtr = NativeMethodInfoPtr_set_TraceId_Public_set_Void_SentryId_0;
+            var exception = default(IntPtr);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&value);
+            IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 
@@ -443,14 +463,14 @@ public class Trace : Il2CppSystem.Object
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("Sentry.Protocol.Trace/<>O")]
     public abstract class __O : Il2CppSystem.Object
     {
-        public static unsafe Il2CppSystem.Func<Il2CppSystem.Text.Json.JsonElement, Sentry.Protocol.SpanId> _0___FromJson
+        public static unsafe Il2CppSystem.Func<Il2CppSystem.Text.Json.JsonElement, Sentry.SpanId> _0___FromJson
         {
             get
             {
                 var fieldPtr = NativeFieldInfoPtr__0___FromJson;
                 var value = default(IntPtr);
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(fieldPtr, &value);
-                return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Text.Json.JsonElement, Sentry.Protocol.SpanId>>(value);
+                return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Text.Json.JsonElement, Sentry.SpanId>>(value);
             }
             set
             {
@@ -458,14 +478,14 @@ public class Trace : Il2CppSystem.Object
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(fieldPtr, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
-        public static unsafe Il2CppSystem.Func<Il2CppSystem.Text.Json.JsonElement, Sentry.Protocol.SentryId> _1___FromJson
+        public static unsafe Il2CppSystem.Func<Il2CppSystem.Text.Json.JsonElement, Sentry.SentryId> _1___FromJson
         {
             get
             {
                 var fieldPtr = NativeFieldInfoPtr__1___FromJson;
                 var value = default(IntPtr);
                 Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(fieldPtr, &value);
-                return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Text.Json.JsonElement, Sentry.Protocol.SentryId>>(value);
+                return (value == IntPtr.Zero) ? null : Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Text.Json.JsonElement, Sentry.SentryId>>(value);
             }
             set
             {

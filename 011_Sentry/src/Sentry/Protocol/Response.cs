@@ -10,8 +10,24 @@ namespace Sentry.Protocol;
 /// <summary>
 /// Sentry HTTP "response interface".
 /// </summary>
-public sealed class Response : IJsonSerializable, ICloneable<Response>, IUpdatable<Response>
+public sealed class Response : IJsonSerializable, IJsonSerializable.Managed, ICloneable<Response>.Managed, IUpdatable<Response>.Managed
 {
+    static Response() => Il2CppInterop.Runtime.Il2CppClassPointerStore<Response>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Protocol", "Response");
+
+    /// <summary>
+    /// Wraps a native response that native code hands over; the managed data lives in this object only.
+    /// </summary>
+    public Response(nint pointer) : base(pointer)
+    {
+    }
+
+    /// <summary>
+    /// Creates a response as a native object of its own class.
+    /// </summary>
+    public Response()
+    {
+    }
+
     /// <summary>
     /// The SDK will serialize this value to the Json string "response"
     /// </summary>

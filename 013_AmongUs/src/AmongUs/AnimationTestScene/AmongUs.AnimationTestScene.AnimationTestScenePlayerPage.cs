@@ -131,6 +131,33 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 
 		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 
+		static _DelayAnimations_d__23()
+		{
+			IntPtr c = Il2CppClassPointerStore<_DelayAnimations_d__23>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AnimationTestScenePlayerPage>.NativeClassPtr, "<DelayAnimations>d__23");
+			IL2CPP.il2cpp_runtime_class_init(c);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(c, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(c, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(c, "<>4__this");
+			NativeFieldInfoPtr_allIdle = IL2CPP.GetIl2CppField(c, "allIdle");
+			NativeFieldInfoPtr_allWalking = IL2CPP.GetIl2CppField(c, "allWalking");
+			NativeFieldInfoPtr_allSpawn = IL2CPP.GetIl2CppField(c, "allSpawn");
+			NativeFieldInfoPtr_ventEnter = IL2CPP.GetIl2CppField(c, "ventEnter");
+			NativeFieldInfoPtr_ventExit = IL2CPP.GetIl2CppField(c, "ventExit");
+			NativeFieldInfoPtr_climbDown = IL2CPP.GetIl2CppField(c, "climbDown");
+			NativeFieldInfoPtr_climbUp = IL2CPP.GetIl2CppField(c, "climbUp");
+			NativeFieldInfoPtr_allMirrored = IL2CPP.GetIl2CppField(c, "allMirrored");
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(c, false, ".ctor", "System.Void", "System.Int32");
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(c, false, "System.IDisposable.Dispose", "System.Void");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(c, false, "MoveNext", "System.Boolean");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(c, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(c, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(c, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+		}
+
+		public _DelayAnimations_d__23(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -194,6 +221,37 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 				return null;
 			}
 		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_ventEnterContainer;
+	private static readonly IntPtr NativeFieldInfoPtr_ventExitContainer;
+	private static readonly IntPtr NativeFieldInfoPtr_jumpContainer;
+	private static readonly IntPtr NativeFieldInfoPtr_climbUpContainer;
+	private static readonly IntPtr NativeFieldInfoPtr_climbDownContainer;
+	private static readonly IntPtr NativeFieldInfoPtr_playerControlPrefab;
+	private static readonly IntPtr NativeFieldInfoPtr_isDead;
+	private static readonly IntPtr NativeFieldInfoPtr_bodyType;
+	private static readonly IntPtr NativeFieldInfoPtr_all;
+	private static readonly IntPtr NativeFieldInfoPtr_bodyButtons;
+
+	static AnimationTestScenePlayerPage()
+	{
+		IntPtr c = Il2CppClassPointerStore<AnimationTestScenePlayerPage>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AmongUs.AnimationTestScene", "AnimationTestScenePlayerPage");
+		IL2CPP.il2cpp_runtime_class_init(c);
+		NativeFieldInfoPtr_ventEnterContainer = IL2CPP.GetIl2CppField(c, "ventEnterContainer");
+		NativeFieldInfoPtr_ventExitContainer = IL2CPP.GetIl2CppField(c, "ventExitContainer");
+		NativeFieldInfoPtr_jumpContainer = IL2CPP.GetIl2CppField(c, "jumpContainer");
+		NativeFieldInfoPtr_climbUpContainer = IL2CPP.GetIl2CppField(c, "climbUpContainer");
+		NativeFieldInfoPtr_climbDownContainer = IL2CPP.GetIl2CppField(c, "climbDownContainer");
+		NativeFieldInfoPtr_playerControlPrefab = IL2CPP.GetIl2CppField(c, "playerControlPrefab");
+		NativeFieldInfoPtr_isDead = IL2CPP.GetIl2CppField(c, "isDead");
+		NativeFieldInfoPtr_bodyType = IL2CPP.GetIl2CppField(c, "bodyType");
+		NativeFieldInfoPtr_all = IL2CPP.GetIl2CppField(c, "all");
+		NativeFieldInfoPtr_bodyButtons = IL2CPP.GetIl2CppField(c, "bodyButtons");
+	}
+
+	public AnimationTestScenePlayerPage(IntPtr pointer) : base(pointer)
+	{
 	}
 
 	public unsafe RectTransform ventEnterContainer

@@ -26,5 +26,14 @@ namespace AmongUs.AnimationTestScene
 		public global::TMPro.TextMeshProUGUI text;
 
 		public bool toggled;
+
+		// Proxies hand these buttons out through Il2CppObjectPool.Get, which wraps with the (IntPtr) constructor.
+		public AnimationTestSceneButton() : base()
+		{
+		}
+
+		public AnimationTestSceneButton(IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 }

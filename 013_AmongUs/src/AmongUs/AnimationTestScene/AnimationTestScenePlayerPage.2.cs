@@ -5,7 +5,7 @@ namespace AmongUs.AnimationTestScene;
 
 public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePage
 {
-    public static Vector3 PLAYER_CONTROL_SCALE
+    public static float PLAYER_CONTROL_SCALE
     {
         get;
     }
@@ -50,5 +50,29 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
     {
         get;
         set;
+    }
+
+    // Called by AnimatePlayerWalk and AnimatePlayerClimbDownLadder; they loop their animation as the other loops do.
+    public System.Collections.IEnumerator CoWalk(PlayerControl view) => LoopAnimation(view, "Walk");
+
+    public Il2CppSystem.Collections.IEnumerator CoLoopClimbDown(PlayerControl view) => LoopAnimation(view, "ClimbDownLadder").WrapToIl2Cpp();
+
+    private System.Collections.IEnumerator LoopAnimation(PlayerControl view, string animation)
+    {
+        var p = view.GetComponentInChildren<PowerTools.SpriteAnim>();
+        while (true)
+        {
+            while (p == null)
+            {
+                yield return 0;
+                p = view.GetComponentInChildren<PowerTools.SpriteAnim>();
+            }
+            p.enabled = true;
+            p.Play(animation, 1);
+            yield return 0;
+            while (p.IsPlaying(animation))
+                yield return 0;
+            yield return new WaitForSeconds(1);
+        }
     }
 }

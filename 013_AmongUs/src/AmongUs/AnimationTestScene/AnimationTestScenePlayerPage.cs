@@ -5,6 +5,9 @@ using System.Collections;
 using TMPro;
 using System.Security.AccessControl;
 using Il2CppInterop.Runtime.Attributes;
+using PowerTools;
+using UObject = UnityEngine.Object;
+using UMath = UnityEngine.Mathf;
 
 namespace AmongUs.AnimationTestScene;
 
@@ -46,7 +49,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
         tempScale.x = UMath.Abs(tempScale.x);
         playerControl.transform.localScale = tempScale;
 
-        var animator = playerControl.myAnim;
+        var animator = playerControl.GetComponentInChildren<SpriteAnim>();
         animator.enabled = false;
 
         animator.transform.localPosition = Vector3.zero;
@@ -75,7 +78,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
     {
         foreach (var keyAndValue in bodyButtons)
         {
-            keyAndValue.Value.Checked = keyAndValue.Key == bodyType;
+            keyAndValue.Button.toggled = keyAndValue.BodyType == bodyType;
         }
     }
 
@@ -91,13 +94,13 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 
     private IEnumerator IdleLoop(PlayerControl view)
     {
-        var p = view.myAnim;
+        var p = view.GetComponentInChildren<SpriteAnim>();
         while (true)
         {
             while (p == null)
             {
                 yield return 0;
-                p = view.myAnim;
+                p = view.GetComponentInChildren<SpriteAnim>();
             }
             p.enabled = true;
             p.Play("StandStill", 1);
@@ -135,14 +138,14 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 
     private IEnumerator EnterVentLoop(PlayerControl view)
     {
-        var p = view.myAnim;
+        var p = view.GetComponentInChildren<SpriteAnim>();
 
         while (true)
         {
             while (p == null)
             {
                 yield return 0;
-                p = view.myAnim;
+                p = view.GetComponentInChildren<SpriteAnim>();
             }
 
             p.enabled = true;
@@ -183,13 +186,13 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 
     private IEnumerator ExitVentLoop(PlayerControl view)
     {
-        var p = view.myAnim;
+        var p = view.GetComponentInChildren<SpriteAnim>();
         while (true)
         {
             while (p == null)
             {
                 yield return 0;
-                p = view.myAnim;
+                p = view.GetComponentInChildren<SpriteAnim>();
             }
 
             p.enabled = true;
@@ -229,14 +232,14 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 
     private IEnumerator ClimbUpLoop(PlayerControl view)
     {
-        var p = view.myAnim;
+        var p = view.GetComponentInChildren<SpriteAnim>();
 
         while (true)
         {
             while (p == null)
             {
                 yield return 0;
-                p = view.myAnim;
+                p = view.GetComponentInChildren<SpriteAnim>();
             }
 
             p.enabled = true;

@@ -15,13 +15,13 @@ public unsafe class PhantomRoleOptionsV08 : Il2CppSystem.Object
     {
         get
         {
-            nint intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField);
+            nint intPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField);
             void* value = (void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)intPtr);
             return *(RoleTypes*)value;
         }
         set
         {
-            nint intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField);
+            nint intPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField);
             void* value2 = (void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)intPtr);
             *(RoleTypes*)value2 = value;
         }
@@ -33,13 +33,13 @@ public unsafe class PhantomRoleOptionsV08 : Il2CppSystem.Object
     {
         get
         {
-            nint intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PhantomCooldown);
+            nint intPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PhantomCooldown);
             void* value = (void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)intPtr);
             return *(float*)value;
         }
         set
         {
-            nint intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PhantomCooldown);
+            nint intPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PhantomCooldown);
             void* value2 = (void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)intPtr);
             *(float*)value2 = value;
         }
@@ -51,13 +51,13 @@ public unsafe class PhantomRoleOptionsV08 : Il2CppSystem.Object
     {
         get
         {
-            nint intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PhantomDuration);
+            nint intPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PhantomDuration);
             void* value = (void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)(nint)intPtr);
             return *(float*)value;
         }
         set
         {
-            nint intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PhantomDuration);
+            nint intPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_PhantomDuration);
             void* value2 = (void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)(nint)intPtr);
             *(float*)value2 = value;
         }

@@ -104,12 +104,12 @@ public class RoleDataV07 : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr val = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField);
+			IntPtr val = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField);
 			return *(RoleTypes*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)val);
 		}
 		set
 		{
-			IntPtr val = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField);
+			IntPtr val = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField);
 			*(RoleTypes*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)val) = value;
 		}
 	}
@@ -118,7 +118,7 @@ public class RoleDataV07 : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr val = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RoleOptions_k__BackingField);
+			IntPtr val = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RoleOptions_k__BackingField);
 			IntPtr val2 = *(IntPtr*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)val);
 			return (val2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<IRoleOptions>(val2);
 		}
@@ -136,12 +136,12 @@ public class RoleDataV07 : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr val = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rate_k__BackingField);
+			IntPtr val = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rate_k__BackingField);
 			return *(RoleRate*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)val);
 		}
 		set
 		{
-			IntPtr val = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rate_k__BackingField);
+			IntPtr val = (IntPtr)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rate_k__BackingField);
 			*(RoleRate*)(void*)(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this) + (int)val) = value;
 		}
 	}

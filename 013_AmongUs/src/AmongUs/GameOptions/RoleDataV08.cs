@@ -16,13 +16,13 @@ public unsafe class RoleDataV08 : Il2CppSystem.Object
     {
         get
         {
-            nint intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField);
+            nint intPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField);
             void* value = (void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)intPtr);
             return *(RoleTypes*)value;
         }
         set
         {
-            nint intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField);
+            nint intPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Type_k__BackingField);
             void* value2 = (void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)intPtr);
             *(RoleTypes*)value2 = value;
         }
@@ -34,7 +34,7 @@ public unsafe class RoleDataV08 : Il2CppSystem.Object
     {
         get
         {
-            nint intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RoleOptions_k__BackingField);
+            nint intPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__RoleOptions_k__BackingField);
             void* value = (void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (uint)(nint)intPtr);
             nint pointer = *(nint*)value;
             return pointer == 0 ? null : Il2CppObjectPool.Get<IRoleOptions>(pointer);
@@ -54,13 +54,13 @@ public unsafe class RoleDataV08 : Il2CppSystem.Object
     {
         get
         {
-            nint intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rate_k__BackingField);
+            nint intPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rate_k__BackingField);
             void* value = (void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)intPtr);
             return *(RoleRate*)value;
         }
         set
         {
-            nint intPtr = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rate_k__BackingField);
+            nint intPtr = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Rate_k__BackingField);
             void* value2 = (void*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)(uint)intPtr);
             *(RoleRate*)value2 = value;
         }

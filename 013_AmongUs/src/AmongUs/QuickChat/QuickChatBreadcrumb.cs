@@ -61,6 +61,16 @@ public partial class QuickChatBreadcrumb : Il2CppSystem.Object
 	{
 	}
 
+	public unsafe QuickChatBreadcrumb(QuickChatBreadcrumbType type, Il2CppReferenceArray<QuickChatTag> tags)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuickChatBreadcrumb>.NativeClassPtr))
+	{
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&type);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(tags);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_QuickChatBreadcrumbType_Il2CppReferenceArray_1_QuickChatTag_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	static QuickChatBreadcrumb()
 	{
 		Il2CppClassPointerStore<QuickChatBreadcrumb>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AmongUs.QuickChat", "QuickChatBreadcrumb");

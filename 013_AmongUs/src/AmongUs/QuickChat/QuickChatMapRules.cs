@@ -35,6 +35,14 @@ namespace AmongUs.QuickChat
 		{
 		}
 
+		public unsafe QuickChatMapRules(Il2CppStructArray<MapNames> maps) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuickChatMapRules>.NativeClassPtr))
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(maps);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_MapNames_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		static QuickChatMapRules()
 		{
 			Il2CppClassPointerStore<QuickChatMapRules>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "AmongUs.QuickChat", "QuickChatMapRules");

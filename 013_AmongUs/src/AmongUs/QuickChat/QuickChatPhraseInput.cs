@@ -91,4 +91,13 @@ public partial class QuickChatPhraseInput : Il2CppSystem.Object
 		: this(new Il2CppReferenceArray<QuickChatTag>(tags))
 	{
 	}
+
+	public unsafe QuickChatPhraseInput(Il2CppReferenceArray<QuickChatTag> tags)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuickChatPhraseInput>.NativeClassPtr))
+	{
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(tags);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_QuickChatTag_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

@@ -68,5 +68,13 @@ namespace AmongUs.QuickChat
 
         // Constructors
         public QuickChatRoleRules(params RoleTypes[] roles) : this(new Il2CppStructArray<RoleTypes>(roles)) { }
+
+        public unsafe QuickChatRoleRules(Il2CppStructArray<RoleTypes> roles) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<QuickChatRoleRules>.NativeClassPtr))
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(roles);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_RoleTypes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
     }
 }

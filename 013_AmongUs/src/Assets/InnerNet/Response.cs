@@ -54,7 +54,7 @@ public class Response<T> : Il2CppSystem.Object
 				{
 					byte* ptr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Attributes);
 					IntPtr ptr2 = (IntPtr)ptr;
-					return IL2CPP.PointerToValueGeneric<T>(ptr2, valueTypeWasBoxed: true, copyIfValueType: false);
+					return IL2CPP.PointerToValueGeneric<T>(ptr2, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 				}
 			}
 		}

@@ -14,5 +14,5 @@ public class DebugTabButton : MonoBehaviour
 	public string pageName;
 	public TextMeshProUGUI buttonLabel;
 	public Button button;
-	public string PageName { get; }
+	public string PageName => pageName;
 }

@@ -9,7 +9,7 @@ namespace Rewired.Platforms.PS4
     {
         #region Class Definitions
 
-        public sealed class PadProfileD : bvFfnzIqGECVobiSsOStWRisNUS
+        public sealed partial class PadProfileD : PadProfileBase
         {
             private static readonly IntPtr NativeFirstIntFieldPointer;
             private static readonly IntPtr NativeSecondIntFieldPointer;
@@ -31,6 +31,8 @@ namespace Rewired.Platforms.PS4
                 NativeFourthIntFieldPointer = IL2CPP.GetIl2CppField(classPointer, "jkOgZDusSliDKQqFUxSzGYTCEaj");
                 NativeConstructorPointer = IL2CPP.GetIl2CppMethodByToken(classPointer, 100673410);
                 NativeVirtualMethodPointer = IL2CPP.GetIl2CppMethodByToken(classPointer, 100673411);
+                NativeMethodInfoPtr_InvokeVirtualVoid_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PadProfileD>.NativeClassPtr, false, "InvokeVirtualVoid", "Protected_Virtual_Void_0");
+                NativeMethodInfoPtr__ctor_Public_Void_String_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PadProfileD>.NativeClassPtr, false, "_ctor", "Public_Void_String_Int32_Int32_Int32_0");
             }
 
             public static unsafe int FirstIntValue

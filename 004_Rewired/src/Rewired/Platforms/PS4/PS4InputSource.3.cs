@@ -168,13 +168,13 @@ public sealed partial class PS4InputSource : Rewired.Platforms.Custom.CustomInpu
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.NativeFieldInfoPtr_wKcZOWlJxIgdtiurSWWQzzXZzgh);
+				IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.nativeEventReceivedFieldPtr);
 				return (*(IntPtr*)(void*)intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Action<Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.ControllerDisconnectedArgs>>(*(IntPtr*)(void*)intPtr) : null;
 			}
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(obj, (IntPtr)obj + (int)IL2CPP.il2cpp_field_get_offset(Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.NativeFieldInfoPtr_wKcZOWlJxIgdtiurSWWQzzXZzgh), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(obj, (IntPtr)obj + (int)IL2CPP.il2cpp_field_get_offset(Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.nativeEventReceivedFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -182,13 +182,13 @@ public sealed partial class PS4InputSource : Rewired.Platforms.Custom.CustomInpu
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.NativeFieldInfoPtr_RnmKumBJHxKLgvSJFAeuRWzjDeR);
+				IntPtr intPtr = (IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.nativeSnapshotReceivedFieldPtr);
 				return (*(IntPtr*)(void*)intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Action<Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.ControllerConnectedArgs>>(*(IntPtr*)(void*)intPtr) : null;
 			}
 			set
 			{
 				IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(obj, (IntPtr)obj + (int)IL2CPP.il2cpp_field_get_offset(Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.NativeFieldInfoPtr_RnmKumBJHxKLgvSJFAeuRWzjDeR), IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.FieldWriteWbarrierStub(obj, (IntPtr)obj + (int)IL2CPP.il2cpp_field_get_offset(Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.nativeSnapshotReceivedFieldPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -197,12 +197,12 @@ public sealed partial class PS4InputSource : Rewired.Platforms.Custom.CustomInpu
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.NativeFieldInfoPtr_tEACgqhfGVMOGsZGsKbKkSwPwskK, &value);
+				IL2CPP.il2cpp_field_static_get_value(Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.nativeStatusFactoryFieldPtr, &value);
 				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.ControllerEntry>>(value) : null;
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.NativeFieldInfoPtr_tEACgqhfGVMOGsZGsKbKkSwPwskK, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.nativeStatusFactoryFieldPtr, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -211,12 +211,12 @@ public sealed partial class PS4InputSource : Rewired.Platforms.Custom.CustomInpu
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.NativeFieldInfoPtr_YtejDiqaLAxxRnmscggDavQFcLz, &value);
+				IL2CPP.il2cpp_field_static_get_value(Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.nativeFallbackStatusFactoryFieldPtr, &value);
 				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.ControllerEntry>>(value) : null;
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.NativeFieldInfoPtr_YtejDiqaLAxxRnmscggDavQFcLz, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.nativeFallbackStatusFactoryFieldPtr, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -225,12 +225,12 @@ public sealed partial class PS4InputSource : Rewired.Platforms.Custom.CustomInpu
 			get
 			{
 				IntPtr value;
-				IL2CPP.il2cpp_field_static_get_value(Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.NativeFieldInfoPtr_ikzytTXFFDqNPkVCCmeRclgjukz, &value);
+				IL2CPP.il2cpp_field_static_get_value(Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.nativeDefaultStatusFactoryFieldPtr, &value);
 				return (value != IntPtr.Zero) ? Il2CppObjectPool.Get<Il2CppSystem.Func<Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.ControllerEntry>>(value) : null;
 			}
 			set
 			{
-				IL2CPP.il2cpp_field_static_set_value(Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.NativeFieldInfoPtr_ikzytTXFFDqNPkVCCmeRclgjukz, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+				IL2CPP.il2cpp_field_static_set_value(Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.nativeDefaultStatusFactoryFieldPtr, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

@@ -8,6 +8,39 @@ using Rewired.Platforms.Custom;
 namespace Rewired.Platforms.PS4 {
     public sealed partial class PS4InputSource : CustomInputSource {
         public partial class PS4Joystick : Rewired.Platforms.Custom.CustomInputSource.Joystick {
+            internal static readonly System.IntPtr NativeFieldInfoPtr_AccelerometerReader;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_AxisValues;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_BaseType;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_ButtonPressed;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_ButtonQuery;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_ButtonStateChanged;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_ConnectionChanged;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_DeviceIndex;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_GlobalIndex;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_GyroReader;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_HardwareState;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_HatChanged;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_NativeIntValue;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_RumbleFinished;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_StateChanged;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_ToggleChanged;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_Type;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_User;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_VendorId;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_ConvertValue_Public_Static_Int32_Single_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_ConvertVectorA_Public_Static_Void_byref_Vector3_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_ConvertVectorB_Public_Static_Void_byref_Vector3_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_DnabcPODSpXDbAUSZtdTqmngbzL_Protected_Virtual_New_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_GetBoolValue_Public_Virtual_Final_New_Boolean_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_GetIntValue1_Public_Virtual_Final_New_Int32_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_GetIntValue2_Public_Virtual_Final_New_Int32_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_GetIntValue3_Public_Virtual_Final_New_Int32_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_GetIntValue4_Public_Virtual_Final_New_Int32_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_GetStringValue_Public_Virtual_Final_New_String_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_OnUpdate_Protected_Virtual_New_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_Refresh_Public_Virtual_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_UpdateState_Protected_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_hPdBrvEfhFajovIsXuYWCWotLqj_Protected_Void_0;
             static PS4Joystick() {
                 Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PS4InputSource>.NativeClassPtr, "LyCIqIDJtLWQqrFEYaPMYMsNSIg");
                 nint classPtr = Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr;
@@ -73,6 +106,39 @@ namespace Rewired.Platforms.PS4 {
                 NativeMethodInfoPtr_ConvertVectorA_Public_Static_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673376);
                 NativeMethodInfoPtr_ConvertVectorB_Public_Static_Void_byref_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673377);
                 NativeMethodInfoPtr_TryGetControllerType_Public_Static_Boolean_Int32_byref_ControllerType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673378);
+                NativeFieldInfoPtr_Field1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "Field1");
+                NativeFieldInfoPtr_Field10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "Field10");
+                NativeFieldInfoPtr_Field11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "Field11");
+                NativeFieldInfoPtr_Field12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "Field12");
+                NativeFieldInfoPtr_Field13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "Field13");
+                NativeFieldInfoPtr_Field14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "Field14");
+                NativeFieldInfoPtr_Field15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "Field15");
+                NativeFieldInfoPtr_Field16 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "Field16");
+                NativeFieldInfoPtr_Field17 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "Field17");
+                NativeFieldInfoPtr_Field18 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "Field18");
+                NativeFieldInfoPtr_Field19 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "Field19");
+                NativeFieldInfoPtr_Field2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "Field2");
+                NativeFieldInfoPtr_Field3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "Field3");
+                NativeFieldInfoPtr_Field4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "Field4");
+                NativeFieldInfoPtr_Field5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "Field5");
+                NativeFieldInfoPtr_Field6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "Field6");
+                NativeFieldInfoPtr_Field7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "Field7");
+                NativeFieldInfoPtr_Field8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "Field8");
+                NativeFieldInfoPtr_Field9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, "Field9");
+                NativeMethodInfoPtr_ClearState_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "ClearState", "Protected_Void_0");
+                NativeMethodInfoPtr_ConvertVectorAlt_Public_Static_Void_byref_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "ConvertVectorAlt", "Public_Static_Void_byref_Vector3_0");
+                NativeMethodInfoPtr_ConvertVector_Public_Static_Void_byref_Vector3_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "ConvertVector", "Public_Static_Void_byref_Vector3_0");
+                NativeMethodInfoPtr_DnabcPODSpXDbAUSZtdTqmngbzL_Protected_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "DnabcPODSpXDbAUSZtdTqmngbzL", "Protected_Virtual_New_Void_0");
+                NativeMethodInfoPtr_GetAxisCount_Public_Virtual_Final_New_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "GetAxisCount", "Public_Virtual_Final_New_Int32_0");
+                NativeMethodInfoPtr_GetBatteryLevel_Public_Virtual_Final_New_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "GetBatteryLevel", "Public_Virtual_Final_New_Int32_0");
+                NativeMethodInfoPtr_GetButtonCount_Public_Virtual_Final_New_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "GetButtonCount", "Public_Virtual_Final_New_Int32_0");
+                NativeMethodInfoPtr_GetDeviceName_Public_Virtual_Final_New_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "GetDeviceName", "Public_Virtual_Final_New_String_0");
+                NativeMethodInfoPtr_GetHatCount_Public_Virtual_Final_New_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "GetHatCount", "Public_Virtual_Final_New_Int32_0");
+                NativeMethodInfoPtr_IsCharging_Public_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "IsCharging", "Public_Virtual_Final_New_Boolean_0");
+                NativeMethodInfoPtr_ToInt_Public_Static_Int32_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "ToInt", "Public_Static_Int32_Single_0");
+                NativeMethodInfoPtr_UpdateState_Protected_Virtual_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "UpdateState", "Protected_Virtual_New_Void_0");
+                NativeMethodInfoPtr_hPdBrvEfhFajovIsXuYWCWotLqj_Protected_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "hPdBrvEfhFajovIsXuYWCWotLqj", "Protected_Void_0");
+                NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PS4Joystick>.NativeClassPtr, false, "OnUpdate", "Public_Virtual_Void_0");
             }
 
             public PS4Joystick(nint pointer) : base(pointer) {

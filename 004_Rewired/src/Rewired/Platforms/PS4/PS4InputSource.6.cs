@@ -3,25 +3,25 @@ namespace Rewired.Platforms.PS4 {
         public partial class PS4Joystick : Rewired.Platforms.Custom.CustomInputSource.Joystick {
             public unsafe int DeviceIndex {
                 get {
-                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_tmaZQesVbebeMFeNJRRBihbXdrY));
+                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_DeviceIndex));
                     return *(int*)a;
                 }
                 set {
-                    *(int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_tmaZQesVbebeMFeNJRRBihbXdrY)) = value;
+                    *(int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_DeviceIndex)) = value;
                 }
             }
             public unsafe PS4InputSource.PS4Joystick.BaseControllerType BaseType {
                 get {
-                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_qRwyKkFordpovHnVqZQlchaIjAtD));
+                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_BaseType));
                     return *(PS4InputSource.PS4Joystick.BaseControllerType*)a;
                 }
                 set {
-                    *(PS4InputSource.PS4Joystick.BaseControllerType*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_qRwyKkFordpovHnVqZQlchaIjAtD)) = value;
+                    *(PS4InputSource.PS4Joystick.BaseControllerType*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_BaseType)) = value;
                 }
             }
             public unsafe PS4InputSource.PS4Joystick.CalibrationData HardwareState {
                 get {
-                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_frUicbyQRnhQVJOljiuGIowdDCn));
+                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_HardwareState));
                     nint b = *(nint*)a;
                     PS4InputSource.PS4Joystick.CalibrationData c;
                     if (b == 0) {
@@ -33,21 +33,21 @@ namespace Rewired.Platforms.PS4 {
                 }
                 set {
                     nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_frUicbyQRnhQVJOljiuGIowdDCn)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_HardwareState)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
             public unsafe int VendorId {
                 get {
-                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_cHXgUkbCYeKQEnSQvuoKhZJTsUc));
+                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_VendorId));
                     return *(int*)a;
                 }
                 set {
-                    *(int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_cHXgUkbCYeKQEnSQvuoKhZJTsUc)) = value;
+                    *(int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_VendorId)) = value;
                 }
             }
             public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> AxisValues {
                 get {
-                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_XJThhTpGwcteqUMXRPwcSWMNevg));
+                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_AxisValues));
                     nint b = *(nint*)a;
                     Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float> c;
                     if (b == 0) {
@@ -59,12 +59,12 @@ namespace Rewired.Platforms.PS4 {
                 }
                 set {
                     nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_XJThhTpGwcteqUMXRPwcSWMNevg)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_AxisValues)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
             public unsafe Rewired.Platforms.PS4.Internal.LoggedInUser User {
                 get {
-                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_qLhoxMbZgcTrbKiTspiqoqIFplx));
+                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_User));
                     nint b = *(nint*)a;
                     Rewired.Platforms.PS4.Internal.LoggedInUser c;
                     if (b == 0) {
@@ -76,21 +76,21 @@ namespace Rewired.Platforms.PS4 {
                 }
                 set {
                     nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_qLhoxMbZgcTrbKiTspiqoqIFplx)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_User)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
             public unsafe PS4InputSource.PS4Joystick.ControllerType Type {
                 get {
-                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_HLmDmUQWoPLmPsyHTHuhoXXcGIu));
+                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_Type));
                     return *(PS4InputSource.PS4Joystick.ControllerType*)a;
                 }
                 set {
-                    *(PS4InputSource.PS4Joystick.ControllerType*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_HLmDmUQWoPLmPsyHTHuhoXXcGIu)) = value;
+                    *(PS4InputSource.PS4Joystick.ControllerType*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_Type)) = value;
                 }
             }
             public unsafe Il2CppSystem.Func<int, bool> ButtonQuery {
                 get {
-                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_nsrnORqQJOUaTIvFXuqOObaIeHoa));
+                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_ButtonQuery));
                     nint b = *(nint*)a;
                     Il2CppSystem.Func<int, bool> c;
                     if (b == 0) {
@@ -102,12 +102,12 @@ namespace Rewired.Platforms.PS4 {
                 }
                 set {
                     nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_nsrnORqQJOUaTIvFXuqOObaIeHoa)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_ButtonQuery)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
             public unsafe Il2CppSystem.Action<int, int, int> ConnectionChanged {
                 get {
-                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_UlBhmBCQiqZlfmzenfjnGElgKgeF));
+                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_ConnectionChanged));
                     nint b = *(nint*)a;
                     Il2CppSystem.Action<int, int, int> c;
                     if (b == 0) {
@@ -119,12 +119,12 @@ namespace Rewired.Platforms.PS4 {
                 }
                 set {
                     nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_UlBhmBCQiqZlfmzenfjnGElgKgeF)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_ConnectionChanged)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
             public unsafe Il2CppSystem.Action<int, int, int, int> StateChanged {
                 get {
-                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_PIjrUXRojQVGqOUbiJTbjBRoCIxG));
+                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_StateChanged));
                     nint b = *(nint*)a;
                     Il2CppSystem.Action<int, int, int, int> c;
                     if (b == 0) {
@@ -136,12 +136,12 @@ namespace Rewired.Platforms.PS4 {
                 }
                 set {
                     nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_PIjrUXRojQVGqOUbiJTbjBRoCIxG)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_StateChanged)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
             public unsafe Il2CppSystem.Action<int> ButtonPressed {
                 get {
-                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_BUbFxqLeJQvsaOvHtRiOFbJPqXw));
+                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_ButtonPressed));
                     nint b = *(nint*)a;
                     Il2CppSystem.Action<int> c;
                     if (b == 0) {
@@ -153,12 +153,12 @@ namespace Rewired.Platforms.PS4 {
                 }
                 set {
                     nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_BUbFxqLeJQvsaOvHtRiOFbJPqXw)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_ButtonPressed)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
             public unsafe Il2CppSystem.Action<int, bool> ButtonStateChanged {
                 get {
-                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_eZEEUEduIslFKkCagzFeJSxJHud));
+                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_ButtonStateChanged));
                     nint b = *(nint*)a;
                     Il2CppSystem.Action<int, bool> c;
                     if (b == 0) {
@@ -170,12 +170,12 @@ namespace Rewired.Platforms.PS4 {
                 }
                 set {
                     nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_eZEEUEduIslFKkCagzFeJSxJHud)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_ButtonStateChanged)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
             public unsafe Il2CppSystem.Action<int, bool> ToggleChanged {
                 get {
-                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_sxZTRZhhUPxfeNxwcLngQiLybfU));
+                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_ToggleChanged));
                     nint b = *(nint*)a;
                     Il2CppSystem.Action<int, bool> c;
                     if (b == 0) {
@@ -187,12 +187,12 @@ namespace Rewired.Platforms.PS4 {
                 }
                 set {
                     nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_sxZTRZhhUPxfeNxwcLngQiLybfU)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_ToggleChanged)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
             public unsafe Il2CppSystem.Action<int, bool> HatChanged {
                 get {
-                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_EIELmfoRApIkoEMCvByrAykynYE));
+                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_HatChanged));
                     nint b = *(nint*)a;
                     Il2CppSystem.Action<int, bool> c;
                     if (b == 0) {
@@ -204,12 +204,12 @@ namespace Rewired.Platforms.PS4 {
                 }
                 set {
                     nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_EIELmfoRApIkoEMCvByrAykynYE)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_HatChanged)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
             public unsafe Il2CppSystem.Action<int> RumbleFinished {
                 get {
-                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_XFSjlibMPasPvkhIUNgsNOpzFPj));
+                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_RumbleFinished));
                     nint b = *(nint*)a;
                     Il2CppSystem.Action<int> c;
                     if (b == 0) {
@@ -221,12 +221,12 @@ namespace Rewired.Platforms.PS4 {
                 }
                 set {
                     nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_XFSjlibMPasPvkhIUNgsNOpzFPj)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_RumbleFinished)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
             public unsafe Il2CppSystem.Func<int, UnityEngine.Vector3> AccelerometerReader {
                 get {
-                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_bwxgYexINwapNhjDthjEmZxvRBrD));
+                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_AccelerometerReader));
                     nint b = *(nint*)a;
                     Il2CppSystem.Func<int, UnityEngine.Vector3> c;
                     if (b == 0) {
@@ -238,12 +238,12 @@ namespace Rewired.Platforms.PS4 {
                 }
                 set {
                     nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_bwxgYexINwapNhjDthjEmZxvRBrD)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_AccelerometerReader)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
             public unsafe Il2CppSystem.Func<int, UnityEngine.Vector3> GyroReader {
                 get {
-                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_tOqhJOgvYEMiAcbyQfHiKOMXADbo));
+                    nint a = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_GyroReader));
                     nint b = *(nint*)a;
                     Il2CppSystem.Func<int, UnityEngine.Vector3> c;
                     if (b == 0) {
@@ -255,7 +255,7 @@ namespace Rewired.Platforms.PS4 {
                 }
                 set {
                     nint a = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_tOqhJOgvYEMiAcbyQfHiKOMXADbo)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(a, (nint)((byte*)a + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(PS4InputSource.PS4Joystick.NativeFieldInfoPtr_GyroReader)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
             public unsafe Il2CppSystem.Func<int, UnityEngine.Vector4> TouchReader {

@@ -20,6 +20,8 @@ namespace Rewired.Platforms.PS4
 		{
 			public partial class CalibrationData : Il2CppSystem.Object
 			{
+				internal static readonly System.IntPtr NativeFieldInfoPtr_IrPGdvpUHdQviBLkVmFelgVaPvu;
+				internal static readonly System.IntPtr NativeFieldInfoPtr_acMgyuTJEoyBnkLCdSwDhHyXLMT;
 				public CalibrationData(IntPtr pointer) : base(pointer) { }
 
 				public unsafe int MinRaw
@@ -91,6 +93,8 @@ namespace Rewired.Platforms.PS4
 					nativeFieldInfoPtrFlags = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalibrationData>.NativeClassPtr, "wkOhGFVYUzDUhlqiArWMYDrwEIK");
 
 					NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Single_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalibrationData>.NativeClassPtr, 100673380);
+					nativeFieldInfoPtrOffset = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationData>.NativeClassPtr, "nativeFieldInfoPtrOffset");
+					nativeFieldInfoPtrScale = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CalibrationData>.NativeClassPtr, "nativeFieldInfoPtrScale");
 				}
 			}
 

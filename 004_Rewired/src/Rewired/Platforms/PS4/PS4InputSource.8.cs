@@ -6,6 +6,25 @@ using UnityEngine;
 namespace Rewired.Platforms.PS4 {
     public sealed partial class PS4InputSource : CustomInputSource {
         public sealed partial class AxisState : PS4InputSource.PS4Joystick {
+            internal static readonly System.IntPtr NativeFieldInfoPtr_ActiveTouchCount;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_CurrentTouch;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_DeadZoneLeft;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_GestureLimit;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_LastTouchDelta;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_LastTouchPosition;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_Offset;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_PendingTouchEvents;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_PollIntervalMs;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_ResolutionScale;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_Scale;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_SlotCount;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_TouchFlags;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_TouchIdCounter;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_TouchSensitivity;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_TouchpadMaxId;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_ClearTouches_Private_Void_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_GetTouchSlot_Private_Int32_Int32_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_UpdateTouches_Protected_Virtual_Void_0;
             static AxisState() {
                 Il2CppClassPointerStore<PS4InputSource.AxisState>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PS4InputSource>.NativeClassPtr, "SXRCsHXOHuLwTnBOmHeOhKlxXFXj");
                 IntPtr classPtr = Il2CppClassPointerStore<PS4InputSource.AxisState>.NativeClassPtr;
@@ -45,6 +64,25 @@ namespace Rewired.Platforms.PS4 {
                 NativeMethodInfoPtr_UpdateTouches_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673397);
                 NativeMethodInfoPtr_ClearTouches_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673398);
                 NativeMethodInfoPtr_GetTouchSlot_Private_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673399);
+                NativeFieldInfoPtr_Field1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "Field1");
+                NativeFieldInfoPtr_Field10 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "Field10");
+                NativeFieldInfoPtr_Field11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "Field11");
+                NativeFieldInfoPtr_Field12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "Field12");
+                NativeFieldInfoPtr_Field13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "Field13");
+                NativeFieldInfoPtr_Field14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "Field14");
+                NativeFieldInfoPtr_Field15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "Field15");
+                NativeFieldInfoPtr_Field16 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "Field16");
+                NativeFieldInfoPtr_Field2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "Field2");
+                NativeFieldInfoPtr_Field3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "Field3");
+                NativeFieldInfoPtr_Field4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "Field4");
+                NativeFieldInfoPtr_Field5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "Field5");
+                NativeFieldInfoPtr_Field6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "Field6");
+                NativeFieldInfoPtr_Field7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "Field7");
+                NativeFieldInfoPtr_Field8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "Field8");
+                NativeFieldInfoPtr_Field9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "Field9");
+                NativeMethodInfoPtr_InvokePrivateVoid_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, false, "InvokePrivateVoid", "Private_Void_0");
+                NativeMethodInfoPtr_PrivateHelper_Private_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, false, "PrivateHelper", "Private_Int32_Int32_0");
+                NativeMethodInfoPtr_InvokeVirtualVoid_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, false, "InvokeVirtualVoid", "Protected_Virtual_Void_0");
             }
 
             public AxisState(IntPtr pointer) : base(pointer) {

@@ -12,6 +12,9 @@ namespace Rewired.Platforms.PS4
     {
         public partial class PadProfileBase : PS4InputSource.PS4Joystick
         {
+            internal static readonly System.IntPtr NativeMethodInfoPtr__ctor_Protected_Void_ControllerType_String_Int32_Int32_Int32_XxiUOabMRIxtVIZMXEYmPJEBKwl_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_dSubCKSikOaufAaxCnPWeKqiPeHk_Public_Static_bvFfnzIqGECVobiSsOStWRisNUS_ControllerType_Int32_Int32_0;
+            internal static readonly System.IntPtr NativeMethodInfoPtr_dSubCKSikOaufAaxCnPWeKqiPeHk_Public_Static_bvFfnzIqGECVobiSsOStWRisNUS_Int32_Int32_Int32_0;
             static PadProfileBase()
             {
                 Il2CppClassPointerStore<PadProfileBase>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PS4InputSource>.NativeClassPtr, "bvFfnzIqGECVobiSsOStWRisNUS");
@@ -307,15 +310,6 @@ namespace Rewired.Platforms.PS4
 
         public sealed partial class PadProfileD : PadProfileBase
         {
-            private static readonly IntPtr NativeFirstIntFieldPointer;
-
-            private static readonly IntPtr NativeSecondIntFieldPointer;
-
-            private static readonly IntPtr NativeFloatFieldPointer;
-
-            private static readonly IntPtr NativeThirdIntFieldPointer;
-
-            private static readonly IntPtr NativeFourthIntFieldPointer;
 
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_Int32_Int32_Int32_0;
 

@@ -27,12 +27,12 @@ namespace Rewired.Platforms.PS4
                 {
                     get
                     {
-                        IntPtr ptr = (IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.ControllerEntry.NativeFieldInfoPtr_UFSRfppVOhTXdHOiTCstRnttMvV);
+                        IntPtr ptr = (IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.ControllerEntry.nativeLevelFieldPtr);
                         return *(int*)((nint)ptr);
                     }
                     set
                     {
-                        IntPtr ptr = (IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.ControllerEntry.NativeFieldInfoPtr_UFSRfppVOhTXdHOiTCstRnttMvV);
+                        IntPtr ptr = (IntPtr)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Rewired.Platforms.PS4.PS4InputSource.ConnectionChanges.ControllerEntry.nativeLevelFieldPtr);
                         *(int*)((nint)ptr) = value;
                     }
                 }

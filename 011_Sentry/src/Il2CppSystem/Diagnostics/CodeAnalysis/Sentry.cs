@@ -114,6 +114,14 @@ namespace Il2CppSystem.Diagnostics.CodeAnalysis
 		public unsafe MemberNotNullAttribute(params string[] members) : this(new Il2CppStringArray(members))
 		{
 		}
+		public unsafe MemberNotNullAttribute(Il2CppStringArray members) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MemberNotNullAttribute>.NativeClassPtr))
+		{
+			IntPtr exceptionPtr;
+			IntPtr* arguments = stackalloc IntPtr[1];
+			*arguments = IL2CPP.Il2CppObjectBaseToPtr(members);
+			IL2CPP.il2cpp_runtime_invoke(MemberNotNullAttribute.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exceptionPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+		}
 		static MemberNotNullAttribute()
 		{
 			Il2CppClassPointerStore<MemberNotNullAttribute>.NativeClassPtr = 
@@ -205,6 +213,15 @@ namespace Il2CppSystem.Diagnostics.CodeAnalysis
 		}
 		public unsafe MemberNotNullWhenAttribute(bool returnValue, params string[] members) : this(returnValue, new Il2CppStringArray(members))
 		{
+		}
+		public unsafe MemberNotNullWhenAttribute(bool returnValue, Il2CppStringArray members) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MemberNotNullWhenAttribute>.NativeClassPtr))
+		{
+			IntPtr exceptionPtr;
+			IntPtr* arguments = stackalloc IntPtr[2];
+			arguments[0] = (IntPtr)(&returnValue);
+			arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(members);
+			IL2CPP.il2cpp_runtime_invoke(MemberNotNullWhenAttribute.NativeMethodInfoPtr__ctor_Public_Void_Boolean_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exceptionPtr);
+			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 		/// <summary>
 		/// As in the other wrappers, the class pointer must be stored before init and before the

@@ -12,6 +12,16 @@ public sealed partial class StringSyntaxAttribute : Il2CppSystem.Attribute
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
+    public unsafe StringSyntaxAttribute(string syntax, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object> arguments) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<StringSyntaxAttribute>.NativeClassPtr))
+    {
+        global::System.IntPtr ptr;
+        void** ptr2 = stackalloc void*[2];
+        ptr2[0] = (void*) Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(syntax);
+        ptr2[1] = (void*) Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(arguments);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_Il2CppReferenceArray_1_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
+    }
+
     public unsafe string Syntax
     {
         get

@@ -77,6 +77,16 @@ public sealed partial class InterpolatedStringHandlerArgumentAttribute : Attribu
     {
     }
 
+    public unsafe InterpolatedStringHandlerArgumentAttribute(Il2CppStringArray arguments)
+        : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InterpolatedStringHandlerArgumentAttribute>.NativeClassPtr))
+    {
+        IntPtr intPtr = default(IntPtr);
+        IntPtr* ptr = stackalloc IntPtr[1];
+        *ptr = IL2CPP.Il2CppObjectBaseToPtr(arguments);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
     /// <summary>
     /// Wraps an existing native object. No native constructor runs.
     /// </summary>

@@ -5,7 +5,7 @@ using Il2CppSystem.Linq;
 
 namespace Sentry.Internal.Extensions;
 
-public static class CollectionsExtensions
+public static partial class CollectionsExtensions
 {
     public static unsafe TValue GetOrCreate<TValue>(this Il2CppSystem.Collections.Concurrent.ConcurrentDictionary<string, Il2CppSystem.Object> dictionary, string key) where TValue : class, new()
     {

@@ -16,5 +16,11 @@ namespace Sentry.Internal.Extensions
             System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisposeAll_Public_Static_Void_IEnumerable_1_IDisposable_0, System.IntPtr.Zero, (void**)arguments, out ex);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
         }
+        static DisposableExtensions()
+        {
+            nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "DisposableExtensions");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_DisposeAll_Public_Static_Void_IEnumerable_1_IDisposable_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "DisposeAll", "Public_Static_Void_IEnumerable_1_IDisposable");
+        }
     }
 }

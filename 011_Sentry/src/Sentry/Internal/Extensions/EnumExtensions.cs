@@ -8,7 +8,7 @@ namespace Sentry.Internal.Extensions
     public static class EnumExtensions
     {
         private static readonly nint NativeMethodInfoPtr_ParseEnum_Public_Static_T_String_0;
-        public static unsafe T ParseEnum<T>(this string str) where T : global::Il2CppSystem.Enum, new()
+        public static unsafe T ParseEnum<T>(this string str) where T : struct, global::System.Enum
         {
             nint* arguments = stackalloc nint[1];
             *(nint*)arguments = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(str);
@@ -21,6 +21,18 @@ namespace Sentry.Internal.Extensions
         private sealed class MethodInfoStoreGeneric_ParseEnum_Public_Static_T_String_0<T>
         {
             internal static nint Pointer;
+
+            static MethodInfoStoreGeneric_ParseEnum_Public_Static_T_String_0()
+            {
+                Pointer = Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(EnumExtensions.NativeMethodInfoPtr_ParseEnum_Public_Static_T_String_0, new[] { Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr });
+            }
+        }
+
+        static EnumExtensions()
+        {
+            nint classPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "EnumExtensions");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_ParseEnum_Public_Static_T_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "ParseEnum", "T", "System.String");
         }
     }
 }

@@ -8,5 +8,11 @@ namespace Sentry.Internal.Extensions
     public static class HashExtensions
     {
         private static readonly nint NativeMethodInfoPtr_GetHashString_Public_Static_String_String_Boolean_0;
+        static HashExtensions()
+        {
+            nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "HashExtensions");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_GetHashString_Public_Static_String_String_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetHashString", "Public_Static_String_String_Boolean");
+        }
     }
 }

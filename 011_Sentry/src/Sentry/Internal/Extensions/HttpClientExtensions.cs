@@ -171,6 +171,21 @@ namespace Sentry.Internal.Extensions
                     global::Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
+            static _ReadAsJsonAsync_d__0()
+            {
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<HttpClientExtensions._ReadAsJsonAsync_d__0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "HttpClientExtensions"), "<ReadAsJsonAsync>d__0");
+                nint classPtr = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<HttpClientExtensions._ReadAsJsonAsync_d__0>.NativeClassPtr;
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+                NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>1__state");
+                NativeFieldInfoPtr___7__wrap1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>7__wrap1");
+                NativeFieldInfoPtr___t__builder = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>t__builder");
+                NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>u__1");
+                NativeFieldInfoPtr___u__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>u__2");
+                NativeFieldInfoPtr_cancellationToken = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "cancellationToken");
+                NativeFieldInfoPtr_content = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "content");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "Private_Virtual_Final_New_Void");
+                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetStateMachine", "Private_Virtual_Final_New_Void_IAsyncStateMachine");
+            }
         }
 
         private static readonly nint NativeMethodInfoPtr_ReadAsJsonAsync_Public_Static_Task_1_JsonElement_HttpContent_CancellationToken_0;
@@ -178,7 +193,7 @@ namespace Sentry.Internal.Extensions
         {
             nint* arguments = stackalloc nint[2];
             *(nint*)arguments = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(content);
-            *(nint*)(arguments + 1) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)cancellationToken));
+            *(nint*)(arguments + 1) = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)cancellationToken));
             IntPtr ex;
             System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAsJsonAsync_Public_Static_Task_1_JsonElement_HttpContent_CancellationToken_0, IntPtr.Zero, (void**)arguments, out ex);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -211,6 +226,14 @@ namespace Sentry.Internal.Extensions
             System.IntPtr returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAsString_Public_Static_String_HttpContent_0, System.IntPtr.Zero, (void**)arguments, out ex);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(returnValue);
+        }
+        static HttpClientExtensions()
+        {
+            nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "HttpClientExtensions");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_ReadAsJsonAsync_Public_Static_Task_1_JsonElement_HttpContent_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ReadAsJsonAsync", "Public_Static_Task_1_JsonElement_HttpContent_CancellationToken");
+            NativeMethodInfoPtr_ReadAsJson_Public_Static_JsonElement_HttpContent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ReadAsJson", "Public_Static_JsonElement_HttpContent");
+            NativeMethodInfoPtr_ReadAsString_Public_Static_String_HttpContent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ReadAsString", "Public_Static_String_HttpContent");
         }
     }
 }

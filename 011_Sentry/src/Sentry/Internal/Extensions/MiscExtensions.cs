@@ -101,16 +101,47 @@ namespace Sentry.Internal.Extensions
         private sealed class MethodInfoStoreGeneric_Pipe_Public_Static_TOut_TIn_Func_2_TIn_TOut_0<TIn, TOut>
         {
             internal static nint Pointer;
+            static MethodInfoStoreGeneric_Pipe_Public_Static_TOut_TIn_Func_2_TIn_TOut_0()
+            {
+                Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Internal.Extensions.MiscExtensions.NativeMethodInfoPtr_Pipe_Public_Static_TOut_TIn_Func_2_TIn_TOut_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TIn)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TOut)) });
+            }
         }
 
         private sealed class MethodInfoStoreGeneric_NullIfDefault_Public_Static_Nullable_1_T_T_0<T>
         {
             internal static nint Pointer;
+            static MethodInfoStoreGeneric_NullIfDefault_Public_Static_Nullable_1_T_T_0()
+            {
+                Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Internal.Extensions.MiscExtensions.NativeMethodInfoPtr_NullIfDefault_Public_Static_Nullable_1_T_T_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(T)) });
+            }
         }
 
         private sealed class MethodInfoStoreGeneric_Add_Public_Static_Void_ICollection_1_KeyValuePair_2_TKey_TValue_TKey_TValue_0<TKey, TValue>
         {
             internal static nint Pointer;
+            static MethodInfoStoreGeneric_Add_Public_Static_Void_ICollection_1_KeyValuePair_2_TKey_TValue_TKey_TValue_0()
+            {
+                Pointer = global::Il2CppInterop.Runtime.IL2CPP.MakeGenericMethod(global::Sentry.Internal.Extensions.MiscExtensions.NativeMethodInfoPtr_Add_Public_Static_Void_ICollection_1_KeyValuePair_2_TKey_TValue_TKey_TValue_0, new[] { global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TKey)), global::Il2CppInterop.Runtime.IL2CPP.ClassPointerOf(typeof(TValue)) });
+            }
+        }
+        static MiscExtensions()
+        {
+            nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "MiscExtensions");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeFieldInfoPtr_MaxTimeout = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "MaxTimeout");
+            NativeMethodInfoPtr_Add_Public_Static_Void_ICollection_1_KeyValuePair_2_TKey_TValue_TKey_TValue_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "Add", "Public_Static_Void_ICollection_1_KeyValuePair_2_TKey_TValue_TKey_TValue");
+            NativeMethodInfoPtr_CancelAfterSafe_Public_Static_Void_CancellationTokenSource_TimeSpan_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "CancelAfterSafe", "Public_Static_Void_CancellationTokenSource_TimeSpan");
+            NativeMethodInfoPtr_GetGuidProperty_Public_Static_Nullable_1_Guid_Object_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetGuidProperty", "Public_Static_Nullable_1_Guid_Object_String");
+            NativeMethodInfoPtr_GetProperty_Public_Static_Object_Object_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetProperty", "Public_Static_Object_Object_String");
+            NativeMethodInfoPtr_GetRawMessage_Internal_Static_String_AggregateException_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetRawMessage", "Internal_Static_String_AggregateException");
+            NativeMethodInfoPtr_GetStringProperty_Public_Static_String_Object_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetStringProperty", "Public_Static_String_Object_String");
+            NativeMethodInfoPtr_IsNull_Public_Static_Boolean_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "IsNull", "Public_Static_Boolean_Object");
+            NativeMethodInfoPtr_NullIfDefault_Public_Static_Nullable_1_T_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "NullIfDefault", "Public_Static_Nullable_1_T_T");
+            NativeMethodInfoPtr_Pipe_Public_Static_TOut_TIn_Func_2_TIn_TOut_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "Pipe", "Public_Static_TOut_TIn_Func_2_TIn_TOut");
+            NativeMethodInfoPtr_ToHexString_Public_Static_String_Il2CppStructArray_1_Byte_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ToHexString", "Public_Static_String_Il2CppStructArray_1_Byte_Boolean");
+            NativeMethodInfoPtr_ToHexString_Public_Static_String_Int64_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ToHexString", "Public_Static_String_Int64_Boolean");
+            NativeMethodInfoPtr_ToHexString_Public_Static_String_ReadOnlySpan_1_Byte_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ToHexString", "Public_Static_String_ReadOnlySpan_1_Byte_Boolean");
+            NativeMethodInfoPtr_ToHexString_Public_Static_String_Span_1_Byte_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ToHexString", "Public_Static_String_Span_1_Byte_Boolean");
         }
     }
 }

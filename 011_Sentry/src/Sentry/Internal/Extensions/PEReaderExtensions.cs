@@ -38,5 +38,12 @@ namespace Sentry.Internal.Extensions
                 else return Il2CppObjectPool.Get<PEDebugImageData>(ret);
             } finally { GC.KeepAlive(peReader); }
         }
+        static PEReaderExtensions()
+        {
+            nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "PEReaderExtensions");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_GetPEDebugImageData_Private_Static_PEDebugImageData_PEReader_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetPEDebugImageData", "Private_Static_PEDebugImageData_PEReader");
+            NativeMethodInfoPtr_TryGetPEDebugImageData_Public_Static_PEDebugImageData_PEReader_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "TryGetPEDebugImageData", "Public_Static_PEDebugImageData_PEReader");
+        }
     }
 }

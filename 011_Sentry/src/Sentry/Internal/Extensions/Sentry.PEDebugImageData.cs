@@ -22,4 +22,10 @@ public static class PEDebugImageDataExtensions
     }
 
     private static readonly IntPtr NativeMethodInfoPtr_ToDebugImage_Internal_Static_DebugImage_PEDebugImageData_String_Nullable_1_Guid_0;
+    static PEDebugImageDataExtensions()
+    {
+        nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "PEDebugImageDataExtensions");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_ToDebugImage_Internal_Static_DebugImage_PEDebugImageData_String_Nullable_1_Guid_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ToDebugImage", "Internal_Static_DebugImage_PEDebugImageData_String_Nullable_1_Guid");
+    }
 }

@@ -42,7 +42,7 @@ public static unsafe class StreamExtensions
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(stream);
-		*(nint*)((ulong)(nint)ptr + (nuint)sizeof(nint) / (nuint)1uL) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+		*(nint*)((ulong)(nint)ptr + (nuint)sizeof(nint) / (nuint)1uL) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadLineAsync_Public_Static_Task_1_Il2CppStructArray_1_Byte_Stream_CancellationToken_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
@@ -63,7 +63,7 @@ public static unsafe class StreamExtensions
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(stream);
-		*(nint*)((ulong)(nint)ptr + (nuint)sizeof(nint) / (nuint)1uL) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+		*(nint*)((ulong)(nint)ptr + (nuint)sizeof(nint) / (nuint)1uL) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SkipNewlinesAsync_Public_Static_Task_Stream_CancellationToken_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
@@ -84,7 +84,7 @@ public static unsafe class StreamExtensions
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(stream);
-		*(nint*)((ulong)(nint)ptr + (nuint)sizeof(nint) / (nuint)1uL) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+		*(nint*)((ulong)(nint)ptr + (nuint)sizeof(nint) / (nuint)1uL) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteNewlineAsync_Public_Static_Task_Stream_CancellationToken_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;
@@ -277,6 +277,21 @@ public static unsafe class StreamExtensions
 				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
+		static _ReadByteChunkAsync_d__2()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<StreamExtensions._ReadByteChunkAsync_d__2>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "StreamExtensions"), "<ReadByteChunkAsync>d__2");
+			nint classPtr = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<StreamExtensions._ReadByteChunkAsync_d__2>.NativeClassPtr;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>t__builder");
+			NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>u__1");
+			NativeFieldInfoPtr__buffer_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<buffer>5__2");
+			NativeFieldInfoPtr_cancellationToken = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "cancellationToken");
+			NativeFieldInfoPtr_expectedLength = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "expectedLength");
+			NativeFieldInfoPtr_stream = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "stream");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "Private_Virtual_Final_New_Void");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetStateMachine", "Private_Virtual_Final_New_Void_IAsyncStateMachine");
+		}
 	}
 
 	[ObfuscatedName("Sentry.Internal.Extensions.StreamExtensions/<ReadLineAsync>d__0")]
@@ -466,6 +481,23 @@ public static unsafe class StreamExtensions
 				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
+		static _ReadLineAsync_d__0()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<StreamExtensions._ReadLineAsync_d__0>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "StreamExtensions"), "<ReadLineAsync>d__0");
+			nint classPtr = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<StreamExtensions._ReadLineAsync_d__0>.NativeClassPtr;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>t__builder");
+			NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>u__1");
+			NativeFieldInfoPtr__buffer_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<buffer>5__2");
+			NativeFieldInfoPtr__found_5__5 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<found>5__5");
+			NativeFieldInfoPtr__overreach_5__4 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<overreach>5__4");
+			NativeFieldInfoPtr__result_5__3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<result>5__3");
+			NativeFieldInfoPtr_cancellationToken = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "cancellationToken");
+			NativeFieldInfoPtr_stream = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "stream");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "Private_Virtual_Final_New_Void");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetStateMachine", "Private_Virtual_Final_New_Void_IAsyncStateMachine");
+		}
 	}
 
 	[ObfuscatedName("Sentry.Internal.Extensions.StreamExtensions/<SkipNewlinesAsync>d__1")]
@@ -587,5 +619,32 @@ public static unsafe class StreamExtensions
 				*(int*)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state)) = value;
 			}
 		}
+		static _SkipNewlinesAsync_d__1()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<StreamExtensions._SkipNewlinesAsync_d__1>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "StreamExtensions"), "<SkipNewlinesAsync>d__1");
+			nint classPtr = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<StreamExtensions._SkipNewlinesAsync_d__1>.NativeClassPtr;
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>1__state");
+			NativeFieldInfoPtr___t__builder = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>t__builder");
+			NativeFieldInfoPtr___u__1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>u__1");
+			NativeFieldInfoPtr__buffer_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<buffer>5__2");
+			NativeFieldInfoPtr_cancellationToken = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "cancellationToken");
+			NativeFieldInfoPtr_stream = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "stream");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "Private_Virtual_Final_New_Void");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetStateMachine", "Private_Virtual_Final_New_Void_IAsyncStateMachine");
+		}
+	}
+	static StreamExtensions()
+	{
+		nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "StreamExtensions");
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeFieldInfoPtr_NewlineBuffer = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "NewlineBuffer");
+		NativeMethodInfoPtr_IsFileStream_Public_Static_Boolean_Stream_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "IsFileStream", "Public_Static_Boolean_Stream");
+		NativeMethodInfoPtr_ReadByteChunkAsync_Public_Static_Task_1_Il2CppStructArray_1_Byte_Stream_Int32_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ReadByteChunkAsync", "Public_Static_Task_1_Il2CppStructArray_1_Byte_Stream_Int32_CancellationToken");
+		NativeMethodInfoPtr_ReadLineAsync_Public_Static_Task_1_Il2CppStructArray_1_Byte_Stream_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ReadLineAsync", "Public_Static_Task_1_Il2CppStructArray_1_Byte_Stream_CancellationToken");
+		NativeMethodInfoPtr_SkipNewlinesAsync_Public_Static_Task_Stream_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SkipNewlinesAsync", "Public_Static_Task_Stream_CancellationToken");
+		NativeMethodInfoPtr_TryGetLength_Public_Static_Nullable_1_Int64_Stream_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "TryGetLength", "Public_Static_Nullable_1_Int64_Stream");
+		NativeMethodInfoPtr_WriteNewlineAsync_Public_Static_Task_Stream_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "WriteNewlineAsync", "Public_Static_Task_Stream_CancellationToken");
+		NativeMethodInfoPtr_WriteNewline_Public_Static_Void_Stream_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "WriteNewline", "Public_Static_Void_Stream");
 	}
 }

@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
+using ObfuscatedNameAttribute = Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute;
 using Il2CppSystem;
 using Sentry;
 using Sentry.Extensibility;
@@ -111,7 +112,7 @@ namespace Sentry.Internal.Http
 			nint* args = stackalloc nint[3];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(context);
-			args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+			args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
 			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SerializeToStream_Protected_Virtual_Void_Stream_TransportContext_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

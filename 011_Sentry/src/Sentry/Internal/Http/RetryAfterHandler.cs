@@ -65,7 +65,7 @@ public class RetryAfterHandler : DelegatingHandler
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __args = stackalloc nint[2];
         *__args = IL2CPP.Il2CppObjectBaseToPtr(request);
-        *(__args + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        *(__args + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
         var ___ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SendAsync_Protected_Virtual_Task_1_HttpResponseMessage_HttpRequestMessage_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ___ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<Il2CppSystem.Net.Http.HttpResponseMessage>>(___ret);
@@ -86,7 +86,7 @@ public class RetryAfterHandler : DelegatingHandler
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         var __args = stackalloc nint[2];
         *__args = IL2CPP.Il2CppObjectBaseToPtr(request);
-        *(__args + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        *(__args + 1) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
         var ___ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___n__0_Private_Task_1_HttpResponseMessage_HttpRequestMessage_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return ___ret == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<Il2CppSystem.Net.Http.HttpResponseMessage>>(___ret);

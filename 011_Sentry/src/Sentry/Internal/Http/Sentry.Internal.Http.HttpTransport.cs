@@ -4,6 +4,7 @@ using System.Runtime.Versioning;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
+using ObfuscatedNameAttribute = Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -280,7 +281,7 @@ namespace Sentry.Internal.Http
             IntPtr zero;
             void** ptr = stackalloc void*[2];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(envelope);
-            *(ptr + sizeof(IntPtr) / sizeof(void*)) = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+            *(ptr + sizeof(IntPtr) / sizeof(void*)) = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
             IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(HttpTransport.NativeMethodInfoPtr_SendEnvelopeAsync_Public_Virtual_Final_New_Task_Envelope_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             if (ptr2 == IntPtr.Zero) return null; else return Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(ptr2);

@@ -12,4 +12,10 @@ public static class ModuleExtensions {
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
         return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
     }
+    static ModuleExtensions()
+    {
+        nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.ILSpy", "ModuleExtensions");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_GetNameOrScopeName_Public_Static_String_Module_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetNameOrScopeName", "Public_Static_String_Module");
+    }
 }

@@ -427,7 +427,7 @@ public sealed class AsyncJsonSerializable : Il2CppSystem.Object
 		{
 			(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)stream),
 			(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)logger),
-			(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)cancellationToken))
+			(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)cancellationToken))
 		};
 		nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(AsyncJsonSerializable.NativeMethodInfoPtr_SerializeAsync_Public_Virtual_Final_New_Task_Stream_IDiagnosticLogger_CancellationToken_0, (nint)intPtr, (void**)ptr, out var exc);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);

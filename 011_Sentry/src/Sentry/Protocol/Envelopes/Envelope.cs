@@ -171,7 +171,7 @@ public sealed partial class Envelope : Il2CppSystem.Object
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(logger);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(clock);
-        ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializeHeaderAsync_Private_Task_Stream_IDiagnosticLogger_ISystemClock_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(intPtr);
@@ -194,7 +194,7 @@ public sealed partial class Envelope : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[3];
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(logger);
-        ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        ptr[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializeAsync_Public_Virtual_Final_New_Task_Stream_IDiagnosticLogger_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(intPtr);
@@ -207,7 +207,7 @@ public sealed partial class Envelope : Il2CppSystem.Object
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(logger);
         ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(clock);
-        ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        ptr[3] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SerializeAsync_Internal_Task_Stream_IDiagnosticLogger_ISystemClock_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task>(intPtr);
@@ -293,7 +293,7 @@ public sealed partial class Envelope : Il2CppSystem.Object
     {
         IntPtr* ptr = stackalloc IntPtr[2];
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
-        ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeserializeHeaderAsync_Private_Static_Task_1_IReadOnlyDictionary_2_String_Object_Stream_CancellationToken_0, IntPtr.Zero, (void**)ptr, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<Il2CppSystem.Collections.Generic.IReadOnlyDictionary<string, Il2CppSystem.Object>>>(intPtr);
@@ -303,7 +303,7 @@ public sealed partial class Envelope : Il2CppSystem.Object
     {
         IntPtr* ptr = stackalloc IntPtr[2];
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
-        ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+        ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeserializeAsync_Public_Static_Task_1_Envelope_Stream_CancellationToken_0, IntPtr.Zero, (void**)ptr, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Threading.Tasks.Task<Envelope>>(intPtr);

@@ -20,7 +20,7 @@ namespace Sentry.Protocol.Envelopes
 			IntPtr* args = stackalloc IntPtr[3];
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
 			args[1] = IL2CPP.Il2CppObjectBaseToPtr(logger);
-			args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+			args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtr(cancellationToken));
 			IntPtr exc;
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISerializable.NativeMethodInfoPtr_SerializeAsync_Public_Abstract_Virtual_New_Task_Stream_IDiagnosticLogger_CancellationToken_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);

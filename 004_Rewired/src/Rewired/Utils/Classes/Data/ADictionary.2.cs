@@ -11,6 +11,26 @@ namespace Rewired.Utils.Classes.Data
 {
     public partial class ADictionary<TKey, TValue> : Il2CppSystem.Object
     {
+        internal static readonly System.IntPtr NativeMethodInfoPtr_CopyEntriesTo_Private_Void_Il2CppReferenceArray_1_KeyValuePair_2_TKey_TValue_Int32_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_IsCompatibleObject_Private_Static_Boolean_Object_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_1;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_TValue_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_Il2CppReferenceArray_1_KeyValuePair_2_TKey_TValue_Int32_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1_TKey_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_ICollection_1_TValue_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_ValidateObject_Private_Static_Void_Object_String_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_hGJbZFhhwTpggGktXrktItfiveIl_Private_Void_0;
+        internal static readonly System.IntPtr NativeMethodInfoPtr_wlxDUHaFeiVdKTKYLBdwRAFqttV_Private_Static_Boolean_Object_0;
+        internal static readonly System.IntPtr nativeCapacityPtr;
+        internal static readonly System.IntPtr nativeDefaultNamePtr;
+        internal static readonly System.IntPtr nativeDefaultPrefixPtr;
+        internal static readonly System.IntPtr nativeDefaultSeparatorPtr;
+        internal static readonly System.IntPtr nativeDefaultSuffixPtr;
+        internal static readonly System.IntPtr nativeEnableDebugChecksPtr;
+        internal static readonly System.IntPtr nativeUseFastPathPtr;
         static ADictionary()
         {
             Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Utils.Classes.Data", "ADictionary`2"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]{Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TKey>.NativeClassPtr)),Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<TValue>.NativeClassPtr))})).TypeHandle.value);
@@ -111,6 +131,26 @@ namespace Rewired.Utils.Classes.Data
             NativeMethodInfoPtr_System_Collections_IDictionary_Remove_Private_Virtual_Final_New_Void_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, 100674932);
             NativeMethodInfoPtr_IsCompatibleObject_Private_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, 100674933);
             NativeMethodInfoPtr_ValidateObject_Private_Static_Void_Object_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, 100674934);
+            NativeMethodInfoPtr_CopyEntries_Private_Void_Il2CppReferenceArray_1_KeyValuePair_2_TKey_TValue_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey,TValue>>.NativeClassPtr, false, "CopyEntries", "Private_Void_Il2CppReferenceArray_1_KeyValuePair_2_TKey_TValue_Int32_0");
+            NativeMethodInfoPtr_ICollection_Add_Private_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey,TValue>>.NativeClassPtr, false, "ICollection_Add", "Private_Virtual_Final_New_Void_KeyValuePair_2_TKey_TValue_0");
+            NativeMethodInfoPtr_ICollection_Contains_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey,TValue>>.NativeClassPtr, false, "ICollection_Contains", "Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_0");
+            NativeMethodInfoPtr_ICollection_CopyTo_Private_Virtual_Final_New_Void_Il2CppReferenceArray_1_KeyValuePair_2_TKey_TValue_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey,TValue>>.NativeClassPtr, false, "ICollection_CopyTo", "Private_Virtual_Final_New_Void_Il2CppReferenceArray_1_KeyValuePair_2_TKey_TValue_Int32_0");
+            NativeMethodInfoPtr_ICollection_Remove_Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey,TValue>>.NativeClassPtr, false, "ICollection_Remove", "Private_Virtual_Final_New_Boolean_KeyValuePair_2_TKey_TValue_1");
+            NativeMethodInfoPtr_ICollection_get_IsReadOnly_Private_Virtual_Final_New_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey,TValue>>.NativeClassPtr, false, "ICollection_get_IsReadOnly", "Private_Virtual_Final_New_get_Boolean_0");
+            NativeMethodInfoPtr_IDictionary_get_Keys_Private_Virtual_Final_New_get_ICollection_1_TKey_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey,TValue>>.NativeClassPtr, false, "IDictionary_get_Keys", "Private_Virtual_Final_New_get_ICollection_1_TKey_0");
+            NativeMethodInfoPtr_IDictionary_get_Values_Private_Virtual_Final_New_get_ICollection_1_TValue_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey,TValue>>.NativeClassPtr, false, "IDictionary_get_Values", "Private_Virtual_Final_New_get_ICollection_1_TValue_0");
+            NativeMethodInfoPtr_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_TValue_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey,TValue>>.NativeClassPtr, false, "IEnumerable_GetEnumerator", "Private_Virtual_Final_New_IEnumerator_1_KeyValuePair_2_TKey_TValue_0");
+            NativeMethodInfoPtr_IsCompatibleKey_Private_Static_Boolean_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey,TValue>>.NativeClassPtr, false, "IsCompatibleKey", "Private_Static_Boolean_Object_0");
+            NativeMethodInfoPtr_ThrowIfNull_Private_Static_Void_Object_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey,TValue>>.NativeClassPtr, false, "ThrowIfNull", "Private_Static_Void_Object_String_0");
+            NativeMethodInfoPtr_hGJbZFhhwTpggGktXrktItfiveIl_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey,TValue>>.NativeClassPtr, false, "hGJbZFhhwTpggGktXrktItfiveIl", "Private_Void_0");
+            NativeMethodInfoPtr_wlxDUHaFeiVdKTKYLBdwRAFqttV_Private_Static_Boolean_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey,TValue>>.NativeClassPtr, false, "wlxDUHaFeiVdKTKYLBdwRAFqttV", "Private_Static_Boolean_Object_0");
+            nativeFirstIndexPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey,TValue>>.NativeClassPtr, "nativeFirstIndexPtr");
+            nativeLastIndexPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey,TValue>>.NativeClassPtr, "nativeLastIndexPtr");
+            nativeNextIndicesPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey,TValue>>.NativeClassPtr, "nativeNextIndicesPtr");
+            nativePreviousIndicesPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey,TValue>>.NativeClassPtr, "nativePreviousIndicesPtr");
+            nativeSerializationDataPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey,TValue>>.NativeClassPtr, "nativeSerializationDataPtr");
+            nativeSerializationVersionPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey,TValue>>.NativeClassPtr, "nativeSerializationVersionPtr");
+            nativeTotalCountPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey,TValue>>.NativeClassPtr, "nativeTotalCountPtr");
         }
     }
 

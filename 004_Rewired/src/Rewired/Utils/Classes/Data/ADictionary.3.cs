@@ -16,12 +16,12 @@ namespace Rewired.Utils.Classes.Data
             get
             {
                 IntPtr value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_XiKikjWXxklaMlATFaHXJdFPhAC, &value);
+                IL2CPP.il2cpp_field_static_get_value(nativeDefaultNamePtr, &value);
                 return IL2CPP.Il2CppStringToManaged(value);
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_XiKikjWXxklaMlATFaHXJdFPhAC, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_field_static_set_value(nativeDefaultNamePtr, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -30,12 +30,12 @@ namespace Rewired.Utils.Classes.Data
             get
             {
                 IntPtr value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_FoBDMcstceuEOEGEzTSFlXgfreX, &value);
+                IL2CPP.il2cpp_field_static_get_value(nativeDefaultPrefixPtr, &value);
                 return IL2CPP.Il2CppStringToManaged(value);
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_FoBDMcstceuEOEGEzTSFlXgfreX, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_field_static_set_value(nativeDefaultPrefixPtr, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -44,12 +44,12 @@ namespace Rewired.Utils.Classes.Data
             get
             {
                 IntPtr value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PJWstjOoKHGSnnhfmjIAKCZAtmmk, &value);
+                IL2CPP.il2cpp_field_static_get_value(nativeDefaultSuffixPtr, &value);
                 return IL2CPP.Il2CppStringToManaged(value);
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_PJWstjOoKHGSnnhfmjIAKCZAtmmk, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_field_static_set_value(nativeDefaultSuffixPtr, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -58,12 +58,12 @@ namespace Rewired.Utils.Classes.Data
             get
             {
                 IntPtr value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_HjDuuyZguTUshSxAcZKEyMvfIFz, &value);
+                IL2CPP.il2cpp_field_static_get_value(nativeDefaultSeparatorPtr, &value);
                 return IL2CPP.Il2CppStringToManaged(value);
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HjDuuyZguTUshSxAcZKEyMvfIFz, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
+                IL2CPP.il2cpp_field_static_set_value(nativeDefaultSeparatorPtr, (void*)IL2CPP.ManagedStringToIl2Cpp(value));
             }
         }
 
@@ -71,14 +71,14 @@ namespace Rewired.Utils.Classes.Data
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BVNdMpJjcbNFmhsZHfMOfausfASr);
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeBucketsPtr);
                 IntPtr intPtr = *(IntPtr*)num;
                 return (intPtr == (IntPtr)0) ? ((Il2CppStructArray<int>)null) : Il2CppObjectPool.Get<Il2CppStructArray<int>>(intPtr);
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_BVNdMpJjcbNFmhsZHfMOfausfASr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeBucketsPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -127,12 +127,12 @@ namespace Rewired.Utils.Classes.Data
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NfShnqBdbeGMTSPwAvyurbvaiUA);
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFreeListPtr);
                 return *(int*)num;
             }
             set
             {
-                *(int*)(nint)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_NfShnqBdbeGMTSPwAvyurbvaiUA)) = value;
+                *(int*)(nint)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeFreeListPtr)) = value;
             }
         }
 
@@ -153,12 +153,12 @@ namespace Rewired.Utils.Classes.Data
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uRfpYfDYIXQvTmLzlsRueNPvpUb);
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeCapacityPtr);
                 return *(int*)num;
             }
             set
             {
-                *(int*)(nint)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_uRfpYfDYIXQvTmLzlsRueNPvpUb)) = value;
+                *(int*)(nint)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeCapacityPtr)) = value;
             }
         }
 
@@ -166,14 +166,14 @@ namespace Rewired.Utils.Classes.Data
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rKWSwKmIhNDTzhLhIevaHwnfvwbJ);
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeKeyComparerPtr);
                 IntPtr intPtr = *(IntPtr*)num;
                 return (intPtr == (IntPtr)0) ? ((IEqualityComparer<TKey>)null) : Il2CppObjectPool.Get<IEqualityComparer<TKey>>(intPtr);
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_rKWSwKmIhNDTzhLhIevaHwnfvwbJ)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeKeyComparerPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -211,14 +211,14 @@ namespace Rewired.Utils.Classes.Data
         {
             get
             {
-                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HBIIXimIAqIVHGkNXwXTiuSAgUDD);
+                nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(nativeValuesPtr);
                 IntPtr intPtr = *(IntPtr*)num;
                 return (intPtr == (IntPtr)0) ? ((ValueCollection)null) : Il2CppObjectPool.Get<ValueCollection>(intPtr);
             }
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_HBIIXimIAqIVHGkNXwXTiuSAgUDD)), IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.FieldWriteWbarrierStub(intPtr, (nint)(void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(nativeValuesPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -242,7 +242,7 @@ namespace Rewired.Utils.Classes.Data
             get
             {
                 bool value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_hVRYlvkeMegeilrvqzjMTEgLgtIf, &value);
+                IL2CPP.il2cpp_field_static_get_value(nativeUseFastPathPtr, &value);
                 return value;
             }
         }
@@ -252,7 +252,7 @@ namespace Rewired.Utils.Classes.Data
             get
             {
                 bool value;
-                IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_BRnOGwiQsoyBdDLDAjvpbphqCGu, &value);
+                IL2CPP.il2cpp_field_static_get_value(nativeEnableDebugChecksPtr, &value);
                 return value;
             }
         }

@@ -6,6 +6,7 @@ namespace Rewired.Utils.Classes.Data
     {
         public sealed partial class KeyCollection : Il2CppSystem.Object
         {
+            internal static readonly System.IntPtr nativeDictionaryFieldPtr;
             static KeyCollection()
             {
                 Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey, TValue>.KeyCollection>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ADictionary<TKey, TValue>>.NativeClassPtr, "KeyCollection"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]

@@ -21,7 +21,7 @@ namespace Rewired.Utils.Classes.Data
                 {
                     get
                     {
-                        nint a = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.KeyCollection.Enumerator.NativeFieldInfoPtr_IznGGaUbVZqwskfVHXBzPOSTqNf));
+                        nint a = (nint)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(ADictionary<TKey, TValue>.KeyCollection.Enumerator.nativeCurrentFieldPtr));
                         return IL2CPP.PointerToValueGeneric<TKey>(a, true, false);
                     }
                 }

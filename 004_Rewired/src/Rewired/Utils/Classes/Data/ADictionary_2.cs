@@ -10,6 +10,9 @@ namespace Rewired.Utils.Classes.Data
     {
         public sealed partial class Enumerator : Il2CppSystem.ValueType
         {
+            internal static readonly System.IntPtr NativeFieldInfoPtr_YZXVMrPYKUmYEMLUdSpMBLWplnu;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_ePPbmHJRexSdoExlntQpBSQjqgIV;
+            internal static readonly System.IntPtr NativeFieldInfoPtr_tYCVbjQNhtzugVkpXQTBPOUTWUE;
             public static unsafe int DictEntry
             {
                 get
@@ -235,6 +238,7 @@ namespace Rewired.Utils.Classes.Data
                 Enumerator.NativeMethodInfoPtr_System_Collections_IDictionaryEnumerator_get_Entry_Private_Virtual_Final_New_get_DictionaryEntry_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Enumerator>.NativeClassPtr, 100674942);
                 Enumerator.NativeMethodInfoPtr_System_Collections_IDictionaryEnumerator_get_Key_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Enumerator>.NativeClassPtr, 100674943);
                 Enumerator.NativeMethodInfoPtr_System_Collections_IDictionaryEnumerator_get_Value_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Enumerator>.NativeClassPtr, 100674944);
+                nativeReturnTypeFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "nativeReturnTypeFieldPtr");
             }
 
             public Enumerator(IntPtr pointer) : base(pointer)

@@ -18,6 +18,9 @@ namespace Rewired.Utils.Classes.Data {
             /// Provides an enumerator which can iterate through a ADictionary ValueCollection.
             /// </summary>
             public sealed partial class Enumerator : Il2CppSystem.ValueType {
+                internal static readonly System.IntPtr NativeFieldInfoPtr_TCvQSFfpSHkNMlRsCRtrbHRRPVo;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_YZXVMrPYKUmYEMLUdSpMBLWplnu;
+                internal static readonly System.IntPtr NativeFieldInfoPtr_ePPbmHJRexSdoExlntQpBSQjqgIV;
 
                 static Enumerator() {
                     IntPtr definitionPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ADictionary<TKey, TValue>.ValueCollection>.NativeClassPtr, "Enumerator");
@@ -41,6 +44,8 @@ namespace Rewired.Utils.Classes.Data {
                     NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_TValue_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674982);
                     NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674983);
                     NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100674984);
+                    currentValueFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "currentValueFieldPtr");
+                    sourceFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Enumerator>.NativeClassPtr, "sourceFieldPtr");
                 }
 
                 /// <summary>

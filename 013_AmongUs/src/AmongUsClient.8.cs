@@ -1,5 +1,0 @@
-using InnerNet;
-
-public partial class AmongUsClient : InnerNetClient
-{
-}

@@ -1,0 +1,5 @@
+// Native enum of Assembly-CSharp; members are the ones its callers name.
+public enum ImageNames
+{
+
+}

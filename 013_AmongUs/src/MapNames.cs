@@ -1,0 +1,10 @@
+// Native enum of Assembly-CSharp; members are the ones its callers name.
+public enum MapNames
+{
+	Skeld,
+	MiraHQ,
+	Polus,
+	Dleks,
+	Airship,
+	Fungle,
+}
