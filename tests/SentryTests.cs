@@ -151,13 +151,17 @@ public unsafe class SentryTests
 	}
 
 	[Fact]
-	public void ResponseClonesAndRoundTripsThroughJson()
+	public void ResponseClonesUpdatesAndRoundTripsThroughJson()
 	{
 		var response = new Response { StatusCode = 404, Cookies = "a=1" };
 		response.AddHeaders(new[] { new KeyValuePair<string, IEnumerable<string>>("Accept", new[] { "a", "b" }) });
 
 		var copy = Response.FromJson(Json(Write(w => response.Clone().WriteTo(w, null))));
+		var updated = new Response { Cookies = "b=2" };
+		updated.UpdateFrom((object)response);
 
+		Assert.Equal((short)404, updated.StatusCode);
+		Assert.Equal("a; b", updated.Headers["Accept"]);
 		Assert.Equal((short)404, copy.StatusCode);
 		Assert.Equal("a=1", copy.Cookies);
 		Assert.Equal("a; b", copy.Headers["Accept"]);

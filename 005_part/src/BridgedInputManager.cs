@@ -237,27 +237,7 @@ public partial class BridgedInputManager : PlatformInputManager
 	/// Native field handles. Being static readonly, they can be assigned only during type
 	/// initialization, and every instance shares them.
 	/// </summary>
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
 	private static readonly IntPtr isSuspendedFieldPtr;
-
-
 
 	/// <summary>
 	/// Native method handles. Each name spells out the native signature, so any change to a native
@@ -299,25 +279,6 @@ public partial class BridgedInputManager : PlatformInputManager
 	/// Method handles in this numbered series have no managed wrapper in this file.
 	/// </summary>
 
-
 	private static readonly IntPtr NativeMethodInfoPtr_ClearDevices_Private_Void_0;
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
 
 }

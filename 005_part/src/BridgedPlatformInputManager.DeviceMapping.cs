@@ -19,23 +19,7 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 		/// Handles for native fields and methods. Each wrapper below passes one to the runtime, so
 		/// they must be resolved before any member is used.
 		/// </summary>
-
-
-
-
-
-
-
-
-
-
-
-
-
-
-
 		private static readonly nint NativeMethodInfoPtr_get_CurrentButtonValues_Public_get_Il2CppStructArray_1_Boolean_0;
-
 
 		private static readonly nint NativeMethodInfoPtr_Flush_Public_Void_0;
 
@@ -44,8 +28,6 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 		private static readonly nint NativeMethodInfoPtr_Stop_Public_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr_Poll_Public_Void_0;
-
-
 
 		private static readonly nint NativeMethodInfoPtr_StopVibration_Public_Void_0;
 
@@ -61,21 +43,11 @@ public partial class BridgedPlatformInputManager : Rewired.PlatformInputManager
 
 		private static readonly nint NativeMethodInfoPtr_Clear_Public_Void_0;
 
-
-
-
-
-
-
 		private static readonly nint NativeMethodInfoPtr_ReleaseResources_Private_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
 
 		private static readonly nint NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
-
-
-
-
 
 		public unsafe Il2CppStructArray<bool> CurrentButtonValues
 		{

@@ -8,6 +8,16 @@ using Il2CppInterop.Runtime.Runtime;
 
 public partial class NativeObjectProxy : Il2CppSystem.Object
 {
+	static NativeObjectProxy()
+	{
+		Il2CppClassPointerStore<NativeObjectProxy>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "NativeObjectProxy");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeObjectProxy>.NativeClassPtr);
+	}
+
+	public NativeObjectProxy(IntPtr pointer) : base(pointer)
+	{
+	}
+
 	[StructLayout(LayoutKind.Explicit, CharSet=CharSet.Unicode)]
 	public partial struct NativeRecord
 	{

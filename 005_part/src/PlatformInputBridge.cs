@@ -5,10 +5,6 @@ using Il2CppSystem.Collections.Generic;
 
 public partial class PlatformInputBridge : Rewired.PlatformInputManager {
     /// <summary>
-    /// Handles to native fields of this class. Being static readonly, they can be assigned only in
-    /// a static initializer or static constructor.
-    /// </summary>
-    /// <summary>
     /// Handles to native method infos. Each name spells out visibility, return type and parameter
     /// types, which keeps overloads with the same method name distinct.
     /// </summary>

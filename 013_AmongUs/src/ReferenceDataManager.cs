@@ -9,6 +9,9 @@ using UnityEngine.AddressableAssets.ResourceLocators;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 public class ReferenceDataManager : DestroyableSingleton<ReferenceDataManager> {
+    // The native singleton base is built over this class, so the managed class is joined to the native class ReferenceDataManager.
+    static ReferenceDataManager() => Il2CppInterop.Runtime.Il2CppClassPointerStore<ReferenceDataManager>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "ReferenceDataManager");
+
     public AssetReference referenceDataAsset;
 
     public ReferenceData Refdata { private set; get; }

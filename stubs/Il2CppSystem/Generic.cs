@@ -205,18 +205,33 @@ namespace Il2CppSystem.Collections.Generic
 	/// <summary>A native key/value pair: its two fields in the native object.</summary>
 	public class KeyValuePair<TKey, TValue> : Il2CppSystem.ValueType
 	{
-		static KeyValuePair() => Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr = IL2CPP.GenericClass("mscorlib.dll", "System.Collections.Generic", "KeyValuePair`2", typeof(TKey), typeof(TValue));
+		// The class is joined before its fields are resolved (field initialisers would run first).
+		static KeyValuePair()
+		{
+			Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr = IL2CPP.GenericClass("mscorlib.dll", "System.Collections.Generic", "KeyValuePair`2", typeof(TKey), typeof(TValue));
+			KeyField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr, "key");
+			ValueField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr, "value");
+		}
 
 		public KeyValuePair(IntPtr pointer) : base(pointer)
 		{
 		}
 
-		static readonly IntPtr KeyField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr, "key");
-		static readonly IntPtr ValueField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr, "value");
+		static readonly IntPtr KeyField;
+		static readonly IntPtr ValueField;
 
-		TKey key => IL2CPP.PointerToValueGeneric<TKey>(Pointer + (int)IL2CPP.il2cpp_field_get_offset(KeyField), true, false);
+		/// <summary>A new native pair holding reference keys and values (the callers pass strings).</summary>
+		public unsafe KeyValuePair(TKey key, TValue value) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeyValuePair<TKey, TValue>>.NativeClassPtr))
+		{
+			if (typeof(TKey).IsValueType || typeof(TValue).IsValueType)
+				throw new System.NotSupportedException("value-type keys or values");
+			*(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(KeyField)) = IL2CPP.ValueToPointer(key);
+			*(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(ValueField)) = IL2CPP.ValueToPointer(value);
+		}
 
-		TValue value => IL2CPP.PointerToValueGeneric<TValue>(Pointer + (int)IL2CPP.il2cpp_field_get_offset(ValueField), true, false);
+		public TKey key => IL2CPP.PointerToValueGeneric<TKey>(Pointer + (int)IL2CPP.il2cpp_field_get_offset(KeyField), true, false);
+
+		public TValue value => IL2CPP.PointerToValueGeneric<TValue>(Pointer + (int)IL2CPP.il2cpp_field_get_offset(ValueField), true, false);
 
 		public TKey Key => key;
 

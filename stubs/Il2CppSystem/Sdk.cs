@@ -182,10 +182,6 @@ namespace Il2CppSystem.IO.Compression
 {
 	public enum CompressionLevel
 	{
-		Optimal,
-		Fastest,
-		NoCompression,
-		SmallestSize
 	}
 
 	public class GZipStream : Il2CppSystem.IO.Stream
@@ -202,8 +198,7 @@ namespace Il2CppSystem.Net
 {
 	public enum HttpStatusCode
 	{
-		OK = 200,
-		TooManyRequests = 429
+		OK = 200
 	}
 
 	public class TransportContext : Il2CppSystem.Object
@@ -305,12 +300,6 @@ namespace Il2CppSystem.Reflection
 	[Flags]
 	public enum TypeAttributes
 	{
-		NotPublic = 0,
-		Public = 1,
-		NestedPublic = 2,
-		Interface = 0x20,
-		Abstract = 0x80,
-		Sealed = 0x100
 	}
 
 	public class PropertyInfo : MemberInfo

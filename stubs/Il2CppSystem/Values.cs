@@ -254,13 +254,6 @@ namespace Il2CppSystem
 }
 
 // Namespaces the parts import without naming a type from them.
-namespace Il2CppSystem.Collections.ObjectModel
-{
-	public static class ObjectModelMarker
-	{
-	}
-}
-
 namespace Il2CppSystem.Runtime.ExceptionServices
 {
 	public static class ExceptionServicesMarker

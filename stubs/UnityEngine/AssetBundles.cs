@@ -16,6 +16,11 @@ namespace UnityEngine
 		public AssetBundle() : base()
 		{
 		}
+
+		/// <summary>Host side: the assets the bundle holds, by name (what a built bundle would hold).</summary>
+		public readonly System.Collections.Generic.Dictionary<string, Object> Assets = new();
+
+		public Object LoadAsset(string name) => Assets.TryGetValue(name, out var asset) ? asset : null;
 	}
 
 	/// <summary>A value type kept boxed, as the proxies pass it (unboxed data in argument slots).</summary>

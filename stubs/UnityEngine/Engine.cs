@@ -88,9 +88,10 @@ namespace UnityEngine
 			{
 				foreach (var child in g.transform.children.ToList())
 					Destroy(child.gameObject);
+				// Leaves its parent first: destroying the components takes the transform away.
+				g.transform.parentT?.children.Remove(g.transform);
 				foreach (var c in g.components.ToList())
 					Destroy(c);
-				g.transform.parentT?.children.Remove(g.transform);
 				Scene.Remove(g);
 			}
 			else if (obj is Component c)

@@ -56,6 +56,12 @@ namespace UnityEngine
 		public Sprite() : base()
 		{
 		}
+
+		public Texture2D texture;
+		public Rect rect;
+		public Vector2 pivot;
+
+		public static Sprite Create(Texture2D texture, Rect rect, Vector2 pivot) => new Sprite { texture = texture, rect = rect, pivot = pivot };
 	}
 
 	public class Shader : Object

@@ -14,6 +14,9 @@ namespace TMPro
 		public float fontSize = 36f;
 		public Color outlineColor;
 		public float outlineWidth;
+		public TextAlignmentOptions alignment;
+		public HorizontalAlignmentOptions horizontalAlignment;
+		public VerticalAlignmentOptions verticalAlignment;
 
 		public TMP_Text(IntPtr pointer) : base(pointer)
 		{
@@ -25,6 +28,12 @@ namespace TMPro
 
 		public void SetText(string value) => text = value ?? "";
 	}
+
+	public enum TextAlignmentOptions { Top }
+
+	public enum HorizontalAlignmentOptions { Center }
+
+	public enum VerticalAlignmentOptions { Middle }
 
 	public class TextMeshPro : TMP_Text
 	{

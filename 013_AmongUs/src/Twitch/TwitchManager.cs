@@ -27,6 +27,8 @@ public partial class TwitchManager : DestroyableSingleton<TwitchManager>
 {
     public static string RedirectUri = "hlsbottnsp://links/twitch";
     public static string ClientId = "YOUR_TWITCH_CLIENT_ID";
+    public static string AuthorizeUrl = "https://id.twitch.tv/oauth2/authorize";
+    public static string EntitlementsUrl = "https://entitlements.example/api/entitlements?limit=100";
 
     public string Token { get; set; }
     
@@ -50,6 +52,7 @@ public partial class TwitchManager : DestroyableSingleton<TwitchManager>
 
     public void Start()
     {
+        DeepLinkManager.Instance.LinkActivated += Instance_LinkActivated;
     }
 
     public void Instance_LinkActivated(LinkActivation s)
@@ -159,7 +162,7 @@ public partial class TwitchManager : DestroyableSingleton<TwitchManager>
             }
             
             // We launch the url to Twitch
-            Application.OpenURL("https://id.twitch.tv/oauth2/authorize?" +
+            Application.OpenURL(AuthorizeUrl + "?" +
                                 $"{string.Join("&", query.Select(st => $"{st.key}={st.value}"))}");
         }
         catch (Exception e)
@@ -279,7 +282,7 @@ public partial class TwitchManager : DestroyableSingleton<TwitchManager>
     {
         HttpClient http = new();
 
-        HttpRequestMessage msg = new(new HttpMethod("GET"), "https://entitlements.example/api/entitlements?limit=100")
+        HttpRequestMessage msg = new(new HttpMethod("GET"), EntitlementsUrl)
         {
             Headers =
             {

@@ -1,5 +1,0 @@
-// Native enum of Assembly-CSharp; members are the ones its callers name.
-public enum RoleTypes
-{
-
-}
