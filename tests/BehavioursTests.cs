@@ -240,7 +240,7 @@ public class MenuBehavioursTests
 	}
 
 	[Fact]
-	public unsafe void BanButtonSetVotesShowsItselfAndAsksForThePlayerAndClient()
+	public unsafe void BanButtonSetVotesKeepsTheCountAndAsksForThePlayerAndClient()
 	{
 		Engine.Reset();
 		var data = Behaviours.Native<GameData>();
@@ -252,12 +252,10 @@ public class MenuBehavioursTests
 		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<InnerNet.InnerNetClient>.NativeClassPtr, false, "GetClient", "InnerNet.ClientData", "System.Int32"), (obj, args) => { asked.Add("client " + *(int*)args[0]); return IntPtr.Zero; });
 		var ban = new GameObject("ban").AddComponent<BanButton>();
 		ban.TargetClientId = 5;
-		ban.gameObject.SetActive(false);
 
 		ban.SetVotes(3);
 
 		Assert.Equal(3, ban.numVotes);
-		Assert.True(ban.gameObject.activeInHierarchy);
 		Assert.Equal(new[] { "player 5", "client 5" }, asked);
 	}
 

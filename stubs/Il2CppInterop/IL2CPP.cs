@@ -310,7 +310,14 @@ public static unsafe class IL2CPP
 				if (c.IsValueType && c.PrimitiveSize == null && c.Fields.Count == 0 && c.Parent != null && c.Parent.IsValueType)
 					start = HeaderSize;
 				f.Offset = (start + align - 1) / align * align;
-				c.InstanceSize = f.Offset + size;
+				// A plain struct proxy keeps its members where its own layout puts them.
+				if (StructMember(c, fieldName) is FieldInfo member)
+				{
+					f.Offset = HeaderSize + (int)Marshal.OffsetOf(c.ProxyType, member.Name);
+					c.InstanceSize = Math.Max(c.InstanceSize, f.Offset + size);
+				}
+				else
+					c.InstanceSize = f.Offset + size;
 			}
 			c.Fields[fieldName] = f;
 			FieldsByPtr[f.Ptr] = f;
@@ -329,8 +336,17 @@ public static unsafe class IL2CPP
 		return new string(chars);
 	}
 
+	// The member of that name of a plain managed struct standing for a native value type (read raw).
+	static FieldInfo StructMember(ClassInfo c, string fieldName) =>
+		c.ProxyType is { IsValueType: true, IsEnum: false } t ? t.GetField(fieldName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance) : null;
+
 	static (int size, bool isRef, bool isStatic) FieldShape(ClassInfo c, string fieldName)
 	{
+		if (StructMember(c, fieldName) is FieldInfo member)
+		{
+			var (size, isRef) = SizeOf(member.FieldType);
+			return (size, isRef, false);
+		}
 		Type proxy = c.ProxyType;
 		if (proxy != null)
 		{

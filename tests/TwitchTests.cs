@@ -1,0 +1,69 @@
+using System;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
+using ImaginationOverflow.UniversalDeepLinking;
+using TMPro;
+using Twitch;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Tests;
+
+/// <summary>The Twitch link: the deep-link callback is checked against the OAuth state, then the token fetches the entitlements.</summary>
+public class TwitchManagerTests
+{
+	[Fact]
+	public async Task LinkCallbackKeepsTokenOnlyForItsStateAndFetchesEntitlementsWithIt()
+	{
+		var port = new TcpListener(IPAddress.Loopback, 0);
+		port.Start();
+		string local = $"http://127.0.0.1:{((IPEndPoint)port.LocalEndpoint).Port}/";
+		port.Stop();
+		using var listener = new HttpListener();
+		listener.Prefixes.Add(local);
+		listener.Start();
+		TwitchManager.AuthorizeUrl = local + "authorize";
+		TwitchManager.EntitlementsUrl = local + "entitlements";
+
+		Engine.Reset();
+		Plugin.Logo = new AssetBundle();
+		Plugin.Logo.Assets["TwitchLogo"] = new Texture2D(4, 4);
+		Plugin.Logo.Assets["TwitchGlitch"] = new Texture2D(4, 4);
+		var popup = new GameObject("popup").AddComponent<GenericPopup>();
+		popup.Text = new GameObject("title").AddComponent<TextMeshPro>();
+		popup.message = new GameObject("message").AddComponent<TextMeshPro>();
+		popup.Image = new GameObject("image").AddComponent<SpriteRenderer>();
+		popup.background = new GameObject("background").AddComponent<SpriteRenderer>();
+		popup.previousButton = new GameObject("previous").AddComponent<PassiveButton>();
+		popup.previousButton.OnClick = new Button.ButtonClickedEvent();
+		new GameObject("label").AddComponent<TextMeshPro>().transform.SetParent(popup.previousButton.transform);
+		var twitch = new GameObject("twitch").AddComponent<TwitchManager>();
+		twitch.TwitchPopup = popup;
+		Engine.Tick(1);
+		var request = listener.GetContextAsync();
+
+		// Another state is refused: no token, no request; the link starts over with our state.
+		DeepLinkManager.Instance.Activate($"{TwitchManager.RedirectUri}#access_token=Y&state=forged&scope=bits:read");
+		Assert.Null(twitch.Token);
+		Assert.Equal(TwitchManager.UpdateState.Started, twitch.running);
+		Assert.StartsWith(local + "authorize?client_id=", Application.OpenedURLs[^1]);
+		Assert.Contains("&state=" + TwitchManager.BlockName, Application.OpenedURLs[^1]);
+		Assert.False(request.Wait(200));
+
+		DeepLinkManager.Instance.Activate($"{TwitchManager.RedirectUri}#access_token=X&state={TwitchManager.BlockName}&scope=bits:read");
+		Assert.Equal("X", twitch.Token);
+		var context = await request.WaitAsync(TimeSpan.FromSeconds(10));
+		Assert.Equal("/entitlements", context.Request.Url.AbsolutePath);
+		Assert.Equal("Bearer X", context.Request.Headers["Authorization"]);
+		context.Response.StatusCode = 200;
+		context.Response.Close();
+		for (int i = 0; i < 500 && popup.Text.text != "Twitch Linked!"; i++)
+			await Task.Delay(20);
+		Assert.Equal("Twitch Linked!", popup.Text.text);
+		Assert.Equal(TwitchManager.UpdateState.Success, twitch.running);
+
+		UnityEngine.Object.Destroy(twitch.gameObject);
+	}
+}
