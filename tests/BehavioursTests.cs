@@ -164,6 +164,36 @@ public class FadeBehavioursTests
 		Assert.Equal(0f, two.color.a);
 		Assert.InRange(fade.Period, 10f, 20f);
 	}
+
+	[Fact]
+	public void TextMarqueeRescansWhenTheTextChangesAndLeavesAZeroWidthAlone()
+	{
+		Engine.Reset();
+		var text = new GameObject("text").AddComponent<TextMeshPro>();
+		MeshRenderer Glyphs(string shader)
+		{
+			var child = new GameObject("glyphs");
+			child.transform.SetParent(text.transform);
+			var rend = child.AddComponent<MeshRenderer>();
+			rend.material = new Material(Shader.Find(shader));
+			return rend;
+		}
+		var masked = Glyphs("Font-Masked");
+		var marquee = Behaviours.Loaded<TextMarquee>(m => m.Target = text);
+		Engine.Tick(1);
+		Assert.Equal("Font-Masked", masked.material.shader.name);
+		Assert.Equal(0f, masked.material.GetFloat("_AreaWidth"));
+
+		var added = Glyphs("Font");
+		Engine.Tick(1);
+		Assert.Equal("Font-Masked", added.material.shader.name);
+		Assert.Equal(2, marquee.allRenderers.Length);
+		text.text = "new";
+		marquee.AreaWidth = 2f;
+		Engine.Tick(1);
+		Assert.Equal("new", marquee.targetText);
+		Assert.Equal(2f, added.material.GetFloat("_AreaWidth"));
+	}
 }
 
 /// <summary>The WiFi minigame: turning off blinks the light out, turning on lights it and steps the task.</summary>

@@ -28,7 +28,7 @@ public class GameOptionsTests
 		IntPtr serialize = IL2CPP.MethodOf(typeof(NormalGameOptionsV07), 100677934);
 		int ctorCalls = 0;
 		IL2CPP.SetMethodBody(ctor, (obj, args) => { ctorCalls++; return IntPtr.Zero; });
-		var options = new NormalGameOptionsV07((AmongUs.GameOptions.ILogger)null);
+		var options = new NormalGameOptionsV07((Hazel.ILogger)null);
 		options.NumCommonTasks = 2;
 		options.KillCooldown = 22.5f;
 		options.ConfirmImpostor = true;

@@ -72,10 +72,11 @@ public unsafe class PlatformInputTests
 	}
 
 	[Fact]
-	public void RawKeyboardEventsReachTheRegisteredHandler()
+	public void RawKeyboardAndMouseEventsReachTheRegisteredHandlers()
 	{
-		IntPtr registered = IntPtr.Zero;
+		IntPtr registered = IntPtr.Zero, mouse = IntPtr.Zero;
 		Body(typeof(WindowsRawInput), "NativeMethodInfoPtr_add_KeyboardInput", (o, a) => { registered = (IntPtr)a[0]; return IntPtr.Zero; });
+		Body(typeof(WindowsRawInput), "NativeMethodInfoPtr_add_MouseInput", (o, a) => { mouse = (IntPtr)a[0]; return IntPtr.Zero; });
 		KeyboardInputData seen = default;
 		double seenTime = 0;
 		Il2CppSystem.Action<KeyboardInputData, double> handler = new System.Action<KeyboardInputData, double>((d, t) => { seen = d; seenTime = t; });
@@ -87,6 +88,12 @@ public unsafe class PlatformInputTests
 		Assert.Equal(65, seen.Value);
 		Assert.Equal(2, seen.Length);
 		Assert.Equal(1.5, seenTime);
+
+		uint generation = 0;
+		Il2CppSystem.Action<OverlayBlock, double> onMouse = new System.Action<OverlayBlock, double>((d, t) => generation = d.Generation);
+		WindowsRawInput.add_MouseInput(onMouse);
+		Il2CppObjectPool.Get<Il2CppSystem.Action<OverlayBlock, double>>(mouse).Invoke(new OverlayBlock { Generation = 4 }, 2.0);
+		Assert.Equal(4u, generation);
 	}
 
 	[Fact]

@@ -2,7 +2,8 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 
-public class PassiveButton : UnityEngine.MonoBehaviour
+// A UiElement: callers hold passive buttons as UiElements (FreeplayPopoverButton.Button).
+public class PassiveButton : UiElement
 {
 	private static readonly IntPtr NativeFieldInfoPtr_OnClick;
 	private static readonly IntPtr NativeFieldInfoPtr_ClickedEvent;

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
-public unsafe partial class XboxCDNCache : Il2CppSystem.Object
+public unsafe partial class XboxCDNCache : IPlatformCDNCache
 {
     private static readonly IntPtr NativeFieldInfoPtr_cacheDirectory;
 

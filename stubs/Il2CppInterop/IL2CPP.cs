@@ -45,6 +45,7 @@ public static unsafe class IL2CPP
 		public string Name;
 		public int Offset, Size;
 		public bool IsReference;
+		public bool Sized;
 		public IntPtr StaticStorage;
 	}
 
@@ -300,7 +301,7 @@ public static unsafe class IL2CPP
 		{
 			if (c.Fields.TryGetValue(fieldName, out var known))
 				return known.Ptr;
-			var f = new FieldInfoN { Ptr = NewHandle(), Owner = c, Name = fieldName, Size = size, IsReference = isRef };
+			var f = new FieldInfoN { Ptr = NewHandle(), Owner = c, Name = fieldName, Size = size, IsReference = isRef, Sized = size != DefaultFieldSize };
 			if (isStatic)
 				f.StaticStorage = Alloc(size);
 			else
@@ -421,7 +422,9 @@ public static unsafe class IL2CPP
 	{
 		var f = Field(field);
 		StaticStorage(f);
-		Buffer.MemoryCopy((void*)f.StaticStorage, value, f.Size, f.Size);
+		// A static field of unknown type is read as one pointer-sized slot, so no caller's local is overrun.
+		int n = f.Sized ? f.Size : IntPtr.Size;
+		Buffer.MemoryCopy((void*)f.StaticStorage, value, n, n);
 	}
 
 	public static void il2cpp_field_static_set_value(IntPtr field, void* value)
@@ -431,7 +434,7 @@ public static unsafe class IL2CPP
 		if (f.IsReference)
 			*(IntPtr*)f.StaticStorage = (IntPtr)value;
 		else if (value != null)
-			Buffer.MemoryCopy(value, (void*)f.StaticStorage, f.Size, f.Size);
+			Buffer.MemoryCopy(value, (void*)f.StaticStorage, f.Sized ? f.Size : IntPtr.Size, f.Sized ? f.Size : IntPtr.Size);
 	}
 
 	static void StaticStorage(FieldInfoN f)
