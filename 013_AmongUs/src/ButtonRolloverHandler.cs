@@ -27,6 +27,8 @@ public class ButtonRolloverHandler : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
+	public event System.Action OnMouseOver, OnMouseOut;
+
 	public unsafe void DoMouseOver()
 	{
 		IL2CPP.il2cpp_runtime_invoke(ButtonRolloverHandler.NativeMethodInfoPtr_DoMouseOver_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);

@@ -6,6 +6,9 @@ public class LogicGameFlow : GameLogicComponent
 {
 	private static readonly IntPtr NativeMethodInfoPtr_IsGameOverDueToDeath_Public_Virtual_New_Boolean_0;
 	private static readonly IntPtr NativeMethodInfoPtr_CheckEndCriteria_Public_Virtual_New_Void_0;
+	private static readonly IntPtr NativeFieldInfoPtr_Timer;
+
+	public unsafe float Timer => *(float*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Timer));
 
 	public virtual unsafe bool IsGameOverDueToDeath()
 	{
@@ -30,6 +33,7 @@ public class LogicGameFlow : GameLogicComponent
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LogicGameFlow>.NativeClassPtr);
 		NativeMethodInfoPtr_IsGameOverDueToDeath_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LogicGameFlow>.NativeClassPtr, false, "IsGameOverDueToDeath", "System.Boolean");
 		NativeMethodInfoPtr_CheckEndCriteria_Public_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<LogicGameFlow>.NativeClassPtr, false, "CheckEndCriteria", "System.Void");
+		NativeFieldInfoPtr_Timer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LogicGameFlow>.NativeClassPtr, "Timer");
 	}
 
 	public LogicGameFlow(IntPtr pointer) : base(pointer)

@@ -48,8 +48,7 @@ public class TimerTextTMP : MonoBehaviour
 
     public string GetTextString()
     {
-        // No game logic in the project exposes a timer: the time shown is this countdown's own.
-        return this.text.text.Replace("{0}", Mathf.Max(0f, this.duration - (Time.time - this.startTime)).ToString("N1")).Replace("s", "");
+        return this.text.text.Replace("{0}", GameManager.Instance.LogicGame.Timer.ToString("N1")).Replace("s", "");
     }
 
     public void Tick()

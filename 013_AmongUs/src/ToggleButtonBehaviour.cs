@@ -20,8 +20,8 @@ public class ToggleButtonBehaviour : MonoBehaviour
 
     public void OnDestroy()
     {
-        // The native rollover handler has no mouse events to leave (only the DoMouseOver/DoMouseOut
-        // actions), and nothing here subscribes ResetText to it, so there is nothing to remove.
+        this.Rollover.OnMouseOver -= this.ResetText;
+        this.Rollover.OnMouseOut -= this.ResetText;
     }
 
     public virtual void ResetText()
