@@ -58,6 +58,7 @@ public class EffectsAllAndShakeTests
 	{
 		Engine.Reset();
 		Effects.activeShakes.Clear();
+		UnityEngine.Random.InitState(5);
 		var host = new GameObject("host").AddComponent<MonoBehaviour>();
 		var t = new GameObject("t").transform;
 		t.position = new Vector3(5f, 5f, 0f);
@@ -267,6 +268,19 @@ public class MenuBehavioursTests
 		choice = "Platform";
 		toggle.CycleMode();
 		Assert.Equal("Platform", label.text);
+	}
+
+	[Fact]
+	public void FreeplayButtonTellsItsListenersWhenItsButtonIsClicked()
+	{
+		Engine.Reset();
+		var passive = new GameObject("passive").AddComponent<PassiveButton>();
+		var map = Behaviours.Loaded<FreeplayPopoverButton>(b => b.button = passive);
+		passive.ClickedEvent.Invoke();
+		var pressed = new List<FreeplayPopoverButton>();
+		map.OnPressEvent += pressed.Add;
+		passive.ClickedEvent.Invoke();
+		Assert.Equal(new[] { map }, pressed);
 	}
 
 	[Fact]

@@ -9,6 +9,11 @@ namespace TMPro
 	{
 		static TMP_Text() => Il2CppClassPointerStore<TMP_Text>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_Text");
 
+		/// <summary>Lays the text out again; nothing is drawn here.</summary>
+		public void Update()
+		{
+		}
+
 		public string text = "";
 		public Color color = Color.white;
 		public float fontSize = 36f;
