@@ -196,3 +196,20 @@ public class StatsTests
 		Assert.Contains("stats file unreadable", Assert.Throws<Il2CppException>(() => manager.LoadStats()).Message);
 	}
 }
+
+/// <summary>Game code conversion (InnerNet.GameCode): the code text reaches the native converter and its number comes back.</summary>
+public class GameCodeTests
+{
+	[Fact]
+	public unsafe void GameNameToIntHandsTheCodeToNativeAndReturnsItsNumber()
+	{
+		string seen = null;
+		IL2CPP.SetMethodBody(IL2CPP.MethodOf(typeof(InnerNet.GameCode), 100677173), (obj, args) =>
+		{
+			seen = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]);
+			return IL2CPP.Box(-1234);
+		});
+		Assert.Equal(-1234, InnerNet.GameCode.GameNameToInt("ABCDEF"));
+		Assert.Equal("ABCDEF", seen);
+	}
+}
