@@ -11,9 +11,6 @@ namespace Tests;
 
 static class GameB
 {
-	public static T New<T>() where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
-		=> Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(IL2CPP.ClassPointerOf(typeof(T))));
-
 	/// <summary>A component whose fields are set while its object is inactive, then woken.</summary>
 	public static T Woken<T>(Action<T> setup) where T : Component
 	{
@@ -35,7 +32,7 @@ public class MeetingCalledAnimationTests
 		Engine.Reset();
 		IntPtr klass = Il2CppClassPointerStore<MeetingCalledAnimation>.NativeClassPtr;
 		var anim = new GameObject("meeting").AddComponent<MeetingCalledAnimation>();
-		var outfit = GameB.New<NetworkedPlayerInfo.PlayerOutfit>();
+		var outfit = Native.New<NetworkedPlayerInfo.PlayerOutfit>();
 		var overlay = new GameObject("overlay").AddComponent<KillOverlay>();
 		IntPtr seenOutfit = IntPtr.Zero;
 		var steps = new List<string>();
@@ -123,7 +120,7 @@ public class PlayerControlTests
 	{
 		Engine.Reset();
 		IntPtr klass = Il2CppClassPointerStore<PlayerControl>.NativeClassPtr;
-		var player = GameB.New<PlayerControl>();
+		var player = Native.New<PlayerControl>();
 		string said = null;
 		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethodByToken(klass, 0x060032B8), (obj, args) => { said = IL2CPP.Il2CppStringToManaged((IntPtr)args[0]); return IL2CPP.Box(true); });
 		bool removed = false;

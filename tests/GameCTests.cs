@@ -12,12 +12,6 @@ using Xunit;
 
 namespace Tests;
 
-static class GameC
-{
-	public static T New<T>() where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
-		=> Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(IL2CPP.ClassPointerOf(typeof(T))));
-}
-
 /// <summary>Game options (AmongUs.GameOptions): the options object and its writer reach the native serialiser.</summary>
 public class GameOptionsTests
 {
@@ -32,7 +26,7 @@ public class GameOptionsTests
 		options.NumCommonTasks = 2;
 		options.KillCooldown = 22.5f;
 		options.ConfirmImpostor = true;
-		var writer = GameC.New<MessageWriter>();
+		var writer = Native.New<MessageWriter>();
 		var written = new List<object>();
 		IL2CPP.SetMethodBody(serialize, (obj, args) =>
 		{
@@ -60,8 +54,8 @@ public class QuickChatTests
 	public unsafe void CollectorFillsTheOutputListThroughNative()
 	{
 		var collector = new QuickChatCrewPhraseCollector();
-		var context = GameC.New<QuickChatContext>();
-		var phrase = GameC.New<QuickChatPhrase>();
+		var context = Native.New<QuickChatContext>();
+		var phrase = Native.New<QuickChatPhrase>();
 		var output = new Il2CppSystem.Collections.Generic.List<QuickChatPhrase>();
 		IL2CPP.SetMethodBody(IL2CPP.MethodOf(typeof(QuickChatCrewPhraseCollector), 100678135), (obj, args) =>
 		{
@@ -145,8 +139,8 @@ public class SaveDataTests
 	public unsafe void SettingsFileReadsItsGroupsNameAndVersionFromNative()
 	{
 		var settings = new AmongUs.Data.Settings.SettingsData();
-		var gameplay = GameC.New<AmongUs.Data.Settings.GameplaySettingsData>();
-		var audio = GameC.New<AmongUs.Data.Settings.AudioSettingsData>();
+		var gameplay = Native.New<AmongUs.Data.Settings.GameplaySettingsData>();
+		var audio = Native.New<AmongUs.Data.Settings.AudioSettingsData>();
 		IL2CPP.SetMethodBody(IL2CPP.MethodOf(typeof(AmongUs.Data.Settings.SettingsData), 100678756), (obj, args) => gameplay.Pointer);
 		IL2CPP.SetMethodBody(IL2CPP.MethodOf(typeof(AmongUs.Data.Settings.SettingsData), 100678763), (obj, args) => IL2CPP.ManagedStringToIl2Cpp("settings.dat"));
 		IL2CPP.SetMethodBody(IL2CPP.MethodOf(typeof(AmongUs.Data.Settings.SettingsData), 100678755), (obj, args) => IL2CPP.Box(3));
@@ -174,7 +168,7 @@ public class StatsTests
 		stats.banPoints = 1.5f;
 		stats.lastGameStarted = 638000000000000000L;
 		manager.stats = stats;
-		var writer = GameC.New<Il2CppSystem.IO.BinaryWriter>();
+		var writer = Native.New<Il2CppSystem.IO.BinaryWriter>();
 		var saved = new List<object>();
 		IL2CPP.SetMethodBody(IL2CPP.MethodOf(typeof(Il2CppAmongUs.StatsManager.Stats), 100673875), (obj, args) =>
 		{

@@ -17,15 +17,13 @@ public unsafe class PlatformInputTests
 
 	static void Body(Type proxy, string field, NativeMethodBody body) => IL2CPP.SetMethodBody(Ptr(proxy, field), body);
 
-	static T New<T>() where T : Il2CppObjectBase =>
-		(T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
 	[Fact]
 	public void EachPlatformManagerOverridesAreReachedThroughTheBaseType()
 	{
 		Rewired.PlatformInputManager[] managers =
 		{
-			New<WindowsInputManager>(), New<PlatformInputBridge>(), New<BridgedInputManager>(), New<BridgedPlatformInputManager>(),
+			Native.New<WindowsInputManager>(), Native.New<PlatformInputBridge>(), Native.New<BridgedInputManager>(), Native.New<BridgedPlatformInputManager>(),
 		};
 		int initialized = 0;
 		for (int i = 0; i < managers.Length; i++)
@@ -46,9 +44,9 @@ public unsafe class PlatformInputTests
 	[Fact]
 	public void BridgedControllerReadsAnAxisAndAButtonValue()
 	{
-		var controller = New<PlatformInputBridge.BridgedControllerProxy>();
-		var axis = New<HardwareJoystickMap.Platform_RawOrDirectInput.Axis_Base>();
-		var button = New<HardwareJoystickMap.Platform_RawOrDirectInput.Button_Base>();
+		var controller = Native.New<PlatformInputBridge.BridgedControllerProxy>();
+		var axis = Native.New<HardwareJoystickMap.Platform_RawOrDirectInput.Axis_Base>();
+		var button = Native.New<HardwareJoystickMap.Platform_RawOrDirectInput.Button_Base>();
 		var flags = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<bool>(new[] { true, false });
 		Body(typeof(PlatformInputBridge.BridgedControllerProxy), "NativeMethodInfoPtr_BlNbZUiJZlAsIpeFJrmqKMdIohR_Private_Single_Axis_Base_Il2CppStructArray_1_Boolean_Il2CppStructArray_1_Int32_0",
 			(o, a) => IL2CPP.Box((IntPtr)a[0] == axis.Pointer && o == controller.Pointer ? 0.75f : -1f));
@@ -66,7 +64,7 @@ public unsafe class PlatformInputTests
 		Assert.True(WindowsHidApi.IsDevicePathValid(@"\\?\hid#vid_045e"));
 		Assert.False(WindowsHidApi.IsDevicePathValid("usb"));
 
-		var hid = New<HidInterop>();
+		var hid = Native.New<HidInterop>();
 		Body(typeof(HidInterop), "NativeMethodInfoPtr_GetDeviceCount_Private_Int32_0", (o, a) => IL2CPP.Box(o == hid.Pointer ? 3 : 0));
 		Assert.Equal(3, hid.CountAxes());
 	}
@@ -99,8 +97,8 @@ public unsafe class PlatformInputTests
 	[Fact]
 	public void DeviceStateRecordsKeepTheirFieldsAndLayoutStructsAreReadFromNativeMemory()
 	{
-		var a = New<DeviceState>();
-		var b = New<DeviceState>();
+		var a = Native.New<DeviceState>();
+		var b = Native.New<DeviceState>();
 		a.RawInt01 = 7;
 		Assert.Equal(7, a.RawInt01);
 		Body(typeof(DeviceState), "NativeMethodInfoPtr_IsSameStateAs_Public_Boolean_DeviceState_0",
@@ -120,7 +118,7 @@ public unsafe class PlatformInputTests
 	[Fact]
 	public void JoystickVibrationStopsAndThreadsStartAndStop()
 	{
-		var controller = New<PlatformInputBridge.BridgedControllerProxy>();
+		var controller = Native.New<PlatformInputBridge.BridgedControllerProxy>();
 		int stopped = 0, threads = 0;
 		Body(typeof(PlatformInputBridge.BridgedControllerProxy), "NativeMethodInfoPtr_StopVibration_Public_Virtual_Final_New_Void_0",
 			(o, a) => { if (o == controller.Pointer) stopped++; return IntPtr.Zero; });
@@ -137,7 +135,7 @@ public unsafe class PlatformInputTests
 	[Fact]
 	public void ErrorInfoKeepsItsTextAndANativeFailureSurfaces()
 	{
-		var info = New<NativeErrorInfo>();
+		var info = Native.New<NativeErrorInfo>();
 		info.Title = "Device lost";
 		info.ErrorCode = (OperationResult)31;
 		Assert.Equal("Device lost", info.Title);

@@ -18,14 +18,12 @@ public unsafe class RewiredTests
 
 	static void Body(Type proxy, string field, NativeMethodBody body) => IL2CPP.SetMethodBody(Ptr(proxy, field), body);
 
-	static T New<T>() where T : Il2CppObjectBase =>
-		(T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
 	[Fact]
 	public void StartUpRunsTheNativeStartupAndReadsTheConfiguration()
 	{
 		int prepared = 0;
-		var config = New<ReInput.ConfigHelper>();
+		var config = Native.New<ReInput.ConfigHelper>();
 		Body(typeof(ReInput), "NativeMethodInfoPtr_gWSDYUqTOiuRGvDMeGqwGURyWkw_Internal_Static_Void_0", (o, a) => { prepared++; return IntPtr.Zero; });
 		Body(typeof(ReInput), "NativeMethodInfoPtr_CheckInitialized_Internal_Static_Boolean_0", (o, a) => IL2CPP.Box(prepared > 0));
 		Body(typeof(ReInput), "NativeMethodInfoPtr_get_configuration_Public_Static_get_ConfigHelper_0", (o, a) => config.Pointer);
@@ -39,8 +37,8 @@ public unsafe class RewiredTests
 	[Fact]
 	public void PlayersAreFoundByName()
 	{
-		var helper = New<ReInput.PlayerHelper>();
-		var player = New<Player>();
+		var helper = Native.New<ReInput.PlayerHelper>();
+		var player = Native.New<Player>();
 		Body(typeof(ReInput), "NativeMethodInfoPtr_get_players_Public_Static_get_PlayerHelper_0", (o, a) => helper.Pointer);
 		Body(typeof(ReInput.PlayerHelper), "NativeMethodInfoPtr_GetPlayer_Public_Player_String_0",
 			(o, a) => IL2CPP.Il2CppStringToManaged((IntPtr)a[0]) == "Player0" ? player.Pointer : IntPtr.Zero);
@@ -51,7 +49,7 @@ public unsafe class RewiredTests
 	[Fact]
 	public void APlayersButtonAndAxisAreReadByActionName()
 	{
-		var player = New<Player>();
+		var player = Native.New<Player>();
 		Body(typeof(Player), "NativeMethodInfoPtr_GetButton_Public_Boolean_String_0", (o, a) => IL2CPP.Box(IL2CPP.Il2CppStringToManaged((IntPtr)a[0]) == "Fire"));
 		Body(typeof(Player), "NativeMethodInfoPtr_GetAxis_Public_Single_String_0", (o, a) => IL2CPP.Box(IL2CPP.Il2CppStringToManaged((IntPtr)a[0]) == "Move" ? 0.5f : 0f));
 		Assert.True(player.GetButton("Fire"));
@@ -62,7 +60,7 @@ public unsafe class RewiredTests
 	[Fact]
 	public void ANativeFailureSurfacesThroughTheProxy()
 	{
-		var player = New<Player>();
+		var player = Native.New<Player>();
 		Body(typeof(Player), "NativeMethodInfoPtr_GetButtonDown_Public_Boolean_String_0", (o, a) => throw new InvalidOperationException("no such action"));
 		var e = Assert.Throws<Il2CppException>(() => player.GetButtonDown("Missing"));
 		Assert.Contains("no such action", e.Message);
@@ -71,9 +69,9 @@ public unsafe class RewiredTests
 	[Fact]
 	public void APlayersControllersAreKeptInItsFieldAndManagedNatively()
 	{
-		var player = New<Player>();
-		var helper = New<Player.ControllerHelper>();
-		var joystick = New<Rewired.Joystick>();
+		var player = Native.New<Player>();
+		var helper = Native.New<Player.ControllerHelper>();
+		var joystick = Native.New<Rewired.Joystick>();
 		player.controllers = helper;
 		IntPtr removed = IntPtr.Zero;
 		Body(typeof(Player.ControllerHelper), "NativeMethodInfoPtr_RemoveController_Public_Void_Controller_0", (o, a) => { removed = (IntPtr)a[0]; return IntPtr.Zero; });
@@ -86,8 +84,8 @@ public unsafe class RewiredTests
 	[Fact]
 	public void ControllersAreCountedAndTheirStateRead()
 	{
-		var helper = New<ReInput.ControllerHelper>();
-		var controller = New<Rewired.Joystick>();
+		var helper = Native.New<ReInput.ControllerHelper>();
+		var controller = Native.New<Rewired.Joystick>();
 		Body(typeof(ReInput), "NativeMethodInfoPtr_get_controllers_Public_Static_get_ControllerHelper_0", (o, a) => helper.Pointer);
 		Body(typeof(ReInput.ControllerHelper), "NativeMethodInfoPtr_get_joystickCount_Public_get_Int32_0", (o, a) => IL2CPP.Box(1));
 		Assert.Equal(1, ReInput.controllers.joystickCount);
@@ -108,8 +106,8 @@ public unsafe class RewiredTests
 	[Fact]
 	public void PollingReturnsTheFirstPressedElement()
 	{
-		var polling = New<ReInput.ControllerHelper.PollingHelper>();
-		var info = New<ControllerPollingInfo>();
+		var polling = Native.New<ReInput.ControllerHelper.PollingHelper>();
+		var info = Native.New<ControllerPollingInfo>();
 		Body(typeof(ReInput.ControllerHelper.PollingHelper), "NativeMethodInfoPtr_PollAllControllersForFirstButton_Public_ControllerPollingInfo_0", (o, a) => info.Pointer);
 		Assert.Equal(info.Pointer, polling.PollAllControllersForFirstButton().Pointer);
 	}
@@ -117,7 +115,7 @@ public unsafe class RewiredTests
 	[Fact]
 	public void RemappingStartsTheMapperWithACopiedContext()
 	{
-		var mapper = New<InputMapper>();
+		var mapper = Native.New<InputMapper>();
 		var context = new InputMapper.Context { actionName = "Jump" };
 		var clone = context.Clone();
 		Assert.NotSame(context, clone);
@@ -134,9 +132,9 @@ public unsafe class RewiredTests
 	[Fact]
 	public void ConflictCheckingAsksTheNativeChecker()
 	{
-		var check = New<Player.ControllerHelper.ConflictCheckingHelper>();
-		var category = New<InputMapCategory>();
-		var map = New<ControllerMap>();
+		var check = Native.New<Player.ControllerHelper.ConflictCheckingHelper>();
+		var category = Native.New<InputMapCategory>();
+		var map = Native.New<ControllerMap>();
 		Body(typeof(Player.ControllerHelper.ConflictCheckingHelper), "NativeMethodInfoPtr_DoesCategoryMapConflict_Private_Boolean_InputMapCategory_ControllerMap_0",
 			(o, a) => IL2CPP.Box((IntPtr)a[0] == category.Pointer && (IntPtr)a[1] == map.Pointer));
 		Assert.True(check.DoesCategoryMapConflict(category, map));
@@ -145,7 +143,7 @@ public unsafe class RewiredTests
 	[Fact]
 	public void MapsResolveActionIds()
 	{
-		var mapping = New<ReInput.MappingHelper>();
+		var mapping = Native.New<ReInput.MappingHelper>();
 		Body(typeof(ReInput), "NativeMethodInfoPtr_get_mapping_Public_Static_get_MappingHelper_0", (o, a) => mapping.Pointer);
 		Body(typeof(ReInput.MappingHelper), "NativeMethodInfoPtr_GetActionId_Public_Int32_String_0", (o, a) => IL2CPP.Box(IL2CPP.Il2CppStringToManaged((IntPtr)a[0]).Length));
 		Assert.Equal(4, ReInput.mapping.GetActionId("Jump"));
@@ -154,9 +152,9 @@ public unsafe class RewiredTests
 	[Fact]
 	public void ControllerTemplatesListAnElementsMappings()
 	{
-		var controller = New<Rewired.Joystick>();
-		var source = New<IControllerTemplateAxisSource>();
-		var list = New<Il2CppSystem.Collections.Generic.List<ControllerTemplate.ControllerMapping>>();
+		var controller = Native.New<Rewired.Joystick>();
+		var source = Native.New<IControllerTemplateAxisSource>();
+		var list = Native.New<Il2CppSystem.Collections.Generic.List<ControllerTemplate.ControllerMapping>>();
 		Body(typeof(ControllerTemplate), "NativeMethodInfoPtr_GetMappings_Private_Static_IList_1_ControllerMapping_Controller_IControllerTemplateAxisSource_0",
 			(o, a) => (IntPtr)a[0] == controller.Pointer && (IntPtr)a[1] == source.Pointer ? list.Pointer : IntPtr.Zero);
 		Assert.Equal(list.Pointer, ControllerTemplate.GetMappings(controller, source).Pointer);
@@ -165,7 +163,7 @@ public unsafe class RewiredTests
 	[Fact]
 	public void InputBehaviourValuesComeFromTheNativeBehaviour()
 	{
-		var bridge = New<InputBehaviorBridge>();
+		var bridge = Native.New<InputBehaviorBridge>();
 		Body(typeof(InputBehaviorBridge), "NativeMethodInfoPtr_kBShCPtKMBmhFFrEVvaWoBnMvYG_Public_Single_0", (o, a) => IL2CPP.Box(o == bridge.Pointer ? 2.5f : 0f));
 		Assert.Equal(2.5f, bridge.GetFloatValue());
 	}
@@ -173,8 +171,8 @@ public unsafe class RewiredTests
 	[Fact]
 	public void VirtualControllerButtonsAreMadeByTheNativeConstructor()
 	{
-		var controller = New<PlayerController>();
-		var definition = New<PlayerController.Button.Definition>();
+		var controller = Native.New<PlayerController>();
+		var definition = Native.New<PlayerController.Button.Definition>();
 		IntPtr parent = IntPtr.Zero, def = IntPtr.Zero;
 		Body(typeof(PlayerController.Button), "NativeMethodInfoPtr__ctor_Internal_Void_PlayerController_Definition_0", (o, a) => { parent = (IntPtr)a[0]; def = (IntPtr)a[1]; return IntPtr.Zero; });
 		new PlayerController.Button(controller, definition);
@@ -185,7 +183,7 @@ public unsafe class RewiredTests
 	[Fact]
 	public void APlatformManagerAnswersThroughItsOverride()
 	{
-		var manager = New<CustomInputManager>();
+		var manager = Native.New<CustomInputManager>();
 		Body(typeof(CustomInputManager), "NativeMethodInfoPtr_get_deviceCount_Public_Virtual_get_Int32_0", (o, a) => IL2CPP.Box(3));
 		PlatformInputManager asBase = manager;
 		Assert.Equal(3, asBase.deviceCount);
@@ -194,8 +192,8 @@ public unsafe class RewiredTests
 	[Fact]
 	public void TimeAndTouchAreReadFromTheirHelpers()
 	{
-		var time = New<ReInput.TimeHelper>();
-		var touch = New<ReInput.UnityTouch>();
+		var time = Native.New<ReInput.TimeHelper>();
+		var touch = Native.New<ReInput.UnityTouch>();
 		Body(typeof(ReInput), "NativeMethodInfoPtr_get_time_Public_Static_get_TimeHelper_0", (o, a) => time.Pointer);
 		Body(typeof(ReInput), "NativeMethodInfoPtr_get_touch_Public_Static_get_UnityTouch_0", (o, a) => touch.Pointer);
 		Body(typeof(ReInput.TimeHelper), "NativeMethodInfoPtr_get_unscaledTime_Public_get_Double_0", (o, a) => IL2CPP.Box(1.5));

@@ -24,7 +24,6 @@ public unsafe class SentryTests
 
 	static void Body<T>(int token, NativeMethodBody body) => IL2CPP.SetMethodBody(IL2CPP.MethodOf(typeof(T), token), body);
 
-	static T New<T>() => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
 	static string Str(void* arg) => IL2CPP.Il2CppStringToManaged((IntPtr)arg);
 
@@ -43,7 +42,7 @@ public unsafe class SentryTests
 	{
 		var values = new Dictionary<(IntPtr, string), IntPtr>();
 		IntPtr trace = IntPtr.Zero;
-		Body<Contexts>(100663495, (obj, args) => trace != IntPtr.Zero ? trace : trace = New<Trace>().Pointer);
+		Body<Contexts>(100663495, (obj, args) => trace != IntPtr.Zero ? trace : trace = Native.New<Trace>().Pointer);
 		void Value<T>(string name, int get, int set) where T : unmanaged
 		{
 			Body<Trace>(get, (obj, args) => values.TryGetValue((obj, name), out var v) ? v : IL2CPP.Box(default(T)));
@@ -96,7 +95,7 @@ public unsafe class SentryTests
 			return IntPtr.Zero;
 		});
 
-		var processor = new MainExceptionProcessor(New<SentryOptions>(), null);
+		var processor = new MainExceptionProcessor(Native.New<SentryOptions>(), null);
 		processor.Process(new Il2CppSystem.Exception("boom"), new SentryEvent());
 
 		Mechanism mechanism = made.Mechanism;
@@ -113,7 +112,7 @@ public unsafe class SentryTests
 
 		JoinTrace();
 		var transaction = new Transaction("load", "ui.load");
-		new Enricher(New<SentryOptions>()).Apply(transaction);
+		new Enricher(Native.New<SentryOptions>()).Apply(transaction);
 
 		Assert.Equal(transaction.Pointer, applied);
 	}
@@ -210,9 +209,9 @@ public unsafe class SentryTests
 	{
 		IntPtr written = IntPtr.Zero;
 		Body<Envelope>(100665305, (obj, args) => { written = (IntPtr)args[0]; return IntPtr.Zero; });
-		var stream = New<Il2CppSystem.IO.MemoryStream>();
+		var stream = Native.New<Il2CppSystem.IO.MemoryStream>();
 
-		New<Envelope>().Serialize(stream, null);
+		Native.New<Envelope>().Serialize(stream, null);
 
 		Assert.Equal(stream.Pointer, written);
 	}
@@ -221,12 +220,12 @@ public unsafe class SentryTests
 	public void TransportAndWorkerReachTheNativeSend()
 	{
 		var sent = new List<IntPtr>();
-		Body<HttpTransport>(100666040, (obj, args) => { sent.Add((IntPtr)args[0]); Assert.Equal(0L, *(long*)args[1]); return New<Il2CppSystem.Threading.Tasks.Task>().Pointer; });
+		Body<HttpTransport>(100666040, (obj, args) => { sent.Add((IntPtr)args[0]); Assert.Equal(0L, *(long*)args[1]); return Native.New<Il2CppSystem.Threading.Tasks.Task>().Pointer; });
 		Body<BackgroundWorker>(100665458, (obj, args) => { sent.Add((IntPtr)args[0]); return IL2CPP.Box(true); });
-		var envelope = New<Envelope>();
+		var envelope = Native.New<Envelope>();
 
-		var task = new HttpTransport(New<SentryOptions>(), New<Il2CppSystem.Net.Http.HttpClient>()).SendEnvelopeAsync(envelope);
-		var queued = New<BackgroundWorker>().EnqueueEnvelope(envelope);
+		var task = new HttpTransport(Native.New<SentryOptions>(), Native.New<Il2CppSystem.Net.Http.HttpClient>()).SendEnvelopeAsync(envelope);
+		var queued = Native.New<BackgroundWorker>().EnqueueEnvelope(envelope);
 
 		Assert.NotNull(task);
 		Assert.True(queued);
@@ -256,12 +255,12 @@ public unsafe class SentryTests
 		UserFeedback received = null;
 		string fileName = null;
 		AttachmentType type = default;
-		Body<Envelope>(100665311, (obj, args) => { received = Il2CppObjectPool.Get<UserFeedback>((IntPtr)args[0]); return New<Envelope>().Pointer; });
+		Body<Envelope>(100665311, (obj, args) => { received = Il2CppObjectPool.Get<UserFeedback>((IntPtr)args[0]); return Native.New<Envelope>().Pointer; });
 		IL2CPP.SetMethodBody(IL2CPP.MethodOf(typeof(Attachment), unchecked((int)100663441u)), (obj, args) => { type = *(AttachmentType*)args[0]; fileName = Str(args[2]); return IntPtr.Zero; });
 		var feedback = new UserFeedback(SentryId.Create(), "Ann", "ann@example.org", "it crashed");
 
 		Assert.NotNull(Envelope.FromUserFeedback(feedback));
-		new ViewHierarchyAttachment(New<IAttachmentContent>());
+		new ViewHierarchyAttachment(Native.New<IAttachmentContent>());
 
 		Assert.Same(feedback, received);
 		Assert.Equal(AttachmentType.ViewHierarchy, type);
@@ -294,8 +293,8 @@ public unsafe class SentryTests
 			return IntPtr.Zero;
 		});
 
-		New<ConsoleDiagnosticLogger>().LogMessage("queue full");
-		DiagnosticLoggerExtensions.Log(New<SentryOptions>(), SentryLevel.Warning, "retry {0}", null, "later");
+		Native.New<ConsoleDiagnosticLogger>().LogMessage("queue full");
+		DiagnosticLoggerExtensions.Log(Native.New<SentryOptions>(), SentryLevel.Warning, "retry {0}", null, "later");
 
 		Assert.Equal(new[] { "queue full", "Warning: retry later" }, lines);
 	}
@@ -303,7 +302,7 @@ public unsafe class SentryTests
 	[Fact]
 	public void SdkIdentityComesFromNativeCode()
 	{
-		var sdk = New<SdkVersion>();
+		var sdk = Native.New<SdkVersion>();
 		Body<SdkVersion>(100663969, (obj, args) => sdk.Pointer);
 		Body<SdkVersion>(100663975, (obj, args) => IL2CPP.ManagedStringToIl2Cpp("sentry.dotnet.unity"));
 

@@ -26,7 +26,6 @@ public unsafe class SmallPartsATests
 
 	static void Body<T>(int token, NativeMethodBody body) => IL2CPP.SetMethodBody(IL2CPP.MethodOf(typeof(T), token), body);
 
-	static T New<T>() => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
 	static string Str(void* arg) => IL2CPP.Il2CppStringToManaged((IntPtr)arg);
 
@@ -63,7 +62,7 @@ public unsafe class SmallPartsATests
 	[Fact]
 	public void MessageWriterBuildsAMessage()
 	{
-		var writer = New<MessageWriter>();
+		var writer = Native.New<MessageWriter>();
 		writer.Buffer = new Il2CppStructArray<byte>(8L);
 		Body<MessageWriter>(100663428, (obj, args) =>
 		{
@@ -116,7 +115,7 @@ public unsafe class SmallPartsATests
 			return IL2CPP.Box(true);
 		});
 		var aes = new Aes128Gcm(Span(0x5A));
-		var encryptor = New<IAes>();
+		var encryptor = Native.New<IAes>();
 		aes.encryptor_ = encryptor;
 		var sealedText = Span(0, 0, 0);
 		var opened = Span(0, 0, 0);
@@ -161,7 +160,7 @@ public unsafe class SmallPartsATests
 		{
 			for (int i = 0; i < 3; i++)
 				secrets.Add(SpanAt(args[i]).array_[0]);
-			Il2CppObjectPool.Get<Aes128GcmRecordProtection>(obj).serverWriteCipher = New<Aes128Gcm>();
+			Il2CppObjectPool.Get<Aes128GcmRecordProtection>(obj).serverWriteCipher = Native.New<Aes128Gcm>();
 			return IntPtr.Zero;
 		});
 		Body<Aes128GcmRecordProtection>(100663569, (obj, args) => { disposed = true; return IntPtr.Zero; });
@@ -193,7 +192,7 @@ public unsafe class SmallPartsATests
 			packets.Clear();
 			return array.Pointer;
 		});
-		var listener = New<UdpBroadcastListener>();
+		var listener = Native.New<UdpBroadcastListener>();
 		listener.packets = new Il2CppSystem.Collections.Generic.List<BroadcastPacket>();
 		var sender = new IPEndPoint();
 		listener.packets.Add(new BroadcastPacket("lobby~Open", sender));
@@ -217,7 +216,7 @@ public unsafe class SmallPartsATests
 		});
 		Body<UPnPHelper>(100663466, (obj, args) => IL2CPP.Box(Il2CppObjectPool.Get<UPnPHelper>(obj)._Status_k__BackingField));
 		Body<UPnPHelper>(100663473, (obj, args) => IL2CPP.ManagedStringToIl2Cpp(Str(args[0]).TrimEnd('/') + Str(args[1])));
-		var logger = New<NullLogger>();
+		var logger = Native.New<NullLogger>();
 		var upnp = new UPnPHelper(logger);
 		Assert.Equal(logger.Pointer, upnp.logger.Pointer);
 		Assert.Equal((UPnPStatus)300, upnp.Status);
@@ -275,7 +274,7 @@ public unsafe class SmallPartsATests
 		Body<IPlatformCDNCache>(100663297, (obj, args) => { directory = Str(args[0]); return IntPtr.Zero; });
 		Body<IPlatformCDNCache>(100663304, (obj, args) => IL2CPP.ManagedStringToIl2Cpp("{catalog " + Str(args[0]) + "}"));
 		Body<IPlatformCDNCache>(100663300, (obj, args) => Str(args[0]) == "bundle-url" ? request.Pointer : IntPtr.Zero);
-		var platform = New<IPlatformCDNCache>();
+		var platform = Native.New<IPlatformCDNCache>();
 		AmongUsCDNCache.InitCache(platform);
 		Assert.Equal("cdn", directory);
 		Assert.Equal(platform.Pointer, AmongUsCDNCache.platform.Pointer);
@@ -310,7 +309,7 @@ public unsafe class SmallPartsATests
 			string field = reader.currentRecord[Array.IndexOf((string[])reader.headerRecord, Str(args[0]))];
 			return int.TryParse(field, out int n) ? IL2CPP.Box(n) : IL2CPP.ManagedStringToIl2Cpp(field);
 		});
-		var text = New<TextReader>();
+		var text = Native.New<TextReader>();
 		var csv = new CsvReader(text);
 		Assert.Equal(text.Pointer, textSeen);
 		Assert.True(csv.ReadHeader());
@@ -335,7 +334,7 @@ public unsafe class SmallPartsATests
 		var result = converter.ConvertFromString(new TypeConverterOptions(), "-17");
 		Assert.Equal(-17, *(int*)IL2CPP.il2cpp_object_unbox(result.Pointer));
 		// Joined where the converter interface is taken.
-		Assert.Equal(7, New<CsvReader>().GetField<int>("n", converter));
+		Assert.Equal(7, Native.New<CsvReader>().GetField<int>("n", converter));
 		Assert.Equal(converter.Pointer, converterSeen);
 	}
 
@@ -356,7 +355,7 @@ public unsafe class SmallPartsATests
 			return IntPtr.Zero;
 		});
 		Body<CsvReader>(100663339, (obj, args) => IL2CPP.Il2CppObjectBaseToPtr(Il2CppObjectPool.Get<CsvReader>(obj).configuration));
-		var csv = new CsvReader(New<TextReader>(), config);
+		var csv = new CsvReader(Native.New<TextReader>(), config);
 		Assert.Same(config, csv.Configuration);
 		Assert.Equal(";", csv.Configuration.Delimiter);
 	}

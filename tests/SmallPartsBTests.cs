@@ -31,7 +31,6 @@ public unsafe class SmallPartsBTests
 
 	static void Body<T>(int token, NativeMethodBody body) => IL2CPP.SetMethodBody(IL2CPP.MethodOf(typeof(T), token), body);
 
-	static T New<T>() => (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
 	static T Get<T>(IntPtr ptr) => Il2CppObjectPool.Get<T>(ptr);
 
@@ -62,7 +61,7 @@ public unsafe class SmallPartsBTests
 		Assert.Equal("pad|{}", seen);
 		Assert.False(init.Initialize("other", null));
 
-		var rm = New<ResourceManager>();
+		var rm = Native.New<ResourceManager>();
 		var handle = new AsyncOperationHandle<bool>();
 		IntPtr rmSeen = IntPtr.Zero;
 		Body<PlayAssetDeliveryInitialization>(100663324, (obj, args) => { rmSeen = (IntPtr)args[0]; return handle.Pointer; });
@@ -101,7 +100,7 @@ public unsafe class SmallPartsBTests
 	[Fact]
 	public void PurchaseSecurityExceptionSurfacesFromNativeCode()
 	{
-		var thrown = New<IAPSecurityException>();
+		var thrown = Native.New<IAPSecurityException>();
 		IntPtr check = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Tests.dll", "", "ReceiptValidator"), false, "Validate", "System.Void");
 		IL2CPP.SetMethodBody(check, (obj, args) => throw new Il2CppException(thrown.Pointer));
 		IL2CPP.il2cpp_runtime_invoke(check, IntPtr.Zero, null, out IntPtr exc);
@@ -115,7 +114,7 @@ public unsafe class SmallPartsBTests
 	[Fact]
 	public void TelemetryFactoriesGetTheirCommonTags()
 	{
-		var tags = New<NativeTags>();
+		var tags = Native.New<NativeTags>();
 		Body<DiagnosticsFactory>(100663297, (obj, args) => { Get<DiagnosticsFactory>(obj)._CommonTags_k__BackingField = tags; return IntPtr.Zero; });
 		Body<MetricsFactory>(100663298, (obj, args) => { Get<MetricsFactory>(obj)._CommonTags_k__BackingField = tags; return IntPtr.Zero; });
 		Assert.Equal(tags.Pointer, new DiagnosticsFactory()._CommonTags_k__BackingField.Pointer);
@@ -128,23 +127,23 @@ public unsafe class SmallPartsBTests
 	public void ProjectConfigurationLoadsAndAnswersQueries()
 	{
 		// Load: the configured loader hands out its task, the file text comes from streaming assets.
-		var loader = New<StreamingAssetsConfigurationLoader>();
-		var loading = New<Task<SerializableProjectConfiguration>>();
+		var loader = Native.New<StreamingAssetsConfigurationLoader>();
+		var loading = Native.New<Task<SerializableProjectConfiguration>>();
 		Body<ConfigurationUtils>(100663309, (obj, args) => loader.Pointer);
 		Body<IConfigurationLoader>(100663312, (obj, args) => obj == loader.Pointer ? loading.Pointer : IntPtr.Zero);
 		Assert.Equal(loading.Pointer, ConfigurationUtils.ConfigurationLoader.GetConfigAsync().Pointer);
 		string path = null;
-		var text = New<Task<string>>();
+		var text = Native.New<Task<string>>();
 		Body<StreamingAssetsUtils>(100663320, (obj, args) => { path = Str(args[0]); return text.Pointer; });
 		Assert.Equal(text.Pointer, StreamingAssetsUtils.GetFileTextFromStreamingAssetsAsync("services.json").Pointer);
 		Assert.Equal("services.json", path);
 
 		// Query: the configuration keeps its values and answers from their entries.
-		var entry = New<ConfigurationEntry>();
+		var entry = Native.New<ConfigurationEntry>();
 		entry.m_Value = "proj-1";
 		Body<ConfigurationEntry>(100663302, (obj, args) => Str(Get<ConfigurationEntry>(obj).m_Value));
 		Assert.Equal("proj-1", entry.Value);
-		var values = New<NativeReadOnlyDictionary>();
+		var values = Native.New<NativeReadOnlyDictionary>();
 		Body<ProjectConfiguration>(100663313, (obj, args) => { Get<ProjectConfiguration>(obj).m_ConfigValues = Get<NativeReadOnlyDictionary>(args[0]); return IntPtr.Zero; });
 		Body<ProjectConfiguration>(100663314, (obj, args) =>
 			Get<ProjectConfiguration>(obj).m_ConfigValues.Pointer == values.Pointer && Str(args[0]) == "projectId" ? Str(entry.Value) : (IntPtr)args[1]);
@@ -154,7 +153,7 @@ public unsafe class SmallPartsBTests
 		Assert.Equal("none", config.GetString("missing", "none"));
 
 		// Fill: the helper's methods are resolved by name.
-		var target = New<NativeDictionary>();
+		var target = Native.New<NativeDictionary>();
 		IntPtr setOrCreate = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Unity.Services.Core.Configuration.dll", "Unity.Services.Core.Configuration", "ConfigurationCollectionHelper"), false, "SetOrCreateEntry", "System.Void",
 			"System.Collections.Generic.IDictionary<System.String,Unity.Services.Core.Configuration.ConfigurationEntry>", "System.String", "Unity.Services.Core.Configuration.ConfigurationEntry");
 		string filled = null;
@@ -170,8 +169,8 @@ public unsafe class SmallPartsBTests
 	{
 		var map = new Tilemap();
 		var cells = new System.Collections.Generic.Dictionary<Vector3Int, IntPtr>();
-		var grass = New<TileBase>();
-		var water = New<TileBase>();
+		var grass = Native.New<TileBase>();
+		var water = Native.New<TileBase>();
 		Body<Tilemap>(100663349, (obj, args) =>
 		{
 			var positions = new Il2CppStructArray<Vector3Int>((IntPtr)args[0]);
@@ -211,7 +210,7 @@ public unsafe class SmallPartsBTests
 	[Fact]
 	public void ServicesBootstrapBuildsAndLocksTheRegistry()
 	{
-		var tree = New<DependencyTree>();
+		var tree = Native.New<DependencyTree>();
 		Body<PackageRegistry>(100663412, (obj, args) => { Get<PackageRegistry>(obj)._Tree_k__BackingField = Get<DependencyTree>(args[0]); return IntPtr.Zero; });
 		Body<PackageRegistry>(100663410, (obj, args) => Get<PackageRegistry>(obj)._Tree_k__BackingField.Pointer);
 		Body<LockedPackageRegistry>(100663406, (obj, args) => { Get<LockedPackageRegistry>(obj)._Registry_k__BackingField = Get<IPackageRegistry>(args[0]); return IntPtr.Zero; });
@@ -258,8 +257,8 @@ public unsafe class SmallPartsBTests
 	[Fact]
 	public void DictionaryValueEqualsReachesTheGenericMethod()
 	{
-		var a = New<Il2CppSystem.Collections.Generic.IDictionary<string, string>>();
-		var b = New<Il2CppSystem.Collections.Generic.IDictionary<string, string>>();
+		var a = Native.New<Il2CppSystem.Collections.Generic.IDictionary<string, string>>();
+		var b = Native.New<Il2CppSystem.Collections.Generic.IDictionary<string, string>>();
 		IntPtr valueEquals = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Unity.Services.Core.Internal.dll", "Unity.Services.Core.Internal", "DictionaryExtensions"), true, "ValueEquals", "System.Boolean",
 			"System.Collections.Generic.IDictionary<TKey,TValue>", "System.Collections.Generic.IDictionary<TKey,TValue>");
 		IL2CPP.SetMethodBody(valueEquals, (obj, args) => IL2CPP.Box((IntPtr)args[0] == (IntPtr)args[1]));
@@ -271,7 +270,7 @@ public unsafe class SmallPartsBTests
 	public void TaskOperationHoldsACoroutineUntilItCompletes()
 	{
 		Engine.Reset();
-		var task = New<Task>();
+		var task = Native.New<Task>();
 		var status = AsyncOperationStatus.InProgress;
 		Body<TaskAsyncOperation>(100663318, (obj, args) => { Get<TaskAsyncOperation>(obj).m_Task = Get<Task>(args[0]); return IntPtr.Zero; });
 		Body<TaskAsyncOperation>(100663314, (obj, args) => IL2CPP.Box(status));
