@@ -222,17 +222,11 @@ public static unsafe class IL2CPP
 
 	public static IntPtr il2cpp_class_from_type(IntPtr type) => type == IntPtr.Zero ? IntPtr.Zero : Class(type - 8).Ptr;
 
-	public static IntPtr il2cpp_class_from_il2cpp_type(IntPtr type) => il2cpp_class_from_type(type);
-
 	public static string il2cpp_class_get_name(IntPtr klass) => Class(klass).Name;
 
 	public static string il2cpp_class_get_namespace(IntPtr klass) => Class(klass).Namespace;
 
 	public static string ClassFullName(IntPtr klass) => Class(klass).FullName;
-
-	public static IntPtr il2cpp_class_get_parent(IntPtr klass) => Class(klass).Parent?.Ptr ?? IntPtr.Zero;
-
-	public static bool il2cpp_class_is_valuetype(IntPtr klass) => Class(klass).IsValueType;
 
 	public static bool il2cpp_class_is_assignable_from(IntPtr klass, IntPtr oklass)
 	{
@@ -269,14 +263,6 @@ public static unsafe class IL2CPP
 	public static IntPtr[] GetGenericArguments(IntPtr klass) => Class(klass).GenericArguments;
 
 	public static void il2cpp_runtime_class_init(IntPtr klass) => Class(klass);
-
-	public static uint il2cpp_class_instance_size(IntPtr klass) => (uint)Class(klass).InstanceSize;
-
-	public static int il2cpp_class_value_size(IntPtr klass, ref uint align)
-	{
-		align = 8;
-		return ValueSize(Class(klass));
-	}
 
 	static int ValueSize(ClassInfo c)
 	{
@@ -325,8 +311,6 @@ public static unsafe class IL2CPP
 			return f.Ptr;
 		}
 	}
-
-	public static IntPtr il2cpp_class_get_field_from_name(IntPtr clazz, string fieldName) => GetIl2CppField(clazz, fieldName);
 
 	static string Mangle(string name)
 	{
@@ -416,8 +400,6 @@ public static unsafe class IL2CPP
 
 	public static uint il2cpp_field_get_offset(IntPtr field) => (uint)Field(field).Offset;
 
-	public static string il2cpp_field_get_name(IntPtr field) => Field(field).Name;
-
 	public static void il2cpp_field_static_get_value(IntPtr field, void* value)
 	{
 		var f = Field(field);
@@ -442,12 +424,6 @@ public static unsafe class IL2CPP
 		lock (Gate)
 			if (f.StaticStorage == IntPtr.Zero)
 				f.StaticStorage = Alloc(f.Size);
-	}
-
-	public static void il2cpp_field_get_value(IntPtr obj, IntPtr field, void* value)
-	{
-		var f = Field(field);
-		Buffer.MemoryCopy((byte*)obj + f.Offset, value, f.Size, f.Size);
 	}
 
 	public static void il2cpp_field_set_value(IntPtr obj, IntPtr field, void* value)
@@ -490,8 +466,6 @@ public static unsafe class IL2CPP
 	/// <summary>Boxes a managed primitive, enum or blittable struct into a native object of its class.</summary>
 	public static IntPtr Box<T>(T value) where T : unmanaged => il2cpp_value_box(Il2CppClassPointerStore<T>.NativeClassPtr, (IntPtr)(&value));
 
-	public static IntPtr il2cpp_string_new(string str) => ManagedStringToIl2Cpp(str);
-
 	public static IntPtr ManagedStringToIl2Cpp(string str)
 	{
 		if (str == null)
@@ -515,12 +489,6 @@ public static unsafe class IL2CPP
 	public static IntPtr Il2CppObjectBaseToPtr(Il2CppObjectBase obj) => obj?.Pointer ?? IntPtr.Zero;
 
 	public static IntPtr Il2CppObjectBaseToPtrNotNull(Il2CppObjectBase obj) => obj?.Pointer ?? throw new NullReferenceException();
-
-	public static IntPtr il2cpp_gchandle_new(IntPtr obj, bool pinned) => obj;
-
-	public static IntPtr il2cpp_gchandle_get_target(IntPtr handle) => handle;
-
-	public static void il2cpp_gchandle_free(IntPtr handle) { }
 
 	// ---- arrays ----
 

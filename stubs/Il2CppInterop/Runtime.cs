@@ -34,8 +34,6 @@ namespace Il2CppInterop.Runtime
 			}
 		}
 
-		public static Type CreatedTypeRedirect;
-
 		// Managed primitives, strings, enums and plain structs stand for the runtime's own classes.
 		static IntPtr Builtin(Type t)
 		{
