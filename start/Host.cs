@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Start;
@@ -44,6 +45,7 @@ public static class Host
 				try
 				{
 					RuntimeHelpers.RunClassConstructor(t.TypeHandle);
+					NameMethods(t);
 					if (typeof(Il2CppObjectBase).IsAssignableFrom(t))
 						joined++;
 				}
@@ -55,5 +57,13 @@ public static class Host
 			reports.Add(new PartReport(part, joined, failed));
 		}
 		return reports;
+	}
+
+	/// <summary>The native metadata names each method: hands the runtime the names of the proxy's method pointers.</summary>
+	static void NameMethods(Type proxy)
+	{
+		foreach (var f in proxy.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
+			if (f.Name.StartsWith("NativeMethodInfoPtr_") && f.FieldType == typeof(IntPtr) && (IntPtr)f.GetValue(null) != IntPtr.Zero)
+				IL2CPP.NameMethod((IntPtr)f.GetValue(null), f.Name);
 	}
 }

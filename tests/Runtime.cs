@@ -8,6 +8,10 @@ namespace Tests;
 
 static class Native
 {
+	/// <summary>As the program does, every part is joined to the runtime before any test runs.</summary>
+	[System.Runtime.CompilerServices.ModuleInitializer]
+	internal static void Join() => Start.Host.JoinAll();
+
 	/// <summary>A native object of T's class, wrapped in its proxy, as the runtime would hand it over.</summary>
 	public static T New<T>() where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 		=> Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(IL2CPP.ClassPointerOf(typeof(T))));

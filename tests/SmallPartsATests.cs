@@ -226,17 +226,18 @@ public unsafe class SmallPartsATests
 	[Fact]
 	public void NullLoggerTakesMessagesAndStandsWhereILoggerIsTaken()
 	{
-		string info = null, error = null;
+		string info = null, warning = null;
 		Body<NullLogger>(100663460, (obj, args) => { NullLogger.Instance = Il2CppObjectPool.Get<NullLogger>(obj); return IntPtr.Zero; });
 		Body<NullLogger>(100663459, (obj, args) => { info = Str(args[0]); return IntPtr.Zero; });
-		Body<ILogger>(100663454, (obj, args) => { error = Str(args[0]); return IntPtr.Zero; });
+		Body<NullLogger>(100663458, (obj, args) => { warning = Str(args[0]); return IntPtr.Zero; });
 		var logger = new NullLogger();
 		Assert.Equal(logger.Pointer, NullLogger.Instance.Pointer);
 		logger.WriteInfo("joined");
+		// Through the interface, the logger's own method runs.
 		ILogger taken = logger;
-		taken.WriteError("lost");
+		taken.WriteWarning("ping 300ms");
 		Assert.Equal("joined", info);
-		Assert.Equal("lost", error);
+		Assert.Equal("ping 300ms", warning);
 		Assert.Equal(logger.Pointer, taken.Pointer);
 	}
 
@@ -262,7 +263,7 @@ public unsafe class SmallPartsATests
 		Body<AmongUsCDNCache>(100663305, (obj, args) =>
 		{
 			AmongUsCDNCache.platform = new IPlatformCDNCache((IntPtr)args[0]);
-			AmongUsCDNCache.platform.InitCache("cdn");
+			AmongUsCDNCache.platform.InitCache("cdn-store");
 			return IntPtr.Zero;
 		});
 		Body<AmongUsCDNCache>(100663312, (obj, args) => IL2CPP.ManagedStringToIl2Cpp(AmongUsCDNCache.platform.LoadLocalCatalog(Str(args[0]))));
@@ -271,12 +272,13 @@ public unsafe class SmallPartsATests
 			var bundle = new CachedAssetBundle(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<CachedAssetBundle>.NativeClassPtr, (IntPtr)args[1]));
 			return IL2CPP.Il2CppObjectBaseToPtr(AmongUsCDNCache.platform.BundleDownload(Str(args[0]), bundle));
 		});
-		Body<IPlatformCDNCache>(100663297, (obj, args) => { directory = Str(args[0]); return IntPtr.Zero; });
-		Body<IPlatformCDNCache>(100663304, (obj, args) => IL2CPP.ManagedStringToIl2Cpp("{catalog " + Str(args[0]) + "}"));
-		Body<IPlatformCDNCache>(100663300, (obj, args) => Str(args[0]) == "bundle-url" ? request.Pointer : IntPtr.Zero);
-		var platform = Native.New<IPlatformCDNCache>();
+		// The platform cache is the game's own (013): its methods run where the interface is called.
+		Body<XboxCDNCache>(0x600054B, (obj, args) => { directory = Str(args[0]); return IntPtr.Zero; });
+		Body<XboxCDNCache>(0x6000552, (obj, args) => IL2CPP.ManagedStringToIl2Cpp("{catalog " + Str(args[0]) + "}"));
+		Body<XboxCDNCache>(0x600054E, (obj, args) => Str(args[0]) == "bundle-url" ? request.Pointer : IntPtr.Zero);
+		var platform = Native.New<XboxCDNCache>();
 		AmongUsCDNCache.InitCache(platform);
-		Assert.Equal("cdn", directory);
+		Assert.Equal("cdn-store", directory);
 		Assert.Equal(platform.Pointer, AmongUsCDNCache.platform.Pointer);
 		Assert.Equal("{catalog a/b}", AmongUsCDNCache.LoadLocalCatalog("a/b"));
 		Assert.Equal(request.Pointer, AmongUsCDNCache.DownloadBundle("bundle-url", new CachedAssetBundle()).Pointer);
@@ -327,8 +329,7 @@ public unsafe class SmallPartsATests
 		Body<CsvReader>(100663349, (obj, args) =>
 		{
 			converterSeen = (IntPtr)args[1];
-			var value = new Int32Converter((IntPtr)args[1]).ConvertFromString(null, "7");
-			return value.Pointer;
+			return new ITypeConverter((IntPtr)args[1]).ConvertFromString(null, "7").Pointer;
 		});
 		var converter = new Int32Converter();
 		var result = converter.ConvertFromString(new TypeConverterOptions(), "-17");

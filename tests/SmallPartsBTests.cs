@@ -130,7 +130,7 @@ public unsafe class SmallPartsBTests
 		var loader = Native.New<StreamingAssetsConfigurationLoader>();
 		var loading = Native.New<Task<SerializableProjectConfiguration>>();
 		Body<ConfigurationUtils>(100663309, (obj, args) => loader.Pointer);
-		Body<IConfigurationLoader>(100663312, (obj, args) => obj == loader.Pointer ? loading.Pointer : IntPtr.Zero);
+		Body<StreamingAssetsConfigurationLoader>(100663317, (obj, args) => obj == loader.Pointer ? loading.Pointer : IntPtr.Zero);
 		Assert.Equal(loading.Pointer, ConfigurationUtils.ConfigurationLoader.GetConfigAsync().Pointer);
 		string path = null;
 		var text = Native.New<Task<string>>();
@@ -215,9 +215,6 @@ public unsafe class SmallPartsBTests
 		Body<PackageRegistry>(100663410, (obj, args) => Get<PackageRegistry>(obj)._Tree_k__BackingField.Pointer);
 		Body<LockedPackageRegistry>(100663406, (obj, args) => { Get<LockedPackageRegistry>(obj)._Registry_k__BackingField = Get<IPackageRegistry>(args[0]); return IntPtr.Zero; });
 		Body<LockedPackageRegistry>(100663407, (obj, args) => Get<LockedPackageRegistry>(obj)._Registry_k__BackingField.Tree.Pointer);
-		// The interface's Tree runs the implementing class's getter.
-		Body<IPackageRegistry>(100663402, (obj, args) => IL2CPP.il2cpp_object_get_class(obj) == Il2CppClassPointerStore<LockedPackageRegistry>.NativeClassPtr
-			? Get<LockedPackageRegistry>(obj).Tree.Pointer : Get<PackageRegistry>(obj).Tree.Pointer);
 		Body<CorePackageRegistry>(100663342, (obj, args) => { Get<CorePackageRegistry>(obj)._Registry_k__BackingField = Get<IPackageRegistry>(new PackageRegistry(tree).Pointer); return IntPtr.Zero; });
 		Body<CorePackageRegistry>(100663338, (obj, args) => IL2CPP.Il2CppObjectBaseToPtr(CorePackageRegistry._Instance_k__BackingField));
 		Body<CorePackageRegistry>(100663340, (obj, args) => Get<CorePackageRegistry>(obj)._Registry_k__BackingField.Pointer);

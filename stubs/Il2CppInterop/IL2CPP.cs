@@ -55,6 +55,8 @@ public static unsafe class IL2CPP
 		public ClassInfo Owner;
 		public object Key;
 		public string Name;
+		// Name and parameters, as the proxy's pointer field names them (see NameMethod).
+		public string Signature;
 		public NativeMethodBody Body;
 		public MethodInfoN GenericDefinition;
 	}
@@ -65,6 +67,7 @@ public static unsafe class IL2CPP
 	static readonly Dictionary<IntPtr, FieldInfoN> FieldsByPtr = new();
 	static readonly Dictionary<(IntPtr, object), MethodInfoN> MethodsByKey = new();
 	static readonly Dictionary<IntPtr, MethodInfoN> Methods = new();
+	static readonly Dictionary<(IntPtr, string), MethodInfoN> MethodsBySignature = new();
 	static readonly Dictionary<Type, ClassInfo> ClassesByProxy = new();
 	static readonly Dictionary<IntPtr, string> ExceptionMessages = new();
 	static readonly Dictionary<IntPtr, Delegate> DelegateTargets = new();
@@ -547,16 +550,39 @@ public static unsafe class IL2CPP
 	/// <summary>The method resolved for (class, token), as the proxies resolve it.</summary>
 	public static IntPtr MethodOf(Type proxy, int token) => GetIl2CppMethodByToken(ClassPointerOf(proxy), token);
 
+	static readonly HashSet<string> Modifiers = new() { "Public", "Private", "Protected", "Internal", "Static", "Abstract", "Virtual", "Final", "New" };
+
+	/// <summary>The host's part: names a method after its proxy's pointer field
+	/// (NativeMethodInfoPtr_Name_Visibility_Modifiers_ReturnType_ParamTypes_Index), as the native metadata knows it.</summary>
+	public static void NameMethod(IntPtr method, string pointerField)
+	{
+		var m = Method(method);
+		var parts = new List<string>(pointerField.Substring("NativeMethodInfoPtr_".Length).Split('_'));
+		if (parts.Count > 1 && int.TryParse(parts[^1], out _))
+			parts.RemoveAt(parts.Count - 1);
+		int visibility = parts.FindIndex(1, p => p is "Public" or "Private" or "Protected" or "Internal");
+		int types = visibility < 0 ? parts.Count : visibility;
+		while (types < parts.Count && Modifiers.Contains(parts[types]))
+			types++;
+		string name = string.Join("_", parts.GetRange(0, visibility < 0 ? parts.Count : visibility));
+		lock (Gate)
+		{
+			m.Signature = name + "(" + string.Join("_", parts.GetRange(types, parts.Count - types)) + ")";
+			MethodsBySignature[(m.Owner.Ptr, m.Signature)] = m;
+		}
+	}
+
 	public static IntPtr il2cpp_object_get_virtual_method(IntPtr obj, IntPtr method)
 	{
 		var m = Method(method);
-		if (obj == IntPtr.Zero)
+		if (obj == IntPtr.Zero || m.Signature == null)
 			return method;
-		// An override registered on the object's own class (same token or name) wins over the declared method.
+		// The object's own method of that name and parameters, on its class or the nearest parent that
+		// has one with a native body, wins over the declared (interface or base) method.
 		for (var c = Class(*(IntPtr*)obj); c != null && c != m.Owner; c = c.Parent)
 			lock (Gate)
-				if (MethodsByKey.TryGetValue((c.Ptr, m.Key), out var over) && over.Body != null)
-					return over.Ptr;
+				if (MethodsBySignature.TryGetValue((c.Ptr, m.Signature), out var own) && own.Body != null)
+					return own.Ptr;
 		return method;
 	}
 
