@@ -15,6 +15,14 @@ static class Native
 	/// <summary>A native object of T's class, wrapped in its proxy, as the runtime would hand it over.</summary>
 	public static T New<T>() where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 		=> Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(IL2CPP.ClassPointerOf(typeof(T))));
+
+	/// <summary>A forced garbage collection: only what native objects hold is left.</summary>
+	public static void Collect()
+	{
+		GC.Collect();
+		GC.WaitForPendingFinalizers();
+		GC.Collect();
+	}
 }
 
 /// <summary>The error paths every proxy job rests on.</summary>

@@ -342,22 +342,29 @@ public unsafe class SmallPartsATests
 	[Fact]
 	public void CsvConfigurationKeepsItsSettingsAndTravelsWithTheReader()
 	{
-		var config = new CsvConfiguration();
-		Assert.True(config.HasHeaderRecord);
-		Assert.True(config.WillThrowOnMissingField);
-		Assert.Equal(",", config.Delimiter);
-		Assert.Equal('"', config.Quote);
-		Assert.Equal('#', config.Comment);
-		Assert.Equal(8192, config.BufferSize);
-		config.Delimiter = ";";
 		Body<CsvReader>(100663342, (obj, args) =>
 		{
 			Il2CppObjectPool.Get<CsvReader>(obj).configuration = Il2CppObjectPool.Get<CsvConfiguration>((IntPtr)args[1]);
 			return IntPtr.Zero;
 		});
 		Body<CsvReader>(100663339, (obj, args) => IL2CPP.Il2CppObjectBaseToPtr(Il2CppObjectPool.Get<CsvReader>(obj).configuration));
-		var csv = new CsvReader(Native.New<TextReader>(), config);
-		Assert.Same(config, csv.Configuration);
-		Assert.Equal(";", csv.Configuration.Delimiter);
+		static CsvReader Reader()
+		{
+			var config = new CsvConfiguration();
+			Assert.True(config.HasHeaderRecord);
+			Assert.True(config.WillThrowOnMissingField);
+			Assert.Equal(",", config.Delimiter);
+			Assert.Equal('"', config.Quote);
+			Assert.Equal('#', config.Comment);
+			Assert.Equal(8192, config.BufferSize);
+			config.Delimiter = "|";
+			var csv = new CsvReader(Native.New<TextReader>(), config);
+			Assert.Same(config, csv.Configuration);
+			return csv;
+		}
+		// Once only the native reader holds the configuration, it keeps its settings.
+		var csv = Reader();
+		Native.Collect();
+		Assert.Equal("|", csv.Configuration.Delimiter);
 	}
 }

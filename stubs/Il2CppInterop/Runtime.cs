@@ -100,6 +100,10 @@ namespace Il2CppInterop.Runtime.Runtime
 	public static class Il2CppObjectPool
 	{
 		static readonly Dictionary<IntPtr, WeakReference<Il2CppObjectBase>> Cache = new();
+		// A managed object that derives from a proxy keeps state of its own: it lives as long as its
+		// native object (which is never freed here), as the interop library's injected classes do.
+		static readonly Dictionary<IntPtr, Il2CppObjectBase> Owners = new();
+		static readonly Dictionary<Type, bool> KeepsState = new();
 
 		public static T Get<T>(IntPtr ptr) => (T)(object)Get(typeof(T), ptr);
 
@@ -108,8 +112,12 @@ namespace Il2CppInterop.Runtime.Runtime
 			if (ptr == IntPtr.Zero)
 				return null;
 			lock (Cache)
+			{
+				if (Owners.TryGetValue(ptr, out var owner) && t.IsInstanceOfType(owner))
+					return owner;
 				if (Cache.TryGetValue(ptr, out var weak) && weak.TryGetTarget(out var known) && t.IsInstanceOfType(known))
 					return known;
+			}
 			Type concrete = t;
 			if (t.IsAbstract || t.IsInterface)
 				concrete = IL2CPP.ClassOfObject(ptr)?.ProxyType is Type p && t.IsAssignableFrom(p) && !p.IsAbstract ? p : t;
@@ -122,7 +130,23 @@ namespace Il2CppInterop.Runtime.Runtime
 		internal static void Remember(Il2CppObjectBase obj)
 		{
 			lock (Cache)
+			{
 				Cache[obj.Pointer] = new WeakReference<Il2CppObjectBase>(obj);
+				if (HasFields(obj.GetType()))
+					Owners.TryAdd(obj.Pointer, obj);
+			}
+		}
+
+		// Whether the type keeps fields of its own beside the native object's.
+		static bool HasFields(Type t)
+		{
+			if (!KeepsState.TryGetValue(t, out bool keeps))
+			{
+				for (var b = t; b != typeof(Il2CppObjectBase) && !keeps; b = b.BaseType)
+					keeps = b.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).Length > 0;
+				KeepsState[t] = keeps;
+			}
+			return keeps;
 		}
 	}
 }

@@ -11,7 +11,8 @@ namespace UnityEngine.Events
 	{
 		static UnityEvent() => Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityEvent>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent");
 
-		readonly System.Collections.Generic.List<System.Action> listeners = new();
+		// The listeners are kept per native object, so every wrapper of the event (as a native field hands it out) has them.
+		static readonly System.Collections.Generic.Dictionary<System.IntPtr, System.Collections.Generic.List<System.Action>> Store = new();
 
 		public UnityEvent(System.IntPtr pointer) : base(pointer)
 		{
@@ -19,6 +20,19 @@ namespace UnityEngine.Events
 
 		public UnityEvent() : base()
 		{
+		}
+
+		System.Collections.Generic.List<System.Action> listeners
+		{
+			get
+			{
+				lock (Store)
+				{
+					if (!Store.TryGetValue(Pointer, out var items))
+						Store[Pointer] = items = new System.Collections.Generic.List<System.Action>();
+					return items;
+				}
+			}
 		}
 
 		public void AddListener(System.Action call) => listeners.Add(call);
