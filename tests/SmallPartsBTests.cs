@@ -12,6 +12,7 @@ using Unity.Services.Core.Internal;
 using Unity.Services.Core.Telemetry.Internal;
 using Unity.Services.Core.Threading.Internal;
 using UnityEngine;
+using UnityEngine.AddressableAssets;
 using UnityEngine.Purchasing.Security;
 using UnityEngine.ResourceManagement;
 using UnityEngine.ResourceManagement.AsyncOperations;
@@ -62,11 +63,27 @@ public unsafe class SmallPartsBTests
 		Assert.False(init.Initialize("other", null));
 
 		var rm = Native.New<ResourceManager>();
-		var handle = new AsyncOperationHandle<bool>();
 		IntPtr rmSeen = IntPtr.Zero;
-		Body<PlayAssetDeliveryInitialization>(100663324, (obj, args) => { rmSeen = (IntPtr)args[0]; return handle.Pointer; });
-		Assert.Equal(handle.Pointer, init.InitializeAsync(rm, "pad", "{}").Pointer);
+		Body<PlayAssetDeliveryInitialization>(100663324, (obj, args) =>
+		{
+			rmSeen = (IntPtr)args[0];
+			var done = new AsyncOperationHandle<bool> { Status = UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationStatus.Succeeded, Result = true };
+			return done.Pointer;
+		});
+		var handle = init.InitializeAsync(rm, "pad", "{}");
+		Assert.Equal((UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationStatus.Succeeded, true), (handle.Status, handle.Result));
 		Assert.Equal(rm.Pointer, rmSeen);
+	}
+
+	[Fact]
+	public void ButtonInstantiateKeepsItsLoadHandle()
+	{
+		var ship = new GameObject("ship");
+		Addressables.AddToCatalog("ship-prefab", ship);
+		var routine = Native.New<ButtonInteraction._Instantiate_d__5>();
+		routine._handle_5__2 = new AssetReference("ship-prefab").LoadAssetAsync<GameObject>();
+		Assert.Equal(UnityEngine.ResourceManagement.AsyncOperations.AsyncOperationStatus.Succeeded, routine._handle_5__2.Status);
+		Assert.Same(ship, routine._handle_5__2.Result);
 	}
 
 	// ---- 007: environments ----

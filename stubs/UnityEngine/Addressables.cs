@@ -112,13 +112,35 @@ namespace UnityEngine.ResourceManagement.AsyncOperations
 		}
 	}
 
-	/// <summary>A finished load: its Status and Result; a coroutine that yields it goes on at once.</summary>
+	/// <summary>A finished load: its Status and Result, kept in the native value (so every box and copy of it has them); a coroutine that yields it goes on at once.</summary>
 	public class AsyncOperationHandle<TObject> : Il2CppSystem.ValueType, System.Collections.IEnumerator
 	{
-		static AsyncOperationHandle() => Il2CppClassPointerStore<AsyncOperationHandle<TObject>>.NativeClassPtr = IL2CPP.GenericClass("Unity.ResourceManager.dll", "UnityEngine.ResourceManagement.AsyncOperations", "AsyncOperationHandle`1", typeof(TObject));
+		static AsyncOperationHandle()
+		{
+			IntPtr klass = IL2CPP.GenericClass("Unity.ResourceManager.dll", "UnityEngine.ResourceManagement.AsyncOperations", "AsyncOperationHandle`1", typeof(TObject));
+			Il2CppClassPointerStore<AsyncOperationHandle<TObject>>.NativeClassPtr = klass;
+			StatusField = IL2CPP.GetIl2CppField(klass, "Status");
+			ResultField = IL2CPP.GetIl2CppField(klass, "Result");
+		}
 
-		public AsyncOperationStatus Status;
-		public TObject Result;
+		static readonly IntPtr StatusField;
+		static readonly IntPtr ResultField;
+
+		public unsafe AsyncOperationStatus Status
+		{
+			get => *(AsyncOperationStatus*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(StatusField));
+			set => *(AsyncOperationStatus*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(StatusField)) = value;
+		}
+
+		public unsafe TObject Result
+		{
+			get => IL2CPP.PointerToValueGeneric<TObject>(Pointer + (int)IL2CPP.il2cpp_field_get_offset(ResultField), true, false);
+			set
+			{
+				IntPtr boxed = IL2CPP.ValueToPointer(value);
+				IL2CPP.il2cpp_field_set_value(Pointer, ResultField, typeof(TObject).IsValueType ? (void*)IL2CPP.il2cpp_object_unbox(boxed) : (void*)boxed);
+			}
+		}
 
 		public AsyncOperationHandle(IntPtr pointer) : base(pointer)
 		{
