@@ -1,7 +1,11 @@
 using System;
+using System.Reflection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Sentry;
+using Sentry.Internal;
+using Sentry.Internal.Extensions;
+using Sentry.Protocol.Envelopes;
 using TMPro;
 using Twitch;
 using UnityEngine;
@@ -14,6 +18,9 @@ namespace Tests;
 public unsafe class NativeStateTests
 {
 	static void Body<T>(int token, NativeMethodBody body) => IL2CPP.SetMethodBody(IL2CPP.MethodOf(typeof(T), token), body);
+
+	static void Body<T>(string pointerField, NativeMethodBody body) =>
+		IL2CPP.SetMethodBody((IntPtr)typeof(T).GetField(pointerField, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null), body);
 
 	// ---- managed objects and listeners held only by native objects, after a forced collection ----
 
@@ -63,5 +70,28 @@ public unsafe class NativeStateTests
 		Native.Collect();
 		popup.previousButton.OnClick.Invoke();
 		Assert.True(cancelled);
+	}
+
+	// ---- static values ----
+
+	[Fact]
+	public void DiscardedEnvelopeRecordsTheCategoriesSet()
+	{
+		static DataCategory Category(string value) => new DataCategory { _value = value };
+		DataCategory.Transaction = Category("transaction");
+		DataCategory.Error = Category("error");
+		DataCategory.Attachment = Category("attachment");
+		var items = new Il2CppSystem.Collections.Generic.List<EnvelopeItem>();
+		items.Add(Native.New<EnvelopeItem>());
+		items.Add(Native.New<EnvelopeItem>());
+		Body<Envelope>(100665296, (obj, args) => items.Pointer);
+		var lost = new System.Collections.Generic.List<string>();
+		Body<IClientReportRecorder>("NativeMethodInfoPtr_RecordLostEvent_2", (obj, args) =>
+		{
+			lost.Add(new DataCategory(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<DataCategory>.NativeClassPtr, (IntPtr)args[1]))._value);
+			return IntPtr.Zero;
+		});
+		Native.New<IClientReportRecorder>().RecordDiscardedEvents(Native.New<DiscardReason>(), Native.New<Envelope>());
+		Assert.Equal(new[] { "transaction", "error", "attachment" }, lost);
 	}
 }

@@ -47,6 +47,8 @@ public static unsafe class IL2CPP
 		public bool IsReference;
 		public bool Sized;
 		public IntPtr StaticStorage;
+		// A static field's value type: sized at first use, once that type's class is laid out.
+		public Type StaticType;
 	}
 
 	internal sealed class MethodInfoN
@@ -285,14 +287,14 @@ public static unsafe class IL2CPP
 		lock (Gate)
 			if (c.Fields.TryGetValue(fieldName, out var known))
 				return known.Ptr;
-		var (size, isRef, isStatic) = FieldShape(c, fieldName);
+		var (size, isRef, isStatic, type) = FieldShape(c, fieldName);
 		lock (Gate)
 		{
 			if (c.Fields.TryGetValue(fieldName, out var known))
 				return known.Ptr;
 			var f = new FieldInfoN { Ptr = NewHandle(), Owner = c, Name = fieldName, Size = size, IsReference = isRef, Sized = size != DefaultFieldSize };
 			if (isStatic)
-				f.StaticStorage = Alloc(size);
+				f.StaticType = type;
 			else
 			{
 				int align = Math.Min(8, size <= 0 ? 1 : (size >= 8 ? 8 : (size >= 4 ? 4 : (size >= 2 ? 2 : 1))));
@@ -328,12 +330,12 @@ public static unsafe class IL2CPP
 	static FieldInfo StructMember(ClassInfo c, string fieldName) =>
 		c.ProxyType is { IsValueType: true, IsEnum: false } t ? t.GetField(fieldName, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance) : null;
 
-	static (int size, bool isRef, bool isStatic) FieldShape(ClassInfo c, string fieldName)
+	static (int size, bool isRef, bool isStatic, Type type) FieldShape(ClassInfo c, string fieldName)
 	{
 		if (StructMember(c, fieldName) is FieldInfo member)
 		{
 			var (size, isRef) = SizeOf(member.FieldType);
-			return (size, isRef, false);
+			return (size, isRef, false, member.FieldType);
 		}
 		Type proxy = c.ProxyType;
 		if (proxy != null)
@@ -349,11 +351,11 @@ public static unsafe class IL2CPP
 				{
 					bool isStatic = (prop.GetMethod ?? prop.SetMethod).IsStatic;
 					var (size, isRef) = SizeOf(prop.PropertyType);
-					return (size, isRef, isStatic);
+					return (size, isRef, isStatic, prop.PropertyType);
 				}
 			}
 		}
-		return (DefaultFieldSize, false, false);
+		return (DefaultFieldSize, false, false, null);
 	}
 
 	/// <summary>The native size of a value of this managed or proxy type, and whether it is kept as an object reference.</summary>
@@ -424,9 +426,15 @@ public static unsafe class IL2CPP
 
 	static void StaticStorage(FieldInfoN f)
 	{
+		if (f.StaticStorage != IntPtr.Zero)
+			return;
+		var (size, isRef) = f.StaticType != null ? SizeOf(f.StaticType) : (f.Size, f.IsReference);
 		lock (Gate)
 			if (f.StaticStorage == IntPtr.Zero)
-				f.StaticStorage = Alloc(f.Size);
+			{
+				(f.Size, f.IsReference, f.Sized) = (size, isRef, size != DefaultFieldSize);
+				f.StaticStorage = Alloc(size);
+			}
 	}
 
 	public static void il2cpp_field_set_value(IntPtr obj, IntPtr field, void* value)
