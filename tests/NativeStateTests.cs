@@ -11,6 +11,8 @@ using Twitch;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using NativeDictionary = Il2CppSystem.Collections.Generic.Dictionary<string, string>;
+using NativeIDictionary = Il2CppSystem.Collections.Generic.IDictionary<string, string>;
 
 namespace Tests;
 
@@ -93,5 +95,38 @@ public unsafe class NativeStateTests
 		});
 		Native.New<IClientReportRecorder>().RecordDiscardedEvents(Native.New<DiscardReason>(), Native.New<Envelope>());
 		Assert.Equal(new[] { "transaction", "error", "attachment" }, lost);
+	}
+
+	// ---- the corlib's collections ----
+
+	static NativeIDictionary Dictionary(params (string key, string value)[] entries)
+	{
+		var dictionary = Native.New<NativeDictionary>();
+		foreach (var (key, value) in entries)
+			dictionary[key] = value;
+		return dictionary.Cast<NativeIDictionary>();
+	}
+
+	[Fact]
+	public void TryCopyToAddsOnlyTheMissingEntries()
+	{
+		var to = Dictionary(("a", "kept"));
+		Dictionary(("a", "1"), ("b", "2")).TryCopyTo(to);
+		Assert.Equal(("kept", "2"), (to["a"], to["b"]));
+	}
+
+	[Fact]
+	public void AsReadOnlyViewsTheListOrDictionary()
+	{
+		var list = Native.New<Il2CppSystem.Collections.Generic.List<string>>();
+		list.Add("x");
+		list.Add("y");
+		var items = list.Cast<Il2CppSystem.Collections.Generic.IList<string>>().AsReadOnly();
+		Assert.Equal((2, "y"), (items.Count, items[1]));
+
+		var entries = Dictionary(("a", "1")).AsReadOnly();
+		var copy = Dictionary();
+		entries.Cast<NativeIDictionary>().TryCopyTo(copy);
+		Assert.Equal("1", copy["a"]);
 	}
 }

@@ -35,6 +35,7 @@ public static unsafe class IL2CPP
 		public int? PrimitiveSize;
 		public readonly Dictionary<string, FieldInfoN> Fields = new();
 		public readonly Dictionary<string, ClassInfo> Nested = new();
+		public readonly List<ClassInfo> Interfaces = new();
 		public string FullName => DeclaringType != null ? DeclaringType.FullName + "/" + Name : (string.IsNullOrEmpty(Namespace) ? Name : Namespace + "." + Name);
 	}
 
@@ -236,9 +237,18 @@ public static unsafe class IL2CPP
 	public static bool il2cpp_class_is_assignable_from(IntPtr klass, IntPtr oklass)
 	{
 		for (var c = Class(oklass); c != null; c = c.Parent)
-			if (c.Ptr == klass || (c.GenericDefinition != null && c.GenericDefinition.Ptr == klass))
+			if (c.Ptr == klass || (c.GenericDefinition != null && c.GenericDefinition.Ptr == klass) || c.Interfaces.Exists(i => il2cpp_class_is_assignable_from(klass, i.Ptr)))
 				return true;
 		return false;
+	}
+
+	/// <summary>The interfaces a native class implements, as its metadata lists them.</summary>
+	public static void AddInterfaces(IntPtr klass, params IntPtr[] interfaces)
+	{
+		var c = Class(klass);
+		lock (Gate)
+			foreach (var i in interfaces)
+				c.Interfaces.Add(Class(i));
 	}
 
 	/// <summary>The generic instance of a generic class for the given argument classes; the same arguments give the same class.</summary>

@@ -57,7 +57,12 @@ namespace Il2CppSystem.Collections.Generic
 	/// <summary>A native list: the items are kept in managed code per native object.</summary>
 	public class List<T> : Object
 	{
-		static List() => Il2CppClassPointerStore<List<T>>.NativeClassPtr = IL2CPP.GenericClass("mscorlib.dll", "System.Collections.Generic", "List`1", typeof(T));
+		static List()
+		{
+			IntPtr klass = IL2CPP.GenericClass("mscorlib.dll", "System.Collections.Generic", "List`1", typeof(T));
+			Il2CppClassPointerStore<List<T>>.NativeClassPtr = klass;
+			IL2CPP.AddInterfaces(klass, NativeItems.Interface("IList`1", typeof(T)), NativeItems.Interface("IReadOnlyList`1", typeof(T)), NativeItems.Interface("IEnumerable`1", typeof(T)));
+		}
 
 		static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.List<T>> Store = new();
 

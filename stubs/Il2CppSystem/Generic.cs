@@ -6,16 +6,37 @@ using Il2CppInterop.Runtime.Runtime;
 
 namespace Il2CppSystem.Collections.Generic
 {
-	/// <summary>A native sequence: the stand-in's lists give their items; other objects are walked through their native enumerator.</summary>
+	/// <summary>The stand-in's collections that keep their items in managed code, by native object: what a sequence over them walks.</summary>
+	static class NativeItems
+	{
+		internal static readonly System.Collections.Generic.Dictionary<IntPtr, System.Func<System.Collections.IEnumerable>> Of = new();
+
+		internal static System.Collections.IEnumerable Walk(IntPtr obj)
+		{
+			System.Func<System.Collections.IEnumerable> items;
+			lock (Of)
+				Of.TryGetValue(obj, out items);
+			return items?.Invoke();
+		}
+
+		internal static IntPtr Interface(string name, params System.Type[] arguments) => IL2CPP.GenericClass("mscorlib.dll", "System.Collections.Generic", name, arguments);
+	}
+
+	/// <summary>A native sequence: the stand-in's lists and dictionaries give their items; other objects are walked through their native enumerator.</summary>
 	public class IEnumerable<T> : Il2CppSystem.Object
 	{
-		static IEnumerable() => Il2CppClassPointerStore<IEnumerable<T>>.NativeClassPtr = IL2CPP.GenericClass("mscorlib.dll", "System.Collections.Generic", "IEnumerable`1", typeof(T));
+		// The class is joined before its method is resolved (field initialisers would run first).
+		static IEnumerable()
+		{
+			Il2CppClassPointerStore<IEnumerable<T>>.NativeClassPtr = IL2CPP.GenericClass("mscorlib.dll", "System.Collections.Generic", "IEnumerable`1", typeof(T));
+			GetEnumeratorMethod = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnumerable<T>>.NativeClassPtr, false, "GetEnumerator", "System.Collections.Generic.IEnumerator`1");
+		}
 
 		public IEnumerable(IntPtr pointer) : base(pointer)
 		{
 		}
 
-		static readonly IntPtr GetEnumeratorMethod = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnumerable<T>>.NativeClassPtr, false, "GetEnumerator", "System.Collections.Generic.IEnumerator`1");
+		static readonly IntPtr GetEnumeratorMethod;
 
 		public virtual unsafe IEnumerator<T> GetEnumerator()
 		{
@@ -27,6 +48,8 @@ namespace Il2CppSystem.Collections.Generic
 					items.Add(item);
 				return new IEnumerator<T>(items.GetEnumerator());
 			}
+			if (NativeItems.Walk(Pointer) is System.Collections.IEnumerable entries)
+				return new IEnumerator<T>(entries.GetEnumerator());
 			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Pointer, GetEnumeratorMethod), Pointer, null, out IntPtr exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return result == IntPtr.Zero ? null : new IEnumerator<T>(result);
@@ -35,17 +58,24 @@ namespace Il2CppSystem.Collections.Generic
 
 	public class IEnumerator<T> : Il2CppSystem.Collections.IEnumerator
 	{
-		static IEnumerator() => Il2CppClassPointerStore<IEnumerator<T>>.NativeClassPtr = IL2CPP.GenericClass("mscorlib.dll", "System.Collections.Generic", "IEnumerator`1", typeof(T));
+		static IEnumerator()
+		{
+			IntPtr klass = IL2CPP.GenericClass("mscorlib.dll", "System.Collections.Generic", "IEnumerator`1", typeof(T));
+			Il2CppClassPointerStore<IEnumerator<T>>.NativeClassPtr = klass;
+			IL2CPP.AddInterfaces(klass, IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "IDisposable"), IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections", "IEnumerator"));
+			CurrentMethod = IL2CPP.GetIl2CppMethod(klass, false, "get_Current", "T");
+		}
 
 		public IEnumerator(IntPtr pointer) : base(pointer)
 		{
 		}
 
-		public IEnumerator(System.Collections.IEnumerator managed) : base(managed)
+		public IEnumerator(System.Collections.IEnumerator managed) : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IEnumerator<T>>.NativeClassPtr))
 		{
+			this.managed = managed;
 		}
 
-		static readonly IntPtr CurrentMethod = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IEnumerator<T>>.NativeClassPtr, false, "get_Current", "T");
+		static readonly IntPtr CurrentMethod;
 
 		public new unsafe T Current
 		{
@@ -87,7 +117,8 @@ namespace Il2CppSystem.Collections.Generic
 		{
 		}
 
-		List<T> Items => TryCast<List<T>>() ?? throw new NotSupportedException($"{IL2CPP.ClassFullName(ObjectClass)} keeps no items here.");
+		List<T> Items => TryCast<List<T>>() ?? (TryCast<ObjectModel.ReadOnlyCollection<T>>() is { } view ? new IReadOnlyList<T>(view.List).Items : null)
+			?? throw new NotSupportedException($"{IL2CPP.ClassFullName(ObjectClass)} keeps no items here.");
 
 		public int Count => Items.Count;
 
@@ -157,10 +188,25 @@ namespace Il2CppSystem.Collections.Generic
 	/// <summary>A native dictionary: the entries are kept in managed code per native object.</summary>
 	public class Dictionary<TKey, TValue> : Il2CppSystem.Object
 	{
-		static Dictionary() => Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr = IL2CPP.GenericClass("mscorlib.dll", "System.Collections.Generic", "Dictionary`2", typeof(TKey), typeof(TValue));
+		static Dictionary()
+		{
+			IntPtr klass = IL2CPP.GenericClass("mscorlib.dll", "System.Collections.Generic", "Dictionary`2", typeof(TKey), typeof(TValue));
+			Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr = klass;
+			IL2CPP.AddInterfaces(klass, NativeItems.Interface("IDictionary`2", typeof(TKey), typeof(TValue)), NativeItems.Interface("IReadOnlyDictionary`2", typeof(TKey), typeof(TValue)),
+				NativeItems.Interface("IEnumerable`1", typeof(KeyValuePair<TKey, TValue>)));
+		}
 
 		public Dictionary(IntPtr pointer) : base(pointer)
 		{
+			// A sequence over this native object walks its entries as native pairs.
+			lock (NativeItems.Of)
+				NativeItems.Of[pointer] = () => Pairs(pointer);
+		}
+
+		static System.Collections.Generic.IEnumerable<KeyValuePair<TKey, TValue>> Pairs(IntPtr pointer)
+		{
+			foreach (var entry in EntriesOf(pointer))
+				yield return new KeyValuePair<TKey, TValue>(entry.Key, entry.Value);
 		}
 
 		static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.Dictionary<TKey, TValue>> Store = new();
@@ -169,16 +215,15 @@ namespace Il2CppSystem.Collections.Generic
 		{
 		}
 
-		System.Collections.Generic.Dictionary<TKey, TValue> Entries
+		System.Collections.Generic.Dictionary<TKey, TValue> Entries => EntriesOf(Pointer);
+
+		static System.Collections.Generic.Dictionary<TKey, TValue> EntriesOf(IntPtr pointer)
 		{
-			get
+			lock (Store)
 			{
-				lock (Store)
-				{
-					if (!Store.TryGetValue(Pointer, out var entries))
-						Store[Pointer] = entries = new System.Collections.Generic.Dictionary<TKey, TValue>();
-					return entries;
-				}
+				if (!Store.TryGetValue(pointer, out var entries))
+					Store[pointer] = entries = new System.Collections.Generic.Dictionary<TKey, TValue>();
+				return entries;
 			}
 		}
 
@@ -305,9 +350,17 @@ namespace Il2CppSystem.Collections.ObjectModel
 {
 	public class ReadOnlyDictionary<TKey, TValue> : Il2CppSystem.Object
 	{
-		static ReadOnlyDictionary() => Il2CppClassPointerStore<ReadOnlyDictionary<TKey, TValue>>.NativeClassPtr = IL2CPP.GenericClass("mscorlib.dll", "System.Collections.ObjectModel", "ReadOnlyDictionary`2", typeof(TKey), typeof(TValue));
+		// The class is joined before its field is resolved (field initialisers would run first).
+		static ReadOnlyDictionary()
+		{
+			IntPtr klass = IL2CPP.GenericClass("mscorlib.dll", "System.Collections.ObjectModel", "ReadOnlyDictionary`2", typeof(TKey), typeof(TValue));
+			Il2CppClassPointerStore<ReadOnlyDictionary<TKey, TValue>>.NativeClassPtr = klass;
+			IL2CPP.AddInterfaces(klass, Il2CppSystem.Collections.Generic.NativeItems.Interface("IDictionary`2", typeof(TKey), typeof(TValue)), Il2CppSystem.Collections.Generic.NativeItems.Interface("IReadOnlyDictionary`2", typeof(TKey), typeof(TValue)),
+				Il2CppSystem.Collections.Generic.NativeItems.Interface("IEnumerable`1", typeof(Il2CppSystem.Collections.Generic.KeyValuePair<TKey, TValue>)));
+			DictionaryField = IL2CPP.GetIl2CppField(klass, "m_dictionary");
+		}
 
-		static readonly IntPtr DictionaryField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReadOnlyDictionary<TKey, TValue>>.NativeClassPtr, "m_dictionary");
+		static readonly IntPtr DictionaryField;
 
 		public ReadOnlyDictionary(IntPtr pointer) : base(pointer)
 		{
@@ -316,7 +369,11 @@ namespace Il2CppSystem.Collections.ObjectModel
 		/// <summary>A read-only view over the dictionary: the native object keeps the dictionary it wraps.</summary>
 		public unsafe ReadOnlyDictionary(Il2CppSystem.Collections.Generic.IDictionary<TKey, TValue> dictionary) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReadOnlyDictionary<TKey, TValue>>.NativeClassPtr))
 		{
-			*(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(DictionaryField)) = IL2CPP.Il2CppObjectBaseToPtrNotNull(dictionary);
+			IntPtr wrapped = IL2CPP.Il2CppObjectBaseToPtrNotNull(dictionary);
+			*(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(DictionaryField)) = wrapped;
+			// A sequence over the view walks the dictionary's entries.
+			lock (Il2CppSystem.Collections.Generic.NativeItems.Of)
+				Il2CppSystem.Collections.Generic.NativeItems.Of[Pointer] = () => Il2CppSystem.Collections.Generic.NativeItems.Walk(wrapped);
 		}
 	}
 }

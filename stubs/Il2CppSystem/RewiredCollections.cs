@@ -47,13 +47,24 @@ namespace Il2CppSystem.Collections.ObjectModel
 {
 	public class ReadOnlyCollection<T> : Il2CppSystem.Object
 	{
-		static ReadOnlyCollection() => Il2CppClassPointerStore<ReadOnlyCollection<T>>.NativeClassPtr = IL2CPP.GenericClass("mscorlib.dll", "System.Collections.ObjectModel", "ReadOnlyCollection`1", typeof(T));
+		// The class is joined before its field is resolved (field initialisers would run first).
+		static ReadOnlyCollection()
+		{
+			IntPtr klass = IL2CPP.GenericClass("mscorlib.dll", "System.Collections.ObjectModel", "ReadOnlyCollection`1", typeof(T));
+			Il2CppClassPointerStore<ReadOnlyCollection<T>>.NativeClassPtr = klass;
+			IL2CPP.AddInterfaces(klass, Il2CppSystem.Collections.Generic.NativeItems.Interface("IList`1", typeof(T)), Il2CppSystem.Collections.Generic.NativeItems.Interface("IReadOnlyList`1", typeof(T)),
+				Il2CppSystem.Collections.Generic.NativeItems.Interface("IEnumerable`1", typeof(T)));
+			ListField = IL2CPP.GetIl2CppField(klass, "list");
+		}
 
 		public ReadOnlyCollection(IntPtr pointer) : base(pointer)
 		{
 		}
 
-		static readonly IntPtr ListField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReadOnlyCollection<T>>.NativeClassPtr, "list");
+		static readonly IntPtr ListField;
+
+		/// <summary>The list the view wraps.</summary>
+		internal unsafe IntPtr List => *(IntPtr*)(Pointer + (int)IL2CPP.il2cpp_field_get_offset(ListField));
 
 		/// <summary>A read-only view over the list: the native object keeps the list it wraps.</summary>
 		public unsafe ReadOnlyCollection(Il2CppSystem.Collections.Generic.IList<T> list) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ReadOnlyCollection<T>>.NativeClassPtr))

@@ -90,13 +90,18 @@ namespace Il2CppSystem
 
 	public class IDisposable : Object
 	{
-		static IDisposable() => Il2CppClassPointerStore<IDisposable>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "IDisposable");
+		// The class is joined before its method is resolved (field initialisers would run first).
+		static IDisposable()
+		{
+			Il2CppClassPointerStore<IDisposable>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "IDisposable");
+			DisposeMethod = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IDisposable>.NativeClassPtr, false, "Dispose", "System.Void");
+		}
 
 		public IDisposable(IntPtr pointer) : base(pointer)
 		{
 		}
 
-		static readonly IntPtr DisposeMethod = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<IDisposable>.NativeClassPtr, false, "Dispose", "System.Void");
+		static readonly IntPtr DisposeMethod;
 
 		public virtual unsafe void Dispose()
 		{
