@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using TMPro;
 using UnityEngine;
@@ -21,6 +22,10 @@ static class GameB
 		go.SetActive(true);
 		return c;
 	}
+
+	/// <summary>Fills an object field of a native object, as the native side does.</summary>
+	public static unsafe void SetField(Il2CppObjectBase obj, string field, Il2CppObjectBase value)
+		=> *(IntPtr*)(obj.Pointer + (int)IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(obj.ObjectClass, field))) = value.Pointer;
 }
 
 /// <summary>Meeting presentation: the animation's entry points reach their native bodies and its routine runs.</summary>
@@ -256,7 +261,7 @@ public class ManagedScreenTests
 	}
 }
 
-/// <summary>The WiFi task minigame: Begin wires its light and touchpad, moving the slider clicks.</summary>
+/// <summary>The WiFi task minigame: Begin wires its light and the comms system's touchpad, moving the slider clicks.</summary>
 public class WifiGameTests
 {
 	[Fact]
@@ -271,7 +276,17 @@ public class WifiGameTests
 		var light = wifi.AddComponent<SpriteRenderer>();
 		var game = new GameObject("wifi").AddComponent<WifiGame>();
 		var pad = new GameObject("pad").AddComponent<TouchpadBehavior>();
-		pad.transform.SetParent(game.transform);
+		var special = new GameObject("special").AddComponent<QuickChatSpecialTaskBehaviour>();
+		GameB.SetField(special, "touchpad", pad);
+		var tuple = Native.New<Il2CppSystem.ValueTuple<MonoBehaviour, Il2CppSystem.Object>>();
+		GameB.SetField(tuple, "Item1", special);
+		var tasks = new Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<MonoBehaviour, Il2CppSystem.Object>>();
+		tasks.Add(tuple);
+		var comms = Native.New<HudOverrideSystemType>();
+		GameB.SetField(comms, "specialTasks", tasks);
+		ShipStatus.Instance = new GameObject("ship").AddComponent<ShipStatus>();
+		ShipStatus.Instance.Systems = new Il2CppSystem.Collections.Generic.Dictionary<SystemTypes, ISystemType>();
+		ShipStatus.Instance.Systems[SystemTypes.Comms] = new ISystemType(comms.Pointer);
 		var sound = new GameObject("sound").AddComponent<SoundManager>();
 		game.SliderClick = new AudioClip();
 		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Minigame>.NativeClassPtr, false, "Begin", "System.Void", "PlayerTask"), (obj, args) =>

@@ -99,6 +99,14 @@ public class HudOverrideSystemType(IntPtr pointer) : Object(pointer) {
   }
 
   private static readonly IntPtr NativeMethodInfoPtr_set_IsDirty_Private_set_Void_Boolean_0;
+  private static readonly IntPtr NativeFieldInfoPtr_specialTasks;
+  public unsafe Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<MonoBehaviour, Object>> specialTasks {
+    get {
+      IntPtr intPtr = *(IntPtr*)(this.Pointer + (int) Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(HudOverrideSystemType.NativeFieldInfoPtr_specialTasks));
+      return intPtr == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Il2CppSystem.ValueTuple<MonoBehaviour, Object>>>(intPtr);
+    }
+  }
+
   private static readonly IntPtr NativeMethodInfoPtr_Deteriorate_Public_Virtual_Final_New_Void_Single_0;
   private static readonly IntPtr NativeMethodInfoPtr_UpdateSystem_Public_Virtual_Final_New_Void_PlayerControl_MessageReader_0;
   public virtual unsafe void UpdateSystem(PlayerControl player, MessageReader msgReader) {
@@ -135,6 +143,7 @@ public class HudOverrideSystemType(IntPtr pointer) : Object(pointer) {
     NativeFieldInfoPtr__IsDirty_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HudOverrideSystemType>.NativeClassPtr, "<IsDirty>k__BackingField");
     NativeMethodInfoPtr_get_IsDirty_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HudOverrideSystemType>.NativeClassPtr, 100673432);
     NativeMethodInfoPtr_set_IsDirty_Private_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HudOverrideSystemType>.NativeClassPtr, 100673433);
+    NativeFieldInfoPtr_specialTasks = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HudOverrideSystemType>.NativeClassPtr, "specialTasks");
     NativeMethodInfoPtr_Deteriorate_Public_Virtual_Final_New_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HudOverrideSystemType>.NativeClassPtr, 100673434);
     NativeMethodInfoPtr_UpdateSystem_Public_Virtual_Final_New_Void_PlayerControl_MessageReader_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HudOverrideSystemType>.NativeClassPtr, 100673435);
     NativeMethodInfoPtr_Serialize_Public_Virtual_Final_New_Void_MessageWriter_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HudOverrideSystemType>.NativeClassPtr, 100673436);

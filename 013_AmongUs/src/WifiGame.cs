@@ -41,8 +41,7 @@ public class WifiGame : Minigame {
 		{
 			this.MyNormTask.transform.Find("Sprites").FindChild("WiFi") .GetComponent<SpriteRenderer>()
 		};
-		// The comms system here holds no special tasks to take a touchpad from: the minigame uses its own.
-		touchpad = this.GetComponentInChildren<TouchpadBehavior>();
+		touchpad = ShipStatus.Instance.Systems[SystemTypes.Comms].Cast<HudOverrideSystemType>().specialTasks[0].Item1.Cast<QuickChatSpecialTaskBehaviour>().touchpad;
 		initialSlider = touchpad.pos.x;
 	}
 

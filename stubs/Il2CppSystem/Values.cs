@@ -243,13 +243,23 @@ namespace Il2CppSystem
 		}
 	}
 
+	/// <summary>A native pair: its first field in the native object.</summary>
 	public class ValueTuple<T1, T2> : ValueType
 	{
-		static ValueTuple() => Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr = IL2CPP.GenericClass("mscorlib.dll", "System", "ValueTuple`2", typeof(T1), typeof(T2));
+		// The class is joined before its field is resolved (a field initialiser would run first).
+		static ValueTuple()
+		{
+			Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr = IL2CPP.GenericClass("mscorlib.dll", "System", "ValueTuple`2", typeof(T1), typeof(T2));
+			Item1Field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr, "Item1");
+		}
+
+		static readonly IntPtr Item1Field;
 
 		public ValueTuple(IntPtr pointer) : base(pointer)
 		{
 		}
+
+		public T1 Item1 => IL2CPP.PointerToValueGeneric<T1>(Pointer + (int)IL2CPP.il2cpp_field_get_offset(Item1Field), true, false);
 	}
 }
 
