@@ -103,9 +103,9 @@ public class AnimationTestScenePlayerPageTests
 		SpriteAnim AnimatedView(out PlayerControl view)
 		{
 			view = new GameObject("view").AddComponent<PlayerControl>();
-			var body = new GameObject("body");
-			body.transform.SetParent(view.transform);
-			return body.AddComponent<SpriteAnim>();
+			var anim = new GameObject("body").AddComponent<SpriteAnim>();
+			GameB.SetField(view, "myAnim", anim);
+			return anim;
 		}
 		var idleAnim = AnimatedView(out var idle);
 		var climbAnim = AnimatedView(out var climber);

@@ -279,6 +279,8 @@ public partial class PlayerControl : InnerNet.InnerNetObject
     // Token: 0x04002195 RID: 8597
     private static readonly nint NativeFieldInfoPtr_roleAssigned;
 
+    private static readonly nint NativeFieldInfoPtr_myAnim;
+
     // Token: 0x04002209 RID: 8713
     private static readonly nint NativeMethodInfoPtr_RpcSetScanner_Public_Void_Boolean_0;
     // Token: 0x0400220C RID: 8716
@@ -841,6 +843,7 @@ public partial class PlayerControl : InnerNet.InnerNetObject
         NativeFieldInfoPtr_newItemsInRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "newItemsInRange");
         NativeFieldInfoPtr_scannerCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "scannerCount");
         NativeFieldInfoPtr_roleAssigned = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "roleAssigned");
+        NativeFieldInfoPtr_myAnim = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, "myAnim");
         NativeMethodInfoPtr_RpcSetScanner_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "RpcSetScanner", "System.Void", "System.Boolean");
         NativeMethodInfoPtr_RpcUsePlatform_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, 100676123);
         NativeMethodInfoPtr_CmdCheckUseZipline_Public_Void_PlayerControl_ZiplineBehaviour_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerControl>.NativeClassPtr, false, "CmdCheckUseZipline", "System.Void", "PlayerControl", "ZiplineBehaviour", "System.Boolean");
@@ -1683,6 +1686,9 @@ public partial class PlayerControl : InnerNet.InnerNetObject {
     public unsafe UnityEngine.AudioClip KillSfx {
         get => ReadObject<UnityEngine.AudioClip>(*(nint*)FieldAddress(NativeFieldInfoPtr_KillSfx));
         set => WriteObjectField(NativeFieldInfoPtr_KillSfx, IL2CPP.Il2CppObjectBaseToPtr(value));
+    }
+    public unsafe PowerTools.SpriteAnim myAnim {
+        get => ReadObject<PowerTools.SpriteAnim>(*(nint*)FieldAddress(NativeFieldInfoPtr_myAnim));
     }
 }
 

@@ -59,13 +59,13 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 
     private System.Collections.IEnumerator LoopAnimation(PlayerControl view, string animation)
     {
-        var p = view.GetComponentInChildren<PowerTools.SpriteAnim>();
+        var p = view.myAnim;
         while (true)
         {
             while (p == null)
             {
                 yield return 0;
-                p = view.GetComponentInChildren<PowerTools.SpriteAnim>();
+                p = view.myAnim;
             }
             p.enabled = true;
             p.Play(animation, 1);

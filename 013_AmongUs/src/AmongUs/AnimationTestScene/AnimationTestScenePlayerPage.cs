@@ -5,7 +5,6 @@ using System.Collections;
 using TMPro;
 using System.Security.AccessControl;
 using Il2CppInterop.Runtime.Attributes;
-using PowerTools;
 using UObject = UnityEngine.Object;
 using UMath = UnityEngine.Mathf;
 
@@ -49,7 +48,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
         tempScale.x = UMath.Abs(tempScale.x);
         playerControl.transform.localScale = tempScale;
 
-        var animator = playerControl.GetComponentInChildren<SpriteAnim>();
+        var animator = playerControl.myAnim;
         animator.enabled = false;
 
         animator.transform.localPosition = Vector3.zero;
@@ -94,13 +93,13 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 
     private IEnumerator IdleLoop(PlayerControl view)
     {
-        var p = view.GetComponentInChildren<SpriteAnim>();
+        var p = view.myAnim;
         while (true)
         {
             while (p == null)
             {
                 yield return 0;
-                p = view.GetComponentInChildren<SpriteAnim>();
+                p = view.myAnim;
             }
             p.enabled = true;
             p.Play("StandStill", 1);
@@ -138,14 +137,14 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 
     private IEnumerator EnterVentLoop(PlayerControl view)
     {
-        var p = view.GetComponentInChildren<SpriteAnim>();
+        var p = view.myAnim;
 
         while (true)
         {
             while (p == null)
             {
                 yield return 0;
-                p = view.GetComponentInChildren<SpriteAnim>();
+                p = view.myAnim;
             }
 
             p.enabled = true;
@@ -186,13 +185,13 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 
     private IEnumerator ExitVentLoop(PlayerControl view)
     {
-        var p = view.GetComponentInChildren<SpriteAnim>();
+        var p = view.myAnim;
         while (true)
         {
             while (p == null)
             {
                 yield return 0;
-                p = view.GetComponentInChildren<SpriteAnim>();
+                p = view.myAnim;
             }
 
             p.enabled = true;
@@ -232,14 +231,14 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
 
     private IEnumerator ClimbUpLoop(PlayerControl view)
     {
-        var p = view.GetComponentInChildren<SpriteAnim>();
+        var p = view.myAnim;
 
         while (true)
         {
             while (p == null)
             {
                 yield return 0;
-                p = view.GetComponentInChildren<SpriteAnim>();
+                p = view.myAnim;
             }
 
             p.enabled = true;
