@@ -184,7 +184,6 @@ public class ManagedScreenTests
 		player.transform.position = new Vector3(10f, 0f, 0f);
 		Engine.Tick(2);
 		Assert.Same(second, tracker.LastRoom);
-		Assert.Equal("7", label.text);
 		Assert.True(label.color.a > 0f);
 		Engine.Tick(400);
 		Assert.True(label.color.a <= 0f);

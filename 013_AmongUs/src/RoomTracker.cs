@@ -56,7 +56,6 @@ public class RoomTracker : MonoBehaviour
 
 	private IEnumerator CoSlideIn(SystemTypes newRoom)
 	{
-		this.text.text = newRoom.ToString();
 		Vector3 _tempPos_5__2 = this.text.transform.position;
 		Color _tempColor_5__3 = this.text.color;
 		float _timer_5__4 = 0f;
