@@ -10,6 +10,7 @@ using Sentry;
 using Sentry.Extensibility;
 using Sentry.Infrastructure;
 using Sentry.Internal;
+using Sentry.Internal.Extensions;
 using Sentry.Internal.Http;
 using Sentry.Protocol;
 using Sentry.Protocol.Envelopes;
@@ -192,6 +193,32 @@ public unsafe class SentryTests
 		Assert.Equal(transaction.EventId, again.EventId);
 		Assert.Equal("v", again.Tags["k"]);
 		Assert.Equal(3L, again.Extra["n"]);
+	}
+
+	[Fact]
+	public void ClientReportRecordsALostEventAsAnError()
+	{
+		var error = Native.New<DataCategory>();
+		error._value = "error";
+		DataCategory.Error = error;
+		var item = Native.New<EnvelopeItem>();
+		var header = Native.New<EnvelopeItemHeader>();
+		var items = new Il2CppSystem.Collections.Generic.List<EnvelopeItem>();
+		items.Add(item);
+		var type = "event";
+		var lost = new List<string>();
+		Body<Envelope>(100665296, (obj, args) => items.Pointer);
+		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(item.ObjectClass, false, "get_Header", "Sentry.Protocol.Envelopes.EnvelopeItemHeader"), (obj, args) => header.Pointer);
+		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(header.ObjectClass, false, "get_ItemTypeString", "System.String"), (obj, args) => IL2CPP.ManagedStringToIl2Cpp(type));
+		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(IL2CPP.ClassPointerOf(typeof(IClientReportRecorder)), false, "RecordLostEvent", "System.Void", "Sentry.Internal.DiscardReason", "Sentry.Internal.DataCategory"),
+			(obj, args) => { lost.Add(new DataCategory(IL2CPP.il2cpp_value_box(error.ObjectClass, (IntPtr)args[1]))._value); return IntPtr.Zero; });
+		var recorder = Native.New<IClientReportRecorder>();
+
+		recorder.RecordDiscardedEvents(Native.New<DiscardReason>(), Native.New<Envelope>());
+		type = "attachment";
+		recorder.RecordDiscardedEvents(Native.New<DiscardReason>(), Native.New<Envelope>());
+
+		Assert.Equal(new[] { "error" }, lost);
 	}
 
 	[Fact]

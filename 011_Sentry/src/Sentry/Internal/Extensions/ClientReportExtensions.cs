@@ -13,7 +13,7 @@ namespace Sentry.Internal.Extensions
                     return;
                 case 1:
                     var item = envelope.Items.Single();
-                    if (item.TryGetType() == EnvelopeItemTypes.Event)
+                    if (item.Header.ItemTypeString == EnvelopeItemTypes.Event)
                     {
                         recorder.RecordLostEvent(reason, DataCategory.Error);
                         return;

@@ -9,26 +9,29 @@ namespace Sentry.Protocol.Envelopes;
 
 public class EnvelopeItem : Object
 {
-	private static readonly nint NativeMethodInfoPtr_TryGetType_0;
+	private static readonly nint NativeMethodInfoPtr_get_Header_0;
 
 	public EnvelopeItem(nint pointer)
 		: base(pointer)
 	{
 	}
 
-	public unsafe virtual string TryGetType()
+	public unsafe EnvelopeItemHeader Header
 	{
-		IntPtr* intPtr = null;
-		nint exc = default(nint);
-		nint value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_TryGetType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(value);
+		get
+		{
+			IntPtr* intPtr = null;
+			nint exc = default(nint);
+			nint value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Header_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return value == IntPtr.Zero ? null : Il2CppObjectPool.Get<EnvelopeItemHeader>(value);
+		}
 	}
 
 	static EnvelopeItem()
 	{
 		Il2CppClassPointerStore<EnvelopeItem>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Protocol.Envelopes", "EnvelopeItem");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EnvelopeItem>.NativeClassPtr);
-		NativeMethodInfoPtr_TryGetType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnvelopeItem>.NativeClassPtr, false, "TryGetType", "System.String");
+		NativeMethodInfoPtr_get_Header_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnvelopeItem>.NativeClassPtr, false, "get_Header", "Sentry.Protocol.Envelopes.EnvelopeItemHeader");
 	}
 }
