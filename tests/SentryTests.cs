@@ -42,8 +42,8 @@ public unsafe class SentryTests
 	static void JoinTrace()
 	{
 		var values = new Dictionary<(IntPtr, string), IntPtr>();
-		IntPtr trace = IntPtr.Zero;
-		Body<Contexts>(100663495, (obj, args) => trace != IntPtr.Zero ? trace : trace = Native.New<Trace>().Pointer);
+		var traces = new Dictionary<IntPtr, IntPtr>();
+		Body<Contexts>(100663495, (obj, args) => traces.TryGetValue(obj, out var trace) ? trace : traces[obj] = Native.New<Trace>().Pointer);
 		void Value<T>(string name, int get, int set) where T : unmanaged
 		{
 			Body<Trace>(get, (obj, args) => values.TryGetValue((obj, name), out var v) ? v : IL2CPP.Box(default(T)));
@@ -177,21 +177,23 @@ public unsafe class SentryTests
 	}
 
 	[Fact]
-	public void TransactionRoundTripsThroughJson()
+	public void NewTransactionRoundTripsThroughJson()
 	{
 		JoinTrace();
-		var json = "{\"event_id\":\"" + SentryId.Create() + "\",\"span_id\":\"00000000000000ab\",\"trace_id\":\"" + SentryId.Create()
-			+ "\",\"transaction\":\"load\",\"op\":\"ui.load\",\"start_timestamp\":\"2024-05-06T07:08:09+00:00\",\"tags\":{\"k\":\"v\"},\"extra\":{\"n\":3}}";
+		var transaction = new Transaction("level-load", "scene.load") { Description = "first level" };
+		transaction.SetTag("level", "1");
+		transaction.SetExtra("n", 3);
 
-		var transaction = Transaction.FromJson(Json(json));
 		var again = Transaction.FromJson(Json(Write(w => transaction.WriteTo(w, null))));
 
-		Assert.Equal("load", again.Name);
-		Assert.Equal("ui.load", again.Operation);
-		Assert.Equal("00000000000000ab", again.SpanId.ToString());
+		Assert.Equal("level-load", again.Name);
+		Assert.Equal("scene.load", again.Operation);
+		Assert.Equal("first level", again.Description);
+		Assert.Equal(transaction.SpanId, again.SpanId);
+		Assert.Null(again.ParentSpanId);
 		Assert.Equal(transaction.TraceId, again.TraceId);
 		Assert.Equal(transaction.EventId, again.EventId);
-		Assert.Equal("v", again.Tags["k"]);
+		Assert.Equal("1", again.Tags["level"]);
 		Assert.Equal(3L, again.Extra["n"]);
 	}
 

@@ -137,7 +137,7 @@ public class Trace : Il2CppSystem.Object
             var exception = default(IntPtr);
             var result = IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return new(result);
+            return result == IntPtr.Zero ? null : new(result);
         }
 
         set
@@ -232,7 +232,7 @@ public class Trace : Il2CppSystem.Object
             var exception = default(IntPtr);
             var result = IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return new(result);
+            return result == IntPtr.Zero ? null : new(result);
         }
 
         set
@@ -256,7 +256,7 @@ public class Trace : Il2CppSystem.Object
             var exception = default(IntPtr);
             var result = IL2CPP.il2cpp_runtime_invoke(methodPtr, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            return new(result);
+            return result == IntPtr.Zero ? null : new(result);
         }
 
         set
