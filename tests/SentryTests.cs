@@ -10,6 +10,7 @@ using Sentry;
 using Sentry.Extensibility;
 using Sentry.Infrastructure;
 using Sentry.Internal;
+using Sentry.Internal.Extensions;
 using Sentry.Internal.Http;
 using Sentry.Protocol;
 using Sentry.Protocol.Envelopes;
@@ -41,8 +42,8 @@ public unsafe class SentryTests
 	static void JoinTrace()
 	{
 		var values = new Dictionary<(IntPtr, string), IntPtr>();
-		IntPtr trace = IntPtr.Zero;
-		Body<Contexts>(100663495, (obj, args) => trace != IntPtr.Zero ? trace : trace = Native.New<Trace>().Pointer);
+		var traces = new Dictionary<IntPtr, IntPtr>();
+		Body<Contexts>(100663495, (obj, args) => traces.TryGetValue(obj, out var trace) ? trace : traces[obj] = Native.New<Trace>().Pointer);
 		void Value<T>(string name, int get, int set) where T : unmanaged
 		{
 			Body<Trace>(get, (obj, args) => values.TryGetValue((obj, name), out var v) ? v : IL2CPP.Box(default(T)));
@@ -176,22 +177,50 @@ public unsafe class SentryTests
 	}
 
 	[Fact]
-	public void TransactionRoundTripsThroughJson()
+	public void NewTransactionRoundTripsThroughJson()
 	{
 		JoinTrace();
-		var json = "{\"event_id\":\"" + SentryId.Create() + "\",\"span_id\":\"00000000000000ab\",\"trace_id\":\"" + SentryId.Create()
-			+ "\",\"transaction\":\"load\",\"op\":\"ui.load\",\"start_timestamp\":\"2024-05-06T07:08:09+00:00\",\"tags\":{\"k\":\"v\"},\"extra\":{\"n\":3}}";
+		var transaction = new Transaction("level-load", "scene.load") { Description = "first level" };
+		transaction.SetTag("level", "1");
+		transaction.SetExtra("n", 3);
 
-		var transaction = Transaction.FromJson(Json(json));
 		var again = Transaction.FromJson(Json(Write(w => transaction.WriteTo(w, null))));
 
-		Assert.Equal("load", again.Name);
-		Assert.Equal("ui.load", again.Operation);
-		Assert.Equal("00000000000000ab", again.SpanId.ToString());
+		Assert.Equal("level-load", again.Name);
+		Assert.Equal("scene.load", again.Operation);
+		Assert.Equal("first level", again.Description);
+		Assert.Equal(transaction.SpanId, again.SpanId);
+		Assert.Null(again.ParentSpanId);
 		Assert.Equal(transaction.TraceId, again.TraceId);
 		Assert.Equal(transaction.EventId, again.EventId);
-		Assert.Equal("v", again.Tags["k"]);
+		Assert.Equal("1", again.Tags["level"]);
 		Assert.Equal(3L, again.Extra["n"]);
+	}
+
+	[Fact]
+	public void ClientReportRecordsALostEventAsAnError()
+	{
+		var error = Native.New<DataCategory>();
+		error._value = "error";
+		DataCategory.Error = error;
+		var item = Native.New<EnvelopeItem>();
+		var header = Native.New<EnvelopeItemHeader>();
+		var items = new Il2CppSystem.Collections.Generic.List<EnvelopeItem>();
+		items.Add(item);
+		var type = "event";
+		var lost = new List<string>();
+		Body<Envelope>(100665296, (obj, args) => items.Pointer);
+		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(item.ObjectClass, false, "get_Header", "Sentry.Protocol.Envelopes.EnvelopeItemHeader"), (obj, args) => header.Pointer);
+		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(header.ObjectClass, false, "get_ItemTypeString", "System.String"), (obj, args) => IL2CPP.ManagedStringToIl2Cpp(type));
+		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(IL2CPP.ClassPointerOf(typeof(IClientReportRecorder)), false, "RecordLostEvent", "System.Void", "Sentry.Internal.DiscardReason", "Sentry.Internal.DataCategory"),
+			(obj, args) => { lost.Add(new DataCategory(IL2CPP.il2cpp_value_box(error.ObjectClass, (IntPtr)args[1]))._value); return IntPtr.Zero; });
+		var recorder = Native.New<IClientReportRecorder>();
+
+		recorder.RecordDiscardedEvents(Native.New<DiscardReason>(), Native.New<Envelope>());
+		type = "attachment";
+		recorder.RecordDiscardedEvents(Native.New<DiscardReason>(), Native.New<Envelope>());
+
+		Assert.Equal(new[] { "error" }, lost);
 	}
 
 	[Fact]
