@@ -10,7 +10,6 @@ namespace Rewired
             /// <summary>Helper class for polling controllers.</summary>
             public sealed partial class PollingHelper : Rewired.Utils.Classes.CodeHelper
             {
-                internal static readonly System.IntPtr NativeFieldInfoPtr_Instance4;
                 internal static readonly System.IntPtr NativeMethodInfoPtr_AvlozkvLaKiGRBJLgPCnuiIlcOgH_Private_IEnumerable_1_ControllerPollingInfo_0;
                 internal static readonly System.IntPtr NativeMethodInfoPtr_BRkfcDVmONBQChwhinYGCDseOEy_Private_IEnumerable_1_ControllerPollingInfo_0;
                 internal static readonly System.IntPtr NativeMethodInfoPtr_EkXnqGZHkgeUktpZOdryRTaePSW_Private_ControllerPollingInfo_0;
@@ -101,7 +100,7 @@ namespace Rewired
 
                     // Looked up by its exact native name, kept as it stands. If the native build
                     // names the field differently, this handle will not match it.
-                    NativeFieldInfoPtr_Instance4 = IL2CPP.GetIl2CppField(classPtr, "XyqokkixUDriKluQAnhJmFAptV");
+                    NativeFieldInfoPtr_Instance = IL2CPP.GetIl2CppField(classPtr, "XyqokkixUDriKluQAnhJmFAptV");
 
                     // Methods are resolved by metadata token rather than by name, so every number
                     // below belongs to one native build. Here the tokens run consecutively, one
@@ -215,7 +214,6 @@ namespace Rewired
                     NativeMethodInfoPtr_PollAllByIdHelper03_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673777);
                     NativeMethodInfoPtr_PollAllByIdHelper04_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673778);
                     NativeMethodInfoPtr_PollAllByIdHelper05_Private_IEnumerable_1_ControllerPollingInfo_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673779);
-                    NativeFieldInfoPtr_Instance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, "Instance");
                     NativeMethodInfoPtr_AvlozkvLaKiGRBJLgPCnuiIlcOgH_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "AvlozkvLaKiGRBJLgPCnuiIlcOgH", "Private_IEnumerable_1_ControllerPollingInfo_0");
                     NativeMethodInfoPtr_BRkfcDVmONBQChwhinYGCDseOEy_Private_IEnumerable_1_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "BRkfcDVmONBQChwhinYGCDseOEy", "Private_IEnumerable_1_ControllerPollingInfo_0");
                     NativeMethodInfoPtr_EkXnqGZHkgeUktpZOdryRTaePSW_Private_ControllerPollingInfo_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelper>.NativeClassPtr, false, "EkXnqGZHkgeUktpZOdryRTaePSW", "Private_ControllerPollingInfo_0");
