@@ -65,7 +65,7 @@ public unsafe class PlatformInputTests
 		Assert.False(WindowsHidApi.IsDevicePathValid("usb"));
 
 		var hid = Native.New<HidInterop>();
-		Body(typeof(HidInterop), "NativeMethodInfoPtr_GetDeviceCount_Private_Int32_0", (o, a) => IL2CPP.Box(o == hid.Pointer ? 3 : 0));
+		Body(typeof(HidInterop), "NativeMethodInfoPtr_CountAxes_Private_Int32_0", (o, a) => IL2CPP.Box(o == hid.Pointer ? 3 : 0));
 		Assert.Equal(3, hid.CountAxes());
 	}
 

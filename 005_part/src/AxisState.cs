@@ -125,6 +125,12 @@ public partial class PlatformInputBridge : PlatformInputManager
 
             private static readonly nint NativeMethodInfoPtr_ProcessEvent_Public_Static_Void_EventSource_Double_LowLevelInputEvent_0;
 
+            private static readonly nint NativeFieldInfoPtr_Timestamp;
+
+            private static readonly nint NativeFieldInfoPtr_ThresholdLow;
+
+            private static readonly nint NativeFieldInfoPtr_CalibrationTable;
+
             /// <summary>
             /// Allocation and construction are separate steps. il2cpp_object_new only reserves the
             /// native object, and the native constructor is then run on it explicitly.

@@ -17,14 +17,14 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
     {
         System.IntPtr returnedException = System.IntPtr.Zero;
         System.IntPtr* __args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnedException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ohDlIWOhoNFIxptgowxIvhwjkgk_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnedException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException);
     }
     public unsafe void RunSecondaryAction()
     {
         System.IntPtr returnedException = System.IntPtr.Zero;
         System.IntPtr* __args = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnedException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BYAEaHJnSzdqqawqWqIvjtCnpnz_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnedException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException);
     }
     public unsafe bool HasNativeItems(Il2CppSystem.Collections.Generic.IList<Joystick> joysticks)
@@ -32,7 +32,7 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
         System.IntPtr returnedException = System.IntPtr.Zero;
         System.IntPtr* __args = stackalloc System.IntPtr[1];
         __args[0] = IL2CPP.Il2CppObjectBaseToPtr(joysticks);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasDeviceChanges_Private_Boolean_IList_1_DeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnedException);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qCXWcepcJrbsdOZfKVkyJUauWqE_Private_Boolean_IList_1_NCAKlOuHHtmlQFmgNIReWrsmixC_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref returnedException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(returnedException);
         return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
     }

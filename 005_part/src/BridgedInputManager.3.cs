@@ -45,6 +45,14 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 	private static readonly IntPtr NativeMethodInfoPtr_SetControllerConnected_Private_Void_BridgedControllerProxy_Boolean_0;
 	private static readonly IntPtr NativeMethodInfoPtr_CheckDevices_Private_Boolean_0;
 	private static readonly IntPtr NativeMethodInfoPtr_RemoveController_Private_Void_BridgedControllerProxy_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ohDlIWOhoNFIxptgowxIvhwjkgk_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_BYAEaHJnSzdqqawqWqIvjtCnpnz_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_qCXWcepcJrbsdOZfKVkyJUauWqE_Private_Boolean_IList_1_NCAKlOuHHtmlQFmgNIReWrsmixC_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RefreshNative_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetDevices_Private_Void_IList_1_Joystick_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ResetInputState_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetDevices_Private_IList_1_Joystick_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReleaseHandles_Private_Void_0;
 
 	static BridgedInputManager()
     {
@@ -109,6 +117,14 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 		NativeMethodInfoPtr_SetControllerConnected_Private_Void_BridgedControllerProxy_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100663545);
 		NativeMethodInfoPtr_CheckDevices_Private_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100663546);
 		NativeMethodInfoPtr_RemoveController_Private_Void_BridgedControllerProxy_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, 100663547);
+		NativeMethodInfoPtr_ohDlIWOhoNFIxptgowxIvhwjkgk_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, false, "ohDlIWOhoNFIxptgowxIvhwjkgk", "System.Void");
+		NativeMethodInfoPtr_BYAEaHJnSzdqqawqWqIvjtCnpnz_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, false, "BYAEaHJnSzdqqawqWqIvjtCnpnz", "System.Void");
+		NativeMethodInfoPtr_qCXWcepcJrbsdOZfKVkyJUauWqE_Private_Boolean_IList_1_NCAKlOuHHtmlQFmgNIReWrsmixC_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, false, "qCXWcepcJrbsdOZfKVkyJUauWqE", "System.Boolean", "System.Collections.Generic.IList<NCAKlOuHHtmlQFmgNIReWrsmixC>");
+		NativeMethodInfoPtr_RefreshNative_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, false, "RefreshNative", "System.Void");
+		NativeMethodInfoPtr_SetDevices_Private_Void_IList_1_Joystick_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, false, "SetDevices", "System.Void", "System.Collections.Generic.IList<NCAKlOuHHtmlQFmgNIReWrsmixC>");
+		NativeMethodInfoPtr_ResetInputState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, false, "ResetInputState", "System.Void");
+		NativeMethodInfoPtr_GetDevices_Private_IList_1_Joystick_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, false, "GetDevices", "System.Collections.Generic.IList<NCAKlOuHHtmlQFmgNIReWrsmixC>");
+		NativeMethodInfoPtr_ReleaseHandles_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BridgedInputManager>.NativeClassPtr, false, "ReleaseHandles", "System.Void");
 	}
 	
 	public BridgedInputManager(IntPtr pointer) : base(pointer) { }

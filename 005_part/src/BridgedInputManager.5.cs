@@ -186,6 +186,8 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
 
         private static readonly IntPtr NativeMethodInfoPtr_BDcNszefYmjxbhANdakPWxuGSon_Public_Static_Int32_SbLfEObBttmOEqgDPyGjWaDXoZj_SbLfEObBttmOEqgDPyGjWaDXoZj_0;
 
+        private static readonly IntPtr NativeMethodInfoPtr_RefreshState2_Public_Void_0;
+
         public unsafe bool HasDriver {
             get {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -317,7 +319,7 @@ public partial class BridgedInputManager : Rewired.PlatformInputManager
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var exc = default(IntPtr);
             IntPtr* param = null;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_jgeCBEMtzKMTxBWHKEzsNZSbcZA_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshState2_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -104,6 +104,7 @@ public partial class BridgedInputManager : PlatformInputManager {
 			NativeMethodInfoPtr_QRqHkxHQdTOvmTIyHpJqpqzNcTZi_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663597);
 			NativeMethodInfoPtr_BgUdzPVUMGNmXeVpiTHfyfpLFkQ_Public_Static_Int32_SbLfEObBttmOEqgDPyGjWaDXoZj_SbLfEObBttmOEqgDPyGjWaDXoZj_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663598);
 			NativeMethodInfoPtr_BDcNszefYmjxbhANdakPWxuGSon_Public_Static_Int32_SbLfEObBttmOEqgDPyGjWaDXoZj_SbLfEObBttmOEqgDPyGjWaDXoZj_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663599);
+			NativeMethodInfoPtr_RefreshState2_Public_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "RefreshState2", "System.Void");
 		}
 	}
 }

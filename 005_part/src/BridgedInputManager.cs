@@ -164,7 +164,7 @@ public partial class BridgedInputManager : PlatformInputManager
 		IntPtr exception = IntPtr.Zero;
 		// Private methods are invoked through their method handle directly, with no virtual
 		// lookup, so a native subclass cannot redirect these calls.
-		IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_RefreshState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_RefreshNative_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -186,7 +186,7 @@ public partial class BridgedInputManager : PlatformInputManager
 		// This uses the conversion without the not-null check, so a null list reaches the native
 		// side as a zero pointer rather than throwing here.
 		args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(devices);
-		IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_RefreshDevices_Private_Void_IList_1_DeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_SetDevices_Private_Void_IList_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -194,7 +194,7 @@ public partial class BridgedInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_ResetDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_ResetInputState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -205,7 +205,7 @@ public partial class BridgedInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_GetDeviceInfoList_Private_IList_1_DeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_GetDevices_Private_IList_1_Joystick_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr intPtr = obj;
 		return (intPtr != IntPtr.Zero) ? Il2CppObjectPool.Get<IList<Joystick>>(intPtr) : null;
@@ -229,7 +229,7 @@ public partial class BridgedInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_ReleaseDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(BridgedInputManager.NativeMethodInfoPtr_ReleaseHandles_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

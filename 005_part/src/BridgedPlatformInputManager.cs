@@ -118,7 +118,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_CheckReady_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_ReadBoolState_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -127,7 +127,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_ProcessStep1_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_ProcessPendingUpdates_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -135,7 +135,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_ProcessStep2_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_ResetInputState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -143,7 +143,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_ProcessStep3_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_ReleaseNativeResources_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -151,7 +151,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_ProcessStep4_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_PollDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -159,7 +159,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_ProcessStep5_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_ClearControllerCache_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -167,7 +167,7 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = IntPtr.Zero;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_HasChanges_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BridgedPlatformInputManager.NativeMethodInfoPtr_CheckPlatformSupport_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -282,4 +282,18 @@ public partial class BridgedPlatformInputManager : PlatformInputManager
 	private static readonly IntPtr NativeMethodInfoPtr_UpdateController_Private_Boolean_BridgedControllerProxy_Boolean_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_MatchesDevice_Public_Static_Boolean_String_String_String_Guid_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReadBoolState_Private_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ProcessPendingUpdates_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ResetInputState_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ReleaseNativeResources_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_PollDevices_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ClearControllerCache_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CheckPlatformSupport_Private_Boolean_0;
 }

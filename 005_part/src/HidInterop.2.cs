@@ -113,5 +113,33 @@ public partial class HidInterop : Il2CppSystem.Object
 		NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, 100664026);
 		NativeMethodInfoPtr_TryGetDeviceIndex_Public_Static_Boolean_DeviceHandle_byref_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, 100664027);
 		NativeMethodInfoPtr_DisposeJoystick_Private_Static_Void_Joystick_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, 100664028);
+		NativeMethodInfoPtr_ResetDevices_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "ResetDevices", "System.Void");
+		NativeMethodInfoPtr_IsInitialized_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "IsInitialized", "System.Boolean");
+		NativeMethodInfoPtr_IsSupported_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "IsSupported", "System.Boolean");
+		NativeMethodInfoPtr_CountDevices_Private_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "CountDevices", "System.Int32");
+		NativeMethodInfoPtr_CountAxes_Private_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, false, "CountAxes", "System.Int32");
+		NativeFieldInfoPtr_Entries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "Entries");
+		NativeFieldInfoPtr_Snapshots = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "Snapshots");
+		NativeFieldInfoPtr_ReadOnlyEntries = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "ReadOnlyEntries");
+		NativeFieldInfoPtr_Owner2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "Owner2");
+		NativeFieldInfoPtr_Handler = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "Handler");
+		NativeFieldInfoPtr_ConfigData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "ConfigData");
+		NativeFieldInfoPtr_LoopMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "LoopMode");
+		NativeFieldInfoPtr_IsEnabled2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "IsEnabled2");
+		NativeFieldInfoPtr_IsVisible = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "IsVisible");
+		NativeFieldInfoPtr_IsLocked = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "IsLocked");
+		NativeFieldInfoPtr_IsDirty = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "IsDirty");
+		NativeFieldInfoPtr_IsActive = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "IsActive");
+		NativeFieldInfoPtr_IsSelected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "IsSelected");
+		NativeFieldInfoPtr_IsLoaded = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "IsLoaded");
+		NativeFieldInfoPtr_IsHidden = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "IsHidden");
+		NativeFieldInfoPtr_IsEmpty = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "IsEmpty");
+		NativeFieldInfoPtr_Priority = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "Priority");
+		NativeFieldInfoPtr_Tag = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "Tag");
+		NativeFieldInfoPtr_Location = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "Location");
+		NativeFieldInfoPtr_Index = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "Index");
+		NativeFieldInfoPtr_Root = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "Root");
+		NativeFieldInfoPtr_Handle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "Handle");
+		NativeFieldInfoPtr_Address = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HidInterop>.NativeClassPtr, "Address");
 	}
 }

@@ -24,7 +24,7 @@ public partial class HidInterop : Il2CppSystem.Object
 			// accessors follow the native layout rather than a fixed offset. The NotNull
 			// conversion throws for a wrapper with no native object instead of reading at an
 			// offset from address zero.
-			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.configVarsFieldPtr));
+			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Entries));
 			// A zero pointer means the native field is unset and maps to null. Any other value is
 			// resolved through the object pool to a managed wrapper for that native object.
 			return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Joystick>>(pointer);
@@ -35,7 +35,7 @@ public partial class HidInterop : Il2CppSystem.Object
 			// collector sees the new reference. Writing the pointer directly would skip the
 			// barrier, and the collector could free the referenced object while this field still
 			// points at it. Passing null stores a zero pointer.
-			IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.configVarsFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Entries)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -45,12 +45,12 @@ public partial class HidInterop : Il2CppSystem.Object
 		{
 			// Same read-and-wrap pattern as Entries, on a separate native field; the two lists are
 			// distinct fields.
-			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.useRawInputFieldPtr));
+			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Snapshots));
 			return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<Joystick>>(pointer);
 		}
 		set
 		{
-			IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.useRawInputFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Snapshots)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -62,12 +62,12 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.useXInputFieldPtr));
+			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_ReadOnlyEntries));
 			return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Joystick>>(pointer);
 		}
 		set
 		{
-			IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.useXInputFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_ReadOnlyEntries)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -75,12 +75,12 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.deviceListFieldPtr));
+			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Owner2));
 			return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerProxy>(pointer);
 		}
 		set
 		{
-			IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.deviceListFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Owner2)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -88,12 +88,12 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.joystickListFieldPtr));
+			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Handler));
 			return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<ControllerInputBridge>(pointer);
 		}
 		set
 		{
-			IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.joystickListFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Handler)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -101,12 +101,12 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.removedJoysticksFieldPtr));
+			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_ConfigData));
 			return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Rewired.Data.ConfigVars>(pointer);
 		}
 		set
 		{
-			IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.removedJoysticksFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_ConfigData)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -117,11 +117,11 @@ public partial class HidInterop : Il2CppSystem.Object
 			// The enum is read at its own width at the field offset, so the managed enum's
 			// underlying type must match the native field's size or neighbouring bytes are read or
 			// overwritten.
-			return *(Rewired.Config.UpdateLoopSetting*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.addedJoysticksFieldPtr));
+			return *(Rewired.Config.UpdateLoopSetting*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_LoopMode));
 		}
 		set
 		{
-			*(Rewired.Config.UpdateLoopSetting*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.addedJoysticksFieldPtr)) = value;
+			*(Rewired.Config.UpdateLoopSetting*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_LoopMode)) = value;
 		}
 	}
 
@@ -131,11 +131,11 @@ public partial class HidInterop : Il2CppSystem.Object
 		{
 			// A C# bool is one byte, so this reads and writes exactly the native flag byte. Value
 			// fields like this need no write barrier because they hold no object reference.
-			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.deviceNamesFieldPtr));
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsEnabled2));
 		}
 		set
 		{
-			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.deviceNamesFieldPtr)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsEnabled2)) = value;
 		}
 	}
 
@@ -143,11 +143,11 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.windowHandleFieldPtr));
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsVisible));
 		}
 		set
 		{
-			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.windowHandleFieldPtr)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsVisible)) = value;
 		}
 	}
 
@@ -155,11 +155,11 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.notificationHandleFieldPtr));
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsLocked));
 		}
 		set
 		{
-			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.notificationHandleFieldPtr)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsLocked)) = value;
 		}
 	}
 
@@ -167,11 +167,11 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.windowProcFieldPtr));
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsDirty));
 		}
 		set
 		{
-			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.windowProcFieldPtr)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsDirty)) = value;
 		}
 	}
 
@@ -179,11 +179,11 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.oldWindowProcFieldPtr));
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsActive));
 		}
 		set
 		{
-			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.oldWindowProcFieldPtr)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsActive)) = value;
 		}
 	}
 
@@ -191,11 +191,11 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.deviceChangedFieldPtr));
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsSelected));
 		}
 		set
 		{
-			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.deviceChangedFieldPtr)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsSelected)) = value;
 		}
 	}
 
@@ -203,11 +203,11 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.deviceChangedEventFieldPtr));
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsLoaded));
 		}
 		set
 		{
-			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.deviceChangedEventFieldPtr)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsLoaded)) = value;
 		}
 	}
 
@@ -215,11 +215,11 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.updatePendingFieldPtr));
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsHidden));
 		}
 		set
 		{
-			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.updatePendingFieldPtr)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsHidden)) = value;
 		}
 	}
 
@@ -227,11 +227,11 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.refreshRequestedFieldPtr));
+			return *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsEmpty));
 		}
 		set
 		{
-			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.refreshRequestedFieldPtr)) = value;
+			*(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_IsEmpty)) = value;
 		}
 	}
 
@@ -241,11 +241,11 @@ public partial class HidInterop : Il2CppSystem.Object
 		{
 			// Written as a raw 32-bit value with no range check; any int, including negatives, is
 			// stored as given.
-			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.lastRefreshTimeFieldPtr));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Priority));
 		}
 		set
 		{
-			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.lastRefreshTimeFieldPtr)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Priority)) = value;
 		}
 	}
 
@@ -253,14 +253,14 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.refreshDelayFieldPtr));
+			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Tag));
 			// Tag is typed as the base object, so callers must cast the returned wrapper to the
 			// concrete type they expect.
 			return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<Il2CppSystem.Object>(pointer);
 		}
 		set
 		{
-			IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.refreshDelayFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Tag)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -270,11 +270,11 @@ public partial class HidInterop : Il2CppSystem.Object
 		{
 			// Same width rule as LoopMode: the DefaultMode enum must match the native field's
 			// size.
-			return *(DefaultMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.disposedFieldPtr));
+			return *(DefaultMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Location));
 		}
 		set
 		{
-			*(DefaultMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.disposedFieldPtr)) = value;
+			*(DefaultMode*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Location)) = value;
 		}
 	}
 
@@ -282,11 +282,11 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.focusFieldPtr));
+			return *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Index));
 		}
 		set
 		{
-			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.focusFieldPtr)) = value;
+			*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Index)) = value;
 		}
 	}
 
@@ -294,12 +294,12 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.fullScreenModeFieldPtr));
+			IntPtr pointer = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Root));
 			return pointer == IntPtr.Zero ? null : Il2CppObjectPool.Get<RootNode>(pointer);
 		}
 		set
 		{
-			IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.fullScreenModeFieldPtr)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.FieldWriteWbarrierStub(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Root)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -310,11 +310,11 @@ public partial class HidInterop : Il2CppSystem.Object
 			// Handle and Address are raw native-sized values, not managed object references, so
 			// they are written directly without the write barrier and the collector does not track
 			// what they point to.
-			return *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.screenWatcherFieldPtr));
+			return *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Handle));
 		}
 		set
 		{
-			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.screenWatcherFieldPtr)) = value;
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Handle)) = value;
 		}
 	}
 
@@ -322,11 +322,11 @@ public partial class HidInterop : Il2CppSystem.Object
 	{
 		get
 		{
-			return *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.resolutionWatcherFieldPtr));
+			return *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Address));
 		}
 		set
 		{
-			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.resolutionWatcherFieldPtr)) = value;
+			*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HidInterop.NativeFieldInfoPtr_Address)) = value;
 		}
 	}
 }

@@ -104,6 +104,24 @@ public partial class HidInterop : Il2CppSystem.Object
 
         private static readonly IntPtr methodInfoPtr28;
 
+        private static readonly IntPtr NativeMethodInfoPtr_get_Capabilities_Public_Virtual_Final_New_get_HidDeviceCapabilities_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_Attributes_Public_Virtual_Final_New_get_HidDeviceInfo2_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetManufacturerName_Public_Virtual_Final_New_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetProductName_Public_Virtual_Final_New_String_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_ButtonCapabilities_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_HidValueCaps2_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_ValueCapabilities_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_HidValueCaps_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetRawReport_Private_Il2CppStructArray_1_Byte_0;
+
         public virtual unsafe IntPtr Handle
         {
             get
@@ -126,7 +144,7 @@ public partial class HidInterop : Il2CppSystem.Object
         {
             get
             {
-                IntPtr result = InvokeNativeMethod(methodInfoPtr6);
+                IntPtr result = InvokeNativeMethod(NativeMethodInfoPtr_get_Capabilities_Public_Virtual_Final_New_get_HidDeviceCapabilities_0);
                 return WrapNativeObject<HidDeviceCapabilities>(result);
             }
         }
@@ -135,7 +153,7 @@ public partial class HidInterop : Il2CppSystem.Object
         {
             get
             {
-                IntPtr result = InvokeNativeMethod(methodInfoPtr7);
+                IntPtr result = InvokeNativeMethod(NativeMethodInfoPtr_get_Attributes_Public_Virtual_Final_New_get_HidDeviceInfo2_0);
                 return WrapNativeObject<HidDeviceInfo2>(result);
             }
         }
@@ -151,23 +169,23 @@ public partial class HidInterop : Il2CppSystem.Object
 
         public virtual void Refresh()
         {
-            InvokeNativeMethod(methodInfoPtr9);
+            InvokeNativeMethod(NativeMethodInfoPtr_Refresh_Public_Virtual_Final_New_Void_0);
         }
 
         public virtual void Reset()
         {
-            InvokeNativeMethod(methodInfoPtr11);
+            InvokeNativeMethod(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0);
         }
 
         public virtual string GetManufacturerName()
         {
-            IntPtr result = InvokeNativeMethod(methodInfoPtr13);
+            IntPtr result = InvokeNativeMethod(NativeMethodInfoPtr_GetManufacturerName_Public_Virtual_Final_New_String_0);
             return IL2CPP.Il2CppStringToManaged(result);
         }
 
         public virtual string GetProductName()
         {
-            IntPtr result = InvokeNativeMethod(methodInfoPtr15);
+            IntPtr result = InvokeNativeMethod(NativeMethodInfoPtr_GetProductName_Public_Virtual_Final_New_String_0);
             return IL2CPP.Il2CppStringToManaged(result);
         }
 
@@ -175,7 +193,7 @@ public partial class HidInterop : Il2CppSystem.Object
         {
             get
             {
-                IntPtr result = InvokeNativeMethod(methodInfoPtr17);
+                IntPtr result = InvokeNativeMethod(NativeMethodInfoPtr_get_ButtonCapabilities_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_HidValueCaps2_0);
                 return WrapNativeObject<Il2CppReferenceArray<HidValueCaps2>>(result);
             }
         }
@@ -184,7 +202,7 @@ public partial class HidInterop : Il2CppSystem.Object
         {
             get
             {
-                IntPtr result = InvokeNativeMethod(methodInfoPtr18);
+                IntPtr result = InvokeNativeMethod(NativeMethodInfoPtr_get_ValueCapabilities_Public_Virtual_Final_New_get_Il2CppReferenceArray_1_HidValueCaps_0);
                 return WrapNativeObject<Il2CppReferenceArray<HidValueCaps>>(result);
             }
         }
@@ -250,7 +268,7 @@ public partial class HidInterop : Il2CppSystem.Object
 
         public Il2CppStructArray<byte> GetRawReport()
         {
-            IntPtr result = InvokeNativeMethod(methodInfoPtr27);
+            IntPtr result = InvokeNativeMethod(NativeMethodInfoPtr_GetRawReport_Private_Il2CppStructArray_1_Byte_0);
             return WrapNativeObject<Il2CppStructArray<byte>>(result);
         }
 

@@ -19,7 +19,7 @@ public partial class HidInterop : Il2CppSystem.Object
         IntPtr* intPtr2 = (IntPtr*)null;
         // ptr receives the native exception object if one is thrown. The return value is ignored
         // since the method is void.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
         // A non-zero exception pointer is rethrown here as a managed exception. It must run before
         // any read of the call's result, because a failed call returns no valid object.
         Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -30,7 +30,7 @@ public partial class HidInterop : Il2CppSystem.Object
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
         IntPtr ptr = default(IntPtr);
         IntPtr* intPtr2 = (IntPtr*)null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shutdown_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetDevices_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -40,7 +40,7 @@ public partial class HidInterop : Il2CppSystem.Object
         IntPtr ptr = default(IntPtr);
         IntPtr* intPtr2 = (IntPtr*)null;
         // The native bool comes back boxed and is only read after the exception check below.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRunning_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsInitialized_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // Unboxing comes after the exception check. When the native call throws, the returned
         // pointer is not a boxed bool and must not be dereferenced.
@@ -52,7 +52,7 @@ public partial class HidInterop : Il2CppSystem.Object
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
         IntPtr ptr = default(IntPtr);
         IntPtr* intPtr2 = (IntPtr*)null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasDevices_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSupported_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr3);
     }
@@ -184,7 +184,7 @@ public partial class HidInterop : Il2CppSystem.Object
         IntPtr* intPtr2 = (IntPtr*)null;
         // This binds to a native method marked Private in its handle name, which this wrapper
         // exposes publicly.
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNextJoystickId_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountDevices_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
     }
@@ -194,7 +194,7 @@ public partial class HidInterop : Il2CppSystem.Object
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
         IntPtr ptr = default(IntPtr);
         IntPtr* intPtr2 = (IntPtr*)null;
-        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDeviceCount_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
+        IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountAxes_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr2, ref ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(int*)IL2CPP.il2cpp_object_unbox(intPtr3);
     }
@@ -439,4 +439,60 @@ public partial class HidInterop : Il2CppSystem.Object
     private static readonly IntPtr NativeMethodInfoPtr_TryGetDeviceIndex_Public_Static_Boolean_DeviceHandle_byref_Int32_0;
 
     private static readonly IntPtr NativeMethodInfoPtr_DisposeJoystick_Private_Static_Void_Joystick_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_ResetDevices_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsInitialized_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsSupported_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CountDevices_Private_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CountAxes_Private_Int32_0;
+
+    private static readonly IntPtr NativeFieldInfoPtr_Entries;
+
+    private static readonly IntPtr NativeFieldInfoPtr_Snapshots;
+
+    private static readonly IntPtr NativeFieldInfoPtr_ReadOnlyEntries;
+
+    private static readonly IntPtr NativeFieldInfoPtr_Owner2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_Handler;
+
+    private static readonly IntPtr NativeFieldInfoPtr_ConfigData;
+
+    private static readonly IntPtr NativeFieldInfoPtr_LoopMode;
+
+    private static readonly IntPtr NativeFieldInfoPtr_IsEnabled2;
+
+    private static readonly IntPtr NativeFieldInfoPtr_IsVisible;
+
+    private static readonly IntPtr NativeFieldInfoPtr_IsLocked;
+
+    private static readonly IntPtr NativeFieldInfoPtr_IsDirty;
+
+    private static readonly IntPtr NativeFieldInfoPtr_IsActive;
+
+    private static readonly IntPtr NativeFieldInfoPtr_IsSelected;
+
+    private static readonly IntPtr NativeFieldInfoPtr_IsLoaded;
+
+    private static readonly IntPtr NativeFieldInfoPtr_IsHidden;
+
+    private static readonly IntPtr NativeFieldInfoPtr_IsEmpty;
+
+    private static readonly IntPtr NativeFieldInfoPtr_Priority;
+
+    private static readonly IntPtr NativeFieldInfoPtr_Tag;
+
+    private static readonly IntPtr NativeFieldInfoPtr_Location;
+
+    private static readonly IntPtr NativeFieldInfoPtr_Index;
+
+    private static readonly IntPtr NativeFieldInfoPtr_Root;
+
+    private static readonly IntPtr NativeFieldInfoPtr_Handle;
+
+    private static readonly IntPtr NativeFieldInfoPtr_Address;
 }

@@ -51,6 +51,9 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 				AxisState.NativeMethodInfoPtr_CopyFrom_Public_Void_AxisState_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedJoystick.AxisState>.NativeClassPtr, 100663469);
 				AxisState.NativeMethodInfoPtr_CopyFrom_Public_Void_byref_LowLevelInputEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedJoystick.AxisState>.NativeClassPtr, 100663470);
 				AxisState.NativeMethodInfoPtr_ProcessEvent_Public_Static_Void_EventSource_Double_LowLevelInputEvent_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BridgedJoystick.AxisState>.NativeClassPtr, 100663471);
+				AxisState.NativeFieldInfoPtr_Timestamp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedJoystick.AxisState>.NativeClassPtr, "Timestamp");
+				AxisState.NativeFieldInfoPtr_ThresholdLow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedJoystick.AxisState>.NativeClassPtr, "ThresholdLow");
+				AxisState.NativeFieldInfoPtr_CalibrationTable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BridgedJoystick.AxisState>.NativeClassPtr, "CalibrationTable");
 			}
 
 			public AxisState(IntPtr pointer)

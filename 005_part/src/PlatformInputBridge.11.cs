@@ -197,11 +197,11 @@ public partial class PlatformInputBridge : PlatformInputManager
 			{
 				get
 				{
-					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot15)));
+					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Timestamp)));
 				}
 				set
 				{
-					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot15))) = value;
+					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Timestamp))) = value;
 				}
 			}
 
@@ -284,11 +284,11 @@ public partial class PlatformInputBridge : PlatformInputManager
 			{
 				get
 				{
-					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot21)));
+					return *(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_ThresholdLow)));
 				}
 				set
 				{
-					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot21))) = value;
+					*(float*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_ThresholdLow))) = value;
 				}
 			}
 
@@ -310,7 +310,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 				{
 					// Read as with AxisValues: a zero pointer yields null, otherwise the pooled
 					// wrapper.
-					IntPtr intPtr = *(IntPtr*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot23)));
+					IntPtr intPtr = *(IntPtr*)((IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_CalibrationTable)));
 					Il2CppStructArray<float> result;
 					if (intPtr == (IntPtr)0)
 					{
@@ -327,7 +327,7 @@ public partial class PlatformInputBridge : PlatformInputManager
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					// Stored through the barrier as with AxisValues; assigning null clears the
 					// native reference.
-					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_Slot23)), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IL2CPP.FieldWriteWbarrierStub(intPtr, (IntPtr)((byte*)(void*)intPtr + (ulong)IL2CPP.il2cpp_field_get_offset(PlatformInputBridge.BridgedJoystick.AxisState.NativeFieldInfoPtr_CalibrationTable)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
 

@@ -22,7 +22,7 @@ public partial class PlatformInputBridge : PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = (IntPtr)0;
         IntPtr* ptr = null;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetInputState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_kxWbhrhqsolWqShUGIHarQbrYPol_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -31,7 +31,7 @@ public partial class PlatformInputBridge : PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = (IntPtr)0;
         IntPtr* ptr = null;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshDevices_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CDmuLAoFhwtaSWPsPbdneZlYfjKs_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -41,7 +41,7 @@ public partial class PlatformInputBridge : PlatformInputManager
         IntPtr exc = (IntPtr)0;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(mappings);
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessGroupMembers_Private_Void_List_1_GroupMember_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BYAEaHJnSzdqqawqWqIvjtCnpnz_Private_Void_List_1_qLrmBekrRxATdwuXDDOTrHqiaRW_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -51,7 +51,7 @@ public partial class PlatformInputBridge : PlatformInputManager
         IntPtr exc = (IntPtr)0;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(bindings);
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasDeviceChanges_Private_Boolean_IList_1_JoystickDeviceInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_qCXWcepcJrbsdOZfKVkyJUauWqE_Private_Boolean_IList_1_aebqsBAEhVilJeqHZosRvGGRxlb_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
     }
@@ -81,7 +81,7 @@ public partial class PlatformInputBridge : PlatformInputManager
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = (IntPtr)0;
         IntPtr* ptr = null;
-        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetControllerList_Private_List_1_GroupMember_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_gXpSbeOfQpSJvyffCaiRkmliKqc_Private_List_1_qLrmBekrRxATdwuXDDOTrHqiaRW_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr ptr3 = ptr2;
         return (ptr3 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<List<PlatformInputBridge.GroupMember>>(ptr3);

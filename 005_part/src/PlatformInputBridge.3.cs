@@ -91,6 +91,11 @@ public partial class PlatformInputBridge : PlatformInputManager
 		NativeMethodInfoPtr_IsReady_Private_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663403);
 		NativeMethodInfoPtr_MergeControllers_Private_Void_List_1_BridgedControllerProxy_List_1_BridgedControllerProxy_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663404);
 		NativeMethodInfoPtr_BuildGroupMemberList_Private_List_1_GroupMember_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663405);
+		NativeMethodInfoPtr_kxWbhrhqsolWqShUGIHarQbrYPol_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "kxWbhrhqsolWqShUGIHarQbrYPol", "System.Void");
+		NativeMethodInfoPtr_CDmuLAoFhwtaSWPsPbdneZlYfjKs_Private_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CDmuLAoFhwtaSWPsPbdneZlYfjKs", "System.Void");
+		NativeMethodInfoPtr_BYAEaHJnSzdqqawqWqIvjtCnpnz_Private_Void_List_1_qLrmBekrRxATdwuXDDOTrHqiaRW_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "BYAEaHJnSzdqqawqWqIvjtCnpnz", "System.Void", "System.Collections.Generic.List<ywcXCwDHBvioOXoUMwhfqIIEDX.qLrmBekrRxATdwuXDDOTrHqiaRW>");
+		NativeMethodInfoPtr_qCXWcepcJrbsdOZfKVkyJUauWqE_Private_Boolean_IList_1_aebqsBAEhVilJeqHZosRvGGRxlb_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "qCXWcepcJrbsdOZfKVkyJUauWqE", "System.Boolean", "System.Collections.Generic.IList<aebqsBAEhVilJeqHZosRvGGRxlb>");
+		NativeMethodInfoPtr_gXpSbeOfQpSJvyffCaiRkmliKqc_Private_List_1_qLrmBekrRxATdwuXDDOTrHqiaRW_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "gXpSbeOfQpSJvyffCaiRkmliKqc", "System.Collections.Generic.List<ywcXCwDHBvioOXoUMwhfqIIEDX.qLrmBekrRxATdwuXDDOTrHqiaRW>");
 	}
 
 	// Properties

@@ -173,6 +173,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		private static readonly IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
 		private static readonly IntPtr NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0;
 		private static readonly IntPtr NativeMethodInfoPtr_GetValue_Private_Static_Single_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Stop_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Initialize2_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ReleaseNative_Private_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ProcessInput_Private_Void_0;
 
 		public unsafe Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<System.Boolean> CurrentButtonValues
 		{
@@ -208,7 +214,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var __exception = IntPtr.Zero;
-			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Void_0, __this, null, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Refresh_Public_Void_0, __this, null, ref __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 
@@ -224,7 +230,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var __exception = IntPtr.Zero;
-			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Public_Void_0, __this, null, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Void_0, __this, null, ref __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 
@@ -232,7 +238,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var __exception = IntPtr.Zero;
-			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, __this, null, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Void_0, __this, null, ref __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 
@@ -255,7 +261,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var __exception = IntPtr.Zero;
-			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessEvents_Private_Void_0, __this, null, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize2_Private_Void_0, __this, null, ref __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 
@@ -263,7 +269,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var __exception = IntPtr.Zero;
-			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateButtons_Private_Void_0, __this, null, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseNative_Private_Void_0, __this, null, ref __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 
@@ -271,7 +277,7 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 		{
 			var __this = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var __exception = IntPtr.Zero;
-			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAxes_Private_Void_0, __this, null, ref __exception);
+			var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessInput_Private_Void_0, __this, null, ref __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 

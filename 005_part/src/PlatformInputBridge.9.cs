@@ -42,6 +42,12 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager
 			PlatformInputBridge.BridgedJoystick.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge.BridgedJoystick>.NativeClassPtr, 100663464);
 			PlatformInputBridge.BridgedJoystick.NativeMethodInfoPtr_Dispose_Protected_Virtual_New_Void_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge.BridgedJoystick>.NativeClassPtr, 100663465);
 			PlatformInputBridge.BridgedJoystick.NativeMethodInfoPtr_GetValue_Private_Static_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlatformInputBridge.BridgedJoystick>.NativeClassPtr, 100663466);
+			PlatformInputBridge.BridgedJoystick.NativeMethodInfoPtr_Refresh_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedJoystick>.NativeClassPtr, false, "Refresh", "System.Void");
+			PlatformInputBridge.BridgedJoystick.NativeMethodInfoPtr_Start_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedJoystick>.NativeClassPtr, false, "Start", "System.Void");
+			PlatformInputBridge.BridgedJoystick.NativeMethodInfoPtr_Stop_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedJoystick>.NativeClassPtr, false, "Stop", "System.Void");
+			PlatformInputBridge.BridgedJoystick.NativeMethodInfoPtr_Initialize2_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedJoystick>.NativeClassPtr, false, "Initialize2", "System.Void");
+			PlatformInputBridge.BridgedJoystick.NativeMethodInfoPtr_ReleaseNative_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedJoystick>.NativeClassPtr, false, "ReleaseNative", "System.Void");
+			PlatformInputBridge.BridgedJoystick.NativeMethodInfoPtr_ProcessInput_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlatformInputBridge.BridgedJoystick>.NativeClassPtr, false, "ProcessInput", "System.Void");
 		}
 
 		public BridgedJoystick(IntPtr pointer) : base(pointer)

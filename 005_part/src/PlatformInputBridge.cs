@@ -49,6 +49,11 @@ public partial class PlatformInputBridge : Rewired.PlatformInputManager {
     private static readonly nint NativeMethodInfoPtr_IsReady_Private_Boolean_0;
     private static readonly nint NativeMethodInfoPtr_MergeControllers_Private_Void_List_1_BridgedControllerProxy_List_1_BridgedControllerProxy_0;
     private static readonly nint NativeMethodInfoPtr_BuildGroupMemberList_Private_List_1_GroupMember_0;
+    private static readonly nint NativeMethodInfoPtr_kxWbhrhqsolWqShUGIHarQbrYPol_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_CDmuLAoFhwtaSWPsPbdneZlYfjKs_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_BYAEaHJnSzdqqawqWqIvjtCnpnz_Private_Void_List_1_qLrmBekrRxATdwuXDDOTrHqiaRW_0;
+    private static readonly nint NativeMethodInfoPtr_qCXWcepcJrbsdOZfKVkyJUauWqE_Private_Boolean_IList_1_aebqsBAEhVilJeqHZosRvGGRxlb_0;
+    private static readonly nint NativeMethodInfoPtr_gXpSbeOfQpSJvyffCaiRkmliKqc_Private_List_1_qLrmBekrRxATdwuXDDOTrHqiaRW_0;
 
     public override unsafe int deviceCount {
         get {
