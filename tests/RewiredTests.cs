@@ -218,12 +218,12 @@ public unsafe class RewiredTests
 		var registry = new InputActionRegistry();
 		Assert.Equal(3, registry.EntryLists.Length);
 		Assert.False(registry.IsDirty);
-		Body(typeof(AList<InputActionRegistry.HandlerEntry>), "NativeMethodInfoPtr_get_Count_Public_get_int_0", (o, a) => IL2CPP.Box(o == registry.EntryLists[1].Pointer ? 1 : 0));
+		Body(typeof(AList<InputActionRegistry.HandlerEntry>), "NativeMethodInfoPtr_get_Count_Public_get_Int32_0", (o, a) => IL2CPP.Box(o == registry.EntryLists[1].Pointer ? 1 : 0));
 		registry.Refresh();
 		Assert.True(registry.IsDirty);
 		registry.Count = 2;
 		int removals = 0, clears = 0;
-		Body(typeof(AList<InputActionRegistry.HandlerEntry>), "NativeMethodInfoPtr_RemoveAll_Public_int_Predicate_0", (o, a) => { removals++; return IL2CPP.Box(0); });
+		Body(typeof(AList<InputActionRegistry.HandlerEntry>), "NativeMethodInfoPtr_RemoveAll_Public_Int32_Predicate_1_T_0", (o, a) => { removals++; return IL2CPP.Box(0); });
 		Body(typeof(AList<InputActionRegistry.HandlerEntry>), "NativeMethodInfoPtr_Clear_Public_Void_0", (o, a) => { clears++; return IntPtr.Zero; });
 		registry.RegisterCallback(null);
 		Assert.Equal(0, removals);

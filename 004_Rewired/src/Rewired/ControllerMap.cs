@@ -3,21 +3,21 @@ namespace Rewired;
 /// <summary>Proxy of the native ControllerMap of Rewired_Core.dll.</summary>
 public unsafe class ControllerMap : Il2CppSystem.Object
 {
-    private static readonly System.IntPtr NativeMethodInfoPtr_ContainsElementMap_Public_Virtual_bool_ActionElementMap_0;
-    private static readonly System.IntPtr NativeMethodInfoPtr_CanRemoveElementMap_Public_Virtual_bool_ActionElementMap_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ContainsElementMap_Public_Virtual_Boolean_ActionElementMap_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_CanRemoveElementMap_Public_Virtual_Boolean_ActionElementMap_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_ApplySerializedObject_Public_Virtual_Void_SerializedObject_0;
-    private static readonly System.IntPtr NativeMethodInfoPtr_ValidateSerializedObject_Public_Virtual_bool_SerializedObject_0;
-    private static readonly System.IntPtr NativeMethodInfoPtr_DeleteElementMapsWithAction_Public_Virtual_bool_string_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_ValidateSerializedObject_Public_Virtual_Boolean_SerializedObject_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_DeleteElementMapsWithAction_Public_Virtual_Boolean_String_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_ClearElementMaps_Public_Virtual_Void_0;
 
     static ControllerMap()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ControllerMap");
-        NativeMethodInfoPtr_ContainsElementMap_Public_Virtual_bool_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "ContainsElementMap", "bool", "Rewired.ActionElementMap");
-        NativeMethodInfoPtr_CanRemoveElementMap_Public_Virtual_bool_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "CanRemoveElementMap", "bool", "Rewired.ActionElementMap");
+        NativeMethodInfoPtr_ContainsElementMap_Public_Virtual_Boolean_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "ContainsElementMap", "bool", "Rewired.ActionElementMap");
+        NativeMethodInfoPtr_CanRemoveElementMap_Public_Virtual_Boolean_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "CanRemoveElementMap", "bool", "Rewired.ActionElementMap");
         NativeMethodInfoPtr_ApplySerializedObject_Public_Virtual_Void_SerializedObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "ApplySerializedObject", "void", "Rewired.SerializedObject");
-        NativeMethodInfoPtr_ValidateSerializedObject_Public_Virtual_bool_SerializedObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "ValidateSerializedObject", "bool", "Rewired.SerializedObject");
-        NativeMethodInfoPtr_DeleteElementMapsWithAction_Public_Virtual_bool_string_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "DeleteElementMapsWithAction", "bool", "string");
+        NativeMethodInfoPtr_ValidateSerializedObject_Public_Virtual_Boolean_SerializedObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "ValidateSerializedObject", "bool", "Rewired.SerializedObject");
+        NativeMethodInfoPtr_DeleteElementMapsWithAction_Public_Virtual_Boolean_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "DeleteElementMapsWithAction", "bool", "string");
         NativeMethodInfoPtr_ClearElementMaps_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "ClearElementMaps", "void");
     }
 
@@ -28,7 +28,7 @@ public unsafe class ControllerMap : Il2CppSystem.Object
         void** args = stackalloc void*[1];
         args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(elementMap);
         System.IntPtr exc = System.IntPtr.Zero;
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ContainsElementMap_Public_Virtual_bool_ActionElementMap_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ContainsElementMap_Public_Virtual_Boolean_ActionElementMap_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -38,7 +38,7 @@ public unsafe class ControllerMap : Il2CppSystem.Object
         void** args = stackalloc void*[1];
         args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(elementMap);
         System.IntPtr exc = System.IntPtr.Zero;
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanRemoveElementMap_Public_Virtual_bool_ActionElementMap_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CanRemoveElementMap_Public_Virtual_Boolean_ActionElementMap_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -57,7 +57,7 @@ public unsafe class ControllerMap : Il2CppSystem.Object
         void** args = stackalloc void*[1];
         args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(serializedObject);
         System.IntPtr exc = System.IntPtr.Zero;
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ValidateSerializedObject_Public_Virtual_bool_SerializedObject_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ValidateSerializedObject_Public_Virtual_Boolean_SerializedObject_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
     }
@@ -67,7 +67,7 @@ public unsafe class ControllerMap : Il2CppSystem.Object
         void** args = stackalloc void*[1];
         args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(actionName);
         System.IntPtr exc = System.IntPtr.Zero;
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DeleteElementMapsWithAction_Public_Virtual_bool_string_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DeleteElementMapsWithAction_Public_Virtual_Boolean_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
     }

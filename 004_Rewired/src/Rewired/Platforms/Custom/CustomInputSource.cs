@@ -3,13 +3,13 @@ namespace Rewired.Platforms.Custom;
 /// <summary>Proxy of the native CustomInputSource of Rewired_Core.dll.</summary>
 public unsafe class CustomInputSource : Il2CppSystem.Object
 {
-    private static readonly System.IntPtr NativeMethodInfoPtr_get_isReady_Public_Virtual_get_bool_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_isReady_Public_Virtual_get_Boolean_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_Update_Public_Virtual_Void_0;
 
     static CustomInputSource()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputSource>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Platforms.Custom", "CustomInputSource");
-        NativeMethodInfoPtr_get_isReady_Public_Virtual_get_bool_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputSource>.NativeClassPtr, false, "get_isReady", "bool");
+        NativeMethodInfoPtr_get_isReady_Public_Virtual_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputSource>.NativeClassPtr, false, "get_isReady", "bool");
         NativeMethodInfoPtr_Update_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputSource>.NativeClassPtr, false, "Update", "void");
     }
 
@@ -20,7 +20,7 @@ public unsafe class CustomInputSource : Il2CppSystem.Object
         get
         {
             System.IntPtr exc = System.IntPtr.Zero;
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_isReady_Public_Virtual_get_bool_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_isReady_Public_Virtual_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
         }

@@ -3,16 +3,16 @@ namespace Rewired.Utils.Classes.Data;
 /// <summary>Proxy of the native AList of Rewired_Core.dll.</summary>
 public unsafe class AList<T> : Il2CppSystem.Object
 {
-    private static readonly System.IntPtr NativeMethodInfoPtr_get_Count_Public_get_int_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_Count_Public_get_Int32_0;
     private static readonly System.IntPtr NativeMethodInfoPtr_Clear_Public_Void_0;
-    private static readonly System.IntPtr NativeMethodInfoPtr_RemoveAll_Public_int_Predicate_0;
+    private static readonly System.IntPtr NativeMethodInfoPtr_RemoveAll_Public_Int32_Predicate_1_T_0;
 
     static AList()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<AList<T>>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GenericClass("Rewired_Core.dll", "Rewired.Utils.Classes.Data", "AList`1", typeof(T));
-        NativeMethodInfoPtr_get_Count_Public_get_int_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AList<T>>.NativeClassPtr, false, "get_Count", "int");
+        NativeMethodInfoPtr_get_Count_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AList<T>>.NativeClassPtr, false, "get_Count", "int");
         NativeMethodInfoPtr_Clear_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AList<T>>.NativeClassPtr, false, "Clear", "void");
-        NativeMethodInfoPtr_RemoveAll_Public_int_Predicate_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AList<T>>.NativeClassPtr, false, "RemoveAll", "int", "System.Predicate<T>");
+        NativeMethodInfoPtr_RemoveAll_Public_Int32_Predicate_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AList<T>>.NativeClassPtr, false, "RemoveAll", "int", "System.Predicate<T>");
     }
 
     public AList(System.IntPtr pointer) : base(pointer) { }
@@ -24,7 +24,7 @@ public unsafe class AList<T> : Il2CppSystem.Object
         get
         {
             System.IntPtr exc = System.IntPtr.Zero;
-            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_int_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
         }
@@ -42,7 +42,7 @@ public unsafe class AList<T> : Il2CppSystem.Object
         void** args = stackalloc void*[1];
         args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(match);
         System.IntPtr exc = System.IntPtr.Zero;
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveAll_Public_int_Predicate_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveAll_Public_Int32_Predicate_1_T_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret);
     }
