@@ -98,7 +98,7 @@ public sealed partial class ControllerHolder : Il2CppSystem.Object
 			ControllerHolder.BehaviorStore.RecordFieldPtrThree = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ControllerHolder.BehaviorStore>.NativeClassPtr, "DcOdomnKHvSfCjhudZuHzQHQkSK");
 			ControllerHolder.BehaviorStore.NativeMethodInfoPtr__ctor_Public_Void_List_1_InputBehavior_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHolder.BehaviorStore>.NativeClassPtr, 100670375);
 			ControllerHolder.BehaviorStore.NativeMethodInfoPtr_zuxhECgykKYyXaSCfJFEqTEhQsz_Public_InputBehavior_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerHolder.BehaviorStore>.NativeClassPtr, 100670376);
-			NativeMethodInfoPtr_GetBehavior_Public_InputBehavior_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BehaviorStore>.NativeClassPtr, false, "GetBehavior", "Public_InputBehavior_Int32_0");
+			NativeMethodInfoPtr_GetBehavior_Public_InputBehavior_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BehaviorStore>.NativeClassPtr, false, "GetBehavior", "Rewired.InputBehavior", "System.Int32");
 			RecordFieldPtrOne = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BehaviorStore>.NativeClassPtr, "RecordFieldPtrOne");
 			RecordFieldPtrTwo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BehaviorStore>.NativeClassPtr, "RecordFieldPtrTwo");
 		}

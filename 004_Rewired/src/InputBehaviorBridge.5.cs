@@ -110,11 +110,11 @@ public sealed partial class InputBehaviorBridge : Il2CppSystem.Object
                 NativeFieldInfoPtr_Field7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field7");
                 NativeFieldInfoPtr_Field8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field8");
                 NativeFieldInfoPtr_Field9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, "Field9");
-                NativeMethodInfoPtr_ClearState_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "ClearState", "Internal_Void_0");
-                NativeMethodInfoPtr_Deactivate_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "Deactivate", "Internal_Void_0");
-                NativeMethodInfoPtr_SetStates_Internal_Void_Boolean_Boolean_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "SetStates", "Internal_Void_Boolean_Boolean_Boolean_Boolean_0");
-                NativeMethodInfoPtr_UpdateAxes_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "UpdateAxes", "Internal_Void_0");
-                NativeMethodInfoPtr_UpdateButtons_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "UpdateButtons", "Internal_Void_0");
+                NativeMethodInfoPtr_ClearState_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "ClearState", "System.Void");
+                NativeMethodInfoPtr_Deactivate_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "Deactivate", "System.Void");
+                NativeMethodInfoPtr_SetStates_Internal_Void_Boolean_Boolean_Boolean_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "SetStates", "System.Void", "System.Boolean", "System.Boolean", "System.Boolean", "System.Boolean");
+                NativeMethodInfoPtr_UpdateAxes_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "UpdateAxes", "System.Void");
+                NativeMethodInfoPtr_UpdateButtons_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<InputBehaviorProxy>.NativeClassPtr, false, "UpdateButtons", "System.Void");
             }
 
             public InputBehaviorProxy(IntPtr pointer) : base(pointer)

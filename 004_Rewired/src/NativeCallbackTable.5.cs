@@ -29,7 +29,7 @@ public partial class NativeCallbackTable : Il2CppSystem.Object {
             NativeFieldInfoPtr_ByteView = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferInfo>.NativeClassPtr, "ByteView");
             NativeFieldInfoPtr_ByteViewThird = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferInfo>.NativeClassPtr, "ByteViewThird");
             NativeFieldInfoPtr_Checksum = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferInfo>.NativeClassPtr, "Checksum");
-            NativeMethodInfoPtr_Method_Public_Void_ObjectHandle_UInt32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferInfo>.NativeClassPtr, false, "Method", "Public_Void_ObjectHandle_UInt32_IntPtr_0");
+            NativeMethodInfoPtr_Method_Public_Void_ObjectHandle_UInt32_IntPtr_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferInfo>.NativeClassPtr, false, "Method", "System.Void", "sFaEDZPORevmmEbtxDOukwTDPQd.ObjectHandle", "System.UInt32", "System.IntPtr");
             NativeFieldInfoPtr_Counter = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferInfo>.NativeClassPtr, "Counter");
             NativeFieldInfoPtr_Flags = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferInfo>.NativeClassPtr, "Flags");
             NativeFieldInfoPtr_Handle = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<BufferInfo>.NativeClassPtr, "Handle");

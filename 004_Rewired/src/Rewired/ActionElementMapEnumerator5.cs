@@ -76,7 +76,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					enumeratorField17Ptr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "enumeratorField17Ptr");
 					enumeratorField18Ptr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "enumeratorField18Ptr");
 					enumeratorField19Ptr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, "enumeratorField19Ptr");
-					NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, false, "ReleaseResources", "Private_Void_0");
+					NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator5>.NativeClassPtr, false, "ReleaseResources", "System.Void");
 				}
 
 				public ActionElementMapEnumerator5(IntPtr pointer)

@@ -43,9 +43,9 @@ namespace Rewired
 				NativeMethodInfoPtr_ClearData_Internal_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100665302);
 				NativeMethodInfoPtr_ResetState_Internal_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPointer, 100665303);
 				NativeFieldInfoPtr_pbTmHIwzBNFCngWudUCIldFdyXX = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Button>.NativeClassPtr, "pbTmHIwzBNFCngWudUCIldFdyXX");
-				NativeMethodInfoPtr_iQIkOXadIqbSxfYACywghOyFKcxa_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Button>.NativeClassPtr, false, "iQIkOXadIqbSxfYACywghOyFKcxa", "Internal_Void_0");
-				NativeMethodInfoPtr_jDuDLbhduyqRAnokNKSffDLOAphG_Internal_Void_UpdateLoopType_Int32_ControllerDataUpdater_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Button>.NativeClassPtr, false, "jDuDLbhduyqRAnokNKSffDLOAphG", "Internal_Void_UpdateLoopType_Int32_ControllerDataUpdater_0");
-				NativeMethodInfoPtr_qJEmVJDatZArCEGgigjUSmewLOpG_Internal_Void_UpdateLoopType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Button>.NativeClassPtr, false, "qJEmVJDatZArCEGgigjUSmewLOpG", "Internal_Void_UpdateLoopType_0");
+				NativeMethodInfoPtr_iQIkOXadIqbSxfYACywghOyFKcxa_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Button>.NativeClassPtr, false, "iQIkOXadIqbSxfYACywghOyFKcxa", "System.Void");
+				NativeMethodInfoPtr_jDuDLbhduyqRAnokNKSffDLOAphG_Internal_Void_UpdateLoopType_Int32_ControllerDataUpdater_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Button>.NativeClassPtr, false, "jDuDLbhduyqRAnokNKSffDLOAphG", "System.Void", "Rewired.UpdateLoopType", "System.Int32", "Rewired.ControllerDataUpdater");
+				NativeMethodInfoPtr_qJEmVJDatZArCEGgigjUSmewLOpG_Internal_Void_UpdateLoopType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Button>.NativeClassPtr, false, "qJEmVJDatZArCEGgigjUSmewLOpG", "System.Void", "Rewired.UpdateLoopType");
 			}
 
 			public Button(nint pointer) : base(pointer)
@@ -229,9 +229,9 @@ namespace Rewired
 						Il2CppInterop.Runtime.Il2CppClassPointerStore<PressureButtonElement>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<ButtonElement>.NativeClassPtr, "PressureButtonElement");
 						NativeFieldInfoPtr_HadPressure = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PressureButtonElement>.NativeClassPtr, "HadPressure");
 						NativeFieldInfoPtr_HasPressure = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PressureButtonElement>.NativeClassPtr, "HasPressure");
-						NativeMethodInfoPtr_UpdateState_Public_Void_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PressureButtonElement>.NativeClassPtr, false, "UpdateState", "Public_Void_Single_0");
-						NativeMethodInfoPtr_Process_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PressureButtonElement>.NativeClassPtr, false, "Process", "Public_Virtual_Void_0");
-						NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PressureButtonElement>.NativeClassPtr, false, "_ctor", "Public_Void_0");
+						NativeMethodInfoPtr_UpdateState_Public_Void_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PressureButtonElement>.NativeClassPtr, false, "UpdateState", "System.Void", "System.Single");
+						NativeMethodInfoPtr_Process_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PressureButtonElement>.NativeClassPtr, false, "Process", "System.Void");
+						NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PressureButtonElement>.NativeClassPtr, false, ".ctor", "System.Void");
 					}
 
 					private static readonly nint NativeFieldInfoPtr_HasPressure;

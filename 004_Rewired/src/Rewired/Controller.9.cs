@@ -45,13 +45,13 @@ namespace Rewired
 				Controller.CompoundElement.NativeMethodInfoPtr_InsertElement_Private_Boolean_Element_Int32_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.CompoundElement>.NativeClassPtr, 100665328);
 				Controller.CompoundElement.NativeMethodInfoPtr_IsValidIndex_Private_Boolean_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.CompoundElement>.NativeClassPtr, 100665329);
 				Controller.CompoundElement.NativeMethodInfoPtr_FindFreeIndex_Private_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.CompoundElement>.NativeClassPtr, 100665330);
-				NativeMethodInfoPtr_ComputeElementTotal_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "ComputeElementTotal", "Private_Int32_0");
-				NativeMethodInfoPtr_ContainsElement_Internal_Boolean_Element_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "ContainsElement", "Internal_Boolean_Element_0");
-				NativeMethodInfoPtr_FindElement_Internal_T_Int32_byref_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "FindElement", "Internal_T_Int32_byref_Int32_0");
-				NativeMethodInfoPtr_GetElementAt_Internal_Element_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "GetElementAt", "Internal_Element_Int32_0");
-				NativeMethodInfoPtr_GetElementAt_Internal_T_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "GetElementAt", "Internal_T_Int32_0");
-				NativeMethodInfoPtr_TrySetElement_Private_Boolean_Element_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "TrySetElement", "Private_Boolean_Element_Int32_Int32_0");
-				NativeMethodInfoPtr_Refresh_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "Refresh", "Internal_Void_0");
+				NativeMethodInfoPtr_ComputeElementTotal_Private_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "ComputeElementTotal", "System.Int32");
+				NativeMethodInfoPtr_ContainsElement_Internal_Boolean_Element_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "ContainsElement", "System.Boolean", "Rewired.Controller.Element");
+				NativeMethodInfoPtr_FindElement_Internal_T_Int32_byref_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "FindElement", "T", "System.Int32", "System.Int32&");
+				NativeMethodInfoPtr_GetElementAt_Internal_Element_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "GetElementAt", "Rewired.Controller.Element", "System.Int32");
+				NativeMethodInfoPtr_GetElementAt_Internal_T_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "GetElementAt", "T", "System.Int32");
+				NativeMethodInfoPtr_TrySetElement_Private_Boolean_Element_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "TrySetElement", "System.Boolean", "Rewired.Controller.Element", "System.Int32", "System.Int32");
+				NativeMethodInfoPtr_Refresh_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CompoundElement>.NativeClassPtr, false, "Refresh", "System.Void");
 			}
 
 			public CompoundElement(IntPtr pointer) : base(pointer)

@@ -51,7 +51,7 @@ namespace Rewired
 						ControllersFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, "ControllersFieldPtr");
 						NextInfoFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, "NextInfoFieldPtr");
 						IndexFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, "IndexFieldPtr");
-						NativeMethodInfoPtr_CleanUp_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, false, "CleanUp", "Private_Void_0");
+						NativeMethodInfoPtr_CleanUp_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, false, "CleanUp", "System.Void");
 						OwnerFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, "OwnerFieldPtr");
 						StateFieldPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingInfoEnumerator3>.NativeClassPtr, "StateFieldPtr");
 					}

@@ -215,7 +215,7 @@ namespace Rewired
                         NativeFieldInfoPtr_Local4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "Local4");
                         NativeFieldInfoPtr_Local5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "Local5");
                         NativeFieldInfoPtr_Local6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "Local6");
-                        NativeMethodInfoPtr_ClearPollingState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, false, "ClearPollingState", "Private_Void_0");
+                        NativeMethodInfoPtr_ClearPollingState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, false, "ClearPollingState", "System.Void");
                         NativeFieldInfoPtr_InitialThreadId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "InitialThreadId");
                         NativeFieldInfoPtr_Owner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "Owner");
                         NativeFieldInfoPtr_State = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerator>.NativeClassPtr, "State");

@@ -13,12 +13,12 @@ public unsafe class ControllerMap : Il2CppSystem.Object
     static ControllerMap()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired", "ControllerMap");
-        NativeMethodInfoPtr_ContainsElementMap_Public_Virtual_Boolean_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "ContainsElementMap", "bool", "Rewired.ActionElementMap");
-        NativeMethodInfoPtr_CanRemoveElementMap_Public_Virtual_Boolean_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "CanRemoveElementMap", "bool", "Rewired.ActionElementMap");
-        NativeMethodInfoPtr_ApplySerializedObject_Public_Virtual_Void_SerializedObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "ApplySerializedObject", "void", "Rewired.SerializedObject");
-        NativeMethodInfoPtr_ValidateSerializedObject_Public_Virtual_Boolean_SerializedObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "ValidateSerializedObject", "bool", "Rewired.SerializedObject");
-        NativeMethodInfoPtr_DeleteElementMapsWithAction_Public_Virtual_Boolean_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "DeleteElementMapsWithAction", "bool", "string");
-        NativeMethodInfoPtr_ClearElementMaps_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "ClearElementMaps", "void");
+        NativeMethodInfoPtr_ContainsElementMap_Public_Virtual_Boolean_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "ContainsElementMap", "System.Boolean", "Rewired.ActionElementMap");
+        NativeMethodInfoPtr_CanRemoveElementMap_Public_Virtual_Boolean_ActionElementMap_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "CanRemoveElementMap", "System.Boolean", "Rewired.ActionElementMap");
+        NativeMethodInfoPtr_ApplySerializedObject_Public_Virtual_Void_SerializedObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "ApplySerializedObject", "System.Void", "Rewired.SerializedObject");
+        NativeMethodInfoPtr_ValidateSerializedObject_Public_Virtual_Boolean_SerializedObject_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "ValidateSerializedObject", "System.Boolean", "Rewired.SerializedObject");
+        NativeMethodInfoPtr_DeleteElementMapsWithAction_Public_Virtual_Boolean_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "DeleteElementMapsWithAction", "System.Boolean", "System.String");
+        NativeMethodInfoPtr_ClearElementMaps_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerMap>.NativeClassPtr, false, "ClearElementMaps", "System.Void");
     }
 
     public ControllerMap(System.IntPtr pointer) : base(pointer) { }

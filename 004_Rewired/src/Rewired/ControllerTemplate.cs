@@ -232,7 +232,7 @@ public unsafe partial class ControllerTemplate : Object
         NativeMethodInfoPtr_FindElement_Private_Static_IControllerTemplateElement_List_1_IControllerTemplateElement_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, 100665836);
         NativeMethodInfoPtr_CreateElement_Private_Static_ControllerTemplateElement_IControllerTemplate_ADictionary_2_Int32_IControllerTemplateElement_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, 100665837);
         NativeMethodInfoPtr_CreateChildElement_Private_Static_ControllerTemplateElement_IControllerTemplate_ADictionary_2_Int32_IControllerTemplateElement_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, 100665838);
-        NativeMethodInfoPtr_sZjwxTKUgulbQhNhFDPlXtyIAMg_Private_Virtual_Final_New_T_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, false, "sZjwxTKUgulbQhNhFDPlXtyIAMg", "Private_Virtual_Final_New_T_Int32_0");
+        NativeMethodInfoPtr_sZjwxTKUgulbQhNhFDPlXtyIAMg_Private_Virtual_Final_New_T_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplate>.NativeClassPtr, false, "sZjwxTKUgulbQhNhFDPlXtyIAMg", "T", "System.Int32");
     }
 
     public ControllerTemplate(IntPtr pointer)

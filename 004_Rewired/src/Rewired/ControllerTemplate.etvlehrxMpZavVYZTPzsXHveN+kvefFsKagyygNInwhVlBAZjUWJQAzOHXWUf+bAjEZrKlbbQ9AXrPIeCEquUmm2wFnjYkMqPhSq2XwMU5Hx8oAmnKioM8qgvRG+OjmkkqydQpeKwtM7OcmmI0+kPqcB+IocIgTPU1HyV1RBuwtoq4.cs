@@ -119,7 +119,7 @@ namespace Rewired
 				NativeFieldInfoPtr_ElementIdThree = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateTransform>.NativeClassPtr, "ElementIdThree");
 				NativeFieldInfoPtr_ElementIdTwo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateTransform>.NativeClassPtr, "ElementIdTwo");
 				NativeFieldInfoPtr_TypeId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateTransform>.NativeClassPtr, "TypeId");
-				NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_Il2CppReferenceArray_1_ControllerTemplateElementGroupBase_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateTransform>.NativeClassPtr, false, "_ctor", "Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_Il2CppReferenceArray_1_ControllerTemplateElementGroupBase_0");
+				NativeMethodInfoPtr__ctor_Protected_Void_IControllerTemplate_Int32_String_ControllerTemplateElementType_Il2CppReferenceArray_1_ControllerTemplateElementGroupBase_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerTemplateTransform>.NativeClassPtr, false, ".ctor", "System.Void", "Rewired.IControllerTemplate", "System.Int32", "System.String", "Rewired.ControllerTemplateElementType", "Rewired.ControllerTemplate.hVndtURQiZvFqDAtSlIbDHuddloG[]");
 			}
 
 			public ControllerTemplateTransform(IntPtr pointer) : base(pointer)

@@ -319,12 +319,12 @@ public partial class Controller : Il2CppSystem.Object
 			Axis.NativeMethodInfoPtr_CalculateValue_Internal_Single_UpdateLoopType_AxisCalibration_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Axis>.NativeClassPtr, 100665271);
 			NativeFieldInfoPtr_RawValues = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, "RawValues");
 			NativeFieldInfoPtr_Values = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, "Values");
-			NativeMethodInfoPtr_ApplyValue_Internal_Void_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "ApplyValue", "Internal_Void_Single_0");
-			NativeMethodInfoPtr_Calibrate_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "Calibrate", "Internal_Void_0");
-			NativeMethodInfoPtr_Calibrate_Internal_Void_AxisCalibration_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "Calibrate", "Internal_Void_AxisCalibration_0");
-			NativeMethodInfoPtr_GetCalibratedValue_Internal_Single_UpdateLoopType_AxisCalibration_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "GetCalibratedValue", "Internal_Single_UpdateLoopType_AxisCalibration_0");
-			NativeMethodInfoPtr_Clear_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "Clear", "Internal_Void_0");
-			NativeMethodInfoPtr_Reset_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "Reset", "Internal_Void_0");
+			NativeMethodInfoPtr_ApplyValue_Internal_Void_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "ApplyValue", "System.Void", "System.Single");
+			NativeMethodInfoPtr_Calibrate_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "Calibrate", "System.Void");
+			NativeMethodInfoPtr_Calibrate_Internal_Void_AxisCalibration_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "Calibrate", "System.Void", "Rewired.AxisCalibration");
+			NativeMethodInfoPtr_GetCalibratedValue_Internal_Single_UpdateLoopType_AxisCalibration_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "GetCalibratedValue", "System.Single", "Rewired.UpdateLoopType", "Rewired.AxisCalibration");
+			NativeMethodInfoPtr_Clear_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "Clear", "System.Void");
+			NativeMethodInfoPtr_Reset_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis>.NativeClassPtr, false, "Reset", "System.Void");
 		}
 
 		public Axis(IntPtr pointer) : base(pointer)

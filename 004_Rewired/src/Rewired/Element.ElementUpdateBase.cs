@@ -119,13 +119,13 @@ public partial class Controller
 				NativeMethodInfoPtr_set_updateLoop_Public_set_Void_UpdateLoopType_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665236);
 				NativeMethodInfoPtr__ctor_Public_Void_UpdateLoopSetting_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665237);
 				NativeMethodInfoPtr_vsfKIEzLYgmvYXdfRKJgdqwirYk_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665238);
-				NativeMethodInfoPtr_get_Data_Public_get_IList_1_ActivityTracker_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElementUpdateBase>.NativeClassPtr, false, "get_Data", "Public_get_IList_1_ActivityTracker_0");
+				NativeMethodInfoPtr_get_Data_Public_get_IList_1_ActivityTracker_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElementUpdateBase>.NativeClassPtr, false, "get_Data", "System.Collections.Generic.IList<Rewired.Controller.Element.VCFdbkuSuhBPXbbRzRdjSBdnqUJ.rHjtRNYnIdipfucnHOXblPwzKMj>");
 				nativeField0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElementUpdateBase>.NativeClassPtr, "nativeField0");
 				nativeField1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElementUpdateBase>.NativeClassPtr, "nativeField1");
 				nativeField2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElementUpdateBase>.NativeClassPtr, "nativeField2");
 				nativeField4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElementUpdateBase>.NativeClassPtr, "nativeField4");
 				nativeField6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElementUpdateBase>.NativeClassPtr, "nativeField6");
-				NativeMethodInfoPtr_Update_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElementUpdateBase>.NativeClassPtr, false, "Update", "Public_Void_0");
+				NativeMethodInfoPtr_Update_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ElementUpdateBase>.NativeClassPtr, false, "Update", "System.Void");
 			}
 
 			public ElementUpdateBase(IntPtr pointer)

@@ -71,9 +71,9 @@ public sealed partial class InputMapper : Il2CppSystem.Object
       Options.NativeMethodInfoPtr_InvokeNativeVoid_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.InputMapper.Options>.NativeClassPtr, 100671857);
       Options.NativeMethodInfoPtr_Copy_Public_Static_Void_Options_Options_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.InputMapper.Options>.NativeClassPtr, 100671858);
       Options.NativeMethodInfoPtr_ReportException_Private_Static_Void_Exception_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<Rewired.InputMapper.Options>.NativeClassPtr, 100671859);
-        NativeMethodInfoPtr_GetDelegate_Internal_T_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Options>.NativeClassPtr, false, "GetDelegate", "Internal_T_String_0");
-        NativeMethodInfoPtr_HandleException_Private_Static_Void_Exception_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Options>.NativeClassPtr, false, "HandleException", "Private_Static_Void_Exception_0");
-        NativeMethodInfoPtr_InternalMethod_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Options>.NativeClassPtr, false, "InternalMethod", "Internal_Void_0");
+        NativeMethodInfoPtr_GetDelegate_Internal_T_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Options>.NativeClassPtr, false, "GetDelegate", "T", "System.String");
+        NativeMethodInfoPtr_HandleException_Private_Static_Void_Exception_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Options>.NativeClassPtr, false, "HandleException", "System.Void", "System.Exception");
+        NativeMethodInfoPtr_InternalMethod_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Options>.NativeClassPtr, false, "InternalMethod", "System.Void");
     }
     public Options(System.IntPtr pointer) : base(pointer)
     {

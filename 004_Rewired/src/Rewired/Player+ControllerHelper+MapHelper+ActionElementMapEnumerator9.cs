@@ -227,8 +227,8 @@ namespace Rewired
                         EnumeratorFieldPtr6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr6");
                         EnumeratorFieldPtr7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr7");
                         EnumeratorFieldPtr8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, "EnumeratorFieldPtr8");
-                        NativeMethodInfoPtr_ReleaseNativeState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "ReleaseNativeState", "Private_Void_0");
-                        NativeMethodInfoPtr_ResetNativeState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "ResetNativeState", "Private_Void_0");
+                        NativeMethodInfoPtr_ReleaseNativeState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "ReleaseNativeState", "System.Void");
+                        NativeMethodInfoPtr_ResetNativeState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator9>.NativeClassPtr, false, "ResetNativeState", "System.Void");
                     }
 
                     public ActionElementMapEnumerator9(nint pointer) : base(pointer)

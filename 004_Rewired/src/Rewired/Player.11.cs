@@ -59,7 +59,7 @@ namespace Rewired
 						NativeFieldInfoPtr_Value14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "Value14");
 						NativeFieldInfoPtr_Value5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "Value5");
 						NativeFieldInfoPtr_Value6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "Value6");
-						NativeMethodInfoPtr_ClearPending_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, false, "ClearPending", "Private_Void_0");
+						NativeMethodInfoPtr_ClearPending_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, false, "ClearPending", "System.Void");
 						NativeFieldInfoPtr_Current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "Current");
 						NativeFieldInfoPtr_InitialThreadId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "InitialThreadId");
 						NativeFieldInfoPtr_Owner = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator>.NativeClassPtr, "Owner");

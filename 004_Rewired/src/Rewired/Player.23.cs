@@ -43,7 +43,7 @@ public sealed partial class Player : Il2CppSystem.Object {
                     NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672879);
                     NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672880);
                     NativeMethodInfoPtr_Cleanup_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100672881);
-                    NativeMethodInfoPtr_ClearCache_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, false, "ClearCache", "Private_Void_0");
+                    NativeMethodInfoPtr_ClearCache_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator4>.NativeClassPtr, false, "ClearCache", "System.Void");
                 }
 
                 public ActionElementMapEnumerator4(nint pointer) : base(pointer) {

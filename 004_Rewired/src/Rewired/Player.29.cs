@@ -106,7 +106,7 @@ namespace Rewired
                         nativeFieldPtrSpare4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, "nativeFieldPtrSpare4");
                         nativeFieldPtrSpare5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, "nativeFieldPtrSpare5");
                         nativeFieldPtrSpare6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, "nativeFieldPtrSpare6");
-                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, false, "Cleanup", "Private_Void_0");
+                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingEnumerable>.NativeClassPtr, false, "Cleanup", "System.Void");
                     }
 
                     public PollingEnumerable(IntPtr pointer) : base(pointer)

@@ -118,7 +118,7 @@ namespace Rewired
                         NativeFieldInfoPtr_Position = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "Position");
                         NativeFieldInfoPtr_State = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "State");
                         NativeFieldInfoPtr_Step = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, "Step");
-                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, false, "Cleanup", "Private_Void_0");
+                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerable>.NativeClassPtr, false, "Cleanup", "System.Void");
                     }
 
                     public PollingInfoEnumerable(IntPtr pointer) : base(pointer)

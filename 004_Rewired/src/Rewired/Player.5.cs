@@ -241,11 +241,11 @@ namespace Rewired
             NativeFieldInfoPtr_Field5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, "Field5");
             NativeFieldInfoPtr_Field6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, "Field6");
             NativeFieldInfoPtr_Field7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, "Field7");
-            NativeMethodInfoPtr_InternalVoidMethod_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "InternalVoidMethod", "Internal_Void_0");
-            NativeMethodInfoPtr_PrivateVoidMethod_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "PrivateVoidMethod", "Private_Void_0");
-            NativeMethodInfoPtr__ctor_Internal_Void_Boolean_Int32_String_String_Helpers_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "_ctor", "Internal_Void_Boolean_Int32_String_String_Helpers_0");
-            NativeMethodInfoPtr_dwHOFmApnpWkXreTmwZYsRXRrow_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "dwHOFmApnpWkXreTmwZYsRXRrow", "Private_Void_0");
-            NativeMethodInfoPtr_vsfKIEzLYgmvYXdfRKJgdqwirYk_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "vsfKIEzLYgmvYXdfRKJgdqwirYk", "Internal_Void_0");
+            NativeMethodInfoPtr_InternalVoidMethod_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "InternalVoidMethod", "System.Void");
+            NativeMethodInfoPtr_PrivateVoidMethod_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "PrivateVoidMethod", "System.Void");
+            NativeMethodInfoPtr__ctor_Internal_Void_Boolean_Int32_String_String_Helpers_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, ".ctor", "System.Void", "System.Boolean", "System.Int32", "System.String", "System.String", "Helpers");
+            NativeMethodInfoPtr_dwHOFmApnpWkXreTmwZYsRXRrow_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "dwHOFmApnpWkXreTmwZYsRXRrow", "System.Void");
+            NativeMethodInfoPtr_vsfKIEzLYgmvYXdfRKJgdqwirYk_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Player>.NativeClassPtr, false, "vsfKIEzLYgmvYXdfRKJgdqwirYk", "System.Void");
         }
     }
 }

@@ -257,7 +257,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					NativeFieldInfoPtr_Reason = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "Reason");
 					NativeFieldInfoPtr_Resolved = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "Resolved");
 					NativeFieldInfoPtr_Strength = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "Strength");
-					NativeMethodInfoPtr_ClearConflictState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, false, "ClearConflictState", "Private_Void_0");
+					NativeMethodInfoPtr_ClearConflictState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, false, "ClearConflictState", "System.Void");
 					NativeFieldInfoPtr_Priority = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "Priority");
 					fieldInfoPtr01 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictInfoEnumerator2>.NativeClassPtr, "fieldInfoPtr01");
 				}

@@ -202,9 +202,9 @@ public partial class PlayerController : Il2CppSystem.Object
 			PlayerController.MouseWheelAxis.NativeMethodInfoPtr_GMFpQqtyJcjzYToWCrZsZQAhPYh_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PlayerController.MouseWheelAxis>.NativeClassPtr, 100666319);
 			NativeFieldInfoPtr_CurrentValue = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, "CurrentValue");
 			NativeFieldInfoPtr_NextRepeatTime = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, "NextRepeatTime");
-			NativeMethodInfoPtr_ClearValue_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, false, "ClearValue", "Private_Void_0");
-			NativeMethodInfoPtr_ReadWheelValue_Private_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, false, "ReadWheelValue", "Private_Single_0");
-			NativeMethodInfoPtr_UpdateValue_Internal_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, false, "UpdateValue", "Internal_Virtual_Void_0");
+			NativeMethodInfoPtr_ClearValue_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, false, "ClearValue", "System.Void");
+			NativeMethodInfoPtr_ReadWheelValue_Private_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, false, "ReadWheelValue", "System.Single");
+			NativeMethodInfoPtr_UpdateValue_Internal_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<MouseWheelAxis>.NativeClassPtr, false, "UpdateValue", "System.Void");
 		}
 
 		public MouseWheelAxis(IntPtr pointer)

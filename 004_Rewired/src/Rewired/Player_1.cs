@@ -59,7 +59,7 @@ namespace Rewired
                         NativeFieldInfoPtr_InitialThreadId = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "InitialThreadId");
                         NativeFieldInfoPtr_Slot2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "Slot2");
                         NativeFieldInfoPtr_Slot3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, "Slot3");
-                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "Cleanup", "Private_Void_0");
+                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerPollingEnumerator4>.NativeClassPtr, false, "Cleanup", "System.Void");
                     }
 
                     public ControllerPollingEnumerator4(nint pointer) : base(pointer)

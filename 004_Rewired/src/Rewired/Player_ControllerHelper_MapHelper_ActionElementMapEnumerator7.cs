@@ -269,7 +269,7 @@ public sealed partial class Player : Il2CppSystem.Object
 					NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, 100672888);
 					NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, 100672889);
 					NativeMethodInfoPtr_CleanUp_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, 100672890);
-					NativeMethodInfoPtr_Release_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, false, "Release", "Private_Void_0");
+					NativeMethodInfoPtr_Release_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, false, "Release", "System.Void");
 					nativeFieldInfoPtrSlot02 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "nativeFieldInfoPtrSlot02");
 					nativeFieldInfoPtrSlot03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "nativeFieldInfoPtrSlot03");
 					nativeFieldInfoPtrSlot04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionElementMapEnumerator7>.NativeClassPtr, "nativeFieldInfoPtrSlot04");

@@ -70,7 +70,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
                 NativeFieldInfoPtr_Data5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "Data5");
                 NativeFieldInfoPtr_Data6 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "Data6");
                 NativeFieldInfoPtr_Data7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, "Data7");
-                NativeMethodInfoPtr_ResetState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, false, "ResetState", "Private_Void_0");
+                NativeMethodInfoPtr_ResetState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckData>.NativeClassPtr, false, "ResetState", "System.Void");
             }
 
             public unsafe ConflictCheckData(IntPtr pointer) : base(pointer) {}

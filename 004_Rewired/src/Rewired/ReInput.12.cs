@@ -42,7 +42,7 @@ namespace Rewired
 						NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673872);
 						NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673873);
 						NativeMethodInfoPtr_ofiYLakeRRbDWIIRQrjXCVsMmHue_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673874);
-						NativeMethodInfoPtr_AdvanceState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperState>.NativeClassPtr, false, "AdvanceState", "Private_Void_0");
+						NativeMethodInfoPtr_AdvanceState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperState>.NativeClassPtr, false, "AdvanceState", "System.Void");
 						NativeFieldInfoPtr_Enumerator = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperState>.NativeClassPtr, "Enumerator");
 						NativeFieldInfoPtr_Helper = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperState>.NativeClassPtr, "Helper");
 						NativeFieldInfoPtr_Index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperState>.NativeClassPtr, "Index");

@@ -206,7 +206,7 @@ namespace Rewired
                         NativeFieldInfoPtr_Slot05 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingState2>.NativeClassPtr, "Slot05");
                         NativeFieldInfoPtr_Slot12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingState2>.NativeClassPtr, "Slot12");
                         NativeFieldInfoPtr_Slot13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingState2>.NativeClassPtr, "Slot13");
-                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingState2>.NativeClassPtr, false, "Cleanup", "Private_Void_0");
+                        NativeMethodInfoPtr_Cleanup_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConflictCheckingState2>.NativeClassPtr, false, "Cleanup", "System.Void");
                     }
 
                     public ConflictCheckingState2(IntPtr pointer) : base(pointer)

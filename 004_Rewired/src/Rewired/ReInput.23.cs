@@ -111,9 +111,9 @@ namespace Rewired {
                 NativeFieldInfoPtr_TimeSlot3 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionHelper>.NativeClassPtr, "TimeSlot3");
                 NativeFieldInfoPtr_TimeSlot4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionHelper>.NativeClassPtr, "TimeSlot4");
                 NativeFieldInfoPtr_TimeSlot5 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionHelper>.NativeClassPtr, "TimeSlot5");
-                NativeMethodInfoPtr_BeginFrame_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionHelper>.NativeClassPtr, false, "BeginFrame", "Public_Void_0");
-                NativeMethodInfoPtr_EndFrame_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionHelper>.NativeClassPtr, false, "EndFrame", "Public_Void_0");
-                NativeMethodInfoPtr_Update_Public_Void_UpdateLoopType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionHelper>.NativeClassPtr, false, "Update", "Public_Void_UpdateLoopType_0");
+                NativeMethodInfoPtr_BeginFrame_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionHelper>.NativeClassPtr, false, "BeginFrame", "System.Void");
+                NativeMethodInfoPtr_EndFrame_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionHelper>.NativeClassPtr, false, "EndFrame", "System.Void");
+                NativeMethodInfoPtr_Update_Public_Void_UpdateLoopType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ActionHelper>.NativeClassPtr, false, "Update", "System.Void", "Rewired.UpdateLoopType");
             }
 
             public unsafe StopwatchBase Stopwatch { 

@@ -56,7 +56,7 @@ namespace Rewired
 					unityDeltaTimeFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TimeSnapshot>.NativeClassPtr, "unityDeltaTimeFieldInfo");
 					unscaledDeltaTimeFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TimeSnapshot>.NativeClassPtr, "unscaledDeltaTimeFieldInfo");
 					unscaledTimePrevFieldInfo = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<TimeSnapshot>.NativeClassPtr, "unscaledTimePrevFieldInfo");
-					NativeMethodInfoPtr_Update_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<TimeSnapshot>.NativeClassPtr, false, "Update", "Public_Void_0");
+					NativeMethodInfoPtr_Update_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<TimeSnapshot>.NativeClassPtr, false, "Update", "System.Void");
 				}
 
 				public TimeSnapshot(nint pointer) : base(pointer)

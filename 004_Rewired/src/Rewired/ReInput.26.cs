@@ -128,13 +128,13 @@ namespace Rewired
                 FrameCountField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "FrameCountField");
                 NativeFieldInfoPtr_IntProvider = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "IntProvider");
                 NativeFieldInfoPtr_StringProvider = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "StringProvider");
-                NativeMethodInfoPtr_GetFrameCount_Private_Static_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "GetFrameCount", "Private_Static_Int32_0");
-                NativeMethodInfoPtr_GetFrameTime_Private_Static_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "GetFrameTime", "Private_Static_Single_0");
-                NativeMethodInfoPtr_GetStatusText_Private_Static_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "GetStatusText", "Private_Static_String_0");
-                NativeMethodInfoPtr_HasFrameAdvanced_Private_Static_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "HasFrameAdvanced", "Private_Static_Boolean_0");
-                NativeMethodInfoPtr_IsFrameReady_Private_Static_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "IsFrameReady", "Private_Static_Boolean_0");
-                NativeMethodInfoPtr_IsRunning_Private_Static_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "IsRunning", "Private_Static_Boolean_0");
-                NativeMethodInfoPtr_Reset2_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "Reset2", "Public_Void_0");
+                NativeMethodInfoPtr_GetFrameCount_Private_Static_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "GetFrameCount", "System.Int32");
+                NativeMethodInfoPtr_GetFrameTime_Private_Static_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "GetFrameTime", "System.Single");
+                NativeMethodInfoPtr_GetStatusText_Private_Static_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "GetStatusText", "System.String");
+                NativeMethodInfoPtr_HasFrameAdvanced_Private_Static_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "HasFrameAdvanced", "System.Boolean");
+                NativeMethodInfoPtr_IsFrameReady_Private_Static_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "IsFrameReady", "System.Boolean");
+                NativeMethodInfoPtr_IsRunning_Private_Static_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "IsRunning", "System.Boolean");
+                NativeMethodInfoPtr_Reset2_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "Reset2", "System.Void");
                 StateField01 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "StateField01");
                 StateField03 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "StateField03");
                 StateField04 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "StateField04");
@@ -146,7 +146,7 @@ namespace Rewired
                 StateField14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "StateField14");
                 StringWatcherField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "StringWatcherField");
                 ThirdFlagWatcherField = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, "ThirdFlagWatcherField");
-                NativeMethodInfoPtr_Update_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "Update", "Public_Void_0");
+                NativeMethodInfoPtr_Update_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<DelegateStore>.NativeClassPtr, false, "Update", "System.Void");
             }
         }
     }

@@ -233,10 +233,10 @@ public abstract partial class ReInput : Il2CppSystem.Object
                     NativeFieldInfoPtr_Field7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "Field7");
                     NativeFieldInfoPtr_Field8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "Field8");
                     NativeFieldInfoPtr_Field9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, "Field9");
-                    NativeMethodInfoPtr_AdvanceState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "AdvanceState", "Private_Void_0");
-                    NativeMethodInfoPtr_ClearBuffers_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "ClearBuffers", "Private_Void_0");
-                    NativeMethodInfoPtr_ValidateState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "ValidateState", "Private_Void_0");
-                    NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "ReleaseResources", "Private_Void_0");
+                    NativeMethodInfoPtr_AdvanceState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "AdvanceState", "System.Void");
+                    NativeMethodInfoPtr_ClearBuffers_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "ClearBuffers", "System.Void");
+                    NativeMethodInfoPtr_ValidateState_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "ValidateState", "System.Void");
+                    NativeMethodInfoPtr_ReleaseResources_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingInfoEnumerator2>.NativeClassPtr, false, "ReleaseResources", "System.Void");
                 }
             }
         }

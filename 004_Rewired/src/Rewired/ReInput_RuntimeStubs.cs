@@ -132,7 +132,7 @@ public abstract partial class ReInput : Il2CppSystem.Object
 					NativeFieldInfoPtr_Index = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperNativePointers>.NativeClassPtr, "Index");
 					NativeFieldInfoPtr_Slot = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperNativePointers>.NativeClassPtr, "Slot");
 					NativeFieldInfoPtr_Value = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperNativePointers>.NativeClassPtr, "Value");
-					NativeMethodInfoPtr_Cleanup_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperNativePointers>.NativeClassPtr, false, "Cleanup", "Private_Void_0");
+					NativeMethodInfoPtr_Cleanup_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PollingHelperNativePointers>.NativeClassPtr, false, "Cleanup", "System.Void");
 				}
 
 				public PollingHelperNativePointers(IntPtr pointer)

@@ -117,9 +117,9 @@ public partial class Controller : Il2CppSystem.Object
             Controller.Axis2D.NativeMethodInfoPtr_VPGVraaDwWOPmYdRzUXaMcMXTpB_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665341);
             Controller.Axis2D.NativeMethodInfoPtr_DGppKHsTiqAmOiZWovHGhkfLqma_Private_Vector2_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Controller.Axis2D>.NativeClassPtr, 100665342);
             NativeFieldInfoPtr_Axes = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis2D>.NativeClassPtr, "Axes");
-            NativeMethodInfoPtr_ComputeValueRaw_Private_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis2D>.NativeClassPtr, false, "ComputeValueRaw", "Private_Vector2_0");
-            NativeMethodInfoPtr_ComputeValue_Private_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis2D>.NativeClassPtr, false, "ComputeValue", "Private_Vector2_0");
-            NativeMethodInfoPtr_Refresh_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis2D>.NativeClassPtr, false, "Refresh", "Internal_Void_0");
+            NativeMethodInfoPtr_ComputeValueRaw_Private_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis2D>.NativeClassPtr, false, "ComputeValueRaw", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_ComputeValue_Private_Vector2_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis2D>.NativeClassPtr, false, "ComputeValue", "UnityEngine.Vector2");
+            NativeMethodInfoPtr_Refresh_Internal_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Axis2D>.NativeClassPtr, false, "Refresh", "System.Void");
         }
 
         public Axis2D(IntPtr pointer) : base(pointer)

@@ -10,7 +10,7 @@ public unsafe class CustomCalculation : Il2CppSystem.Object
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomCalculation>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Data.Mapping", "CustomCalculation");
         NativeMethodInfoPtr_get_ResultType_Public_Virtual_get_DataType_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomCalculation>.NativeClassPtr, false, "get_ResultType", "Rewired.Utils.Classes.Data.TypeWrapper.DataType");
-        NativeMethodInfoPtr_HasCustomRange_Public_Virtual_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomCalculation>.NativeClassPtr, false, "HasCustomRange", "bool");
+        NativeMethodInfoPtr_HasCustomRange_Public_Virtual_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomCalculation>.NativeClassPtr, false, "HasCustomRange", "System.Boolean");
     }
 
     public CustomCalculation(System.IntPtr pointer) : base(pointer) { }

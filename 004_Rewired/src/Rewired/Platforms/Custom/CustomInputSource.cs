@@ -9,8 +9,8 @@ public unsafe class CustomInputSource : Il2CppSystem.Object
     static CustomInputSource()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputSource>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Rewired_Core.dll", "Rewired.Platforms.Custom", "CustomInputSource");
-        NativeMethodInfoPtr_get_isReady_Public_Virtual_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputSource>.NativeClassPtr, false, "get_isReady", "bool");
-        NativeMethodInfoPtr_Update_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputSource>.NativeClassPtr, false, "Update", "void");
+        NativeMethodInfoPtr_get_isReady_Public_Virtual_get_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputSource>.NativeClassPtr, false, "get_isReady", "System.Boolean");
+        NativeMethodInfoPtr_Update_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputSource>.NativeClassPtr, false, "Update", "System.Void");
     }
 
     public CustomInputSource(System.IntPtr pointer) : base(pointer) { }
@@ -41,7 +41,7 @@ public unsafe class CustomInputSource : Il2CppSystem.Object
         static Joystick()
         {
             Il2CppInterop.Runtime.Il2CppClassPointerStore<Joystick>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<CustomInputSource>.NativeClassPtr, "Joystick");
-            NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Joystick>.NativeClassPtr, false, "OnUpdate", "void");
+            NativeMethodInfoPtr_OnUpdate_Public_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<Joystick>.NativeClassPtr, false, "OnUpdate", "System.Void");
         }
 
         public Joystick(System.IntPtr pointer) : base(pointer) { }

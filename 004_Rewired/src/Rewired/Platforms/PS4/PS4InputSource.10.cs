@@ -31,8 +31,8 @@ namespace Rewired.Platforms.PS4
                 NativeFourthIntFieldPointer = IL2CPP.GetIl2CppField(classPointer, "jkOgZDusSliDKQqFUxSzGYTCEaj");
                 NativeConstructorPointer = IL2CPP.GetIl2CppMethodByToken(classPointer, 100673410);
                 NativeVirtualMethodPointer = IL2CPP.GetIl2CppMethodByToken(classPointer, 100673411);
-                NativeMethodInfoPtr_InvokeVirtualVoid_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PadProfileD>.NativeClassPtr, false, "InvokeVirtualVoid", "Protected_Virtual_Void_0");
-                NativeMethodInfoPtr__ctor_Public_Void_String_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PadProfileD>.NativeClassPtr, false, "_ctor", "Public_Void_String_Int32_Int32_Int32_0");
+                NativeMethodInfoPtr_InvokeVirtualVoid_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PadProfileD>.NativeClassPtr, false, "InvokeVirtualVoid", "System.Void");
+                NativeMethodInfoPtr__ctor_Public_Void_String_Int32_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<PadProfileD>.NativeClassPtr, false, ".ctor", "System.Void", "System.String", "System.Int32", "System.Int32", "System.Int32");
             }
 
             public static unsafe int FirstIntValue

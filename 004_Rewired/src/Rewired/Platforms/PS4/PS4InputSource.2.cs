@@ -52,16 +52,16 @@ public sealed partial class PS4InputSource : CustomInputSource
 			NativeMethodInfoPtr_CreateEntry01_Private_Static_ControllerEntry_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673332);
 			NativeMethodInfoPtr_CreateEntry02_Private_Static_ControllerEntry_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673333);
 			NativeMethodInfoPtr_CreateEntry03_Private_Static_ControllerEntry_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100673334);
-			NativeMethodInfoPtr_GetActiveController_Private_Static_ControllerEntry_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConnectionChanges>.NativeClassPtr, false, "GetActiveController", "Private_Static_ControllerEntry_0");
-			NativeMethodInfoPtr_GetDefaultController_Private_Static_ControllerEntry_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConnectionChanges>.NativeClassPtr, false, "GetDefaultController", "Private_Static_ControllerEntry_0");
-			NativeMethodInfoPtr_GetPrimaryController_Private_Static_ControllerEntry_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConnectionChanges>.NativeClassPtr, false, "GetPrimaryController", "Private_Static_ControllerEntry_0");
-			NativeMethodInfoPtr_SetEntry_Private_Void_Int32_ControllerEntry_Int32_Boolean_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConnectionChanges>.NativeClassPtr, false, "SetEntry", "Private_Void_Int32_ControllerEntry_Int32_Boolean_String_0");
+			NativeMethodInfoPtr_GetActiveController_Private_Static_ControllerEntry_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConnectionChanges>.NativeClassPtr, false, "GetActiveController", "Rewired.Platforms.PS4.PS4InputSource.SJNCFmguYJrIgdvwOmvYRGhRQWv.oFbHtkCkdPtcpMRsLmBXClWAVeJC");
+			NativeMethodInfoPtr_GetDefaultController_Private_Static_ControllerEntry_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConnectionChanges>.NativeClassPtr, false, "GetDefaultController", "Rewired.Platforms.PS4.PS4InputSource.SJNCFmguYJrIgdvwOmvYRGhRQWv.oFbHtkCkdPtcpMRsLmBXClWAVeJC");
+			NativeMethodInfoPtr_GetPrimaryController_Private_Static_ControllerEntry_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConnectionChanges>.NativeClassPtr, false, "GetPrimaryController", "Rewired.Platforms.PS4.PS4InputSource.SJNCFmguYJrIgdvwOmvYRGhRQWv.oFbHtkCkdPtcpMRsLmBXClWAVeJC");
+			NativeMethodInfoPtr_SetEntry_Private_Void_Int32_ControllerEntry_Int32_Boolean_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConnectionChanges>.NativeClassPtr, false, "SetEntry", "System.Void", "System.Int32", "Rewired.Platforms.PS4.PS4InputSource.SJNCFmguYJrIgdvwOmvYRGhRQWv.oFbHtkCkdPtcpMRsLmBXClWAVeJC", "System.Int32", "System.Boolean", "System.String");
 			nativeFieldInfoPtrField11 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConnectionChanges>.NativeClassPtr, "nativeFieldInfoPtrField11");
 			nativeFieldInfoPtrField12 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConnectionChanges>.NativeClassPtr, "nativeFieldInfoPtrField12");
 			nativeFieldInfoPtrField13 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConnectionChanges>.NativeClassPtr, "nativeFieldInfoPtrField13");
 			nativeFieldInfoPtrField14 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConnectionChanges>.NativeClassPtr, "nativeFieldInfoPtrField14");
 			nativeFieldInfoPtrField15 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConnectionChanges>.NativeClassPtr, "nativeFieldInfoPtrField15");
-			NativeMethodInfoPtr_Reset_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConnectionChanges>.NativeClassPtr, false, "Reset", "Public_Void_0");
+			NativeMethodInfoPtr_Reset_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConnectionChanges>.NativeClassPtr, false, "Reset", "System.Void");
 		}
 
 		public ConnectionChanges(nint pointer)

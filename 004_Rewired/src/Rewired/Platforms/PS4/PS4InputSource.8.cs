@@ -80,9 +80,9 @@ namespace Rewired.Platforms.PS4 {
                 NativeFieldInfoPtr_Field7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "Field7");
                 NativeFieldInfoPtr_Field8 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "Field8");
                 NativeFieldInfoPtr_Field9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, "Field9");
-                NativeMethodInfoPtr_InvokePrivateVoid_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, false, "InvokePrivateVoid", "Private_Void_0");
-                NativeMethodInfoPtr_PrivateHelper_Private_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, false, "PrivateHelper", "Private_Int32_Int32_0");
-                NativeMethodInfoPtr_InvokeVirtualVoid_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, false, "InvokeVirtualVoid", "Protected_Virtual_Void_0");
+                NativeMethodInfoPtr_InvokePrivateVoid_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, false, "InvokePrivateVoid", "System.Void");
+                NativeMethodInfoPtr_PrivateHelper_Private_Int32_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, false, "PrivateHelper", "System.Int32", "System.Int32");
+                NativeMethodInfoPtr_InvokeVirtualVoid_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AxisState>.NativeClassPtr, false, "InvokeVirtualVoid", "System.Void");
             }
 
             public AxisState(IntPtr pointer) : base(pointer) {

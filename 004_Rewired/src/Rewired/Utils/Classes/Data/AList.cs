@@ -10,9 +10,9 @@ public unsafe class AList<T> : Il2CppSystem.Object
     static AList()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<AList<T>>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GenericClass("Rewired_Core.dll", "Rewired.Utils.Classes.Data", "AList`1", typeof(T));
-        NativeMethodInfoPtr_get_Count_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AList<T>>.NativeClassPtr, false, "get_Count", "int");
-        NativeMethodInfoPtr_Clear_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AList<T>>.NativeClassPtr, false, "Clear", "void");
-        NativeMethodInfoPtr_RemoveAll_Public_Int32_Predicate_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AList<T>>.NativeClassPtr, false, "RemoveAll", "int", "System.Predicate<T>");
+        NativeMethodInfoPtr_get_Count_Public_get_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AList<T>>.NativeClassPtr, false, "get_Count", "System.Int32");
+        NativeMethodInfoPtr_Clear_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AList<T>>.NativeClassPtr, false, "Clear", "System.Void");
+        NativeMethodInfoPtr_RemoveAll_Public_Int32_Predicate_1_T_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<AList<T>>.NativeClassPtr, false, "RemoveAll", "System.Int32", "System.Predicate<T>");
     }
 
     public AList(System.IntPtr pointer) : base(pointer) { }
