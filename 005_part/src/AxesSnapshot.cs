@@ -17,7 +17,7 @@ public class AxesSnapshot : Il2CppSystem.Object
     {
         Il2CppClassPointerStore<AxesSnapshot>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "AxesSnapshot");
         IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AxesSnapshot>.NativeClassPtr);
-        NativeMethodInfoPtr_AddAxis_Public_Virtual_Void_AxisState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxesSnapshot>.NativeClassPtr, false, "AddAxis", "System.Void", "AxisState");
+        NativeMethodInfoPtr_AddAxis_Public_Virtual_Void_AxisState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxesSnapshot>.NativeClassPtr, false, "AddAxis", "System.Void", "rmPPClnDFhBcUXkYzgsrgwTwELLP");
         NativeMethodInfoPtr_Clear_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxesSnapshot>.NativeClassPtr, false, "Clear", "System.Void");
     }
 
