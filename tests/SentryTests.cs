@@ -285,7 +285,7 @@ public unsafe class SentryTests
 		var lines = new List<string>();
 		Body<ConsoleDiagnosticLogger>(100666220, (obj, args) => { lines.Add(Str(args[0])); return IntPtr.Zero; });
 
-		IntPtr log = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Extensibility", "DiagnosticLoggerExtensions"), false, "Log", "Internal_Static_Void_SentryOptions_SentryLevel_String_Exception_Il2CppReferenceArray_1_Object");
+		IntPtr log = IL2CPP.GetIl2CppMethod(IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Extensibility", "DiagnosticLoggerExtensions"), false, "Log", "System.Void", "Sentry.SentryOptions", "Sentry.SentryLevel", "System.String", "System.Exception", "System.Object[]");
 		IL2CPP.SetMethodBody(log, (obj, args) =>
 		{
 			var format = new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object>((IntPtr)args[4]);

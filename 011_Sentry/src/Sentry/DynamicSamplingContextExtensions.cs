@@ -81,9 +81,9 @@ namespace Sentry
         {
             nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "DynamicSamplingContextExtensions");
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
-            NativeMethodInfoPtr_CreateDynamicSamplingContext_Public_Static_DynamicSamplingContext_BaggageHeader_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "CreateDynamicSamplingContext", "Public_Static_DynamicSamplingContext_BaggageHeader");
-            NativeMethodInfoPtr_CreateDynamicSamplingContext_Public_Static_DynamicSamplingContext_SentryPropagationContext_SentryOptions_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "CreateDynamicSamplingContext", "Public_Static_DynamicSamplingContext_SentryPropagationContext_SentryOptions");
-            NativeMethodInfoPtr_CreateDynamicSamplingContext_Public_Static_DynamicSamplingContext_TransactionTracer_SentryOptions_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "CreateDynamicSamplingContext", "Public_Static_DynamicSamplingContext_TransactionTracer_SentryOptions");
+            NativeMethodInfoPtr_CreateDynamicSamplingContext_Public_Static_DynamicSamplingContext_BaggageHeader_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "CreateDynamicSamplingContext", "Sentry.DynamicSamplingContext", "Sentry.BaggageHeader");
+            NativeMethodInfoPtr_CreateDynamicSamplingContext_Public_Static_DynamicSamplingContext_SentryPropagationContext_SentryOptions_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "CreateDynamicSamplingContext", "Sentry.DynamicSamplingContext", "Sentry.SentryPropagationContext", "Sentry.SentryOptions");
+            NativeMethodInfoPtr_CreateDynamicSamplingContext_Public_Static_DynamicSamplingContext_TransactionTracer_SentryOptions_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "CreateDynamicSamplingContext", "Sentry.DynamicSamplingContext", "Sentry.TransactionTracer", "Sentry.SentryOptions");
         }
     }
 }

@@ -29,7 +29,7 @@ namespace Sentry
         {
             nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "HttpHeadersExtensions");
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
-            NativeMethodInfoPtr_GetCookies_Internal_Static_String_HttpHeaders_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetCookies", "Internal_Static_String_HttpHeaders");
+            NativeMethodInfoPtr_GetCookies_Internal_Static_String_HttpHeaders_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetCookies", "System.String", "System.Net.Http.Headers.HttpHeaders");
         }
     }
 }

@@ -62,9 +62,9 @@ namespace Sentry {
         {
             nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "SentryScopeManagerExtensions");
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
-            NativeMethodInfoPtr_WithScopeAsync_Public_Static_Task_1_T_ISentryScopeManager_Func_2_Scope_Task_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "WithScopeAsync", "Public_Static_Task_1_T_ISentryScopeManager_Func_2_Scope_Task_1_T");
-            NativeMethodInfoPtr_WithScopeAsync_Public_Static_Task_ISentryScopeManager_Func_2_Scope_Task_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "WithScopeAsync", "Public_Static_Task_ISentryScopeManager_Func_2_Scope_Task");
-            NativeMethodInfoPtr_WithScope_Public_Static_T_ISentryScopeManager_Func_2_Scope_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "WithScope", "Public_Static_T_ISentryScopeManager_Func_2_Scope_T");
+            NativeMethodInfoPtr_WithScopeAsync_Public_Static_Task_1_T_ISentryScopeManager_Func_2_Scope_Task_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "WithScopeAsync", "System.Threading.Tasks.Task<T>", "Sentry.ISentryScopeManager", "System.Func<Sentry.Scope,System.Threading.Tasks.Task<T>>");
+            NativeMethodInfoPtr_WithScopeAsync_Public_Static_Task_ISentryScopeManager_Func_2_Scope_Task_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "WithScopeAsync", "System.Threading.Tasks.Task", "Sentry.ISentryScopeManager", "System.Func<Sentry.Scope,System.Threading.Tasks.Task>");
+            NativeMethodInfoPtr_WithScope_Public_Static_T_ISentryScopeManager_Func_2_Scope_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "WithScope", "T", "Sentry.ISentryScopeManager", "System.Func<Sentry.Scope,T>");
         }
     }
 }

@@ -196,9 +196,9 @@ namespace Sentry
 				NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "__9");
 				NativeFieldInfoPtr___9__3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>9__3_0");
 				NativeFieldInfoPtr___9__3_1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>9__3_1");
-				NativeMethodInfoPtr__GetDbParentSpan_b__3_0_Internal_DateTimeOffset_ISpan_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "_GetDbParentSpan_b__3_0", "Internal_DateTimeOffset_ISpan");
-				NativeMethodInfoPtr__GetDbParentSpan_b__3_1_Internal_Boolean_ISpan_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "_GetDbParentSpan_b__3_1", "Internal_Boolean_ISpan");
-				NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "Public_Void");
+				NativeMethodInfoPtr__GetDbParentSpan_b__3_0_Internal_DateTimeOffset_ISpan_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "<GetDbParentSpan>b__3_0", "System.DateTimeOffset", "Sentry.ISpan");
+				NativeMethodInfoPtr__GetDbParentSpan_b__3_1_Internal_Boolean_ISpan_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "<GetDbParentSpan>b__3_1", "System.Boolean", "Sentry.ISpan");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
 			}
 		}
 
@@ -213,10 +213,10 @@ namespace Sentry
 		{
 			nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "SpanExtensions");
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
-			NativeMethodInfoPtr_GetDbParentSpan_Internal_Static_ISpan_ISpan_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetDbParentSpan", "Internal_Static_ISpan_ISpan");
-			NativeMethodInfoPtr_GetTransaction_Public_Static_ITransaction_ISpan_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetTransaction", "Public_Static_ITransaction_ISpan");
-			NativeMethodInfoPtr_StartChild_Internal_Static_ISpan_ISpan_SpanContext_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "StartChild", "Internal_Static_ISpan_ISpan_SpanContext");
-			NativeMethodInfoPtr_StartChild_Public_Static_ISpan_ISpan_String_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "StartChild", "Public_Static_ISpan_ISpan_String_String");
+			NativeMethodInfoPtr_GetDbParentSpan_Internal_Static_ISpan_ISpan_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetDbParentSpan", "Sentry.ISpan", "Sentry.ISpan");
+			NativeMethodInfoPtr_GetTransaction_Public_Static_ITransaction_ISpan_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetTransaction", "Sentry.ITransaction", "Sentry.ISpan");
+			NativeMethodInfoPtr_StartChild_Internal_Static_ISpan_ISpan_SpanContext_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "StartChild", "Sentry.ISpan", "Sentry.ISpan", "Sentry.SpanContext");
+			NativeMethodInfoPtr_StartChild_Public_Static_ISpan_ISpan_String_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "StartChild", "Sentry.ISpan", "Sentry.ISpan", "System.String", "System.String");
 		}
 	}
 }

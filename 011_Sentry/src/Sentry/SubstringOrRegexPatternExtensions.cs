@@ -154,8 +154,8 @@ public static class SubstringOrRegexPatternExtensions
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
 			NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "__9");
 			NativeFieldInfoPtr___9__1_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>9__1_0");
-			NativeMethodInfoPtr__SetWithConfigBinding_b__1_0_Internal_Boolean_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "_SetWithConfigBinding_b__1_0", "Internal_Boolean_T");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "Public_Void");
+			NativeMethodInfoPtr__SetWithConfigBinding_b__1_0_Internal_Boolean_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "<SetWithConfigBinding>b__1_0", "System.Boolean", "T");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
 		}
 	}
 
@@ -214,15 +214,15 @@ public static class SubstringOrRegexPatternExtensions
 			nint classPtr = global::Il2CppInterop.Runtime.Il2CppClassPointerStore<SubstringOrRegexPatternExtensions.__c__DisplayClass0_0>.NativeClassPtr;
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
 			NativeFieldInfoPtr_str = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "str");
-			NativeMethodInfoPtr__ContainsMatch_b__0_Internal_Boolean_SubstringOrRegexPattern_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "_ContainsMatch_b__0", "Internal_Boolean_SubstringOrRegexPattern");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "Public_Void");
+			NativeMethodInfoPtr__ContainsMatch_b__0_Internal_Boolean_SubstringOrRegexPattern_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "<ContainsMatch>b__0", "System.Boolean", "Sentry.SubstringOrRegexPattern");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
 		}
 	}
 	static SubstringOrRegexPatternExtensions()
 	{
 		nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "SubstringOrRegexPatternExtensions");
 		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
-		NativeMethodInfoPtr_ContainsMatch_Public_Static_Boolean_IEnumerable_1_SubstringOrRegexPattern_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ContainsMatch", "Public_Static_Boolean_IEnumerable_1_SubstringOrRegexPattern_String");
-		NativeMethodInfoPtr_SetWithConfigBinding_Public_Static_IList_1_T_IList_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "SetWithConfigBinding", "Public_Static_IList_1_T_IList_1_T");
+		NativeMethodInfoPtr_ContainsMatch_Public_Static_Boolean_IEnumerable_1_SubstringOrRegexPattern_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ContainsMatch", "System.Boolean", "System.Collections.Generic.IEnumerable<Sentry.SubstringOrRegexPattern>", "System.String");
+		NativeMethodInfoPtr_SetWithConfigBinding_Public_Static_IList_1_T_IList_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "SetWithConfigBinding", "System.Collections.Generic.IList<T>", "System.Collections.Generic.IList<T>");
 	}
 }

@@ -18,6 +18,6 @@ public static class TransactionNameSourceExtensions
     {
         nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "TransactionNameSourceExtensions");
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
-        NativeMethodInfoPtr_IsHighQuality_Public_Static_Boolean_TransactionNameSource_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "IsHighQuality", "Public_Static_Boolean_TransactionNameSource");
+        NativeMethodInfoPtr_IsHighQuality_Public_Static_Boolean_TransactionNameSource_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "IsHighQuality", "System.Boolean", "Sentry.TransactionNameSource");
     }
 }

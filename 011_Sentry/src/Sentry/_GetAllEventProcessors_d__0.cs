@@ -269,16 +269,16 @@ public static partial class ScopeExtensions
 			NativeFieldInfoPtr___7__wrap1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>7__wrap1");
 			NativeFieldInfoPtr___l__initialThreadId = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>l__initialThreadId");
 			NativeFieldInfoPtr_scope = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "scope");
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "Private_Virtual_Final_New_Boolean");
-			NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Sentry_Extensibility_ISentryEventProcessor__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ISentryEventProcessor_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System_Collections_Generic_IEnumerable_Sentry_Extensibility_ISentryEventProcessor__GetEnumerator", "Private_Virtual_Final_New_IEnumerator_1_ISentryEventProcessor");
-			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Sentry_Extensibility_ISentryEventProcessor__get_Current_Private_Virtual_Final_New_get_ISentryEventProcessor_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System_Collections_Generic_IEnumerator_Sentry_Extensibility_ISentryEventProcessor__get_Current", "Private_Virtual_Final_New_get_ISentryEventProcessor");
-			NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System_Collections_IEnumerable_GetEnumerator", "Private_Virtual_Final_New_IEnumerator");
-			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System_Collections_IEnumerator_Reset", "Private_Virtual_Final_New_Void");
-			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System_Collections_IEnumerator_get_Current", "Private_Virtual_Final_New_get_Object");
-			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System_IDisposable_Dispose", "Private_Virtual_Final_New_Void");
-			NativeMethodInfoPtr___m__Finally1_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "__m__Finally1", "Private_Void");
-			NativeMethodInfoPtr___m__Finally2_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "__m__Finally2", "Private_Void");
-			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "Public_Void_Int32");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Boolean");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Sentry_Extensibility_ISentryEventProcessor__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_ISentryEventProcessor_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.Generic.IEnumerable<Sentry.Extensibility.ISentryEventProcessor>.GetEnumerator", "System.Collections.Generic.IEnumerator<Sentry.Extensibility.ISentryEventProcessor>");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Sentry_Extensibility_ISentryEventProcessor__get_Current_Private_Virtual_Final_New_get_ISentryEventProcessor_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.Generic.IEnumerator<Sentry.Extensibility.ISentryEventProcessor>.get_Current", "Sentry.Extensibility.ISentryEventProcessor");
+			NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.IDisposable.Dispose", "System.Void");
+			NativeMethodInfoPtr___m__Finally1_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "<>m__Finally1", "System.Void");
+			NativeMethodInfoPtr___m__Finally2_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "<>m__Finally2", "System.Void");
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", "System.Int32");
 		}
 	}
 }

@@ -87,8 +87,8 @@ public static partial class ScopeExtensions
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
 			NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "__9");
 			NativeFieldInfoPtr___9__14_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>9__14_0");
-			NativeMethodInfoPtr__LastCreatedSpan_b__14_0_Internal_Boolean_ISpan_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "_LastCreatedSpan_b__14_0", "Internal_Boolean_ISpan");
-			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "Public_Void");
+			NativeMethodInfoPtr__LastCreatedSpan_b__14_0_Internal_Boolean_ISpan_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "<LastCreatedSpan>b__14_0", "System.Boolean", "Sentry.ISpan");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
 		}
 	}
 }

@@ -42,8 +42,8 @@ namespace Il2CppSystem.Diagnostics
         {
             nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "System.Diagnostics", "StringBuilderExtentions");
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
-            NativeMethodInfoPtr_AppendDemystified_Public_Static_StringBuilder_StringBuilder_Exception_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AppendDemystified", "Public_Static_StringBuilder_StringBuilder_Exception");
-            NativeMethodInfoPtr_AppendInnerException_Private_Static_Void_StringBuilder_Exception_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AppendInnerException", "Private_Static_Void_StringBuilder_Exception");
+            NativeMethodInfoPtr_AppendDemystified_Public_Static_StringBuilder_StringBuilder_Exception_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AppendDemystified", "System.Text.StringBuilder", "System.Text.StringBuilder", "System.Exception");
+            NativeMethodInfoPtr_AppendInnerException_Private_Static_Void_StringBuilder_Exception_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AppendInnerException", "System.Void", "System.Text.StringBuilder", "System.Exception");
         }
     }
 }

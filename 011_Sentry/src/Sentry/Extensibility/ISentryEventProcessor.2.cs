@@ -31,7 +31,7 @@ public static class ISentryEventProcessorExtensions
     {
         nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Extensibility", "ISentryEventProcessorExtensions");
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
-        NativeMethodInfoPtr_DoProcessEvent_Internal_Static_SentryEvent_ISentryEventProcessor_SentryEvent_Hint_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "DoProcessEvent", "Internal_Static_SentryEvent_ISentryEventProcessor_SentryEvent_Hint");
+        NativeMethodInfoPtr_DoProcessEvent_Internal_Static_SentryEvent_ISentryEventProcessor_SentryEvent_Hint_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "DoProcessEvent", "Sentry.SentryEvent", "Sentry.Extensibility.ISentryEventProcessor", "Sentry.SentryEvent", "Sentry.Hint");
     }
 }
 /// <summary>

@@ -30,6 +30,6 @@ public static class ISentryTransactionProcessorExtensions
     {
         nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Extensibility", "ISentryTransactionProcessorExtensions");
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
-        NativeMethodInfoPtr_DoProcessTransaction_Internal_Static_Transaction_ISentryTransactionProcessor_Transaction_Hint_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "DoProcessTransaction", "Internal_Static_Transaction_ISentryTransactionProcessor_Transaction_Hint");
+        NativeMethodInfoPtr_DoProcessTransaction_Internal_Static_Transaction_ISentryTransactionProcessor_Transaction_Hint_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "DoProcessTransaction", "Sentry.Transaction", "Sentry.Extensibility.ISentryTransactionProcessor", "Sentry.Transaction", "Sentry.Hint");
     }
 }

@@ -141,8 +141,8 @@ namespace Sentry.Internal
                 global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
                 NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "__9");
                 NativeFieldInfoPtr___9__3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>9__3_0");
-                NativeMethodInfoPtr__AssociatedProperties_b__3_0_Internal_Dictionary_2_String_Object_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "_AssociatedProperties_b__3_0", "Internal_Dictionary_2_String_Object_Object");
-                NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "Public_Void");
+                NativeMethodInfoPtr__AssociatedProperties_b__3_0_Internal_Dictionary_2_String_Object_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "<AssociatedProperties>b__3_0", "System.Collections.Generic.Dictionary<System.String,System.Object>", "System.Object");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void");
             }
         }
         static ObjectExtensions()
@@ -150,11 +150,11 @@ namespace Sentry.Internal
             nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal", "ObjectExtensions");
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
             NativeFieldInfoPtr__Map_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<Map>k__BackingField");
-            NativeMethodInfoPtr_AssociatedProperties_Private_Static_Dictionary_2_String_Object_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AssociatedProperties", "Private_Static_Dictionary_2_String_Object_Object");
-            NativeMethodInfoPtr_GetFused_Public_Static_T_Object_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "GetFused", "Public_Static_T_Object_String");
-            NativeMethodInfoPtr_SetFused_Public_Static_Void_Object_String_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetFused", "Public_Static_Void_Object_String_Object");
-            NativeMethodInfoPtr_SetFused_Public_Static_Void_Object_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "SetFused", "Public_Static_Void_Object_T");
-            NativeMethodInfoPtr_get_Map_Private_Static_get_ConditionalWeakTable_2_Object_Dictionary_2_String_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "get_Map", "Private_Static_get_ConditionalWeakTable_2_Object_Dictionary_2_String_Object");
+            NativeMethodInfoPtr_AssociatedProperties_Private_Static_Dictionary_2_String_Object_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "AssociatedProperties", "System.Collections.Generic.Dictionary<System.String,System.Object>", "System.Object");
+            NativeMethodInfoPtr_GetFused_Public_Static_T_Object_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "GetFused", "T", "System.Object", "System.String");
+            NativeMethodInfoPtr_SetFused_Public_Static_Void_Object_String_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetFused", "System.Void", "System.Object", "System.String", "System.Object");
+            NativeMethodInfoPtr_SetFused_Public_Static_Void_Object_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "SetFused", "System.Void", "System.Object", "T");
+            NativeMethodInfoPtr_get_Map_Private_Static_get_ConditionalWeakTable_2_Object_Dictionary_2_String_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "get_Map", "System.Runtime.CompilerServices.ConditionalWeakTable<System.Object,System.Collections.Generic.Dictionary<System.String,System.Object>>");
         }
     }
 }

@@ -393,15 +393,15 @@ public static class SerializableExtensions
             NativeFieldInfoPtr_clock = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "clock");
             NativeFieldInfoPtr_logger = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "logger");
             NativeFieldInfoPtr_serializable = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "serializable");
-            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "Private_Virtual_Final_New_Void");
-            NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetStateMachine", "Private_Virtual_Final_New_Void_IAsyncStateMachine");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Void");
+            NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
         }
     }
     static SerializableExtensions()
     {
         nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal", "SerializableExtensions");
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
-        NativeMethodInfoPtr_SerializeToStringAsync_Public_Static_Task_1_String_ISerializable_IDiagnosticLogger_ISystemClock_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SerializeToStringAsync", "Public_Static_Task_1_String_ISerializable_IDiagnosticLogger_ISystemClock_CancellationToken");
-        NativeMethodInfoPtr_SerializeToString_Public_Static_String_ISerializable_IDiagnosticLogger_ISystemClock_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SerializeToString", "Public_Static_String_ISerializable_IDiagnosticLogger_ISystemClock");
+        NativeMethodInfoPtr_SerializeToStringAsync_Public_Static_Task_1_String_ISerializable_IDiagnosticLogger_ISystemClock_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SerializeToStringAsync", "System.Threading.Tasks.Task<System.String>", "Sentry.Protocol.Envelopes.ISerializable", "Sentry.Extensibility.IDiagnosticLogger", "Sentry.Infrastructure.ISystemClock", "System.Threading.CancellationToken");
+        NativeMethodInfoPtr_SerializeToString_Public_Static_String_ISerializable_IDiagnosticLogger_ISystemClock_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SerializeToString", "System.String", "Sentry.Protocol.Envelopes.ISerializable", "Sentry.Extensibility.IDiagnosticLogger", "Sentry.Infrastructure.ISystemClock");
     }
 }

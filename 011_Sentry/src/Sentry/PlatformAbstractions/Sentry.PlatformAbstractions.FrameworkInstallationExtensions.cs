@@ -20,6 +20,6 @@ public static class FrameworkInstallationExtensions
     {
         nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.PlatformAbstractions", "FrameworkInstallationExtensions");
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
-        NativeMethodInfoPtr_GetVersionNumber_Internal_Static_String_FrameworkInstallation_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetVersionNumber", "Internal_Static_String_FrameworkInstallation");
+        NativeMethodInfoPtr_GetVersionNumber_Internal_Static_String_FrameworkInstallation_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetVersionNumber", "System.String", "Sentry.PlatformAbstractions.FrameworkInstallation");
     }
 }

@@ -20,7 +20,7 @@ namespace Sentry.Internal.Extensions
         {
             nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "DisposableExtensions");
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
-            NativeMethodInfoPtr_DisposeAll_Public_Static_Void_IEnumerable_1_IDisposable_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "DisposeAll", "Public_Static_Void_IEnumerable_1_IDisposable");
+            NativeMethodInfoPtr_DisposeAll_Public_Static_Void_IEnumerable_1_IDisposable_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "DisposeAll", "System.Void", "System.Collections.Generic.IEnumerable<System.IDisposable>");
         }
     }
 }

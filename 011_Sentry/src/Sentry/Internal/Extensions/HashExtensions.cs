@@ -12,7 +12,7 @@ namespace Sentry.Internal.Extensions
         {
             nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "HashExtensions");
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
-            NativeMethodInfoPtr_GetHashString_Public_Static_String_String_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetHashString", "Public_Static_String_String_Boolean");
+            NativeMethodInfoPtr_GetHashString_Public_Static_String_String_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetHashString", "System.String", "System.String", "System.Boolean");
         }
     }
 }

@@ -183,8 +183,8 @@ namespace Sentry.Internal.Extensions
                 NativeFieldInfoPtr___u__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>u__2");
                 NativeFieldInfoPtr_cancellationToken = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "cancellationToken");
                 NativeFieldInfoPtr_content = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "content");
-                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "Private_Virtual_Final_New_Void");
-                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetStateMachine", "Private_Virtual_Final_New_Void_IAsyncStateMachine");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Void");
+                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
             }
         }
 
@@ -231,9 +231,9 @@ namespace Sentry.Internal.Extensions
         {
             nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "HttpClientExtensions");
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
-            NativeMethodInfoPtr_ReadAsJsonAsync_Public_Static_Task_1_JsonElement_HttpContent_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ReadAsJsonAsync", "Public_Static_Task_1_JsonElement_HttpContent_CancellationToken");
-            NativeMethodInfoPtr_ReadAsJson_Public_Static_JsonElement_HttpContent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ReadAsJson", "Public_Static_JsonElement_HttpContent");
-            NativeMethodInfoPtr_ReadAsString_Public_Static_String_HttpContent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ReadAsString", "Public_Static_String_HttpContent");
+            NativeMethodInfoPtr_ReadAsJsonAsync_Public_Static_Task_1_JsonElement_HttpContent_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ReadAsJsonAsync", "System.Threading.Tasks.Task<System.Text.Json.JsonElement>", "System.Net.Http.HttpContent", "System.Threading.CancellationToken");
+            NativeMethodInfoPtr_ReadAsJson_Public_Static_JsonElement_HttpContent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ReadAsJson", "System.Text.Json.JsonElement", "System.Net.Http.HttpContent");
+            NativeMethodInfoPtr_ReadAsString_Public_Static_String_HttpContent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ReadAsString", "System.String", "System.Net.Http.HttpContent");
         }
     }
 }

@@ -129,19 +129,19 @@ namespace Sentry.Internal.Extensions
             nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "MiscExtensions");
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
             NativeFieldInfoPtr_MaxTimeout = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "MaxTimeout");
-            NativeMethodInfoPtr_Add_Public_Static_Void_ICollection_1_KeyValuePair_2_TKey_TValue_TKey_TValue_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "Add", "Public_Static_Void_ICollection_1_KeyValuePair_2_TKey_TValue_TKey_TValue");
-            NativeMethodInfoPtr_CancelAfterSafe_Public_Static_Void_CancellationTokenSource_TimeSpan_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "CancelAfterSafe", "Public_Static_Void_CancellationTokenSource_TimeSpan");
-            NativeMethodInfoPtr_GetGuidProperty_Public_Static_Nullable_1_Guid_Object_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetGuidProperty", "Public_Static_Nullable_1_Guid_Object_String");
-            NativeMethodInfoPtr_GetProperty_Public_Static_Object_Object_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetProperty", "Public_Static_Object_Object_String");
-            NativeMethodInfoPtr_GetRawMessage_Internal_Static_String_AggregateException_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetRawMessage", "Internal_Static_String_AggregateException");
-            NativeMethodInfoPtr_GetStringProperty_Public_Static_String_Object_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetStringProperty", "Public_Static_String_Object_String");
-            NativeMethodInfoPtr_IsNull_Public_Static_Boolean_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "IsNull", "Public_Static_Boolean_Object");
-            NativeMethodInfoPtr_NullIfDefault_Public_Static_Nullable_1_T_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "NullIfDefault", "Public_Static_Nullable_1_T_T");
-            NativeMethodInfoPtr_Pipe_Public_Static_TOut_TIn_Func_2_TIn_TOut_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "Pipe", "Public_Static_TOut_TIn_Func_2_TIn_TOut");
-            NativeMethodInfoPtr_ToHexString_Public_Static_String_Il2CppStructArray_1_Byte_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ToHexString", "Public_Static_String_Il2CppStructArray_1_Byte_Boolean");
-            NativeMethodInfoPtr_ToHexString_Public_Static_String_Int64_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ToHexString", "Public_Static_String_Int64_Boolean");
-            NativeMethodInfoPtr_ToHexString_Public_Static_String_ReadOnlySpan_1_Byte_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ToHexString", "Public_Static_String_ReadOnlySpan_1_Byte_Boolean");
-            NativeMethodInfoPtr_ToHexString_Public_Static_String_Span_1_Byte_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ToHexString", "Public_Static_String_Span_1_Byte_Boolean");
+            NativeMethodInfoPtr_Add_Public_Static_Void_ICollection_1_KeyValuePair_2_TKey_TValue_TKey_TValue_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "Add", "System.Void", "System.Collections.Generic.ICollection<System.Collections.Generic.KeyValuePair<TKey,TValue>>", "TKey", "TValue");
+            NativeMethodInfoPtr_CancelAfterSafe_Public_Static_Void_CancellationTokenSource_TimeSpan_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "CancelAfterSafe", "System.Void", "System.Threading.CancellationTokenSource", "System.TimeSpan");
+            NativeMethodInfoPtr_GetGuidProperty_Public_Static_Nullable_1_Guid_Object_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetGuidProperty", "System.Nullable<System.Guid>", "System.Object", "System.String");
+            NativeMethodInfoPtr_GetProperty_Public_Static_Object_Object_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetProperty", "System.Object", "System.Object", "System.String");
+            NativeMethodInfoPtr_GetRawMessage_Internal_Static_String_AggregateException_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetRawMessage", "System.String", "System.AggregateException");
+            NativeMethodInfoPtr_GetStringProperty_Public_Static_String_Object_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetStringProperty", "System.String", "System.Object", "System.String");
+            NativeMethodInfoPtr_IsNull_Public_Static_Boolean_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "IsNull", "System.Boolean", "System.Object");
+            NativeMethodInfoPtr_NullIfDefault_Public_Static_Nullable_1_T_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "NullIfDefault", "System.Nullable<T>", "T");
+            NativeMethodInfoPtr_Pipe_Public_Static_TOut_TIn_Func_2_TIn_TOut_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "Pipe", "TOut", "TIn", "System.Func<TIn,TOut>");
+            NativeMethodInfoPtr_ToHexString_Public_Static_String_Il2CppStructArray_1_Byte_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ToHexString", "System.String", "System.Byte[]", "System.Boolean");
+            NativeMethodInfoPtr_ToHexString_Public_Static_String_Int64_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ToHexString", "System.String", "System.Int64", "System.Boolean");
+            NativeMethodInfoPtr_ToHexString_Public_Static_String_ReadOnlySpan_1_Byte_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ToHexString", "System.String", "System.ReadOnlySpan<System.Byte>", "System.Boolean");
+            NativeMethodInfoPtr_ToHexString_Public_Static_String_Span_1_Byte_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ToHexString", "System.String", "System.Span<System.Byte>", "System.Boolean");
         }
     }
 }

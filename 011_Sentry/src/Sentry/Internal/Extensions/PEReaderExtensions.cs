@@ -42,8 +42,8 @@ namespace Sentry.Internal.Extensions
         {
             nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "PEReaderExtensions");
             global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
-            NativeMethodInfoPtr_GetPEDebugImageData_Private_Static_PEDebugImageData_PEReader_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetPEDebugImageData", "Private_Static_PEDebugImageData_PEReader");
-            NativeMethodInfoPtr_TryGetPEDebugImageData_Public_Static_PEDebugImageData_PEReader_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "TryGetPEDebugImageData", "Public_Static_PEDebugImageData_PEReader");
+            NativeMethodInfoPtr_GetPEDebugImageData_Private_Static_PEDebugImageData_PEReader_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetPEDebugImageData", "Sentry.Internal.Extensions.PEDebugImageData", "System.Reflection.PortableExecutable.PEReader");
+            NativeMethodInfoPtr_TryGetPEDebugImageData_Public_Static_PEDebugImageData_PEReader_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "TryGetPEDebugImageData", "Sentry.Internal.Extensions.PEDebugImageData", "System.Reflection.PortableExecutable.PEReader");
         }
     }
 }

@@ -26,6 +26,6 @@ public static class PEDebugImageDataExtensions
     {
         nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "PEDebugImageDataExtensions");
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
-        NativeMethodInfoPtr_ToDebugImage_Internal_Static_DebugImage_PEDebugImageData_String_Nullable_1_Guid_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ToDebugImage", "Internal_Static_DebugImage_PEDebugImageData_String_Nullable_1_Guid");
+        NativeMethodInfoPtr_ToDebugImage_Internal_Static_DebugImage_PEDebugImageData_String_Nullable_1_Guid_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ToDebugImage", "Sentry.DebugImage", "Sentry.Internal.Extensions.PEDebugImageData", "System.String", "System.Nullable<System.Guid>");
     }
 }

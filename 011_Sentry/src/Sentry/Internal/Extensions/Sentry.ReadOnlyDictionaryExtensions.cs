@@ -22,6 +22,6 @@ public static class ReadOnlyDictionaryExtensions
     {
         nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "ReadOnlyDictionaryExtensions");
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
-        NativeMethodInfoPtr_TryGetValue_Public_Static_TValue_IReadOnlyDictionary_2_TKey_Object_TKey_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "TryGetValue", "Public_Static_TValue_IReadOnlyDictionary_2_TKey_Object_TKey");
+        NativeMethodInfoPtr_TryGetValue_Public_Static_TValue_IReadOnlyDictionary_2_TKey_Object_TKey_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, true, "TryGetValue", "TValue", "System.Collections.Generic.IReadOnlyDictionary<TKey,System.Object>", "TKey");
     }
 }

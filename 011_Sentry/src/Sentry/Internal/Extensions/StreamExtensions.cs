@@ -289,8 +289,8 @@ public static unsafe class StreamExtensions
 			NativeFieldInfoPtr_cancellationToken = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "cancellationToken");
 			NativeFieldInfoPtr_expectedLength = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "expectedLength");
 			NativeFieldInfoPtr_stream = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "stream");
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "Private_Virtual_Final_New_Void");
-			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetStateMachine", "Private_Virtual_Final_New_Void_IAsyncStateMachine");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Void");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
 		}
 	}
 
@@ -495,8 +495,8 @@ public static unsafe class StreamExtensions
 			NativeFieldInfoPtr__result_5__3 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<result>5__3");
 			NativeFieldInfoPtr_cancellationToken = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "cancellationToken");
 			NativeFieldInfoPtr_stream = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "stream");
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "Private_Virtual_Final_New_Void");
-			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetStateMachine", "Private_Virtual_Final_New_Void_IAsyncStateMachine");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Void");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
 		}
 	}
 
@@ -630,8 +630,8 @@ public static unsafe class StreamExtensions
 			NativeFieldInfoPtr__buffer_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<buffer>5__2");
 			NativeFieldInfoPtr_cancellationToken = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "cancellationToken");
 			NativeFieldInfoPtr_stream = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "stream");
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "Private_Virtual_Final_New_Void");
-			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetStateMachine", "Private_Virtual_Final_New_Void_IAsyncStateMachine");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Void");
+			NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
 		}
 	}
 	static StreamExtensions()
@@ -639,12 +639,12 @@ public static unsafe class StreamExtensions
 		nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "StreamExtensions");
 		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
 		NativeFieldInfoPtr_NewlineBuffer = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "NewlineBuffer");
-		NativeMethodInfoPtr_IsFileStream_Public_Static_Boolean_Stream_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "IsFileStream", "Public_Static_Boolean_Stream");
-		NativeMethodInfoPtr_ReadByteChunkAsync_Public_Static_Task_1_Il2CppStructArray_1_Byte_Stream_Int32_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ReadByteChunkAsync", "Public_Static_Task_1_Il2CppStructArray_1_Byte_Stream_Int32_CancellationToken");
-		NativeMethodInfoPtr_ReadLineAsync_Public_Static_Task_1_Il2CppStructArray_1_Byte_Stream_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ReadLineAsync", "Public_Static_Task_1_Il2CppStructArray_1_Byte_Stream_CancellationToken");
-		NativeMethodInfoPtr_SkipNewlinesAsync_Public_Static_Task_Stream_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SkipNewlinesAsync", "Public_Static_Task_Stream_CancellationToken");
-		NativeMethodInfoPtr_TryGetLength_Public_Static_Nullable_1_Int64_Stream_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "TryGetLength", "Public_Static_Nullable_1_Int64_Stream");
-		NativeMethodInfoPtr_WriteNewlineAsync_Public_Static_Task_Stream_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "WriteNewlineAsync", "Public_Static_Task_Stream_CancellationToken");
-		NativeMethodInfoPtr_WriteNewline_Public_Static_Void_Stream_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "WriteNewline", "Public_Static_Void_Stream");
+		NativeMethodInfoPtr_IsFileStream_Public_Static_Boolean_Stream_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "IsFileStream", "System.Boolean", "System.IO.Stream");
+		NativeMethodInfoPtr_ReadByteChunkAsync_Public_Static_Task_1_Il2CppStructArray_1_Byte_Stream_Int32_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ReadByteChunkAsync", "System.Threading.Tasks.Task<System.Byte[]>", "System.IO.Stream", "System.Int32", "System.Threading.CancellationToken");
+		NativeMethodInfoPtr_ReadLineAsync_Public_Static_Task_1_Il2CppStructArray_1_Byte_Stream_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ReadLineAsync", "System.Threading.Tasks.Task<System.Byte[]>", "System.IO.Stream", "System.Threading.CancellationToken");
+		NativeMethodInfoPtr_SkipNewlinesAsync_Public_Static_Task_Stream_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "SkipNewlinesAsync", "System.Threading.Tasks.Task", "System.IO.Stream", "System.Threading.CancellationToken");
+		NativeMethodInfoPtr_TryGetLength_Public_Static_Nullable_1_Int64_Stream_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "TryGetLength", "System.Nullable<System.Int64>", "System.IO.Stream");
+		NativeMethodInfoPtr_WriteNewlineAsync_Public_Static_Task_Stream_CancellationToken_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "WriteNewlineAsync", "System.Threading.Tasks.Task", "System.IO.Stream", "System.Threading.CancellationToken");
+		NativeMethodInfoPtr_WriteNewline_Public_Static_Void_Stream_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "WriteNewline", "System.Void", "System.IO.Stream");
 	}
 }

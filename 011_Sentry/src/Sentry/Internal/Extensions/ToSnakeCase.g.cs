@@ -32,7 +32,7 @@ public static class StringExtensions
     {
         nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.Extensions", "StringExtensions");
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
-        NativeMethodInfoPtr_NullIfWhitespace_Public_Static_String_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "NullIfWhitespace", "Public_Static_String_String");
-        NativeMethodInfoPtr_ToSnakeCase_Public_Static_String_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ToSnakeCase", "Public_Static_String_String");
+        NativeMethodInfoPtr_NullIfWhitespace_Public_Static_String_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "NullIfWhitespace", "System.String", "System.String");
+        NativeMethodInfoPtr_ToSnakeCase_Public_Static_String_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "ToSnakeCase", "System.String", "System.String");
     }
 }

@@ -16,6 +16,6 @@ public static class ModuleExtensions {
     {
         nint classPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry.Internal.ILSpy", "ModuleExtensions");
         global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
-        NativeMethodInfoPtr_GetNameOrScopeName_Public_Static_String_Module_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetNameOrScopeName", "Public_Static_String_Module");
+        NativeMethodInfoPtr_GetNameOrScopeName_Public_Static_String_Module_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "GetNameOrScopeName", "System.String", "System.Reflection.Module");
     }
 }
