@@ -28,8 +28,8 @@ public static class MemSafeStringExtensions
 	{
 		IntPtr c = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MemSafeStringExtensions");
 		IL2CPP.il2cpp_runtime_class_init(c);
-		NativeMethodInfoPtr_SafeSplit_Public_Static_Void_SubString_List_1_SubString_Char_0 = IL2CPP.GetIl2CppMethod(c, false, "SafeSplit", "System.Void", "SubString", "List`1[SubString]", "System.Char");
-		NativeMethodInfoPtr_SafeSplit_Public_Static_Void_String_List_1_SubString_Char_0 = IL2CPP.GetIl2CppMethod(c, false, "SafeSplit", "System.Void", "System.String", "List`1[SubString]", "System.Char");
-		NativeMethodInfoPtr_SafeSplit_Public_Static_Void_String_List_1_SubString_Char_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(c, false, "SafeSplit", "System.Void", "System.String", "List`1[SubString]", "System.Char", "System.Int32", "System.Int32");
+		NativeMethodInfoPtr_SafeSplit_Public_Static_Void_SubString_List_1_SubString_Char_0 = IL2CPP.GetIl2CppMethod(c, false, "SafeSplit", "System.Void", "SubString", "System.Collections.Generic.List<SubString>", "System.Char");
+		NativeMethodInfoPtr_SafeSplit_Public_Static_Void_String_List_1_SubString_Char_0 = IL2CPP.GetIl2CppMethod(c, false, "SafeSplit", "System.Void", "System.String", "System.Collections.Generic.List<SubString>", "System.Char");
+		NativeMethodInfoPtr_SafeSplit_Public_Static_Void_String_List_1_SubString_Char_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(c, false, "SafeSplit", "System.Void", "System.String", "System.Collections.Generic.List<SubString>", "System.Char", "System.Int32", "System.Int32");
 	}
 }

@@ -47,7 +47,7 @@ public static class MeshRendererExtensions
 	{
 		IntPtr c = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "MeshRendererExtensions");
 		IL2CPP.il2cpp_runtime_class_init(c);
-		NativeMethodInfoPtr_SetSprite_Public_Static_Void_MeshRenderer_Texture2D_0 = IL2CPP.GetIl2CppMethod(c, false, "SetSprite", "System.Void", "MeshRenderer", "Texture2D");
-		NativeMethodInfoPtr_SetCutout_Public_Static_Void_MeshRenderer_Texture2D_0 = IL2CPP.GetIl2CppMethod(c, false, "SetCutout", "System.Void", "MeshRenderer", "Texture2D");
+		NativeMethodInfoPtr_SetSprite_Public_Static_Void_MeshRenderer_Texture2D_0 = IL2CPP.GetIl2CppMethod(c, false, "SetSprite", "System.Void", "UnityEngine.MeshRenderer", "UnityEngine.Texture2D");
+		NativeMethodInfoPtr_SetCutout_Public_Static_Void_MeshRenderer_Texture2D_0 = IL2CPP.GetIl2CppMethod(c, false, "SetCutout", "System.Void", "UnityEngine.MeshRenderer", "UnityEngine.Texture2D");
 	}
 }

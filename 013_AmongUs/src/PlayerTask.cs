@@ -47,6 +47,6 @@ public class PlayerTask : UnityEngine.MonoBehaviour
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerTask>.NativeClassPtr);
 		NativeMethodInfoPtr_Initialize_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerTask>.NativeClassPtr, false, "Initialize", "System.Void");
 		NativeMethodInfoPtr_ValidConsole_Public_Virtual_Boolean_Console_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerTask>.NativeClassPtr, false, "ValidConsole", "System.Boolean", "Console");
-		NativeMethodInfoPtr_AppendTaskText_Public_Virtual_Void_StringBuilder_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerTask>.NativeClassPtr, false, "AppendTaskText", "System.Void", "Il2CppSystem.Text.StringBuilder");
+		NativeMethodInfoPtr_AppendTaskText_Public_Virtual_Void_StringBuilder_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerTask>.NativeClassPtr, false, "AppendTaskText", "System.Void", "System.Text.StringBuilder");
 	}
 }

@@ -23,6 +23,6 @@ public class SentryOptionsConfiguration : SentryRuntimeOptionsConfiguration {
     static SentryOptionsConfiguration()
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<SentryOptionsConfiguration>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "SentryOptionsConfiguration");
-        NativeMethodInfoPtr_Configure_Public_Virtual_Void_SentryUnityOptions_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SentryOptionsConfiguration>.NativeClassPtr, false, "Configure", "System.Void", "SentryUnityOptions");
+        NativeMethodInfoPtr_Configure_Public_Virtual_Void_SentryUnityOptions_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<SentryOptionsConfiguration>.NativeClassPtr, false, "Configure", "System.Void", "Sentry.Unity.SentryUnityOptions");
     }
 }

@@ -75,7 +75,7 @@ public static class TextMeshProExtensions
             NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
             NativeFieldInfoPtr___9__2_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__2_0");
             NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
-            NativeMethodInfoPtr__CursorPos_b__2_0_Internal_Boolean_TMP_LineInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CursorPos>b__2_0", "System.Boolean", "TMP_LineInfo");
+            NativeMethodInfoPtr__CursorPos_b__2_0_Internal_Boolean_TMP_LineInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CursorPos>b__2_0", "System.Boolean", "TMPro.TMP_LineInfo");
         }
     }
 
@@ -186,12 +186,12 @@ public static class TextMeshProExtensions
     {
         IntPtr c = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "TextMeshProExtensions");
         IL2CPP.il2cpp_runtime_class_init(c);
-        NativeMethodInfoPtr_GetNotDumbRenderedHeight_Public_Static_Single_TextMeshPro_0 = IL2CPP.GetIl2CppMethod(c, false, "GetNotDumbRenderedHeight", "System.Single", "TextMeshPro");
-        NativeMethodInfoPtr_CursorPos_Public_Static_Vector2_TextMeshPro_Int32_Single_0 = IL2CPP.GetIl2CppMethod(c, false, "CursorPos", "Vector2", "TextMeshPro", "System.Int32", "System.Single");
-        NativeMethodInfoPtr_CursorPos_Public_Static_Vector2_TextMeshPro_0 = IL2CPP.GetIl2CppMethod(c, false, "CursorPos", "Vector2", "TextMeshPro");
-        NativeMethodInfoPtr_TextInfoIndexOf_Private_Static_Int32_TextMeshPro_String_Int32_0 = IL2CPP.GetIl2CppMethod(c, false, "TextInfoIndexOf", "System.Int32", "TextMeshPro", "System.String", "System.Int32");
-        NativeMethodInfoPtr_GetLinkPosition_Public_Static_Boolean_TextMeshPro_Int32_byref_Vector3_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(c, false, "GetLinkPosition", "System.Boolean", "TextMeshPro", "System.Int32", "Vector3&", "Vector3&");
-        NativeMethodInfoPtr_GetWordPosition_Public_Static_Boolean_TextMeshPro_String_List_1_String_byref_Vector3_byref_Vector3_byref_Int32_0 = IL2CPP.GetIl2CppMethod(c, false, "GetWordPosition", "System.Boolean", "TextMeshPro", "System.String", "List`1[System.String]", "Vector3&", "Vector3&", "System.Int32&");
-        NativeMethodInfoPtr_GetSplitWordPositions_Public_Static_Int32_TextMeshPro_String_List_1_Vector3_List_1_Vector3_0 = IL2CPP.GetIl2CppMethod(c, false, "GetSplitWordPositions", "System.Int32", "TextMeshPro", "System.String", "List`1[Vector3]", "List`1[Vector3]");
+        NativeMethodInfoPtr_GetNotDumbRenderedHeight_Public_Static_Single_TextMeshPro_0 = IL2CPP.GetIl2CppMethod(c, false, "GetNotDumbRenderedHeight", "System.Single", "TMPro.TextMeshPro");
+        NativeMethodInfoPtr_CursorPos_Public_Static_Vector2_TextMeshPro_Int32_Single_0 = IL2CPP.GetIl2CppMethod(c, false, "CursorPos", "UnityEngine.Vector2", "TMPro.TextMeshPro", "System.Int32", "System.Single");
+        NativeMethodInfoPtr_CursorPos_Public_Static_Vector2_TextMeshPro_0 = IL2CPP.GetIl2CppMethod(c, false, "CursorPos", "UnityEngine.Vector2", "TMPro.TextMeshPro");
+        NativeMethodInfoPtr_TextInfoIndexOf_Private_Static_Int32_TextMeshPro_String_Int32_0 = IL2CPP.GetIl2CppMethod(c, false, "TextInfoIndexOf", "System.Int32", "TMPro.TextMeshPro", "System.String", "System.Int32");
+        NativeMethodInfoPtr_GetLinkPosition_Public_Static_Boolean_TextMeshPro_Int32_byref_Vector3_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(c, false, "GetLinkPosition", "System.Boolean", "TMPro.TextMeshPro", "System.Int32", "UnityEngine.Vector3&", "UnityEngine.Vector3&");
+        NativeMethodInfoPtr_GetWordPosition_Public_Static_Boolean_TextMeshPro_String_List_1_String_byref_Vector3_byref_Vector3_byref_Int32_0 = IL2CPP.GetIl2CppMethod(c, false, "GetWordPosition", "System.Boolean", "TMPro.TextMeshPro", "System.String", "System.Collections.Generic.List<System.String>", "UnityEngine.Vector3&", "UnityEngine.Vector3&", "System.Int32&");
+        NativeMethodInfoPtr_GetSplitWordPositions_Public_Static_Int32_TextMeshPro_String_List_1_Vector3_List_1_Vector3_0 = IL2CPP.GetIl2CppMethod(c, false, "GetSplitWordPositions", "System.Int32", "TMPro.TextMeshPro", "System.String", "System.Collections.Generic.List<UnityEngine.Vector3>", "System.Collections.Generic.List<UnityEngine.Vector3>");
     }
 }

@@ -81,10 +81,10 @@ public static class UIExtension
 	{
 		IntPtr c = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UIExtension");
 		IL2CPP.il2cpp_runtime_class_init(c);
-		NativeMethodInfoPtr_GetCorners_Public_Static_Il2CppStructArray_1_Vector3_RectTransform_0 = IL2CPP.GetIl2CppMethod(c, false, "GetCorners", "Il2CppStructArray`1[Vector3]", "RectTransform");
-		NativeMethodInfoPtr_MaxY_Public_Static_Single_RectTransform_0 = IL2CPP.GetIl2CppMethod(c, false, "MaxY", "System.Single", "RectTransform");
-		NativeMethodInfoPtr_MinY_Public_Static_Single_RectTransform_0 = IL2CPP.GetIl2CppMethod(c, false, "MinY", "System.Single", "RectTransform");
-		NativeMethodInfoPtr_MaxX_Public_Static_Single_RectTransform_0 = IL2CPP.GetIl2CppMethod(c, false, "MaxX", "System.Single", "RectTransform");
-		NativeMethodInfoPtr_MinX_Public_Static_Single_RectTransform_0 = IL2CPP.GetIl2CppMethod(c, false, "MinX", "System.Single", "RectTransform");
+		NativeMethodInfoPtr_GetCorners_Public_Static_Il2CppStructArray_1_Vector3_RectTransform_0 = IL2CPP.GetIl2CppMethod(c, false, "GetCorners", "UnityEngine.Vector3[]", "UnityEngine.RectTransform");
+		NativeMethodInfoPtr_MaxY_Public_Static_Single_RectTransform_0 = IL2CPP.GetIl2CppMethod(c, false, "MaxY", "System.Single", "UnityEngine.RectTransform");
+		NativeMethodInfoPtr_MinY_Public_Static_Single_RectTransform_0 = IL2CPP.GetIl2CppMethod(c, false, "MinY", "System.Single", "UnityEngine.RectTransform");
+		NativeMethodInfoPtr_MaxX_Public_Static_Single_RectTransform_0 = IL2CPP.GetIl2CppMethod(c, false, "MaxX", "System.Single", "UnityEngine.RectTransform");
+		NativeMethodInfoPtr_MinX_Public_Static_Single_RectTransform_0 = IL2CPP.GetIl2CppMethod(c, false, "MinX", "System.Single", "UnityEngine.RectTransform");
 	}
 }

@@ -27,7 +27,7 @@ public abstract class UnicodeSupport : Il2CppSystem.Object
     {
         Il2CppInterop.Runtime.Il2CppClassPointerStore<UnicodeSupport>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "UnicodeSupport");
         Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnicodeSupport>.NativeClassPtr);
-        NativeMethodInfoPtr_FilterUnsupportedCharacters_Public_Static_String_TextMeshPro_FontData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnicodeSupport>.NativeClassPtr, false, "FilterUnsupportedCharacters", "System.String", "TextMeshPro", "FontData");
+        NativeMethodInfoPtr_FilterUnsupportedCharacters_Public_Static_String_TextMeshPro_FontData_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<UnicodeSupport>.NativeClassPtr, false, "FilterUnsupportedCharacters", "System.String", "TMPro.TextMeshPro", "FontData");
     }
 
     public UnicodeSupport(IntPtr pointer) : base(pointer)
