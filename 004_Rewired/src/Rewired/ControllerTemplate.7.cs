@@ -28,8 +28,8 @@ public partial class ControllerTemplate : Il2CppSystem.Object
 			ControllerAxisPair.NativeMethodInfoPtr__ctor_Internal_Void_IControllerTemplate_Int32_String_xrqwjVCopyODingacGCyftGDqkL_xrqwjVCopyODingacGCyftGDqkL_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerAxisPair>.NativeClassPtr, 100665943);
 			ControllerAxisPair.NativeMethodInfoPtr_get_rotation_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerAxisPair>.NativeClassPtr, 100665944);
 			ControllerAxisPair.NativeMethodInfoPtr_get_pushPull_Public_Virtual_Final_New_get_IControllerTemplateAxis_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerAxisPair>.NativeClassPtr, 100665945);
-			NativeMethodInfoPtr_CtorWithElements = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerAxisPair>.NativeClassPtr, false, "CtorWithElements", "");
-			NativeMethodInfoPtr_CtorWithGroups = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerAxisPair>.NativeClassPtr, false, "CtorWithGroups", "");
+			NativeMethodInfoPtr_CtorWithElements = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerAxisPair>.NativeClassPtr, false, ".ctor", "System.Void", "Rewired.IControllerTemplate", "System.Int32", "System.String", "Rewired.ControllerTemplate.xrqwjVCopyODingacGCyftGDqkL", "Rewired.ControllerTemplate.xrqwjVCopyODingacGCyftGDqkL");
+			NativeMethodInfoPtr_CtorWithGroups = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerAxisPair>.NativeClassPtr, false, ".ctor", "System.Void", "Rewired.IControllerTemplate", "System.Int32", "System.String", "Rewired.ControllerTemplate.hVndtURQiZvFqDAtSlIbDHuddloG[]");
 			NativeFieldInfoPtr_SharedIntThree = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<ControllerAxisPair>.NativeClassPtr, "SharedIntThree");
 		}
 
