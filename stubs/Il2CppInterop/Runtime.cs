@@ -97,6 +97,22 @@ namespace Il2CppInterop.Runtime
 
 namespace Il2CppInterop.Runtime.Runtime
 {
+	/// <summary>Managed state kept per native object (a collection's items, an event's listeners), so every wrapper of it has the same.</summary>
+	public static class NativeState<TState> where TState : new()
+	{
+		static readonly Dictionary<IntPtr, TState> Store = new();
+
+		public static TState Of(IntPtr obj)
+		{
+			lock (Store)
+			{
+				if (!Store.TryGetValue(obj, out var state))
+					Store[obj] = state = new TState();
+				return state;
+			}
+		}
+	}
+
 	public static class Il2CppObjectPool
 	{
 		static readonly Dictionary<IntPtr, WeakReference<Il2CppObjectBase>> Cache = new();

@@ -64,8 +64,6 @@ namespace Il2CppSystem.Collections.Generic
 			IL2CPP.AddInterfaces(klass, NativeItems.Interface("IList`1", typeof(T)), NativeItems.Interface("IReadOnlyList`1", typeof(T)), NativeItems.Interface("IEnumerable`1", typeof(T)));
 		}
 
-		static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.List<T>> Store = new();
-
 		public List(IntPtr pointer) : base(pointer)
 		{
 		}
@@ -84,18 +82,7 @@ namespace Il2CppSystem.Collections.Generic
 			}
 		}
 
-		System.Collections.Generic.List<T> Items
-		{
-			get
-			{
-				lock (Store)
-				{
-					if (!Store.TryGetValue(Pointer, out var items))
-						Store[Pointer] = items = new System.Collections.Generic.List<T>();
-					return items;
-				}
-			}
-		}
+		System.Collections.Generic.List<T> Items => NativeState<System.Collections.Generic.List<T>>.Of(Pointer);
 
 		public int Count => Items.Count;
 
@@ -121,8 +108,6 @@ namespace Il2CppSystem.Collections.Generic
 	{
 		static Stack() => Il2CppClassPointerStore<Stack<T>>.NativeClassPtr = IL2CPP.GenericClass("mscorlib.dll", "System.Collections.Generic", "Stack`1", typeof(T));
 
-		static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.Stack<T>> Store = new();
-
 		public Stack(IntPtr pointer) : base(pointer)
 		{
 		}
@@ -131,18 +116,7 @@ namespace Il2CppSystem.Collections.Generic
 		{
 		}
 
-		System.Collections.Generic.Stack<T> Items
-		{
-			get
-			{
-				lock (Store)
-				{
-					if (!Store.TryGetValue(Pointer, out var items))
-						Store[Pointer] = items = new System.Collections.Generic.Stack<T>();
-					return items;
-				}
-			}
-		}
+		System.Collections.Generic.Stack<T> Items => NativeState<System.Collections.Generic.Stack<T>>.Of(Pointer);
 
 		public int Count => Items.Count;
 

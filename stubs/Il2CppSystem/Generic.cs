@@ -205,27 +205,15 @@ namespace Il2CppSystem.Collections.Generic
 
 		static System.Collections.Generic.IEnumerable<KeyValuePair<TKey, TValue>> Pairs(IntPtr pointer)
 		{
-			foreach (var entry in EntriesOf(pointer))
+			foreach (var entry in NativeState<System.Collections.Generic.Dictionary<TKey, TValue>>.Of(pointer))
 				yield return new KeyValuePair<TKey, TValue>(entry.Key, entry.Value);
 		}
-
-		static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Generic.Dictionary<TKey, TValue>> Store = new();
 
 		public Dictionary() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Dictionary<TKey, TValue>>.NativeClassPtr))
 		{
 		}
 
-		System.Collections.Generic.Dictionary<TKey, TValue> Entries => EntriesOf(Pointer);
-
-		static System.Collections.Generic.Dictionary<TKey, TValue> EntriesOf(IntPtr pointer)
-		{
-			lock (Store)
-			{
-				if (!Store.TryGetValue(pointer, out var entries))
-					Store[pointer] = entries = new System.Collections.Generic.Dictionary<TKey, TValue>();
-				return entries;
-			}
-		}
+		System.Collections.Generic.Dictionary<TKey, TValue> Entries => NativeState<System.Collections.Generic.Dictionary<TKey, TValue>>.Of(Pointer);
 
 		public int Count => Entries.Count;
 
@@ -295,20 +283,7 @@ namespace Il2CppSystem.Collections.Concurrent
 		{
 		}
 
-		static readonly System.Collections.Generic.Dictionary<IntPtr, System.Collections.Concurrent.ConcurrentDictionary<TKey, TValue>> Store = new();
-
-		System.Collections.Concurrent.ConcurrentDictionary<TKey, TValue> Entries
-		{
-			get
-			{
-				lock (Store)
-				{
-					if (!Store.TryGetValue(Pointer, out var entries))
-						Store[Pointer] = entries = new System.Collections.Concurrent.ConcurrentDictionary<TKey, TValue>();
-					return entries;
-				}
-			}
-		}
+		System.Collections.Concurrent.ConcurrentDictionary<TKey, TValue> Entries => NativeState<System.Collections.Concurrent.ConcurrentDictionary<TKey, TValue>>.Of(Pointer);
 
 		public int Count => Entries.Count;
 

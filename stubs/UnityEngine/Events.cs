@@ -11,9 +11,6 @@ namespace UnityEngine.Events
 	{
 		static UnityEvent() => Il2CppInterop.Runtime.Il2CppClassPointerStore<UnityEvent>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent");
 
-		// The listeners are kept per native object, so every wrapper of the event (as a native field hands it out) has them.
-		static readonly System.Collections.Generic.Dictionary<System.IntPtr, System.Collections.Generic.List<System.Action>> Store = new();
-
 		public UnityEvent(System.IntPtr pointer) : base(pointer)
 		{
 		}
@@ -22,18 +19,8 @@ namespace UnityEngine.Events
 		{
 		}
 
-		System.Collections.Generic.List<System.Action> listeners
-		{
-			get
-			{
-				lock (Store)
-				{
-					if (!Store.TryGetValue(Pointer, out var items))
-						Store[Pointer] = items = new System.Collections.Generic.List<System.Action>();
-					return items;
-				}
-			}
-		}
+		// The listeners are kept per native object, so every wrapper of the event (as a native field hands it out) has them.
+		System.Collections.Generic.List<System.Action> listeners => Il2CppInterop.Runtime.Runtime.NativeState<System.Collections.Generic.List<System.Action>>.Of(Pointer);
 
 		public void AddListener(System.Action call) => listeners.Add(call);
 
