@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
 using Sentry;
@@ -13,17 +12,13 @@ using UnityEngine.UI;
 using Xunit;
 using NativeDictionary = Il2CppSystem.Collections.Generic.Dictionary<string, string>;
 using NativeIDictionary = Il2CppSystem.Collections.Generic.IDictionary<string, string>;
+using static Tests.Native;
 
 namespace Tests;
 
 /// <summary>What native objects hold stays theirs: managed objects and listeners they hold, static values, and the corlib's collections.</summary>
 public unsafe class NativeStateTests
 {
-	static void Body<T>(int token, NativeMethodBody body) => IL2CPP.SetMethodBody(IL2CPP.MethodOf(typeof(T), token), body);
-
-	static void Body<T>(string pointerField, NativeMethodBody body) =>
-		IL2CPP.SetMethodBody((IntPtr)typeof(T).GetField(pointerField, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null), body);
-
 	// ---- managed objects and listeners held only by native objects, after a forced collection ----
 
 	[Fact]

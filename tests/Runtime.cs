@@ -16,6 +16,13 @@ static class Native
 	public static T New<T>() where T : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
 		=> Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<T>(IL2CPP.il2cpp_object_new(IL2CPP.ClassPointerOf(typeof(T))));
 
+	/// <summary>The host's part: the native body of the method a proxy resolves by this token.</summary>
+	public static void Body<T>(int token, NativeMethodBody body) => IL2CPP.SetMethodBody(IL2CPP.MethodOf(typeof(T), token), body);
+
+	/// <summary>The host's part: the native body of the method behind a proxy's pointer field.</summary>
+	public static void Body<T>(string pointerField, NativeMethodBody body) =>
+		IL2CPP.SetMethodBody((IntPtr)typeof(T).GetField(pointerField, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null), body);
+
 	/// <summary>A forced garbage collection: only what native objects hold is left.</summary>
 	public static void Collect()
 	{

@@ -15,6 +15,7 @@ using Sentry.Internal.Http;
 using Sentry.Protocol;
 using Sentry.Protocol.Envelopes;
 using Xunit;
+using static Tests.Native;
 
 namespace Tests;
 
@@ -22,8 +23,6 @@ namespace Tests;
 public unsafe class SentryTests
 {
 	// ---- host side: the native bodies these tests stand in for ----
-
-	static void Body<T>(int token, NativeMethodBody body) => IL2CPP.SetMethodBody(IL2CPP.MethodOf(typeof(T), token), body);
 
 
 	static string Str(void* arg) => IL2CPP.Il2CppStringToManaged((IntPtr)arg);

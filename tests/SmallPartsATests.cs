@@ -16,6 +16,7 @@ using Il2CppSystem.Net;
 using UnityEngine;
 using UnityEngine.Networking;
 using Xunit;
+using static Tests.Native;
 
 namespace Tests;
 
@@ -23,8 +24,6 @@ namespace Tests;
 public unsafe class SmallPartsATests
 {
 	// ---- host side: the native bodies these tests stand in for ----
-
-	static void Body<T>(int token, NativeMethodBody body) => IL2CPP.SetMethodBody(IL2CPP.MethodOf(typeof(T), token), body);
 
 
 	static string Str(void* arg) => IL2CPP.Il2CppStringToManaged((IntPtr)arg);

@@ -22,6 +22,7 @@ using NativeDictionary = Il2CppSystem.Collections.Generic.IDictionary<string, Un
 using NativeReadOnlyDictionary = Il2CppSystem.Collections.Generic.IReadOnlyDictionary<string, Unity.Services.Core.Configuration.ConfigurationEntry>;
 using NativeTags = Il2CppSystem.Collections.Generic.IReadOnlyDictionary<string, string>;
 using AsyncOperationStatus = Unity.Services.Core.Internal.AsyncOperationStatus;
+using static Tests.Native;
 
 namespace Tests;
 
@@ -29,8 +30,6 @@ namespace Tests;
 public unsafe class SmallPartsBTests
 {
 	// ---- host side: the native bodies these tests stand in for ----
-
-	static void Body<T>(int token, NativeMethodBody body) => IL2CPP.SetMethodBody(IL2CPP.MethodOf(typeof(T), token), body);
 
 
 	static T Get<T>(IntPtr ptr) => Il2CppObjectPool.Get<T>(ptr);
