@@ -91,7 +91,7 @@ public class QuickChatTests
 	}
 }
 
-/// <summary>AnimationTestScenePlayerPage: its coroutines play a player's animation, wait while it plays, and start it again.</summary>
+/// <summary>AnimationTestScenePlayerPage: its coroutines play a player's animation, wait while it plays, and start it again; a player it makes from the prefab has its own animation stopped.</summary>
 public class AnimationTestScenePlayerPageTests
 {
 	[Fact]
@@ -129,6 +129,28 @@ public class AnimationTestScenePlayerPageTests
 		Assert.True(played.FindAll(p => p.Item1 == idleAnim.Pointer).Count >= 2);
 		Assert.True(played.FindAll(p => p.Item1 == climbAnim.Pointer).Count >= 2);
 		Assert.DoesNotContain(played, p => p.Item1 == idleAnim.Pointer && p.Item2 != "StandStill");
+	}
+
+	[Fact]
+	public void InstantiatePlayerControlStopsTheCopysOwnAnimation()
+	{
+		Engine.Reset();
+		var page = new GameObject("page").AddComponent<AnimationTestScenePlayerPage>();
+		var prefab = new GameObject("prefab").AddComponent<PlayerControl>();
+		var body = new GameObject("body").AddComponent<SpriteAnim>();
+		body.transform.SetParent(prefab.transform, false);
+		body.transform.localPosition = new Vector3(1f, 2f, 0f);
+		GameB.SetField(prefab, "myAnim", body);
+		page.playerControlPrefab = prefab;
+		var container = new GameObject("container").AddComponent<RectTransform>();
+
+		var player = page.InstantiatePlayerControl(container);
+		Assert.Same(container, player.transform.parent);
+		Assert.Same(player.transform, player.myAnim.transform.parent);
+		Assert.False(player.myAnim.enabled);
+		Assert.Equal(Vector3.zero, player.myAnim.transform.localPosition);
+		Assert.True(body.enabled);
+		Assert.Equal(new Vector3(1f, 2f, 0f), body.transform.localPosition);
 	}
 }
 

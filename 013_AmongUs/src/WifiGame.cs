@@ -82,8 +82,7 @@ public class WifiGame : Minigame {
 		{
 			if (!instant)
 			{
-				// A renderer runs no coroutines: the blinks run on this minigame.
-				this.StopAllCoroutines();
+				spriteRenderer.StopAllCoroutines();
 				this.StartCoroutine(this.CoBlinkLight(spriteRenderer, 1f));
 			}
 			else

@@ -458,6 +458,22 @@ public static unsafe class IL2CPP
 
 	public static void FieldWriteWbarrierStub(IntPtr obj, IntPtr targetAddress, IntPtr value) => *(IntPtr*)targetAddress = value;
 
+	/// <summary>Copies an object's instance fields to another object of its class (the engine's Instantiate); each reference goes through map.</summary>
+	public static void CopyFields(IntPtr from, IntPtr to, Func<IntPtr, IntPtr> map)
+	{
+		for (var c = ClassOfObject(from); c != null; c = c.Parent)
+		{
+			FieldInfoN[] fields;
+			lock (Gate)
+				fields = new List<FieldInfoN>(c.Fields.Values).FindAll(f => f.Offset >= HeaderSize).ToArray();
+			foreach (var f in fields)
+				if (f.IsReference)
+					*(IntPtr*)(to + f.Offset) = map(*(IntPtr*)(from + f.Offset));
+				else
+					Buffer.MemoryCopy((void*)(from + f.Offset), (void*)(to + f.Offset), f.Size, f.Size);
+		}
+	}
+
 	// ---- objects, boxes, strings ----
 
 	public static IntPtr il2cpp_object_new(IntPtr klass)

@@ -106,29 +106,43 @@ namespace UnityEngine
 
 		internal static Object Clone(Object original, Transform parent)
 		{
-			if (original is GameObject g)
+			if (original is not GameObject and not Component)
+				return original;
+			var g = original as GameObject ?? ((Component)original).gameObject;
+			var copies = new Dictionary<IntPtr, Object>();
+			var pairs = new List<(Component from, Component to)>();
+			var copy = CloneTree(g, parent, copies, pairs);
+			// As the engine does: every component gets the original's fields, managed and native, before it
+			// wakes; a reference to an object of the original's hierarchy refers to its copy in the clone.
+			IntPtr Map(IntPtr p) => copies.TryGetValue(p, out var o) ? o.Pointer : p;
+			foreach (var (c, cc) in pairs)
 			{
-				var copy = new GameObject(g.name + "(Clone)") { tag = g.tag, layer = g.layer };
-				copy.transform.localPosition = g.transform.localPosition;
-				copy.transform.localScale = g.transform.localScale;
-				copy.transform.localRotation = g.transform.localRotation;
-				copy.transform.SetParent(parent, false);
-				foreach (var c in g.components.Skip(1))
-				{
-					var cc = copy.AddComponent(c.GetType());
-					foreach (var f in c.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Where(f => f.DeclaringType.IsSubclassOf(typeof(Component)) && f.DeclaringType.Assembly != typeof(Engine).Assembly))
-						f.SetValue(cc, f.GetValue(c));
-				}
-				foreach (var child in g.transform.children.ToList())
-					Clone(child.gameObject, copy.transform);
-				return copy;
+				foreach (var f in c.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Where(f => f.DeclaringType.IsSubclassOf(typeof(Component)) && f.DeclaringType.Assembly != typeof(Engine).Assembly))
+					f.SetValue(cc, f.GetValue(c) is Object o && copies.TryGetValue(o.Pointer, out var m) ? m : f.GetValue(c));
+				Il2CppInterop.Runtime.IL2CPP.CopyFields(c.Pointer, cc.Pointer, Map);
 			}
-			if (original is Component comp)
+			copy.SetActive(g.activeSelf);
+			return copies[original.Pointer];
+		}
+
+		static GameObject CloneTree(GameObject g, Transform parent, Dictionary<IntPtr, Object> copies, List<(Component, Component)> pairs)
+		{
+			var copy = new GameObject(g.name + "(Clone)") { tag = g.tag, layer = g.layer, activeSelf = copies.Count > 0 && g.activeSelf };
+			copy.transform.localPosition = g.transform.localPosition;
+			copy.transform.localScale = g.transform.localScale;
+			copy.transform.localRotation = g.transform.localRotation;
+			copy.transform.SetParent(parent, false);
+			copies[g.Pointer] = copy;
+			copies[g.transform.Pointer] = copy.transform;
+			foreach (var c in g.components.Skip(1))
 			{
-				var go = (GameObject)Clone(comp.gameObject, parent);
-				return go.GetComponent(comp.GetType());
+				var cc = copy.AddComponent(c.GetType());
+				copies[c.Pointer] = cc;
+				pairs.Add((c, cc));
 			}
-			return original;
+			foreach (var child in g.transform.children.ToList())
+				CloneTree(child.gameObject, copy.transform, copies, pairs);
+			return copy;
 		}
 
 		internal static Transform TransformOf(Object o) => o switch { GameObject g => g.transform, Component c => c.transform, _ => null };

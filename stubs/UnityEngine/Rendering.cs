@@ -43,6 +43,9 @@ namespace UnityEngine
 		public SpriteRenderer() : base()
 		{
 		}
+
+		/// <summary>Stops the coroutines this renderer runs.</summary>
+		public void StopAllCoroutines() => Engine.StopAllCoroutines(this);
 	}
 
 	public class Sprite : Object
