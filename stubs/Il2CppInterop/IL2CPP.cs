@@ -463,9 +463,9 @@ public static unsafe class IL2CPP
 	{
 		for (var c = ClassOfObject(from); c != null; c = c.Parent)
 		{
-			FieldInfoN[] fields;
+			List<FieldInfoN> fields;
 			lock (Gate)
-				fields = new List<FieldInfoN>(c.Fields.Values).FindAll(f => f.Offset >= HeaderSize).ToArray();
+				fields = new List<FieldInfoN>(c.Fields.Values).FindAll(f => f.Offset >= HeaderSize);
 			foreach (var f in fields)
 				if (f.IsReference)
 					*(IntPtr*)(to + f.Offset) = map(*(IntPtr*)(from + f.Offset));

@@ -110,7 +110,7 @@ namespace UnityEngine
 				return original;
 			var g = original as GameObject ?? ((Component)original).gameObject;
 			var copies = new Dictionary<IntPtr, Object>();
-			var pairs = new List<(Component from, Component to)>();
+			var pairs = new List<(Component, Component)>();
 			var copy = CloneTree(g, parent, copies, pairs);
 			// As the engine does: every component gets the original's fields, managed and native, before it
 			// wakes; a reference to an object of the original's hierarchy refers to its copy in the clone.
@@ -118,7 +118,10 @@ namespace UnityEngine
 			foreach (var (c, cc) in pairs)
 			{
 				foreach (var f in c.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Where(f => f.DeclaringType.IsSubclassOf(typeof(Component)) && f.DeclaringType.Assembly != typeof(Engine).Assembly))
-					f.SetValue(cc, f.GetValue(c) is Object o && copies.TryGetValue(o.Pointer, out var m) ? m : f.GetValue(c));
+				{
+					var value = f.GetValue(c);
+					f.SetValue(cc, value is Object o && copies.TryGetValue(o.Pointer, out var m) ? m : value);
+				}
 				Il2CppInterop.Runtime.IL2CPP.CopyFields(c.Pointer, cc.Pointer, Map);
 			}
 			copy.SetActive(g.activeSelf);
