@@ -20,7 +20,7 @@ public abstract partial class ExceptionHelper : Il2CppSystem.Object
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parser);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(type);
 		ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(namedIndexes);
-		ptr[4] = (void*)IL2CPP.Il2CppObjectBaseToPtr(currentIndex);
+		ptr[4] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(currentIndex));
 		ptr[5] = (void*)IL2CPP.Il2CppObjectBaseToPtr(currentRecord);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddExceptionDataMessage_Public_Static_Void_Exception_ICsvParser_Type_Dictionary_2_String_List_1_Int32_Nullable_1_Int32_Il2CppStringArray_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -33,7 +33,7 @@ public abstract partial class ExceptionHelper : Il2CppSystem.Object
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(parser);
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(type);
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(namedIndexes);
-		ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(currentIndex);
+		ptr[3] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(currentIndex));
 		ptr[4] = (void*)IL2CPP.Il2CppObjectBaseToPtr(currentRecord);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetErrorMessage_Public_Static_String_ICsvParser_Type_Dictionary_2_String_List_1_Int32_Nullable_1_Int32_Il2CppStringArray_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
