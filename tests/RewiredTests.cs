@@ -230,7 +230,7 @@ public unsafe class RewiredTests
 		var fresh = new InputActionRegistry();
 		fresh.RegisterCallback(d => { });
 		Assert.Equal(1, removals);
-		Assert.Equal(1, clears);
+		Assert.Equal(0, clears);
 		var entry = new InputActionRegistry.HandlerEntry();
 		entry.DispatchArgs(null);
 		Assert.True(entry.IsEnabled);

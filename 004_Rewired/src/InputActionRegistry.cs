@@ -41,7 +41,7 @@ public class InputActionRegistry : Il2CppSystem.Object
 		InputActionRegistry.EntryFilter entryFilter = new InputActionRegistry.EntryFilter();
 		entryFilter.Callback = callback;
 		this.EntryLists[0].RemoveAll(new Predicate<InputActionRegistry.HandlerEntry>(entryFilter.Matches));
-		this.ClearHandlers();
+		this.ReleaseHandlers();
 	}
 
 	public void Refresh()
