@@ -44,16 +44,16 @@ public partial class NativeCallbackTable : Il2CppSystem.Object
         [FieldOffset(12)]
         public byte Marker;
 
-        [FieldOffset(0)]
+        [FieldOffset(13)]
         public byte FirstByte;
 
-        [FieldOffset(0)]
+        [FieldOffset(14)]
         public byte SecondByte;
 
-        [FieldOffset(0)]
+        [FieldOffset(15)]
         public byte ThirdByte;
 
-        [FieldOffset(0)]
+        [FieldOffset(16)]
         public int PackedValue;
 
         [FieldOffset(20)]
@@ -107,16 +107,16 @@ public partial class NativeCallbackTable : Il2CppSystem.Object
         [FieldOffset(12)]
         public byte Marker;
 
-        [FieldOffset(0)]
+        [FieldOffset(13)]
         public byte FirstByte;
 
-        [FieldOffset(0)]
+        [FieldOffset(14)]
         public byte SecondByte;
 
-        [FieldOffset(0)]
+        [FieldOffset(15)]
         public byte ThirdByte;
 
-        [FieldOffset(0)]
+        [FieldOffset(16)]
         public LinkReference LinkRef;
 
         static AlternateRecordLayout()
