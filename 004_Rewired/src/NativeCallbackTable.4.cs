@@ -59,10 +59,10 @@ public partial class NativeCallbackTable : Il2CppSystem.Object {
 		[FieldOffset(8)] public uint SecondCount;
 		[FieldOffset(12)] public uint ThirdCount;
 		[FieldOffset(16)] public byte Tag;
-		[FieldOffset(0)] public byte FirstByte;
-		[FieldOffset(0)] public byte SecondByte;
-		[FieldOffset(0)] public byte ThirdByte;
-		[FieldOffset(0)] public int Value;
+		[FieldOffset(17)] public byte FirstByte;
+		[FieldOffset(18)] public byte SecondByte;
+		[FieldOffset(19)] public byte ThirdByte;
+		[FieldOffset(20)] public int Value;
 		[FieldOffset(24)] public int Extra;
 		static MixedPayload() {
 			Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeCallbackTable.MixedPayload>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<NativeCallbackTable>.NativeClassPtr, "lVKvHfdsuGjbKuDaguavriIsDFee");
@@ -125,10 +125,10 @@ public partial class NativeCallbackTable : Il2CppSystem.Object {
 		[FieldOffset(4)] public uint Flags;
 		[FieldOffset(8)] public int Counter;
 		[FieldOffset(12)] public byte Kind;
-		[FieldOffset(0)] public byte ByteView;
-		[FieldOffset(0)] public byte ByteViewAlt;
-		[FieldOffset(0)] public byte ByteViewThird;
-		[FieldOffset(0)] public short HalfWord;
+		[FieldOffset(13)] public byte ByteView;
+		[FieldOffset(14)] public byte ByteViewAlt;
+		[FieldOffset(15)] public byte ByteViewThird;
+		[FieldOffset(16)] public short HalfWord;
 		[FieldOffset(18)] public ushort Checksum;
 	}
 }
