@@ -70,6 +70,7 @@ public struct NativeValueUnion2
 		// The class pointer must be stored first, because every field and method lookup below
 		// takes it as input.
 		Il2CppClassPointerStore<NativeValueUnion2>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "TcbfLsJvNivwNJttbooNtecDtTfB");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeValueUnion2>.NativeClassPtr);
 		NativeFieldInfoPtr_Bits32 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeValueUnion2>.NativeClassPtr, "yBKzujnXiLyVZJuhjZCmgLPtETc");
 		NativeFieldInfoPtr_Bits64 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeValueUnion2>.NativeClassPtr, "xNcKIomQuEGaOQirvgfrdFFcogAh");
 		NativeFieldInfoPtr_PointerValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeValueUnion2>.NativeClassPtr, "vmqDxSLhDZedLgMcYBWgXGpQDAKH");
