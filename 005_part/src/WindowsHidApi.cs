@@ -273,6 +273,7 @@ public class WindowsHidApi : Il2CppSystem.Object
     {
         IntPtr classPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "vHtfmZTHEQaxIExiCJsZeMHnGYTJ");
         Il2CppClassPointerStore<WindowsHidApi>.NativeClassPtr = classPtr;
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
         NativeFieldInfoPtr_InterfaceGuid = IL2CPP.GetIl2CppField(classPtr, "eBlwAOMkioipYXiWOxorwRXYNka");
         NativeFieldInfoPtr_DeviceList = IL2CPP.GetIl2CppField(classPtr, "hdflljxUsKDTCbctsqgCkCbjzlB");
         NativeFieldInfoPtr_RecordList = IL2CPP.GetIl2CppField(classPtr, "zRgvFpiEVJfZycslSAxOBGUlHsYf");
