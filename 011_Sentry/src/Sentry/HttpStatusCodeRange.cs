@@ -62,7 +62,7 @@ public struct HttpStatusCodeRange
 	public static unsafe implicit operator HttpStatusCodeRange(Il2CppSystem.ValueTuple<int, int> range)
 	{
 		IntPtr exc = default(IntPtr);
-		void** args = stackalloc void*[1] { (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(range) };
+		void** args = stackalloc void*[1] { (void*)IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(range)) };
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_HttpStatusCodeRange_ValueTuple_2_Int32_Int32_0, IntPtr.Zero, args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(HttpStatusCodeRange*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -71,7 +71,7 @@ public struct HttpStatusCodeRange
 	public static unsafe implicit operator HttpStatusCodeRange(Il2CppSystem.ValueTuple<HttpStatusCode, HttpStatusCode> range)
 	{
 		IntPtr exc = default(IntPtr);
-		void** args = stackalloc void*[1] { (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(range) };
+		void** args = stackalloc void*[1] { (void*)IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(range)) };
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_HttpStatusCodeRange_ValueTuple_2_HttpStatusCode_HttpStatusCode_0, IntPtr.Zero, args, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(HttpStatusCodeRange*)IL2CPP.il2cpp_object_unbox(intPtr);
