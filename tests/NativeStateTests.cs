@@ -79,9 +79,19 @@ public unsafe class NativeStateTests
 		DataCategory.Error = Category("error");
 		DataCategory.Attachment = Category("attachment");
 		var items = new Il2CppSystem.Collections.Generic.List<EnvelopeItem>();
-		items.Add(Native.New<EnvelopeItem>());
-		items.Add(Native.New<EnvelopeItem>());
+		var headers = new System.Collections.Generic.Dictionary<IntPtr, IntPtr>();
+		var types = new System.Collections.Generic.Dictionary<IntPtr, string>();
+		foreach (var type in new[] { "transaction", "event", "attachment" })
+		{
+			var item = Native.New<EnvelopeItem>();
+			var header = Native.New<EnvelopeItemHeader>();
+			headers[item.Pointer] = header.Pointer;
+			types[header.Pointer] = type;
+			items.Add(item);
+		}
 		Body<Envelope>(100665296, (obj, args) => items.Pointer);
+		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(IL2CPP.ClassPointerOf(typeof(EnvelopeItem)), false, "get_Header", "Sentry.Protocol.Envelopes.EnvelopeItemHeader"), (obj, args) => headers[obj]);
+		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(IL2CPP.ClassPointerOf(typeof(EnvelopeItemHeader)), false, "get_ItemTypeString", "System.String"), (obj, args) => IL2CPP.ManagedStringToIl2Cpp(types[obj]));
 		var lost = new System.Collections.Generic.List<string>();
 		Body<IClientReportRecorder>("NativeMethodInfoPtr_RecordLostEvent_2", (obj, args) =>
 		{

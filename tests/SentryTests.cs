@@ -202,6 +202,9 @@ public unsafe class SentryTests
 		var error = Native.New<DataCategory>();
 		error._value = "error";
 		DataCategory.Error = error;
+		var attachment = Native.New<DataCategory>();
+		attachment._value = "attachment";
+		DataCategory.Attachment = attachment;
 		var item = Native.New<EnvelopeItem>();
 		var header = Native.New<EnvelopeItemHeader>();
 		var items = new Il2CppSystem.Collections.Generic.List<EnvelopeItem>();
@@ -219,7 +222,7 @@ public unsafe class SentryTests
 		type = "attachment";
 		recorder.RecordDiscardedEvents(Native.New<DiscardReason>(), Native.New<Envelope>());
 
-		Assert.Equal(new[] { "error" }, lost);
+		Assert.Equal(new[] { "error", "attachment" }, lost);
 	}
 
 	[Fact]

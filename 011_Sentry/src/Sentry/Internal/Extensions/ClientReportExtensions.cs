@@ -13,18 +13,31 @@ namespace Sentry.Internal.Extensions
                     return;
                 case 1:
                     var item = envelope.Items.Single();
-                    if (item.Header.ItemTypeString == EnvelopeItemTypes.Event)
-                    {
-                        recorder.RecordLostEvent(reason, DataCategory.Error);
-                        return;
-                    }
-
+                    RecordLostItem(recorder, reason, item);
                     break;
                 default:
-                    recorder.RecordLostEvent(reason, DataCategory.Transaction);
-                    recorder.RecordLostEvent(reason, DataCategory.Error);
-                    recorder.RecordLostEvent(reason, DataCategory.Attachment);
+                    foreach (var envelopeItem in envelope.Items)
+                    {
+                        RecordLostItem(recorder, reason, envelopeItem);
+                    }
                     break;
+            }
+        }
+
+        private static void RecordLostItem(IClientReportRecorder recorder, DiscardReason reason, EnvelopeItem item)
+        {
+            var type = item.Header.ItemTypeString;
+            if (type == EnvelopeItemTypes.Event)
+            {
+                recorder.RecordLostEvent(reason, DataCategory.Error);
+            }
+            else if (type == EnvelopeItemTypes.Transaction)
+            {
+                recorder.RecordLostEvent(reason, DataCategory.Transaction);
+            }
+            else if (type == EnvelopeItemTypes.Attachment)
+            {
+                recorder.RecordLostEvent(reason, DataCategory.Attachment);
             }
         }
     }

@@ -6,4 +6,6 @@ namespace Sentry.Protocol.Envelopes;
 internal static class EnvelopeItemTypes
 {
     public const string Event = "event";
+    public const string Transaction = "transaction";
+    public const string Attachment = "attachment";
 }
