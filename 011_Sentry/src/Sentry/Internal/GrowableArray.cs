@@ -131,7 +131,7 @@ public sealed class GrowableArray<T> : Il2CppSystem.ValueType
     {
 	    void* ptr = stackalloc void*[1];
 	    *(IntPtr*)ptr = IL2CPP.Il2CppObjectBaseToPtr(func);
-	    IntPtr result = IL2CPP.il2cpp_runtime_invoke(GrowableArray<T1>.MethodInfoStoreGeneric_Foreach_Public_GrowableArray_1_T1_Func_2_T_T1_0.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out var exc);
+	    IntPtr result = IL2CPP.il2cpp_runtime_invoke(GrowableArray<T>.MethodInfoStoreGeneric_Foreach_Public_GrowableArray_1_T1_Func_2_T_T1_0<T1>.Pointer, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out var exc);
 	    if (exc != (IntPtr)0)
 	    {
 		    throw new global::Il2CppInterop.Runtime.Il2CppException(exc);
@@ -394,13 +394,13 @@ public sealed class GrowableArray<T> : Il2CppSystem.ValueType
 	    }
     }
 
-    private sealed class MethodInfoStoreGeneric_Foreach_Public_GrowableArray_1_T1_Func_2_T_T1_0
+    private sealed class MethodInfoStoreGeneric_Foreach_Public_GrowableArray_1_T1_Func_2_T_T1_0<T1>
     {
 	    internal static readonly IntPtr Pointer;
 
 	    static MethodInfoStoreGeneric_Foreach_Public_GrowableArray_1_T1_Func_2_T_T1_0()
 	    {
-		    Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(GrowableArray<T>.NativeMethodInfoPtr_Foreach_Public_GrowableArray_1_T1_Func_2_T_T1_0, Il2CppClassPointerStore<GrowableArray<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Type>((Il2CppSystem.Type[])new Type[1] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
+		    Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(GrowableArray<T>.NativeMethodInfoPtr_Foreach_Public_GrowableArray_1_T1_Func_2_T_T1_0, Il2CppClassPointerStore<GrowableArray<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Type>((Il2CppSystem.Type[])new Type[1] { Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)) }))));
 	    }
     }
 
