@@ -490,6 +490,8 @@ public static unsafe class IL2CPP
 
 	public static IntPtr il2cpp_object_unbox(IntPtr obj) => obj == IntPtr.Zero ? ZeroBlock : obj + HeaderSize;
 
+	public static int il2cpp_class_value_size(IntPtr klass, ref uint align) => ValueSize(Class(klass));
+
 	public static IntPtr il2cpp_value_box(IntPtr klass, IntPtr data)
 	{
 		var c = Class(klass);

@@ -264,7 +264,7 @@ namespace Sentry.Internal.Http
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-                    IntPtr intPtr = *(IntPtr*)ptr;
+                    IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<AsyncTaskMethodBuilder<HttpResponseMessage>>.NativeClassPtr, ptr);
                     AsyncTaskMethodBuilder<HttpResponseMessage> asyncTaskMethodBuilder;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -280,10 +280,12 @@ namespace Sentry.Internal.Http
                 set
                 {
                     IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(
-                        pointer,
-                        (IntPtr)((byte*)(void*)pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)),
-                        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)
+                    uint align = 0;
+                    int size = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_value_size(Il2CppInterop.Runtime.Il2CppClassPointerStore<AsyncTaskMethodBuilder<HttpResponseMessage>>.NativeClassPtr, ref align);
+                    Buffer.MemoryCopy(
+                        (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value)),
+                        (byte*)(void*)pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder),
+                        size, size
                     );
                 }
             }
@@ -431,7 +433,7 @@ namespace Sentry.Internal.Http
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)(void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
-                    IntPtr intPtr = *(IntPtr*)ptr;
+                    IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConfiguredTaskAwaitable<HttpResponseMessage>.ConfiguredTaskAwaiter>.NativeClassPtr, ptr);
                     ConfiguredTaskAwaitable<HttpResponseMessage>.ConfiguredTaskAwaiter configuredTaskAwaiter;
                     if (intPtr == IntPtr.Zero)
                     {
@@ -447,10 +449,12 @@ namespace Sentry.Internal.Http
                 set
                 {
                     IntPtr pointer = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(
-                        pointer,
-                        (IntPtr)((byte*)(void*)pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2)),
-                        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)
+                    uint align = 0;
+                    int size = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_value_size(Il2CppInterop.Runtime.Il2CppClassPointerStore<ConfiguredTaskAwaitable<HttpResponseMessage>.ConfiguredTaskAwaiter>.NativeClassPtr, ref align);
+                    Buffer.MemoryCopy(
+                        (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value)),
+                        (byte*)(void*)pointer + Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2),
+                        size, size
                     );
                 }
             }
