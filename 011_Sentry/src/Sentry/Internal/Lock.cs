@@ -113,13 +113,14 @@ namespace Sentry.Internal
                 get
                 {
                     nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Sentry.Internal.Lock._AcquireAsync_d__2.NativeFieldInfoPtr___t__builder);
-                    nint valuePtr = *(nint*)fieldPtr;
-                    return valuePtr != IntPtr.Zero ? Il2CppObjectPool.Get<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Il2CppSystem.IDisposable>>(valuePtr) : null;
+                    return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Il2CppSystem.IDisposable>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Il2CppSystem.IDisposable>>.NativeClassPtr, fieldPtr));
                 }
                 set
                 {
-                    nint objectPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-                    IL2CPP.FieldWriteWbarrierStub(objectPtr, objectPtr + (int)IL2CPP.il2cpp_field_get_offset(Sentry.Internal.Lock._AcquireAsync_d__2.NativeFieldInfoPtr___t__builder), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                    nint fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(Sentry.Internal.Lock._AcquireAsync_d__2.NativeFieldInfoPtr___t__builder);
+                    uint align = 0;
+                    int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<Il2CppSystem.IDisposable>>.NativeClassPtr, ref align);
+                    Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)value)), (void*)fieldPtr, size, size);
                 }
             }
             
