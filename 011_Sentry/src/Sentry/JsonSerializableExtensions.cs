@@ -7,6 +7,12 @@ public static class JsonSerializableExtensions
 {
     private static readonly nint WriteToFileMethod;
 
+    static JsonSerializableExtensions()
+    {
+        nint classPtr = IL2CPP.GetIl2CppClass("Sentry.dll", "Sentry", "JsonSerializableExtensions");
+        WriteToFileMethod = IL2CPP.GetIl2CppMethod(classPtr, false, "WriteToFile", "System.Void", "Sentry.IJsonSerializable", "System.String", "Sentry.Extensibility.IDiagnosticLogger");
+    }
+
     public static unsafe void WriteToFile(this IJsonSerializable serializable, string filePath, IDiagnosticLogger? logger)
     {
         nint* args = stackalloc nint[3];
