@@ -45,7 +45,7 @@ public sealed class Mechanism : IJsonSerializable, IJsonSerializable.Managed
     // Default type is 'generic' which means that the SDK
     // was not able to detect the real exception mechanism
     internal const string DefaultType = "generic";
-    private string? _type = null;
+    private string? _type = DefaultType;
 
     /// <summary>
     /// Gets or sets the type.
@@ -142,12 +142,12 @@ public sealed class Mechanism : IJsonSerializable, IJsonSerializable.Managed
     /// This should be used for SDKs that need to provide some specific metadata to the mechanism, such as errno number/name, or other platform-specific error codes or descriptions.
     /// </para>
     /// </remarks>
-    public IDictionary<string, object>? Meta => InternalMeta;
+    public IDictionary<string, object>? Meta => InternalMeta ??= new Dictionary<string, object>();
 
     /// <summary>
     /// Gets additional data about the mechanism.
     /// </summary>
-    public IDictionary<string, object>? Data => InternalData;
+    public IDictionary<string, object>? Data => InternalData ??= new Dictionary<string, object>();
 
     /// <summary>
     /// Writes this mechanism to the given writer.
