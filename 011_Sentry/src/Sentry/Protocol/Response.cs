@@ -88,11 +88,11 @@ public sealed class Response : IJsonSerializable, IJsonSerializable.Managed, ICl
     /// <inheritdoc />
     public void UpdateFrom(Response source)
     {
-        BodySize = source.BodySize;
-        Cookies = source.Cookies;
-        Data = source.Data;
+        BodySize ??= source.BodySize;
+        Cookies ??= source.Cookies;
+        Data ??= source.Data;
         InternalHeaders ??= source.InternalHeaders?.ToDictionary();
-        StatusCode = source.StatusCode;
+        StatusCode ??= source.StatusCode;
     }
 
     /// <inheritdoc />
