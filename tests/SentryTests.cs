@@ -179,15 +179,17 @@ public unsafe class SentryTests
 	public void NewTransactionRoundTripsThroughJson()
 	{
 		JoinTrace();
-		var transaction = new Transaction("level-load", "scene.load") { Description = "first level" };
+		var transaction = new Transaction("level-load", "scene.load") { Description = "first level", Level = SentryLevel.Warning };
 		transaction.SetTag("level", "1");
 		transaction.SetExtra("n", 3);
 
-		var again = Transaction.FromJson(Json(Write(w => transaction.WriteTo(w, null))));
+		var json = Json(Write(w => transaction.WriteTo(w, null)));
+		var again = Transaction.FromJson(json);
 
 		Assert.Equal("level-load", again.Name);
 		Assert.Equal("scene.load", again.Operation);
 		Assert.Equal("first level", again.Description);
+		Assert.Equal("warning", json.GetProperty("level").GetString());
 		Assert.Equal(transaction.SpanId, again.SpanId);
 		Assert.Null(again.ParentSpanId);
 		Assert.Equal(transaction.TraceId, again.TraceId);

@@ -217,6 +217,8 @@ namespace Il2CppSystem.Collections.Generic
 
 		public int Count => Entries.Count;
 
+		public System.Collections.Generic.Dictionary<TKey, TValue>.Enumerator GetEnumerator() => Entries.GetEnumerator();
+
 		public bool ContainsKey(TKey key) => Entries.ContainsKey(key);
 
 		public TValue this[TKey key]

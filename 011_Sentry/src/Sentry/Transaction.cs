@@ -239,6 +239,10 @@ public class Transaction : IEventLike, ITransactionData, IJsonSerializable.Manag
             Status = tracerImpl.Status;
             Fingerprint = tracerImpl.Fingerprint;
             DynamicSamplingContext = tracerImpl.DynamicSamplingContext;
+            _breadcrumbs = tracerImpl.Breadcrumbs.ToList();
+            _extra = tracerImpl.Extra.ToDictionary(kv => kv.Key, kv => kv.Value);
+            _tags = tracerImpl.Tags.ToDictionary(kv => kv.Key, kv => kv.Value);
+            _measurements = tracerImpl.Measurements.ToDictionary(kv => kv.Key, kv => kv.Value);
         }
         else
         {
@@ -311,6 +315,7 @@ public class Transaction : IEventLike, ITransactionData, IJsonSerializable.Manag
         writer.WriteString("source", NameSource.ToString().ToLowerInvariant());
         writer.WriteEndObject();
         writer.WriteBooleanIfNotNull("parent_sampled", IsParentSampled);
+        writer.WriteStringIfNotWhiteSpace("level", Level?.ToString().ToLowerInvariant());
 
         writer.WriteStringIfNotWhiteSpace("release", Release);
         writer.WriteStringIfNotWhiteSpace("dist", Distribution);
@@ -355,6 +360,11 @@ public class Transaction : IEventLike, ITransactionData, IJsonSerializable.Manag
 
         // Spans
         writer.WriteArray("spans", _spans, logger);
+
+        if (_breadcrumbs.Count > 0)
+        {
+            writer.WriteArray("breadcrumbs", _breadcrumbs, logger);
+        }
 
         writer.WriteSerializableIfNotNull("request", Request, logger);
         if (Contexts.Any())

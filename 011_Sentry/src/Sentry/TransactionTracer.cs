@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Runtime;
 using Sentry.Internal.Extensions;
+using Sentry.Protocol;
 
 namespace Sentry;
 
@@ -40,6 +41,14 @@ public class TransactionTracer : ITransaction
 	private static readonly nint NativeMethodInfoPtr_get_Fingerprint;
 
 	private static readonly nint NativeMethodInfoPtr_get_DynamicSamplingContext;
+
+	private static readonly nint NativeMethodInfoPtr_get_Breadcrumbs;
+
+	private static readonly nint NativeMethodInfoPtr_get_Extra;
+
+	private static readonly nint NativeMethodInfoPtr_get_Tags;
+
+	private static readonly nint NativeMethodInfoPtr_get_Measurements;
 
 	public TransactionTracer(nint pointer)
 		: base(pointer)
@@ -190,6 +199,42 @@ public class TransactionTracer : ITransaction
 		}
 	}
 
+	public virtual unsafe IReadOnlyCollection<Breadcrumb> Breadcrumbs
+	{
+		get
+		{
+			nint result = InvokeVirtual(NativeMethodInfoPtr_get_Breadcrumbs, null);
+			return (result == (nint)0 ? null : new Il2CppSystem.Object(result).ToManagedList<Breadcrumb>()) ?? new List<Breadcrumb>();
+		}
+	}
+
+	public virtual unsafe IReadOnlyDictionary<string, object> Extra
+	{
+		get
+		{
+			nint result = InvokeVirtual(NativeMethodInfoPtr_get_Extra, null);
+			return (result == (nint)0 ? null : new Il2CppSystem.Object(result).ToManagedDictionary<string, Il2CppSystem.Object, object>()) ?? new Dictionary<string, object>();
+		}
+	}
+
+	public virtual unsafe IReadOnlyDictionary<string, string> Tags
+	{
+		get
+		{
+			nint result = InvokeVirtual(NativeMethodInfoPtr_get_Tags, null);
+			return (result == (nint)0 ? null : new Il2CppSystem.Object(result).ToManagedDictionary<string, string, string>()) ?? new Dictionary<string, string>();
+		}
+	}
+
+	public virtual unsafe IReadOnlyDictionary<string, Measurement> Measurements
+	{
+		get
+		{
+			nint result = InvokeVirtual(NativeMethodInfoPtr_get_Measurements, null);
+			return (result == (nint)0 ? null : new Il2CppSystem.Object(result).ToManagedDictionary<string, Measurement, Measurement>()) ?? new Dictionary<string, Measurement>();
+		}
+	}
+
 	private unsafe nint InvokeVirtual(nint method, void** args)
 	{
 		nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -218,6 +263,10 @@ public class TransactionTracer : ITransaction
 		NativeMethodInfoPtr_get_IsParentSampled = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransactionTracer>.NativeClassPtr, false, "get_IsParentSampled", "System.Nullable<System.Boolean>");
 		NativeMethodInfoPtr_get_Status = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransactionTracer>.NativeClassPtr, false, "get_Status", "System.Nullable<Sentry.SpanStatus>");
 		NativeMethodInfoPtr_get_Fingerprint = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransactionTracer>.NativeClassPtr, false, "get_Fingerprint", "System.Collections.Generic.IReadOnlyList<System.String>");
+		NativeMethodInfoPtr_get_Breadcrumbs = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransactionTracer>.NativeClassPtr, false, "get_Breadcrumbs", "System.Collections.Generic.IReadOnlyCollection<Sentry.Breadcrumb>");
+		NativeMethodInfoPtr_get_Extra = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransactionTracer>.NativeClassPtr, false, "get_Extra", "System.Collections.Generic.IReadOnlyDictionary<System.String,System.Object>");
+		NativeMethodInfoPtr_get_Tags = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransactionTracer>.NativeClassPtr, false, "get_Tags", "System.Collections.Generic.IReadOnlyDictionary<System.String,System.String>");
+		NativeMethodInfoPtr_get_Measurements = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransactionTracer>.NativeClassPtr, false, "get_Measurements", "System.Collections.Generic.IReadOnlyDictionary<System.String,Sentry.Protocol.Measurement>");
 		NativeMethodInfoPtr_get_DynamicSamplingContext = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TransactionTracer>.NativeClassPtr, false, "get_DynamicSamplingContext", "Sentry.DynamicSamplingContext");
 	}
 }

@@ -33,4 +33,22 @@ internal static class NativeValueExtensions
         }
         return result;
     }
+
+    /// <summary>
+    /// The entries of a native dictionary, as the corlib's dictionary keeps them; null where the object is none.
+    /// </summary>
+    public static Dictionary<TKey, TResult>? ToManagedDictionary<TKey, TValue, TResult>(this Il2CppSystem.Object? collection) where TValue : TResult
+    {
+        var dictionary = collection?.TryCast<Il2CppSystem.Collections.Generic.Dictionary<TKey, TValue>>();
+        if (dictionary is null)
+        {
+            return null;
+        }
+        var result = new Dictionary<TKey, TResult>(dictionary.Count);
+        foreach (var entry in dictionary)
+        {
+            result.Add(entry.Key, entry.Value);
+        }
+        return result;
+    }
 }
