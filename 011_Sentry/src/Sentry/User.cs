@@ -131,7 +131,7 @@ public sealed class User : IJsonSerializable, IJsonSerializable.Managed
         _email = _email,
         _ipAddress = _ipAddress,
         _segment = _segment,
-        _other = _other,
+        _other = _other?.ToDictionary(entry => entry.Key, entry => entry.Value),
     };
 
     /// <summary>
