@@ -5,7 +5,7 @@ namespace AmongUs.AnimationTestScene;
 
 public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePage
 {
-    public static float PLAYER_CONTROL_SCALE
+    public static Vector3 PLAYER_CONTROL_SCALE
     {
         get;
     }

@@ -43,7 +43,7 @@ public partial class AnimationTestScenePlayerPage : AbstractAnimationTestScenePa
     {
         var playerControl = UObject.Instantiate(playerControlPrefab, container);
 
-        playerControl.transform.localScale = AnimationTestScenePlayerPage.PLAYER_CONTROL_SCALE * Vector3.one;
+        playerControl.transform.localScale = Vector3.Scale(AnimationTestScenePlayerPage.PLAYER_CONTROL_SCALE, Vector3.one);
         var tempScale = playerControl.transform.localScale;
         tempScale.x = UMath.Abs(tempScale.x);
         playerControl.transform.localScale = tempScale;
