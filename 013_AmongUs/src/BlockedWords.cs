@@ -122,6 +122,7 @@ public abstract class BlockedWords : Il2CppSystem.Object
 	static BlockedWords()
 	{
 		Il2CppClassPointerStore<BlockedWords>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "", "BlockedWords");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BlockedWords>.NativeClassPtr);
 		NativeFieldInfoPtr_SymbolChars = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BlockedWords>.NativeClassPtr, "SymbolChars");
 		NativeFieldInfoPtr_SkipList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<BlockedWords>.NativeClassPtr, "SkipList");
 		NativeMethodInfoPtr_SetLanguage_Public_Static_Void_TranslatedImageSet_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlockedWords>.NativeClassPtr, 100669210);
