@@ -164,6 +164,11 @@ public class FadeBehavioursTests
 		Assert.Equal(1f, one.color.a);
 		Assert.Equal(0f, two.color.a);
 		Assert.InRange(fade.Period, 10f, 20f);
+		// The next cycle fades fully across: at its midpoint Image1 is out and Image2 in.
+		Time.time = 10f + (fade.Period - 6f) / 2f;
+		Engine.Tick(1);
+		Assert.Equal(0f, one.color.a, 2);
+		Assert.Equal(1f, two.color.a, 2);
 	}
 
 	[Fact]

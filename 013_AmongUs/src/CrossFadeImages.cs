@@ -8,13 +8,15 @@ public class CrossFadeImages : MonoBehaviour
 
     public float Period;
 
+    private float cycleStart;
+
     public void Update()
     {
-        // Compared with absolute Time.time: Period 6 gives num 10, fading Image1 out by 5 and back
+        // Measured from the cycle start: Period 6 gives num 10, fading Image1 out by 5 and back
         // in by 10.
-        float num = this.Period + 4f;
+        float num = this.Period + 4f - this.cycleStart;
         float num2 = num / 2f;
-        float time = Time.time;
+        float time = Time.time - this.cycleStart;
         float a;
         float a2;
         if (time < num2)
@@ -31,6 +33,7 @@ public class CrossFadeImages : MonoBehaviour
         {
             // Next cycle end lands 4 to 14 seconds from now.
             this.Period = Time.time + UnityEngine.Random.Range(0f, 10f);
+            this.cycleStart = Time.time;
             a = 1f;
             a2 = 0f;
         }
