@@ -35,11 +35,13 @@ public class DialogueTests
 
 		dialogue.Hide();
 		Assert.False(box.activeInHierarchy);
-		Assert.Same(menuBack, dialogue.BackButton);
+		Assert.Null(dialogue.BackButton);
 		Assert.False(back);
 
 		// Opening the game hides a dialogue that is showing.
 		dialogue.Show("open");
+		Assert.NotNull(dialogue.BackButton);
+		Assert.NotSame(menuBack, dialogue.BackButton);
 		Game.onGameOpen.Invoke();
 		Assert.False(box.activeInHierarchy);
 	}

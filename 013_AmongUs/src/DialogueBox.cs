@@ -41,8 +41,9 @@ public class DialogueBox : MonoBehaviour
 	{
 		if (BackButton != null)
 		{
-			BackButton = Navigation.returnToHistory(1).element;
+			Navigation.returnToHistory(1);
 			Navigation.popHistory();
+			BackButton = null;
 		}
 		base.gameObject.SetActive(value: false);
 	}
