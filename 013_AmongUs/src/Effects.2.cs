@@ -40,7 +40,7 @@ public abstract partial class Effects
 		{
 			while (items[i].MoveNext())
 			{
-				yield return null;
+				yield return items[i].Current;
 			}
 		}
 		yield break;
