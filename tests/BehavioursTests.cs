@@ -48,6 +48,8 @@ public class EffectsAllAndShakeTests
 		Engine.Tick(5);
 		Assert.InRange(a.position.x, 0.1f, 1.9f);
 		Assert.InRange(b.position.y, 0.1f, 3.9f);
+		Engine.Tick((int)(0.4f / Time.deltaTime) - 2);
+		Assert.Equal(new Vector3(0f, 4f, 0f), b.position);
 		Engine.Tick(60);
 		Assert.Equal(new Vector3(2f, 0f, 0f), a.position);
 		Assert.Equal(new Vector3(0f, 4f, 0f), b.position);

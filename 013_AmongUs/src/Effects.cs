@@ -39,8 +39,10 @@ public abstract partial class Effects
                     done[i] = true;
                     doneCount++;
                 }
-                yield return items[i].Current;
+                else if (!done[i] && items[i].Current is IEnumerator nested)
+                    items[i] = Sequence(nested, items[i]);
             }
+            yield return null;
         }
     }
 
@@ -162,6 +164,7 @@ public abstract partial class Effects
             transform.transform.eulerAngles = new Vector3(0, 0, Mathf.Lerp(startAngle, endAngle, t));
             yield return null;
         }
+        transform.transform.eulerAngles = new Vector3(0, 0, endAngle);
     }
 
     public static IEnumerator Slide3D(Transform transform, Vector3 startingPos, Vector3 endingPos, float delay)
@@ -200,15 +203,15 @@ public abstract partial class Effects
         float endingPoint = startingPoint + height;
         for (float t = 0; t < 1; t += Time.deltaTime / (delay / 2.0f))
         {
-            transform.transform.localPosition = new Vector3(transform.transform.localPosition.x, Mathf.Lerp(startingPoint, endingPoint, t));
+            transform.transform.localPosition = new Vector3(transform.transform.localPosition.x, Mathf.Lerp(startingPoint, endingPoint, t), transform.transform.localPosition.z);
             yield return null;
         }
         for (float t = 0; t < 1; t += Time.deltaTime / (delay / 2.0f))
         {
-            transform.transform.localPosition = new Vector3(transform.transform.localPosition.x, Mathf.Lerp(endingPoint, startingPoint, t));
+            transform.transform.localPosition = new Vector3(transform.transform.localPosition.x, Mathf.Lerp(endingPoint, startingPoint, t), transform.transform.localPosition.z);
             yield return null;
         }
-        transform.transform.localPosition = new Vector3(transform.transform.localPosition.x, startingPoint);
+        transform.transform.localPosition = new Vector3(transform.transform.localPosition.x, startingPoint, transform.transform.localPosition.z);
     }
 
     public static IEnumerator Shake(Transform transform, float amount, float duration, bool autoDestroy, bool delayAfterShake)
@@ -224,7 +227,7 @@ public abstract partial class Effects
         Vector3 axisX = transform.right;
         Vector3 axisY = transform.up;
         Vector3 originalPosition = transform.position;
-        Quaternion originalRotation = transform.rotation;
+        Quaternion originalRotation = transform.localRotation;
         float currentTime = 0f;
         float halfDuration = duration / 2f;
         while (currentTime <= duration)
@@ -235,21 +238,23 @@ public abstract partial class Effects
             float xAmount = UnityEngine.Random.RandomRange(-currentAmount, currentAmount);
             float yAmount = UnityEngine.Random.RandomRange(-currentAmountHalf, currentAmountHalf);
             transform.position = originalPosition + (axisX * xAmount) + (axisY * yAmount);
-            transform.localRotation = originalRotation * Quaternion.Euler(0, UnityEngine.Random.Range(currentAmount, 1f), 0);
+            transform.localRotation = originalRotation * Quaternion.Euler(0, UnityEngine.Random.Range(-currentAmount, currentAmount), 0);
             yield return null;
             currentTime += Time.deltaTime * 3.5f;
         }
 
+        if (transform) transform.localRotation = originalRotation;
         activeShakes.Remove(transform);
     }
 
     public static IEnumerator ShakeForever(Transform transform, float amount)
     {
+        Vector3 originalPosition = transform.localPosition;
         while (true)
         {
             float xAmount = UnityEngine.Random.RandomRange(-amount, amount) * 0.1f;
             float yAmount = UnityEngine.Random.RandomRange(-amount * 0.5f, amount * 0.5f) * 0.1f;
-            transform.localPosition += new Vector3(xAmount, yAmount, 0);
+            transform.localPosition = originalPosition + new Vector3(xAmount, yAmount, 0);
             yield return null;
         }
     }
@@ -282,10 +287,10 @@ public abstract partial class Effects
         }
         for (float t = 0; t < 1; t += Time.deltaTime / (delay))
         {
-            transform.transform.localScale = Vector3.one * Mathf.Lerp(endSize, startSize, t);
+            transform.transform.localScale = Vector3.one * Mathf.Lerp(Mathf.LerpUnclamped(startSize, endSize, 1.5f), endSize, t);
             yield return null;
         }
-        transform.transform.localScale = Vector3.one * startSize;
+        transform.transform.localScale = Vector3.one * endSize;
     }
     public static IEnumerator ArcSlide(float delay, Transform transform, Vector2 startingPos, Vector2 endingPos, float height)
     {
