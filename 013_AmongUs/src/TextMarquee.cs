@@ -30,7 +30,7 @@ public class TextMarquee : MonoBehaviour
 
 	public void Update()
 	{
-		if (this.lastChildCount != this.Target.gameObject.transform.childCount || this.Target.text != this.targetText)
+		if (this.lastChildCount != this.Target.gameObject.transform.childCount || (!this.IgnoreTextChanges && this.Target.text != this.targetText))
 		{
 			this.UpdateRendererList();
 		}
