@@ -298,6 +298,7 @@ public class WindowsRawInput : Il2CppSystem.Object
 	static WindowsRawInput()
 	{
 		Il2CppClassPointerStore<WindowsRawInput>.NativeClassPtr = IL2CPP.GetIl2CppClass("Rewired_Windows.dll", "", "WlDAKLevYmmmidOIPybrmKupMYKG");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WindowsRawInput>.NativeClassPtr);
 		NativeFieldInfoPtr_CurrentSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsRawInput>.NativeClassPtr, "DGKJGyRTEHoLBypEXVzXjehjrOy");
 		NativeFieldInfoPtr_WindowHandle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsRawInput>.NativeClassPtr, "eoJEqLgcvgQkNraKvdJgWnzrbeV");
 		NativeFieldInfoPtr_IsInitialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WindowsRawInput>.NativeClassPtr, "LnKlUBSRzdslvFRbsqjSvtdrspt");
