@@ -60,7 +60,7 @@ public static partial class PolyfillExtensions
             get
             {
                 IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-                var obj = *(IntPtr*)ptr;
+                var obj = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<TResult>>.NativeClassPtr, ptr);
                 global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<TResult> value;
                 // A zero pointer in the field maps to null; any other value is wrapped through the
                 // object pool.
@@ -73,10 +73,9 @@ public static partial class PolyfillExtensions
             set
             {
                 var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                // Reference fields must be stored through the write-barrier stub so the garbage
-                // collector sees the new reference; a raw pointer store would bypass it. Only the
-                // owner must be non-null; value goes through the nullable conversion.
-                IL2CPP.FieldWriteWbarrierStub(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                uint align = 0;
+                int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<TResult>>.NativeClassPtr, ref align);
+                Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value)), (void*)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)), size, size);
             }
         }
         public unsafe Il2CppSystem.TimeSpan timeout
@@ -151,7 +150,7 @@ public static partial class PolyfillExtensions
             get
             {
                 IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
-                var obj = *(IntPtr*)ptr;
+                var obj = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::Il2CppSystem.Threading.Tasks.Task>>.NativeClassPtr, ptr);
                 global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::Il2CppSystem.Threading.Tasks.Task> value;
                 if (obj == IntPtr.Zero)
                     value = null;
@@ -162,7 +161,9 @@ public static partial class PolyfillExtensions
             set
             {
                 var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IL2CPP.FieldWriteWbarrierStub(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                uint align = 0;
+                int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<global::Il2CppSystem.Threading.Tasks.Task>>.NativeClassPtr, ref align);
+                Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value)), (void*)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)), size, size);
             }
         }
         
@@ -171,7 +172,7 @@ public static partial class PolyfillExtensions
             get
             {
                 IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
-                var obj = *(IntPtr*)ptr;
+                var obj = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<TResult>>.NativeClassPtr, ptr);
                 global::Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<TResult> value;
                 if (obj == IntPtr.Zero)
                     value = null;
@@ -182,7 +183,9 @@ public static partial class PolyfillExtensions
             set
             {
                 var obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-                IL2CPP.FieldWriteWbarrierStub(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2)), IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+                uint align = 0;
+                int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.TaskAwaiter<TResult>>.NativeClassPtr, ref align);
+                Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value)), (void*)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2)), size, size);
             }
         }
     }

@@ -125,7 +125,7 @@ public abstract class GraphQLContentExtractor : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                IntPtr intPtr2 = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<GraphQLRequestContent>>.NativeClassPtr, intPtr);
                 AsyncTaskMethodBuilder<GraphQLRequestContent> result;
                 if (!(intPtr2 == 0L))
                 {
@@ -140,7 +140,9 @@ public abstract class GraphQLContentExtractor : Il2CppSystem.Object
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder), IL2CPP.Il2CppObjectBaseToPtr(value));
+                uint align = 0;
+                int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<AsyncTaskMethodBuilder<GraphQLRequestContent>>.NativeClassPtr, ref align);
+                Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)), size, size);
             }
         }
 
@@ -197,7 +199,7 @@ public abstract class GraphQLContentExtractor : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                IntPtr intPtr2 = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable<string>.ConfiguredTaskAwaiter>.NativeClassPtr, intPtr);
                 ConfiguredTaskAwaitable<string>.ConfiguredTaskAwaiter result;
                 if (!(intPtr2 == 0L))
                 {
@@ -212,7 +214,9 @@ public abstract class GraphQLContentExtractor : Il2CppSystem.Object
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1), IL2CPP.Il2CppObjectBaseToPtr(value));
+                uint align = 0;
+                int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<ConfiguredTaskAwaitable<string>.ConfiguredTaskAwaiter>.NativeClassPtr, ref align);
+                Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)), size, size);
             }
         }
 
@@ -286,7 +290,7 @@ public abstract class GraphQLContentExtractor : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                IntPtr intPtr2 = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<Il2CppSystem.Nullable<JsonElement>>>.NativeClassPtr, intPtr);
                 AsyncTaskMethodBuilder<Il2CppSystem.Nullable<JsonElement>> result;
                 if (!(intPtr2 == 0L))
                 {
@@ -301,7 +305,9 @@ public abstract class GraphQLContentExtractor : Il2CppSystem.Object
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder), IL2CPP.Il2CppObjectBaseToPtr(value));
+                uint align = 0;
+                int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<AsyncTaskMethodBuilder<Il2CppSystem.Nullable<JsonElement>>>.NativeClassPtr, ref align);
+                Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)), size, size);
             }
         }
 
@@ -358,7 +364,7 @@ public abstract class GraphQLContentExtractor : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                IntPtr intPtr2 = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable<string>.ConfiguredTaskAwaiter>.NativeClassPtr, intPtr);
                 ConfiguredTaskAwaitable<string>.ConfiguredTaskAwaiter result;
                 if (!(intPtr2 == 0L))
                 {
@@ -373,7 +379,9 @@ public abstract class GraphQLContentExtractor : Il2CppSystem.Object
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1), IL2CPP.Il2CppObjectBaseToPtr(value));
+                uint align = 0;
+                int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<ConfiguredTaskAwaitable<string>.ConfiguredTaskAwaiter>.NativeClassPtr, ref align);
+                Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)), size, size);
             }
         }
 
@@ -452,7 +460,7 @@ public abstract class GraphQLContentExtractor : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                IntPtr intPtr2 = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<string>>.NativeClassPtr, intPtr);
                 AsyncTaskMethodBuilder<string> result;
                 if (!(intPtr2 == 0L))
                 {
@@ -467,7 +475,9 @@ public abstract class GraphQLContentExtractor : Il2CppSystem.Object
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder), IL2CPP.Il2CppObjectBaseToPtr(value));
+                uint align = 0;
+                int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<AsyncTaskMethodBuilder<string>>.NativeClassPtr, ref align);
+                Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)), size, size);
             }
         }
 
@@ -569,7 +579,7 @@ public abstract class GraphQLContentExtractor : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2);
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                IntPtr intPtr2 = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable<Stream>.ConfiguredTaskAwaiter>.NativeClassPtr, intPtr);
                 ConfiguredTaskAwaitable<Stream>.ConfiguredTaskAwaiter result;
                 if (!(intPtr2 == 0L))
                 {
@@ -584,7 +594,9 @@ public abstract class GraphQLContentExtractor : Il2CppSystem.Object
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2), IL2CPP.Il2CppObjectBaseToPtr(value));
+                uint align = 0;
+                int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<ConfiguredTaskAwaitable<Stream>.ConfiguredTaskAwaiter>.NativeClassPtr, ref align);
+                Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2)), size, size);
             }
         }
 
@@ -617,7 +629,7 @@ public abstract class GraphQLContentExtractor : Il2CppSystem.Object
             get
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__3);
-                IntPtr intPtr2 = *(IntPtr*)intPtr;
+                IntPtr intPtr2 = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable<string>.ConfiguredTaskAwaiter>.NativeClassPtr, intPtr);
                 ConfiguredTaskAwaitable<string>.ConfiguredTaskAwaiter result;
                 if (!(intPtr2 == 0L))
                 {
@@ -632,7 +644,9 @@ public abstract class GraphQLContentExtractor : Il2CppSystem.Object
             set
             {
                 IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IL2CPP.FieldWriteWbarrierStub(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__3), IL2CPP.Il2CppObjectBaseToPtr(value));
+                uint align = 0;
+                int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<ConfiguredTaskAwaitable<string>.ConfiguredTaskAwaiter>.NativeClassPtr, ref align);
+                Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)(intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__3)), size, size);
             }
         }
 

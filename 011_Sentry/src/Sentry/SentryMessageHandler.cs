@@ -111,7 +111,7 @@ public class SentryMessageHandler : DelegatingHandler
 			get
 			{
 				nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder);
-				nint num2 = *(nint*)(void*)num;
+				nint num2 = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<AsyncTaskMethodBuilder<HttpResponseMessage>>.NativeClassPtr, num);
 				AsyncTaskMethodBuilder<HttpResponseMessage> result;
 				if (num2 == 0)
 				{
@@ -126,7 +126,9 @@ public class SentryMessageHandler : DelegatingHandler
 			set
 			{
 				nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(pointer, (nint)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder), IL2CPP.Il2CppObjectBaseToPtr(value));
+				uint align = 0;
+				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<AsyncTaskMethodBuilder<HttpResponseMessage>>.NativeClassPtr, ref align);
+				System.Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)((nint)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)), size, size);
 			}
 		}
 
@@ -244,7 +246,7 @@ public class SentryMessageHandler : DelegatingHandler
 			get
 			{
 				nint num = (nint)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1);
-				nint num2 = *(nint*)(void*)num;
+				nint num2 = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ConfiguredTaskAwaitable<HttpResponseMessage>.ConfiguredTaskAwaiter>.NativeClassPtr, num);
 				ConfiguredTaskAwaitable<HttpResponseMessage>.ConfiguredTaskAwaiter result;
 				if (num2 == 0)
 				{
@@ -259,7 +261,9 @@ public class SentryMessageHandler : DelegatingHandler
 			set
 			{
 				nint pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IL2CPP.FieldWriteWbarrierStub(pointer, (nint)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1), IL2CPP.Il2CppObjectBaseToPtr(value));
+				uint align = 0;
+				int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<ConfiguredTaskAwaitable<HttpResponseMessage>.ConfiguredTaskAwaiter>.NativeClassPtr, ref align);
+				System.Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)((nint)(void*)pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)), size, size);
 			}
 		}
 	}

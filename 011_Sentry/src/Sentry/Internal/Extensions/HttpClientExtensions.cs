@@ -67,7 +67,7 @@ namespace Sentry.Internal.Extensions
                 get
                 {
                     System.IntPtr ptr = (System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder));
-                    System.IntPtr ptr2 = *(IntPtr*)(void*)ptr;
+                    System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::Il2CppSystem.Text.Json.JsonElement>>.NativeClassPtr, ptr);
                     global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::Il2CppSystem.Text.Json.JsonElement> result;
                     if (ptr2 == global::System.IntPtr.Zero)
                         result = null;
@@ -78,7 +78,9 @@ namespace Sentry.Internal.Extensions
                 set
                 {
                     System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    global::Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    uint align = 0;
+                    int size = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_value_size(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder<global::Il2CppSystem.Text.Json.JsonElement>>.NativeClassPtr, ref align);
+                    Buffer.MemoryCopy((void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___t__builder)), size, size);
                 }
             }
 
@@ -117,7 +119,7 @@ namespace Sentry.Internal.Extensions
                 get
                 {
                     System.IntPtr ptr = (System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1));
-                    System.IntPtr ptr2 = *(IntPtr*)(void*)ptr;
+                    System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<global::Il2CppSystem.IO.Stream>.ConfiguredTaskAwaiter>.NativeClassPtr, ptr);
                     global::Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<global::Il2CppSystem.IO.Stream>.ConfiguredTaskAwaiter result;
                     if (ptr2 == global::System.IntPtr.Zero)
                         result = null;
@@ -128,7 +130,9 @@ namespace Sentry.Internal.Extensions
                 set
                 {
                     System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    global::Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    uint align = 0;
+                    int size = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_value_size(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<global::Il2CppSystem.IO.Stream>.ConfiguredTaskAwaiter>.NativeClassPtr, ref align);
+                    Buffer.MemoryCopy((void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__1)), size, size);
                 }
             }
 
@@ -157,7 +161,7 @@ namespace Sentry.Internal.Extensions
                 get
                 {
                     System.IntPtr ptr = (System.IntPtr)((byte*)(void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2));
-                    System.IntPtr ptr2 = *(IntPtr*)(void*)ptr;
+                    System.IntPtr ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<global::Il2CppSystem.Text.Json.JsonDocument>.ConfiguredTaskAwaiter>.NativeClassPtr, ptr);
                     global::Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<global::Il2CppSystem.Text.Json.JsonDocument>.ConfiguredTaskAwaiter result;
                     if (ptr2 == global::System.IntPtr.Zero)
                         result = null;
@@ -168,7 +172,9 @@ namespace Sentry.Internal.Extensions
                 set
                 {
                     System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    global::Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub(intPtr, (System.IntPtr)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2)), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                    uint align = 0;
+                    int size = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_value_size(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<global::Il2CppSystem.Text.Json.JsonDocument>.ConfiguredTaskAwaiter>.NativeClassPtr, ref align);
+                    Buffer.MemoryCopy((void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)((byte*)(void*)intPtr + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___u__2)), size, size);
                 }
             }
             static _ReadAsJsonAsync_d__0()

@@ -211,14 +211,16 @@ namespace Sentry.Internal.Http
                 get
                 {
                     IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(HttpTransport._SendEnvelopeAsync_d__3.NativeFieldInfoPtr___u__1));
-                    IntPtr intPtr = *(IntPtr*)(void*)ptr;
+                    IntPtr intPtr = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<Il2CppSystem.Net.Http.HttpResponseMessage>.ConfiguredTaskAwaiter>.NativeClassPtr, ptr);
                     if (intPtr == IntPtr.Zero) return null; else return Il2CppObjectPool.Get<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<Il2CppSystem.Net.Http.HttpResponseMessage>.ConfiguredTaskAwaiter>(intPtr);
                 }
                 set
                 {
                     IntPtr intPtr2;
                     IntPtr intPtr = (IntPtr)((byte*)(void*)(intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(HttpTransport._SendEnvelopeAsync_d__3.NativeFieldInfoPtr___u__1));
-                    IL2CPP.FieldWriteWbarrierStub(intPtr2, (IntPtr)((void*)intPtr), IL2CPP.Il2CppObjectBaseToPtr(value));
+                    uint align = 0;
+                    int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<Il2CppSystem.Net.Http.HttpResponseMessage>.ConfiguredTaskAwaiter>.NativeClassPtr, ref align);
+                    Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)intPtr, size, size);
                 }
             }
             

@@ -274,9 +274,9 @@ public sealed class AsyncJsonSerializable : Il2CppSystem.Object
 			get
 			{
 				nint intPtr = (nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AsyncJsonSerializable._SerializeAsync_d__5.NativeFieldInfoPtr___u__1));
-				nint intPtr2 = *(nint*)intPtr;
+				nint intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box((nint)Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<IJsonSerializable>.ConfiguredTaskAwaiter>.NativeClassPtr, intPtr);
 				Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<IJsonSerializable>.ConfiguredTaskAwaiter result;
-				if (*(nint*)intPtr != 0)
+				if (intPtr2 != 0)
 				{
 					result = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<IJsonSerializable>.ConfiguredTaskAwaiter>(intPtr2);
 				}
@@ -289,7 +289,9 @@ public sealed class AsyncJsonSerializable : Il2CppSystem.Object
 			set
 			{
 				nint num = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
-				Il2CppInterop.Runtime.IL2CPP.FieldWriteWbarrierStub((nint)num, (nint)((byte*)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AsyncJsonSerializable._SerializeAsync_d__5.NativeFieldInfoPtr___u__1)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
+				uint align = 0;
+				int size = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_value_size((nint)Il2CppInterop.Runtime.Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<IJsonSerializable>.ConfiguredTaskAwaiter>.NativeClassPtr, ref align);
+				Buffer.MemoryCopy((void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value)), (byte*)num + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(AsyncJsonSerializable._SerializeAsync_d__5.NativeFieldInfoPtr___u__1), size, size);
 			}
 		}
 
