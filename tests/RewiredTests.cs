@@ -225,10 +225,10 @@ public unsafe class RewiredTests
 		int removals = 0, clears = 0;
 		Body(typeof(AList<InputActionRegistry.HandlerEntry>), "NativeMethodInfoPtr_RemoveAll_Public_Int32_Predicate_1_T_0", (o, a) => { removals++; return IL2CPP.Box(0); });
 		Body(typeof(AList<InputActionRegistry.HandlerEntry>), "NativeMethodInfoPtr_Clear_Public_Void_0", (o, a) => { clears++; return IntPtr.Zero; });
-		registry.RegisterCallback(null);
+		registry.RemoveCallback(null);
 		Assert.Equal(0, removals);
 		var fresh = new InputActionRegistry();
-		fresh.RegisterCallback(d => { });
+		fresh.RemoveCallback(d => { });
 		Assert.Equal(1, removals);
 		Assert.Equal(0, clears);
 		var entry = new InputActionRegistry.HandlerEntry();

@@ -31,17 +31,17 @@ public class InputActionRegistry : Il2CppSystem.Object
 		this.EntryLists[this.Count].Clear();
 	}
 
-	public void RegisterCallback(Action<InputActionEventData> callback)
+	public void RemoveCallback(Action<InputActionEventData> callback)
 	{
 		if (this.IsDirty)
 		{
 			return;
 		}
-		this.ReleaseHandlers();
+		this.MarkDirtyIfAnyHandlers();
 		InputActionRegistry.EntryFilter entryFilter = new InputActionRegistry.EntryFilter();
 		entryFilter.Callback = callback;
 		this.EntryLists[0].RemoveAll(new Predicate<InputActionRegistry.HandlerEntry>(entryFilter.Matches));
-		this.ReleaseHandlers();
+		this.MarkDirtyIfAnyHandlers();
 	}
 
 	public void Refresh()
@@ -50,10 +50,10 @@ public class InputActionRegistry : Il2CppSystem.Object
 		{
 			return;
 		}
-		this.ReleaseHandlers();
+		this.MarkDirtyIfAnyHandlers();
 	}
 
-	private void ReleaseHandlers()
+	private void MarkDirtyIfAnyHandlers()
 	{
 		for (int i = 0; i < 3; i++)
 		{
