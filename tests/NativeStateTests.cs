@@ -78,28 +78,7 @@ public unsafe class NativeStateTests
 		DataCategory.Transaction = Category("transaction");
 		DataCategory.Error = Category("error");
 		DataCategory.Attachment = Category("attachment");
-		var items = new Il2CppSystem.Collections.Generic.List<EnvelopeItem>();
-		var headers = new System.Collections.Generic.Dictionary<IntPtr, IntPtr>();
-		var types = new System.Collections.Generic.Dictionary<IntPtr, string>();
-		foreach (var type in new[] { "transaction", "event", "attachment" })
-		{
-			var item = Native.New<EnvelopeItem>();
-			var header = Native.New<EnvelopeItemHeader>();
-			headers[item.Pointer] = header.Pointer;
-			types[header.Pointer] = type;
-			items.Add(item);
-		}
-		Body<Envelope>(100665296, (obj, args) => items.Pointer);
-		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(IL2CPP.ClassPointerOf(typeof(EnvelopeItem)), false, "get_Header", "Sentry.Protocol.Envelopes.EnvelopeItemHeader"), (obj, args) => headers[obj]);
-		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(IL2CPP.ClassPointerOf(typeof(EnvelopeItemHeader)), false, "get_ItemTypeString", "System.String"), (obj, args) => IL2CPP.ManagedStringToIl2Cpp(types[obj]));
-		var lost = new System.Collections.Generic.List<string>();
-		Body<IClientReportRecorder>("NativeMethodInfoPtr_RecordLostEvent_2", (obj, args) =>
-		{
-			lost.Add(new DataCategory(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<DataCategory>.NativeClassPtr, (IntPtr)args[1]))._value);
-			return IntPtr.Zero;
-		});
-		Native.New<IClientReportRecorder>().RecordDiscardedEvents(Native.New<DiscardReason>(), Native.New<Envelope>());
-		Assert.Equal(new[] { "transaction", "error", "attachment" }, lost);
+		Assert.Equal(new[] { "transaction", "error", "attachment" }, SentryTests.LostCategories("transaction", "event", "attachment"));
 	}
 
 	// ---- the corlib's collections ----

@@ -37,6 +37,33 @@ public unsafe class SentryTests
 		return Encoding.UTF8.GetString(stream.ToArray());
 	}
 
+	/// <summary>Discards an envelope whose items have these types in their headers; the categories the recorder is told were lost.</summary>
+	internal static List<string> LostCategories(params string[] itemTypes)
+	{
+		var items = new Il2CppSystem.Collections.Generic.List<EnvelopeItem>();
+		var headers = new Dictionary<IntPtr, IntPtr>();
+		var types = new Dictionary<IntPtr, string>();
+		foreach (var type in itemTypes)
+		{
+			var item = Native.New<EnvelopeItem>();
+			var header = Native.New<EnvelopeItemHeader>();
+			headers[item.Pointer] = header.Pointer;
+			types[header.Pointer] = type;
+			items.Add(item);
+		}
+		Body<Envelope>(100665296, (obj, args) => items.Pointer);
+		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(IL2CPP.ClassPointerOf(typeof(EnvelopeItem)), false, "get_Header", "Sentry.Protocol.Envelopes.EnvelopeItemHeader"), (obj, args) => headers[obj]);
+		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(IL2CPP.ClassPointerOf(typeof(EnvelopeItemHeader)), false, "get_ItemTypeString", "System.String"), (obj, args) => IL2CPP.ManagedStringToIl2Cpp(types[obj]));
+		var lost = new List<string>();
+		Body<IClientReportRecorder>("NativeMethodInfoPtr_RecordLostEvent_2", (obj, args) =>
+		{
+			lost.Add(new DataCategory(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<DataCategory>.NativeClassPtr, (IntPtr)args[1]))._value);
+			return IntPtr.Zero;
+		});
+		Native.New<IClientReportRecorder>().RecordDiscardedEvents(Native.New<DiscardReason>(), Native.New<Envelope>());
+		return lost;
+	}
+
 	/// <summary>The trace of a context: its native getters and setters keep their values per object.</summary>
 	static void JoinTrace()
 	{
@@ -207,24 +234,8 @@ public unsafe class SentryTests
 		var attachment = Native.New<DataCategory>();
 		attachment._value = "attachment";
 		DataCategory.Attachment = attachment;
-		var item = Native.New<EnvelopeItem>();
-		var header = Native.New<EnvelopeItemHeader>();
-		var items = new Il2CppSystem.Collections.Generic.List<EnvelopeItem>();
-		items.Add(item);
-		var type = "event";
-		var lost = new List<string>();
-		Body<Envelope>(100665296, (obj, args) => items.Pointer);
-		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(item.ObjectClass, false, "get_Header", "Sentry.Protocol.Envelopes.EnvelopeItemHeader"), (obj, args) => header.Pointer);
-		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(header.ObjectClass, false, "get_ItemTypeString", "System.String"), (obj, args) => IL2CPP.ManagedStringToIl2Cpp(type));
-		IL2CPP.SetMethodBody(IL2CPP.GetIl2CppMethod(IL2CPP.ClassPointerOf(typeof(IClientReportRecorder)), false, "RecordLostEvent", "System.Void", "Sentry.Internal.DiscardReason", "Sentry.Internal.DataCategory"),
-			(obj, args) => { lost.Add(new DataCategory(IL2CPP.il2cpp_value_box(error.ObjectClass, (IntPtr)args[1]))._value); return IntPtr.Zero; });
-		var recorder = Native.New<IClientReportRecorder>();
-
-		recorder.RecordDiscardedEvents(Native.New<DiscardReason>(), Native.New<Envelope>());
-		type = "attachment";
-		recorder.RecordDiscardedEvents(Native.New<DiscardReason>(), Native.New<Envelope>());
-
-		Assert.Equal(new[] { "error", "attachment" }, lost);
+		Assert.Equal(new[] { "error" }, LostCategories("event"));
+		Assert.Equal(new[] { "attachment" }, LostCategories("attachment"));
 	}
 
 	[Fact]
