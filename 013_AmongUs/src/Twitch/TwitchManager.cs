@@ -59,7 +59,7 @@ public partial class TwitchManager : DestroyableSingleton<TwitchManager>
     {
         verify = s.PlainURL;
 
-        List<string> _Verification = verify.Split(new[] { "&scope=" }, StringSplitOptions.None)[0].Split(new[] {"#"}, StringSplitOptions.None)[1].Split(new[] {"&"}, StringSplitOptions.None).ToList();
+        List<string> _Verification = verify.Split(new[] { "&scope=" }, StringSplitOptions.None)[0].Split(new[] {"#"}, StringSplitOptions.None).ElementAtOrDefault(1)?.Split(new[] {"&"}, StringSplitOptions.None).ToList() ?? [];
         
         List<Il2CppSystem.Collections.Generic.KeyValuePair<string, string>> map = new();
 
@@ -215,29 +215,38 @@ public partial class TwitchManager : DestroyableSingleton<TwitchManager>
     {
         LogCoreMessage("Twitch: Launching Implicit Auth Async", false);
 
-        await FetchNewToken();
-
-        // Pull up subscriptions of people within the block, if the person is a subscriber, give the mod.
-        if (Token != null && Token != string.Empty)
+        try
         {
-            HttpStatusCode result = await FetchEntitlements(Token);
-            
-            if (result == HttpStatusCode.OK)
+            await FetchNewToken();
+
+            // Pull up subscriptions of people within the block, if the person is a subscriber, give the mod.
+            if (Token != null && Token != string.Empty)
             {
-                running = UpdateState.Success;
+                HttpStatusCode result = await FetchEntitlements(Token);
+            
+                if (result == HttpStatusCode.OK)
+                {
+                    running = UpdateState.Success;
+                }
+                else
+                {
+                    running = UpdateState.Failure;
+                }
+            
+                LogCoreMessage(result.ToString(), false);
             }
             else
             {
                 running = UpdateState.Failure;
-            }
             
-            LogCoreMessage(result.ToString(), false);
+                LogCoreMessage("Token is null or empty", false);
+            }
         }
-        else
+        catch (Exception e)
         {
             running = UpdateState.Failure;
-            
-            LogCoreMessage("Token is null or empty", false);
+
+            LogCoreMessage(e.Message, true);
         }
 
         if (TwitchPopup.Text)
