@@ -313,14 +313,16 @@ public sealed partial class Player : Il2CppSystem.Object
                     get
                     {
                         IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementMapIterator);
-                        IntPtr objectPtr = *(IntPtr*)fieldPtr;
+                        IntPtr objectPtr = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<ActionElementMap>.Enumerator>.NativeClassPtr, fieldPtr);
                         return objectPtr == IntPtr.Zero ? null : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.List<ActionElementMap>.Enumerator>(objectPtr);
                     }
 
                     set
                     {
                         IntPtr fieldPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                        IL2CPP.FieldWriteWbarrierStub(fieldPtr, fieldPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementMapIterator), IL2CPP.Il2CppObjectBaseToPtr(value));
+                        uint align = 0;
+                        int size = IL2CPP.il2cpp_class_value_size(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.List<ActionElementMap>.Enumerator>.NativeClassPtr, ref align);
+                        System.Buffer.MemoryCopy((void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)), (void*)(fieldPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ElementMapIterator)), size, size);
                     }
                 }
             }
